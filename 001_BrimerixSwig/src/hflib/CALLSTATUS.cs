@@ -1,0 +1,17 @@
+namespace Brimerix.Swig.hflib {
+
+public enum CALLSTATUS {
+  /// <summary>
+  /// default(CALLSTATUS) is ACTIVE (0), not NONE, and RESPONSEHOLD is 6.
+  /// </summary>
+  CALLSTATUS_NONE = -1,
+  CALLSTATUS_ACTIVE,
+  CALLSTATUS_HELD,
+  CALLSTATUS_DIALING,
+  CALLSTATUS_ALERTING,
+  CALLSTATUS_INCOMING,
+  CALLSTATUS_WAITING,
+  CALLSTATUS_RESPONSEHOLD
+}
+
+}

@@ -1,0 +1,132 @@
+namespace Brimerix.Swig.hflib {
+/// <summary>
+/// Managed face of a native callback taking a ByteVector. Instances either wrap a native pointer,
+/// or hold a delegate and director wrapper until makeNative gives them a native side.
+/// </summary>
+public class ResampledCallback : global::System.IDisposable {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  
+  internal ResampledCallback(global::System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  internal static global::System.Runtime.InteropServices.HandleRef getCPtr(ResampledCallback obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~ResampledCallback() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    // The lock and the cleared ownership flag make sure the native object is deleted at most once,
+    // whether Dispose or the finalizer runs first.
+    lock(this) {
+      if(swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          HfLibPINVOKE.delete_ResampledCallback(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+      global::System.GC.SuppressFinalize(this);
+    }
+  }
+
+  public global::Brimerix.Swig.hflib.ResampledCallback.Delegate del;
+  private ResampledCallbackImplPrivate wrapper;
+  
+  public ResampledCallback.Delegate AsDelegate() {
+     return (arg0) => this.call(arg0);
+  }
+  
+  /// <summary>
+  /// Leaves swigCPtr zero; this instance has no native object of its own.
+  /// </summary>
+  public ResampledCallback() {
+      this.wrapper = new ResampledCallbackImplPrivate(this);
+  }
+  
+  public ResampledCallback(ResampledCallback.Delegate d) {
+      this.del = d;
+      this.wrapper = new ResampledCallbackImplPrivate(this);
+  }
+  
+  public class ResampledCallbackImplPrivate: ResampledCallbackImpl {
+      private ResampledCallback parent;
+      
+      public ResampledCallbackImplPrivate(ResampledCallback p): base() {
+          this.parent = p;
+      }
+      
+      private global::System.Runtime.InteropServices.GCHandle handle;
+      
+      /// <summary>
+      /// Native code now holds this object: ownership is dropped so finalizing the wrapper cannot
+      /// delete it, and the GCHandle keeps parent, and through it this wrapper, reachable. Repeat
+      /// calls do nothing.
+      /// </summary>
+      public override void pin() {
+          if (!this.handle.IsAllocated) {
+              base.swigCMemOwn = false;
+              this.handle = global::System.Runtime.InteropServices.GCHandle.Alloc(parent);
+          }
+      }
+      
+      /// <summary>
+      /// Returns true only if the native object is already gone; otherwise ownership returns to
+      /// managed code so disposal deletes it. Unpinning when not pinned returns false.
+      /// </summary>
+      public override bool unpin() {
+          if (this.handle.IsAllocated) {
+              this.handle.Free();
+              if (ResampledCallbackImpl.getCPtr(this).Handle == global::System.IntPtr.Zero) {
+                  return true;
+              } else {
+                  base.swigCMemOwn = true;
+              }
+          }
+          return false;
+      }
+      
+      /// <summary>
+      /// A set delegate wins; otherwise the parent's native call runs.
+      /// </summary>
+      protected override void call(global::Brimerix.Swig.common.ByteVector arg0) {
+          if (this.parent.del != null) {
+              this.parent.del(arg0);
+          }
+          else {
+              this.parent.call(arg0);
+          }}
+      
+  }
+  
+  public delegate void Delegate(global::Brimerix.Swig.common.ByteVector arg0);
+  /// <summary>
+  /// Without a wrapper the instance already wraps native memory and is returned as is; otherwise a
+  /// new owning instance is built on the wrapper.
+  /// </summary>
+  public static ResampledCallback makeNative(ResampledCallback tgt) {
+      if (tgt.wrapper == null) {
+          return tgt;
+      }
+      return new ResampledCallback(tgt.wrapper);
+  }
+
+  public ResampledCallback(global::Brimerix.Swig.hflib.ResampledCallback arg0) : this(HfLibPINVOKE.new_ResampledCallback__SWIG_0(global::Brimerix.Swig.hflib.ResampledCallback.getCPtr(arg0)), true) {
+    if (HfLibPINVOKE.SWIGPendingException.Pending) throw HfLibPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public ResampledCallback(global::Brimerix.Swig.hflib.ResampledCallbackImpl arg0) : this(HfLibPINVOKE.new_ResampledCallback__SWIG_1(global::Brimerix.Swig.hflib.ResampledCallbackImpl.getCPtr(arg0)), true) {
+  }
+
+  public void call(global::Brimerix.Swig.common.ByteVector arg0) {
+    HfLibPINVOKE.ResampledCallback_call(swigCPtr, global::Brimerix.Swig.common.ByteVector.getCPtr(arg0));
+    if (HfLibPINVOKE.SWIGPendingException.Pending) throw HfLibPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+}
+}

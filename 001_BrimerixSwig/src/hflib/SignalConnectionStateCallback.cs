@@ -1,0 +1,77 @@
+namespace Brimerix.Swig.hflib {
+/// <summary>
+/// Wraps a native signal; connect attaches managed delegates as slots.
+/// </summary>
+public class SignalConnectionStateCallback : global::System.IDisposable {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  
+  internal SignalConnectionStateCallback(global::System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  internal static global::System.Runtime.InteropServices.HandleRef getCPtr(SignalConnectionStateCallback obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~SignalConnectionStateCallback() {
+    Dispose();
+  }
+
+  /// <summary>
+  /// The lock and the cleared ownership flag keep the native signal from being deleted twice by
+  /// Dispose and the finalizer.
+  /// </summary>
+  public virtual void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          HfLibPINVOKE.delete_SignalConnectionStateCallback(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+      global::System.GC.SuppressFinalize(this);
+    }
+  }
+
+  /// <summary>
+  /// The delegate is wrapped and passed through makeNative so the signal receives a native-backed
+  /// callback; the returned connection owns its native object.
+  /// </summary>
+  public global::Brimerix.Swig.common.connection connect(global::Brimerix.Swig.hflib.ConnectionStateCallback.Delegate callback) {
+    global::Brimerix.Swig.common.connection ret = new global::Brimerix.Swig.common.connection(HfLibPINVOKE.SignalConnectionStateCallback_connect__SWIG_0(swigCPtr, global::Brimerix.Swig.hflib.ConnectionStateCallback.getCPtr(global::Brimerix.Swig.hflib.ConnectionStateCallback.makeNative(new ConnectionStateCallback(callback)))), true);
+    if (HfLibPINVOKE.SWIGPendingException.Pending) throw HfLibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Same as the other overload, with the int passed unchanged ahead of the callback.
+  /// </summary>
+  public global::Brimerix.Swig.common.connection connect(int arg0, global::Brimerix.Swig.hflib.ConnectionStateCallback.Delegate callback) {
+    global::Brimerix.Swig.common.connection ret = new global::Brimerix.Swig.common.connection(HfLibPINVOKE.SignalConnectionStateCallback_connect__SWIG_1(swigCPtr, arg0, global::Brimerix.Swig.hflib.ConnectionStateCallback.getCPtr(global::Brimerix.Swig.hflib.ConnectionStateCallback.makeNative(new ConnectionStateCallback(callback)))), true);
+    if (HfLibPINVOKE.SWIGPendingException.Pending) throw HfLibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void disconnect_all_slots() {
+    HfLibPINVOKE.SignalConnectionStateCallback_disconnect_all_slots(swigCPtr);
+  }
+
+  public bool empty() {
+    return HfLibPINVOKE.SignalConnectionStateCallback_empty(swigCPtr);
+  }
+
+  public uint num_slots() {
+    return HfLibPINVOKE.SignalConnectionStateCallback_num_slots(swigCPtr);
+  }
+
+  /// <summary>
+  /// The enum crosses as its int value; values outside the enum pass unchecked.
+  /// </summary>
+  public void call(global::Brimerix.Swig.hflib.HandsfreeDevicePublic.ConnectionState arg0) {
+    HfLibPINVOKE.SignalConnectionStateCallback_call(swigCPtr, (int)arg0);
+  }
+}
+}

@@ -1,0 +1,10 @@
+namespace Brimerix.Swig.input {
+/// <summary>
+/// Holds no state, and its constructor does nothing.
+/// </summary>
+public class Input {
+  public Input() {
+  }
+}
+
+}

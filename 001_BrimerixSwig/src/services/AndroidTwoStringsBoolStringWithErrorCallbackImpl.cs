@@ -1,0 +1,112 @@
+namespace Brimerix.Swig.services {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Director base class. Native code reaches the overrides of call, pin and unpin through the
+/// delegates registered in the constructor.
+/// </summary>
+public abstract class AndroidTwoStringsBoolStringWithErrorCallbackImpl : IDisposable { 
+  private HandleRef swigCPtr; 
+  protected bool swigCMemOwn;
+
+  protected abstract void call(string arg0, string arg1, bool arg2, System.Action<string, Brimerix.Swig.common.error_code> arg3);
+
+  internal AndroidTwoStringsBoolStringWithErrorCallbackImpl(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(AndroidTwoStringsBoolStringWithErrorCallbackImpl obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~AndroidTwoStringsBoolStringWithErrorCallbackImpl() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          ServicesPINVOKE.delete_AndroidTwoStringsBoolStringWithErrorCallbackImpl(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public virtual void pin() {
+    ServicesPINVOKE.AndroidTwoStringsBoolStringWithErrorCallbackImpl_pin(swigCPtr);
+  }
+
+  public virtual bool unpin() {
+    return ServicesPINVOKE.AndroidTwoStringsBoolStringWithErrorCallbackImpl_unpin(swigCPtr);
+  }
+
+  /// <summary>
+  /// Creates a native object that this wrapper owns, then connects the director so native code can
+  /// reach the overrides.
+  /// </summary>
+  public AndroidTwoStringsBoolStringWithErrorCallbackImpl() : this(ServicesPINVOKE.new_AndroidTwoStringsBoolStringWithErrorCallbackImpl(), true) {
+    SwigDirectorConnect();
+  }
+
+  private static Type[] swigMethodTypes0 = new Type[] {  };
+  private static Type[] swigMethodTypes1 = new Type[] {  };
+  /// <summary>
+  /// These types must match the call override's parameters exactly, or the reflection lookup finds
+  /// nothing.
+  /// </summary>
+  private static Type[] swigMethodTypes2 = new Type[] { typeof(string), typeof(string), typeof(bool), typeof(System.Action<string, Brimerix.Swig.common.error_code>) };
+  /// <summary>
+  /// Only methods a subclass overrides get a delegate. The rest are passed as null.
+  /// </summary>
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegateAndroidTwoStringsBoolStringWithErrorCallbackImpl_0(SwigDirectorpin);
+    if (SwigDerivedClassHasMethod("unpin", swigMethodTypes1))
+      swigDelegate1 = new SwigDelegateAndroidTwoStringsBoolStringWithErrorCallbackImpl_1(SwigDirectorunpin);
+    if (SwigDerivedClassHasMethod("call", swigMethodTypes2))
+      swigDelegate2 = new SwigDelegateAndroidTwoStringsBoolStringWithErrorCallbackImpl_2(SwigDirectorcall);
+    ServicesPINVOKE.AndroidTwoStringsBoolStringWithErrorCallbackImpl_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2);
+  }
+
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    // GetMethod returns the most-derived declaration, so a method declared only on this base class
+    // does not count.
+    System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    bool hasDerivedMethod = methodInfo.DeclaringType.IsSubclassOf(typeof(AndroidTwoStringsBoolStringWithErrorCallbackImpl));
+    return hasDerivedMethod;
+  }
+
+  private void SwigDirectorpin() {
+    pin();
+  }
+
+  private bool SwigDirectorunpin() {
+    return unpin();
+  }
+
+  private void SwigDirectorcall(string arg0, string arg1, bool arg2, IntPtr arg3) {
+    // The reply pointer is wrapped with ownership set, so the new managed wrapper is responsible
+    // for the native reply object.
+    call(arg0, arg1, arg2, (new Brimerix.Swig.common.StringWithErrorCallback(arg3, true)).AsDelegate());
+  }
+
+  public delegate void SwigDelegateAndroidTwoStringsBoolStringWithErrorCallbackImpl_0();
+  public delegate bool SwigDelegateAndroidTwoStringsBoolStringWithErrorCallbackImpl_1();
+  public delegate void SwigDelegateAndroidTwoStringsBoolStringWithErrorCallbackImpl_2(string arg0, string arg1, bool arg2, IntPtr arg3);
+
+  /// <summary>
+  /// The delegates are kept in fields so they stay reachable while native code holds their function
+  /// pointers.
+  /// </summary>
+  private SwigDelegateAndroidTwoStringsBoolStringWithErrorCallbackImpl_0 swigDelegate0;
+  private SwigDelegateAndroidTwoStringsBoolStringWithErrorCallbackImpl_1 swigDelegate1;
+  private SwigDelegateAndroidTwoStringsBoolStringWithErrorCallbackImpl_2 swigDelegate2;
+}
+}

@@ -1,0 +1,2540 @@
+namespace Brimerix.Swig.services {
+using System;
+using System.Runtime.InteropServices;
+
+partial class ServicesPINVOKE {
+
+  /// <summary>
+  /// Turns errors raised inside the native core into managed exceptions. Native code cannot throw
+  /// across the P/Invoke boundary. It calls one of these delegates to record a pending exception,
+  /// and the generated wrapper rethrows it once the native call returns.
+  /// </summary>
+  protected class SWIGExceptionHelper {
+
+    /// <summary>
+    /// Signature for native-to-managed callbacks that carry only a message, marshalled as a default
+    /// ANSI string.
+    /// </summary>
+    public delegate void SWIGExceptionDelegate(string message);
+    /// <summary>
+    /// Signature for the argument-exception callbacks, which also carry the name of the offending
+    /// parameter.
+    /// </summary>
+    public delegate void SWIGExceptionArgumentDelegate(string message, string paramName);
+
+    /// <summary>
+    /// These delegates are held in static fields because the native side keeps only raw function
+    /// pointers to them. Creating a delegate inline in the registration call would let the garbage
+    /// collector reclaim it, and the next native error would then call into freed memory. Keep
+    /// every registered delegate rooted like this.
+    /// </summary>
+    static SWIGExceptionDelegate applicationDelegate = new SWIGExceptionDelegate(SetPendingApplicationException);
+    static SWIGExceptionDelegate arithmeticDelegate = new SWIGExceptionDelegate(SetPendingArithmeticException);
+    static SWIGExceptionDelegate divideByZeroDelegate = new SWIGExceptionDelegate(SetPendingDivideByZeroException);
+    static SWIGExceptionDelegate indexOutOfRangeDelegate = new SWIGExceptionDelegate(SetPendingIndexOutOfRangeException);
+    static SWIGExceptionDelegate invalidCastDelegate = new SWIGExceptionDelegate(SetPendingInvalidCastException);
+    static SWIGExceptionDelegate invalidOperationDelegate = new SWIGExceptionDelegate(SetPendingInvalidOperationException);
+    static SWIGExceptionDelegate ioDelegate = new SWIGExceptionDelegate(SetPendingIOException);
+    static SWIGExceptionDelegate nullReferenceDelegate = new SWIGExceptionDelegate(SetPendingNullReferenceException);
+    static SWIGExceptionDelegate outOfMemoryDelegate = new SWIGExceptionDelegate(SetPendingOutOfMemoryException);
+    static SWIGExceptionDelegate overflowDelegate = new SWIGExceptionDelegate(SetPendingOverflowException);
+    static SWIGExceptionDelegate systemExceptionDelegate = new SWIGExceptionDelegate(SetPendingSystemException);
+
+    /// <summary>
+    /// Argument callbacks are registered separately from the message-only ones because their
+    /// signature has a second string parameter.
+    /// </summary>
+    static SWIGExceptionArgumentDelegate argumentDelegate = new SWIGExceptionArgumentDelegate(SetPendingArgumentException);
+    static SWIGExceptionArgumentDelegate argumentNullDelegate = new SWIGExceptionArgumentDelegate(SetPendingArgumentNullException);
+    static SWIGExceptionArgumentDelegate argumentOutOfRangeDelegate = new SWIGExceptionArgumentDelegate(SetPendingArgumentOutOfRangeException);
+
+    /// <summary>
+    /// The order of parameters must match the native registration function exactly. The pointers
+    /// are bound by position, so swapping two arguments would raise the wrong exception type.
+    /// </summary>
+    [DllImport("core", EntryPoint="CSharp_SWIGRegisterExceptionCallbacks___")]
+    public static extern void SWIGRegisterExceptionCallbacks___(
+      SWIGExceptionDelegate applicationDelegate,
+      SWIGExceptionDelegate arithmeticDelegate, SWIGExceptionDelegate divideByZeroDelegate, 
+      SWIGExceptionDelegate indexOutOfRangeDelegate, SWIGExceptionDelegate invalidCastDelegate,
+      SWIGExceptionDelegate invalidOperationDelegate, SWIGExceptionDelegate ioDelegate,
+      SWIGExceptionDelegate nullReferenceDelegate, SWIGExceptionDelegate outOfMemoryDelegate, 
+      SWIGExceptionDelegate overflowDelegate, SWIGExceptionDelegate systemExceptionDelegate);
+
+    /// <summary>
+    /// Same positional rule as the block above: argument, then argument-null, then
+    /// argument-out-of-range.
+    /// </summary>
+    [DllImport("core", EntryPoint="CSharp_SWIGRegisterExceptionArgumentCallbacks___")]
+    public static extern void SWIGRegisterExceptionArgumentCallbacks___(
+      SWIGExceptionArgumentDelegate argumentDelegate, 
+      SWIGExceptionArgumentDelegate argumentNullDelegate,
+      SWIGExceptionArgumentDelegate argumentOutOfRangeDelegate);
+
+    /// <summary>
+    /// Each SetPending method calls Retrieve first, which takes any exception already pending and
+    /// uses it as the inner exception. If two native errors occur before control returns to managed
+    /// code, neither is lost: the later one wraps the earlier one.
+    /// </summary>
+    static void SetPendingApplicationException(string message) {
+      SWIGPendingException.Set(new System.ApplicationException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingArithmeticException(string message) {
+      SWIGPendingException.Set(new System.ArithmeticException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingDivideByZeroException(string message) {
+      SWIGPendingException.Set(new System.DivideByZeroException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingIndexOutOfRangeException(string message) {
+      SWIGPendingException.Set(new System.IndexOutOfRangeException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingInvalidCastException(string message) {
+      SWIGPendingException.Set(new System.InvalidCastException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingInvalidOperationException(string message) {
+      SWIGPendingException.Set(new System.InvalidOperationException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingIOException(string message) {
+      SWIGPendingException.Set(new System.IO.IOException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingNullReferenceException(string message) {
+      SWIGPendingException.Set(new System.NullReferenceException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingOutOfMemoryException(string message) {
+      SWIGPendingException.Set(new System.OutOfMemoryException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingOverflowException(string message) {
+      SWIGPendingException.Set(new System.OverflowException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingSystemException(string message) {
+      SWIGPendingException.Set(new System.SystemException(message, SWIGPendingException.Retrieve()));
+    }
+
+    /// <summary>
+    /// ArgumentException has a (message, paramName, inner) constructor, so the pending exception
+    /// can be chained directly here.
+    /// </summary>
+    static void SetPendingArgumentException(string message, string paramName) {
+      SWIGPendingException.Set(new System.ArgumentException(message, paramName, SWIGPendingException.Retrieve()));
+    }
+    /// <summary>
+    /// ArgumentNullException has no constructor taking both a parameter name and an inner
+    /// exception. The earlier pending exception is therefore folded into the text instead of
+    /// chained. For example, message "x is null" with a pending inner message "bad state" becomes
+    /// "x is null Inner Exception: bad state". Only the text survives, not the stack trace.
+    /// </summary>
+    static void SetPendingArgumentNullException(string message, string paramName) {
+      Exception e = SWIGPendingException.Retrieve();
+      if (e != null) message = message + " Inner Exception: " + e.Message;
+      // The constructor takes paramName first and message second, the reverse of
+      // ArgumentException. Keep this order.
+      SWIGPendingException.Set(new System.ArgumentNullException(paramName, message));
+    }
+    /// <summary>
+    /// Same folding as for ArgumentNullException, for the same constructor reason: the inner
+    /// exception's message is appended to the text.
+    /// </summary>
+    static void SetPendingArgumentOutOfRangeException(string message, string paramName) {
+      Exception e = SWIGPendingException.Retrieve();
+      if (e != null) message = message + " Inner Exception: " + e.Message;
+      // Parameter name first, then message, as ArgumentOutOfRangeException's (string, string)
+      // constructor requires.
+      SWIGPendingException.Set(new System.ArgumentOutOfRangeException(paramName, message));
+    }
+
+    /// <summary>
+    /// Registration runs once, in the type initializer, so the callbacks are installed before any
+    /// native call can need them. The first use of the nested type triggers it.
+    /// </summary>
+    static SWIGExceptionHelper() {
+      SWIGRegisterExceptionCallbacks___(applicationDelegate, arithmeticDelegate, divideByZeroDelegate, 
+      indexOutOfRangeDelegate, invalidCastDelegate, invalidOperationDelegate, ioDelegate,
+      nullReferenceDelegate, outOfMemoryDelegate, overflowDelegate, systemExceptionDelegate);
+
+      SWIGRegisterExceptionArgumentCallbacks___(argumentDelegate, argumentNullDelegate, argumentOutOfRangeDelegate);
+    }
+  }
+
+  /// <summary>
+  /// This instance has no state of its own. Creating it forces SWIGExceptionHelper's static
+  /// constructor to run while ServicesPINVOKE is being initialized, which happens before any of the
+  /// entry points below are called. Removing it would leave native errors with no callbacks to
+  /// report through.
+  /// </summary>
+  protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
+
+  /// <summary>
+  /// Lets native code ask the runtime to create a managed string from a native char buffer, for
+  /// example for return values.
+  /// </summary>
+  public class SWIGStringHelper {
+
+    /// <summary>
+    /// The parameter is already a managed string, because the marshaller converts the char pointer
+    /// on the way in.
+    /// </summary>
+    public delegate string SWIGStringDelegate(string message);
+    /// <summary>
+    /// Held in a static field for the same reason as the exception delegates: the native side keeps
+    /// a raw pointer to it.
+    /// </summary>
+    static SWIGStringDelegate stringDelegate = new SWIGStringDelegate(CreateString);
+
+    [DllImport("core", EntryPoint="CSharp_SWIGRegisterStringCallback___")]
+    public static extern void SWIGRegisterStringCallback___(SWIGStringDelegate stringDelegate);
+
+    /// <summary>
+    /// Returns its input unchanged. The default string marshalling has already copied the native
+    /// buffer into a new managed string.
+    /// </summary>
+    static string CreateString(string cString) {
+      return cString;
+    }
+
+    /// <summary>
+    /// Registered from the type initializer. Line 123 forces this to run when ServicesPINVOKE is
+    /// initialized.
+    /// </summary>
+    static SWIGStringHelper() {
+      SWIGRegisterStringCallback___(stringDelegate);
+    }
+  }
+
+  /// <summary>
+  /// Exists only to trigger SWIGStringHelper's static constructor early; see line 104.
+  /// </summary>
+  protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
+
+  /// <summary>
+  /// Wide-character counterpart of SWIGStringHelper, for native wchar_t strings.
+  /// </summary>
+  public class SWIGWStringHelper {
+
+    /// <summary>
+    /// Takes a raw pointer rather than a string so the conversion can be done explicitly as UTF-16
+    /// below.
+    /// </summary>
+    public delegate string SWIGWStringDelegate(IntPtr message);
+    /// <summary>
+    /// Kept rooted in a static field because native code holds the function pointer.
+    /// </summary>
+    static SWIGWStringDelegate wstringDelegate = new SWIGWStringDelegate(CreateWString);
+
+    [DllImport("core", EntryPoint="CSharp_SWIGRegisterWStringCallback___")]
+    public static extern void SWIGRegisterWStringCallback___(SWIGWStringDelegate wstringDelegate);
+
+    /// <summary>
+    /// PtrToStringUni reads UTF-16 code units up to the first null terminator and returns null for
+    /// a null pointer. Native code must pass a terminated buffer.
+    /// </summary>
+    static string CreateWString(IntPtr cString) {
+      return System.Runtime.InteropServices.Marshal.PtrToStringUni(cString);
+    }
+
+    /// <summary>
+    /// Registers the wide-string callback once, during type initialization.
+    /// </summary>
+    static SWIGWStringHelper() {
+      SWIGRegisterWStringCallback___(wstringDelegate);
+    }
+  }
+
+  /// <summary>
+  /// Exists only to trigger SWIGWStringHelper's static constructor early; see line 104.
+  /// </summary>
+  protected static SWIGWStringHelper swigWStringHelper = new SWIGWStringHelper();
+
+  /// <summary>
+  /// Every entry point here resolves against the native library "core", found through the normal
+  /// DLL search path. Each EntryPoint string must match the exported native symbol exactly, or the
+  /// first call throws EntryPointNotFoundException.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_NotificationEventCallbackImpl___")]
+  public static extern void delete_NotificationEventCallbackImpl(HandleRef jarg1);
+
+  /// <summary>
+  /// The *Impl callback types below share one pattern: pin and unpin, call, a constructor,
+  /// director_connect, and delete. Pin and unpin take the native object handle only.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventCallbackImpl_pin___")]
+  public static extern void NotificationEventCallbackImpl_pin(HandleRef jarg1);
+
+  /// <summary>
+  /// Unpin returns a bool from the native side. Like every bool here, it uses the default P/Invoke
+  /// marshalling as a 4-byte Win32 BOOL, so the native export must return a 4-byte value.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventCallbackImpl_unpin___")]
+  public static extern bool NotificationEventCallbackImpl_unpin(HandleRef jarg1);
+
+  /// <summary>
+  /// The second handle is the event object passed to the callback. Its lifetime stays with the
+  /// caller.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventCallbackImpl_call___")]
+  public static extern void NotificationEventCallbackImpl_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_NotificationEventCallbackImpl___")]
+  public static extern IntPtr new_NotificationEventCallbackImpl();
+
+  /// <summary>
+  /// Connects three managed delegates to the native director object. They are declared on
+  /// NotificationEventCallbackImpl and must stay alive while native code can invoke them, just like
+  /// the registration delegates above.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventCallbackImpl_director_connect___")]
+  public static extern void NotificationEventCallbackImpl_director_connect(HandleRef jarg1, NotificationEventCallbackImpl.SwigDelegateNotificationEventCallbackImpl_0 delegate0, NotificationEventCallbackImpl.SwigDelegateNotificationEventCallbackImpl_1 delegate1, NotificationEventCallbackImpl.SwigDelegateNotificationEventCallbackImpl_2 delegate2);
+
+  /// <summary>
+  /// The _SWIG_0 and _SWIG_1 constructors are two native overloads that both take a single handle.
+  /// Which overload is which is defined by the generated wrapper, not by this signature.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_NotificationEventCallback__SWIG_0___")]
+  public static extern IntPtr new_NotificationEventCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_NotificationEventCallback__SWIG_1___")]
+  public static extern IntPtr new_NotificationEventCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventCallback_call___")]
+  public static extern void NotificationEventCallback_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_NotificationEventCallback___")]
+  public static extern void delete_NotificationEventCallback(HandleRef jarg1);
+
+  /// <summary>
+  /// Adds a slot and returns a native handle for the new connection.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalNotificationEventCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalNotificationEventCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  /// <summary>
+  /// This overload takes an int before the slot. By its position it is a group or ordering value
+  /// for the signal, not a slot count.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalNotificationEventCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalNotificationEventCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalNotificationEventCallback_disconnect_all_slots___")]
+  public static extern void SignalNotificationEventCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalNotificationEventCallback_empty___")]
+  public static extern bool SignalNotificationEventCallback_empty(HandleRef jarg1);
+
+  /// <summary>
+  /// The slot count comes back as a 32-bit uint.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalNotificationEventCallback_num_slots___")]
+  public static extern uint SignalNotificationEventCallback_num_slots(HandleRef jarg1);
+
+  /// <summary>
+  /// Invokes every connected slot with the event handle.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalNotificationEventCallback_call___")]
+  public static extern void SignalNotificationEventCallback_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalNotificationEventCallback___")]
+  public static extern void delete_SignalNotificationEventCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_BoolRequestCallbackImpl___")]
+  public static extern void delete_BoolRequestCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BoolRequestCallbackImpl_pin___")]
+  public static extern void BoolRequestCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BoolRequestCallbackImpl_unpin___")]
+  public static extern bool BoolRequestCallbackImpl_unpin(HandleRef jarg1);
+
+  /// <summary>
+  /// This callback returns a bool result to native code instead of void, using 4-byte BOOL
+  /// marshalling.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BoolRequestCallbackImpl_call___")]
+  public static extern bool BoolRequestCallbackImpl_call(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_BoolRequestCallbackImpl___")]
+  public static extern IntPtr new_BoolRequestCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BoolRequestCallbackImpl_director_connect___")]
+  public static extern void BoolRequestCallbackImpl_director_connect(HandleRef jarg1, BoolRequestCallbackImpl.SwigDelegateBoolRequestCallbackImpl_0 delegate0, BoolRequestCallbackImpl.SwigDelegateBoolRequestCallbackImpl_1 delegate1, BoolRequestCallbackImpl.SwigDelegateBoolRequestCallbackImpl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_BoolRequestCallback__SWIG_0___")]
+  public static extern IntPtr new_BoolRequestCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_BoolRequestCallback__SWIG_1___")]
+  public static extern IntPtr new_BoolRequestCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BoolRequestCallback_call___")]
+  public static extern bool BoolRequestCallback_call(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_BoolRequestCallback___")]
+  public static extern void delete_BoolRequestCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalBoolRequestCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalBoolRequestCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalBoolRequestCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalBoolRequestCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalBoolRequestCallback_disconnect_all_slots___")]
+  public static extern void SignalBoolRequestCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalBoolRequestCallback_empty___")]
+  public static extern bool SignalBoolRequestCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalBoolRequestCallback_num_slots___")]
+  public static extern uint SignalBoolRequestCallback_num_slots(HandleRef jarg1);
+
+  /// <summary>
+  /// Invoking a bool-returning signal yields a single bool. How results from several slots are
+  /// combined is decided on the native side.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalBoolRequestCallback_call___")]
+  public static extern bool SignalBoolRequestCallback_call(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalBoolRequestCallback___")]
+  public static extern void delete_SignalBoolRequestCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_DialerIdRequestCallbackImpl___")]
+  public static extern void delete_DialerIdRequestCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DialerIdRequestCallbackImpl_pin___")]
+  public static extern void DialerIdRequestCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DialerIdRequestCallbackImpl_unpin___")]
+  public static extern bool DialerIdRequestCallbackImpl_unpin(HandleRef jarg1);
+
+  /// <summary>
+  /// The two strings use default ANSI marshalling. Characters outside the system code page are
+  /// replaced on the way in.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DialerIdRequestCallbackImpl_call___")]
+  public static extern void DialerIdRequestCallbackImpl_call(HandleRef jarg1, string jarg2, string jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_DialerIdRequestCallbackImpl___")]
+  public static extern IntPtr new_DialerIdRequestCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DialerIdRequestCallbackImpl_director_connect___")]
+  public static extern void DialerIdRequestCallbackImpl_director_connect(HandleRef jarg1, DialerIdRequestCallbackImpl.SwigDelegateDialerIdRequestCallbackImpl_0 delegate0, DialerIdRequestCallbackImpl.SwigDelegateDialerIdRequestCallbackImpl_1 delegate1, DialerIdRequestCallbackImpl.SwigDelegateDialerIdRequestCallbackImpl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_DialerIdRequestCallback__SWIG_0___")]
+  public static extern IntPtr new_DialerIdRequestCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_DialerIdRequestCallback__SWIG_1___")]
+  public static extern IntPtr new_DialerIdRequestCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DialerIdRequestCallback_call___")]
+  public static extern void DialerIdRequestCallback_call(HandleRef jarg1, string jarg2, string jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_DialerIdRequestCallback___")]
+  public static extern void delete_DialerIdRequestCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalDialerIdRequestCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalDialerIdRequestCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalDialerIdRequestCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalDialerIdRequestCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalDialerIdRequestCallback_disconnect_all_slots___")]
+  public static extern void SignalDialerIdRequestCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalDialerIdRequestCallback_empty___")]
+  public static extern bool SignalDialerIdRequestCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalDialerIdRequestCallback_num_slots___")]
+  public static extern uint SignalDialerIdRequestCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalDialerIdRequestCallback_call___")]
+  public static extern void SignalDialerIdRequestCallback_call(HandleRef jarg1, string jarg2, string jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalDialerIdRequestCallback___")]
+  public static extern void delete_SignalDialerIdRequestCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndoirdAppListCallbackInternalImpl___")]
+  public static extern void delete_AndoirdAppListCallbackInternalImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListCallbackInternalImpl_pin___")]
+  public static extern void AndoirdAppListCallbackInternalImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListCallbackInternalImpl_unpin___")]
+  public static extern bool AndoirdAppListCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListCallbackInternalImpl_call___")]
+  public static extern void AndoirdAppListCallbackInternalImpl_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndoirdAppListCallbackInternalImpl___")]
+  public static extern IntPtr new_AndoirdAppListCallbackInternalImpl();
+
+  /// <summary>
+  /// "Andoird" is how the native export is spelled. The managed name must match the EntryPoint
+  /// exactly, so it cannot be renamed on this side alone.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListCallbackInternalImpl_director_connect___")]
+  public static extern void AndoirdAppListCallbackInternalImpl_director_connect(HandleRef jarg1, AndoirdAppListCallbackInternalImpl.SwigDelegateAndoirdAppListCallbackInternalImpl_0 delegate0, AndoirdAppListCallbackInternalImpl.SwigDelegateAndoirdAppListCallbackInternalImpl_1 delegate1, AndoirdAppListCallbackInternalImpl.SwigDelegateAndoirdAppListCallbackInternalImpl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndoirdAppListCallbackInternal__SWIG_0___")]
+  public static extern IntPtr new_AndoirdAppListCallbackInternal__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndoirdAppListCallbackInternal__SWIG_1___")]
+  public static extern IntPtr new_AndoirdAppListCallbackInternal__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListCallbackInternal_call___")]
+  public static extern void AndoirdAppListCallbackInternal_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndoirdAppListCallbackInternal___")]
+  public static extern void delete_AndoirdAppListCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndoirdAppListCallbackInternal_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndoirdAppListCallbackInternal_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndoirdAppListCallbackInternal_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndoirdAppListCallbackInternal_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndoirdAppListCallbackInternal_disconnect_all_slots___")]
+  public static extern void SignalAndoirdAppListCallbackInternal_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndoirdAppListCallbackInternal_empty___")]
+  public static extern bool SignalAndoirdAppListCallbackInternal_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndoirdAppListCallbackInternal_num_slots___")]
+  public static extern uint SignalAndoirdAppListCallbackInternal_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndoirdAppListCallbackInternal_call___")]
+  public static extern void SignalAndoirdAppListCallbackInternal_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndoirdAppListCallbackInternal___")]
+  public static extern void delete_SignalAndoirdAppListCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppListCallback2Impl___")]
+  public static extern void delete_AndroidAppListCallback2Impl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback2Impl_pin___")]
+  public static extern void AndroidAppListCallback2Impl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback2Impl_unpin___")]
+  public static extern bool AndroidAppListCallback2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback2Impl_call___")]
+  public static extern void AndroidAppListCallback2Impl_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListCallback2Impl___")]
+  public static extern IntPtr new_AndroidAppListCallback2Impl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback2Impl_director_connect___")]
+  public static extern void AndroidAppListCallback2Impl_director_connect(HandleRef jarg1, AndroidAppListCallback2Impl.SwigDelegateAndroidAppListCallback2Impl_0 delegate0, AndroidAppListCallback2Impl.SwigDelegateAndroidAppListCallback2Impl_1 delegate1, AndroidAppListCallback2Impl.SwigDelegateAndroidAppListCallback2Impl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListCallback2__SWIG_0___")]
+  public static extern IntPtr new_AndroidAppListCallback2__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListCallback2__SWIG_1___")]
+  public static extern IntPtr new_AndroidAppListCallback2__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback2_call___")]
+  public static extern void AndroidAppListCallback2_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppListCallback2___")]
+  public static extern void delete_AndroidAppListCallback2(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback2_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidAppListCallback2_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback2_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidAppListCallback2_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback2_disconnect_all_slots___")]
+  public static extern void SignalAndroidAppListCallback2_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback2_empty___")]
+  public static extern bool SignalAndroidAppListCallback2_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback2_num_slots___")]
+  public static extern uint SignalAndroidAppListCallback2_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback2_call___")]
+  public static extern void SignalAndroidAppListCallback2_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidAppListCallback2___")]
+  public static extern void delete_SignalAndroidAppListCallback2(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppListCallback3Impl___")]
+  public static extern void delete_AndroidAppListCallback3Impl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback3Impl_pin___")]
+  public static extern void AndroidAppListCallback3Impl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback3Impl_unpin___")]
+  public static extern bool AndroidAppListCallback3Impl_unpin(HandleRef jarg1);
+
+  /// <summary>
+  /// The int pair followed by a handle matches the (int, int, callback) shape of the paged list
+  /// requests further down, for example getAppList.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback3Impl_call___")]
+  public static extern void AndroidAppListCallback3Impl_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListCallback3Impl___")]
+  public static extern IntPtr new_AndroidAppListCallback3Impl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback3Impl_director_connect___")]
+  public static extern void AndroidAppListCallback3Impl_director_connect(HandleRef jarg1, AndroidAppListCallback3Impl.SwigDelegateAndroidAppListCallback3Impl_0 delegate0, AndroidAppListCallback3Impl.SwigDelegateAndroidAppListCallback3Impl_1 delegate1, AndroidAppListCallback3Impl.SwigDelegateAndroidAppListCallback3Impl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListCallback3__SWIG_0___")]
+  public static extern IntPtr new_AndroidAppListCallback3__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListCallback3__SWIG_1___")]
+  public static extern IntPtr new_AndroidAppListCallback3__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback3_call___")]
+  public static extern void AndroidAppListCallback3_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppListCallback3___")]
+  public static extern void delete_AndroidAppListCallback3(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback3_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidAppListCallback3_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback3_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidAppListCallback3_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback3_disconnect_all_slots___")]
+  public static extern void SignalAndroidAppListCallback3_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback3_empty___")]
+  public static extern bool SignalAndroidAppListCallback3_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback3_num_slots___")]
+  public static extern uint SignalAndroidAppListCallback3_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback3_call___")]
+  public static extern void SignalAndroidAppListCallback3_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidAppListCallback3___")]
+  public static extern void delete_SignalAndroidAppListCallback3(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppListCallbackImpl___")]
+  public static extern void delete_AndroidAppListCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackImpl_pin___")]
+  public static extern void AndroidAppListCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackImpl_unpin___")]
+  public static extern bool AndroidAppListCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackImpl_call___")]
+  public static extern void AndroidAppListCallbackImpl_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListCallbackImpl___")]
+  public static extern IntPtr new_AndroidAppListCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackImpl_director_connect___")]
+  public static extern void AndroidAppListCallbackImpl_director_connect(HandleRef jarg1, AndroidAppListCallbackImpl.SwigDelegateAndroidAppListCallbackImpl_0 delegate0, AndroidAppListCallbackImpl.SwigDelegateAndroidAppListCallbackImpl_1 delegate1, AndroidAppListCallbackImpl.SwigDelegateAndroidAppListCallbackImpl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidAppListCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidAppListCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback_call___")]
+  public static extern void AndroidAppListCallback_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppListCallback___")]
+  public static extern void delete_AndroidAppListCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidAppListCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidAppListCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidAppListCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback_empty___")]
+  public static extern bool SignalAndroidAppListCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback_num_slots___")]
+  public static extern uint SignalAndroidAppListCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallback_call___")]
+  public static extern void SignalAndroidAppListCallback_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidAppListCallback___")]
+  public static extern void delete_SignalAndroidAppListCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndoirdAppListWCallbackInternalImpl___")]
+  public static extern void delete_AndoirdAppListWCallbackInternalImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListWCallbackInternalImpl_pin___")]
+  public static extern void AndoirdAppListWCallbackInternalImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListWCallbackInternalImpl_unpin___")]
+  public static extern bool AndoirdAppListWCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListWCallbackInternalImpl_call___")]
+  public static extern void AndoirdAppListWCallbackInternalImpl_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndoirdAppListWCallbackInternalImpl___")]
+  public static extern IntPtr new_AndoirdAppListWCallbackInternalImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListWCallbackInternalImpl_director_connect___")]
+  public static extern void AndoirdAppListWCallbackInternalImpl_director_connect(HandleRef jarg1, AndoirdAppListWCallbackInternalImpl.SwigDelegateAndoirdAppListWCallbackInternalImpl_0 delegate0, AndoirdAppListWCallbackInternalImpl.SwigDelegateAndoirdAppListWCallbackInternalImpl_1 delegate1, AndoirdAppListWCallbackInternalImpl.SwigDelegateAndoirdAppListWCallbackInternalImpl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndoirdAppListWCallbackInternal__SWIG_0___")]
+  public static extern IntPtr new_AndoirdAppListWCallbackInternal__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndoirdAppListWCallbackInternal__SWIG_1___")]
+  public static extern IntPtr new_AndoirdAppListWCallbackInternal__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListWCallbackInternal_call___")]
+  public static extern void AndoirdAppListWCallbackInternal_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndoirdAppListWCallbackInternal___")]
+  public static extern void delete_AndoirdAppListWCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndoirdAppListWCallbackInternal_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndoirdAppListWCallbackInternal_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndoirdAppListWCallbackInternal_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndoirdAppListWCallbackInternal_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndoirdAppListWCallbackInternal_disconnect_all_slots___")]
+  public static extern void SignalAndoirdAppListWCallbackInternal_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndoirdAppListWCallbackInternal_empty___")]
+  public static extern bool SignalAndoirdAppListWCallbackInternal_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndoirdAppListWCallbackInternal_num_slots___")]
+  public static extern uint SignalAndoirdAppListWCallbackInternal_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndoirdAppListWCallbackInternal_call___")]
+  public static extern void SignalAndoirdAppListWCallbackInternal_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndoirdAppListWCallbackInternal___")]
+  public static extern void delete_SignalAndoirdAppListWCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppListWCallback2Impl___")]
+  public static extern void delete_AndroidAppListWCallback2Impl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback2Impl_pin___")]
+  public static extern void AndroidAppListWCallback2Impl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback2Impl_unpin___")]
+  public static extern bool AndroidAppListWCallback2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback2Impl_call___")]
+  public static extern void AndroidAppListWCallback2Impl_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListWCallback2Impl___")]
+  public static extern IntPtr new_AndroidAppListWCallback2Impl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback2Impl_director_connect___")]
+  public static extern void AndroidAppListWCallback2Impl_director_connect(HandleRef jarg1, AndroidAppListWCallback2Impl.SwigDelegateAndroidAppListWCallback2Impl_0 delegate0, AndroidAppListWCallback2Impl.SwigDelegateAndroidAppListWCallback2Impl_1 delegate1, AndroidAppListWCallback2Impl.SwigDelegateAndroidAppListWCallback2Impl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListWCallback2__SWIG_0___")]
+  public static extern IntPtr new_AndroidAppListWCallback2__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListWCallback2__SWIG_1___")]
+  public static extern IntPtr new_AndroidAppListWCallback2__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback2_call___")]
+  public static extern void AndroidAppListWCallback2_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppListWCallback2___")]
+  public static extern void delete_AndroidAppListWCallback2(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback2_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidAppListWCallback2_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback2_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidAppListWCallback2_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback2_disconnect_all_slots___")]
+  public static extern void SignalAndroidAppListWCallback2_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback2_empty___")]
+  public static extern bool SignalAndroidAppListWCallback2_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback2_num_slots___")]
+  public static extern uint SignalAndroidAppListWCallback2_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback2_call___")]
+  public static extern void SignalAndroidAppListWCallback2_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidAppListWCallback2___")]
+  public static extern void delete_SignalAndroidAppListWCallback2(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppListWCallback3Impl___")]
+  public static extern void delete_AndroidAppListWCallback3Impl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback3Impl_pin___")]
+  public static extern void AndroidAppListWCallback3Impl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback3Impl_unpin___")]
+  public static extern bool AndroidAppListWCallback3Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback3Impl_call___")]
+  public static extern void AndroidAppListWCallback3Impl_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListWCallback3Impl___")]
+  public static extern IntPtr new_AndroidAppListWCallback3Impl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback3Impl_director_connect___")]
+  public static extern void AndroidAppListWCallback3Impl_director_connect(HandleRef jarg1, AndroidAppListWCallback3Impl.SwigDelegateAndroidAppListWCallback3Impl_0 delegate0, AndroidAppListWCallback3Impl.SwigDelegateAndroidAppListWCallback3Impl_1 delegate1, AndroidAppListWCallback3Impl.SwigDelegateAndroidAppListWCallback3Impl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListWCallback3__SWIG_0___")]
+  public static extern IntPtr new_AndroidAppListWCallback3__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListWCallback3__SWIG_1___")]
+  public static extern IntPtr new_AndroidAppListWCallback3__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback3_call___")]
+  public static extern void AndroidAppListWCallback3_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppListWCallback3___")]
+  public static extern void delete_AndroidAppListWCallback3(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback3_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidAppListWCallback3_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback3_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidAppListWCallback3_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback3_disconnect_all_slots___")]
+  public static extern void SignalAndroidAppListWCallback3_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback3_empty___")]
+  public static extern bool SignalAndroidAppListWCallback3_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback3_num_slots___")]
+  public static extern uint SignalAndroidAppListWCallback3_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback3_call___")]
+  public static extern void SignalAndroidAppListWCallback3_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidAppListWCallback3___")]
+  public static extern void delete_SignalAndroidAppListWCallback3(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppListWCallbackImpl___")]
+  public static extern void delete_AndroidAppListWCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallbackImpl_pin___")]
+  public static extern void AndroidAppListWCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallbackImpl_unpin___")]
+  public static extern bool AndroidAppListWCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallbackImpl_call___")]
+  public static extern void AndroidAppListWCallbackImpl_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListWCallbackImpl___")]
+  public static extern IntPtr new_AndroidAppListWCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallbackImpl_director_connect___")]
+  public static extern void AndroidAppListWCallbackImpl_director_connect(HandleRef jarg1, AndroidAppListWCallbackImpl.SwigDelegateAndroidAppListWCallbackImpl_0 delegate0, AndroidAppListWCallbackImpl.SwigDelegateAndroidAppListWCallbackImpl_1 delegate1, AndroidAppListWCallbackImpl.SwigDelegateAndroidAppListWCallbackImpl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListWCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidAppListWCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListWCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidAppListWCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback_call___")]
+  public static extern void AndroidAppListWCallback_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppListWCallback___")]
+  public static extern void delete_AndroidAppListWCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidAppListWCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidAppListWCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidAppListWCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback_empty___")]
+  public static extern bool SignalAndroidAppListWCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback_num_slots___")]
+  public static extern uint SignalAndroidAppListWCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListWCallback_call___")]
+  public static extern void SignalAndroidAppListWCallback_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidAppListWCallback___")]
+  public static extern void delete_SignalAndroidAppListWCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppConfigCallbackImpl___")]
+  public static extern void delete_AndroidAppConfigCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigCallbackImpl_pin___")]
+  public static extern void AndroidAppConfigCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigCallbackImpl_unpin___")]
+  public static extern bool AndroidAppConfigCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigCallbackImpl_call___")]
+  public static extern void AndroidAppConfigCallbackImpl_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppConfigCallbackImpl___")]
+  public static extern IntPtr new_AndroidAppConfigCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigCallbackImpl_director_connect___")]
+  public static extern void AndroidAppConfigCallbackImpl_director_connect(HandleRef jarg1, AndroidAppConfigCallbackImpl.SwigDelegateAndroidAppConfigCallbackImpl_0 delegate0, AndroidAppConfigCallbackImpl.SwigDelegateAndroidAppConfigCallbackImpl_1 delegate1, AndroidAppConfigCallbackImpl.SwigDelegateAndroidAppConfigCallbackImpl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppConfigCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidAppConfigCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppConfigCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidAppConfigCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigCallback_call___")]
+  public static extern void AndroidAppConfigCallback_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppConfigCallback___")]
+  public static extern void delete_AndroidAppConfigCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppConfigCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidAppConfigCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppConfigCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidAppConfigCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppConfigCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidAppConfigCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppConfigCallback_empty___")]
+  public static extern bool SignalAndroidAppConfigCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppConfigCallback_num_slots___")]
+  public static extern uint SignalAndroidAppConfigCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppConfigCallback_call___")]
+  public static extern void SignalAndroidAppConfigCallback_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidAppConfigCallback___")]
+  public static extern void delete_SignalAndroidAppConfigCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_PairingCallback2Impl___")]
+  public static extern void delete_PairingCallback2Impl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingCallback2Impl_pin___")]
+  public static extern void PairingCallback2Impl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingCallback2Impl_unpin___")]
+  public static extern bool PairingCallback2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingCallback2Impl_call___")]
+  public static extern void PairingCallback2Impl_call(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_PairingCallback2Impl___")]
+  public static extern IntPtr new_PairingCallback2Impl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingCallback2Impl_director_connect___")]
+  public static extern void PairingCallback2Impl_director_connect(HandleRef jarg1, PairingCallback2Impl.SwigDelegatePairingCallback2Impl_0 delegate0, PairingCallback2Impl.SwigDelegatePairingCallback2Impl_1 delegate1, PairingCallback2Impl.SwigDelegatePairingCallback2Impl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_PairingCallback2__SWIG_0___")]
+  public static extern IntPtr new_PairingCallback2__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_PairingCallback2__SWIG_1___")]
+  public static extern IntPtr new_PairingCallback2__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingCallback2_call___")]
+  public static extern void PairingCallback2_call(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_PairingCallback2___")]
+  public static extern void delete_PairingCallback2(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalPairingCallback2_connect__SWIG_0___")]
+  public static extern IntPtr SignalPairingCallback2_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalPairingCallback2_connect__SWIG_1___")]
+  public static extern IntPtr SignalPairingCallback2_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalPairingCallback2_disconnect_all_slots___")]
+  public static extern void SignalPairingCallback2_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalPairingCallback2_empty___")]
+  public static extern bool SignalPairingCallback2_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalPairingCallback2_num_slots___")]
+  public static extern uint SignalPairingCallback2_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalPairingCallback2_call___")]
+  public static extern void SignalPairingCallback2_call(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalPairingCallback2___")]
+  public static extern void delete_SignalPairingCallback2(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidNotificationListCallbackInternalImpl___")]
+  public static extern void delete_AndroidNotificationListCallbackInternalImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackInternalImpl_pin___")]
+  public static extern void AndroidNotificationListCallbackInternalImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackInternalImpl_unpin___")]
+  public static extern bool AndroidNotificationListCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackInternalImpl_call___")]
+  public static extern void AndroidNotificationListCallbackInternalImpl_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationListCallbackInternalImpl___")]
+  public static extern IntPtr new_AndroidNotificationListCallbackInternalImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackInternalImpl_director_connect___")]
+  public static extern void AndroidNotificationListCallbackInternalImpl_director_connect(HandleRef jarg1, AndroidNotificationListCallbackInternalImpl.SwigDelegateAndroidNotificationListCallbackInternalImpl_0 delegate0, AndroidNotificationListCallbackInternalImpl.SwigDelegateAndroidNotificationListCallbackInternalImpl_1 delegate1, AndroidNotificationListCallbackInternalImpl.SwigDelegateAndroidNotificationListCallbackInternalImpl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationListCallbackInternal__SWIG_0___")]
+  public static extern IntPtr new_AndroidNotificationListCallbackInternal__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationListCallbackInternal__SWIG_1___")]
+  public static extern IntPtr new_AndroidNotificationListCallbackInternal__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackInternal_call___")]
+  public static extern void AndroidNotificationListCallbackInternal_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidNotificationListCallbackInternal___")]
+  public static extern void delete_AndroidNotificationListCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallbackInternal_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidNotificationListCallbackInternal_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallbackInternal_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidNotificationListCallbackInternal_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallbackInternal_disconnect_all_slots___")]
+  public static extern void SignalAndroidNotificationListCallbackInternal_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallbackInternal_empty___")]
+  public static extern bool SignalAndroidNotificationListCallbackInternal_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallbackInternal_num_slots___")]
+  public static extern uint SignalAndroidNotificationListCallbackInternal_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallbackInternal_call___")]
+  public static extern void SignalAndroidNotificationListCallbackInternal_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidNotificationListCallbackInternal___")]
+  public static extern void delete_SignalAndroidNotificationListCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidNotificationListCallback2Impl___")]
+  public static extern void delete_AndroidNotificationListCallback2Impl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback2Impl_pin___")]
+  public static extern void AndroidNotificationListCallback2Impl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback2Impl_unpin___")]
+  public static extern bool AndroidNotificationListCallback2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback2Impl_call___")]
+  public static extern void AndroidNotificationListCallback2Impl_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationListCallback2Impl___")]
+  public static extern IntPtr new_AndroidNotificationListCallback2Impl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback2Impl_director_connect___")]
+  public static extern void AndroidNotificationListCallback2Impl_director_connect(HandleRef jarg1, AndroidNotificationListCallback2Impl.SwigDelegateAndroidNotificationListCallback2Impl_0 delegate0, AndroidNotificationListCallback2Impl.SwigDelegateAndroidNotificationListCallback2Impl_1 delegate1, AndroidNotificationListCallback2Impl.SwigDelegateAndroidNotificationListCallback2Impl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationListCallback2__SWIG_0___")]
+  public static extern IntPtr new_AndroidNotificationListCallback2__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationListCallback2__SWIG_1___")]
+  public static extern IntPtr new_AndroidNotificationListCallback2__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback2_call___")]
+  public static extern void AndroidNotificationListCallback2_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidNotificationListCallback2___")]
+  public static extern void delete_AndroidNotificationListCallback2(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback2_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidNotificationListCallback2_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback2_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidNotificationListCallback2_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback2_disconnect_all_slots___")]
+  public static extern void SignalAndroidNotificationListCallback2_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback2_empty___")]
+  public static extern bool SignalAndroidNotificationListCallback2_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback2_num_slots___")]
+  public static extern uint SignalAndroidNotificationListCallback2_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback2_call___")]
+  public static extern void SignalAndroidNotificationListCallback2_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidNotificationListCallback2___")]
+  public static extern void delete_SignalAndroidNotificationListCallback2(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidNotificationListCallback3Impl___")]
+  public static extern void delete_AndroidNotificationListCallback3Impl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback3Impl_pin___")]
+  public static extern void AndroidNotificationListCallback3Impl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback3Impl_unpin___")]
+  public static extern bool AndroidNotificationListCallback3Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback3Impl_call___")]
+  public static extern void AndroidNotificationListCallback3Impl_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationListCallback3Impl___")]
+  public static extern IntPtr new_AndroidNotificationListCallback3Impl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback3Impl_director_connect___")]
+  public static extern void AndroidNotificationListCallback3Impl_director_connect(HandleRef jarg1, AndroidNotificationListCallback3Impl.SwigDelegateAndroidNotificationListCallback3Impl_0 delegate0, AndroidNotificationListCallback3Impl.SwigDelegateAndroidNotificationListCallback3Impl_1 delegate1, AndroidNotificationListCallback3Impl.SwigDelegateAndroidNotificationListCallback3Impl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationListCallback3__SWIG_0___")]
+  public static extern IntPtr new_AndroidNotificationListCallback3__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationListCallback3__SWIG_1___")]
+  public static extern IntPtr new_AndroidNotificationListCallback3__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback3_call___")]
+  public static extern void AndroidNotificationListCallback3_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidNotificationListCallback3___")]
+  public static extern void delete_AndroidNotificationListCallback3(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback3_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidNotificationListCallback3_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback3_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidNotificationListCallback3_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback3_disconnect_all_slots___")]
+  public static extern void SignalAndroidNotificationListCallback3_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback3_empty___")]
+  public static extern bool SignalAndroidNotificationListCallback3_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback3_num_slots___")]
+  public static extern uint SignalAndroidNotificationListCallback3_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback3_call___")]
+  public static extern void SignalAndroidNotificationListCallback3_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidNotificationListCallback3___")]
+  public static extern void delete_SignalAndroidNotificationListCallback3(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidNotificationListCallbackImpl___")]
+  public static extern void delete_AndroidNotificationListCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackImpl_pin___")]
+  public static extern void AndroidNotificationListCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackImpl_unpin___")]
+  public static extern bool AndroidNotificationListCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackImpl_call___")]
+  public static extern void AndroidNotificationListCallbackImpl_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationListCallbackImpl___")]
+  public static extern IntPtr new_AndroidNotificationListCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackImpl_director_connect___")]
+  public static extern void AndroidNotificationListCallbackImpl_director_connect(HandleRef jarg1, AndroidNotificationListCallbackImpl.SwigDelegateAndroidNotificationListCallbackImpl_0 delegate0, AndroidNotificationListCallbackImpl.SwigDelegateAndroidNotificationListCallbackImpl_1 delegate1, AndroidNotificationListCallbackImpl.SwigDelegateAndroidNotificationListCallbackImpl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationListCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidNotificationListCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationListCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidNotificationListCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback_call___")]
+  public static extern void AndroidNotificationListCallback_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidNotificationListCallback___")]
+  public static extern void delete_AndroidNotificationListCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidNotificationListCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidNotificationListCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidNotificationListCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback_empty___")]
+  public static extern bool SignalAndroidNotificationListCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback_num_slots___")]
+  public static extern uint SignalAndroidNotificationListCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidNotificationListCallback_call___")]
+  public static extern void SignalAndroidNotificationListCallback_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidNotificationListCallback___")]
+  public static extern void delete_SignalAndroidNotificationListCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidErrorCallbackImpl___")]
+  public static extern void delete_AndroidErrorCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidErrorCallbackImpl_pin___")]
+  public static extern void AndroidErrorCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidErrorCallbackImpl_unpin___")]
+  public static extern bool AndroidErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidErrorCallbackImpl_call___")]
+  public static extern void AndroidErrorCallbackImpl_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidErrorCallbackImpl___")]
+  public static extern IntPtr new_AndroidErrorCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidErrorCallbackImpl_director_connect___")]
+  public static extern void AndroidErrorCallbackImpl_director_connect(HandleRef jarg1, AndroidErrorCallbackImpl.SwigDelegateAndroidErrorCallbackImpl_0 delegate0, AndroidErrorCallbackImpl.SwigDelegateAndroidErrorCallbackImpl_1 delegate1, AndroidErrorCallbackImpl.SwigDelegateAndroidErrorCallbackImpl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidErrorCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidErrorCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidErrorCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidErrorCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidErrorCallback_call___")]
+  public static extern void AndroidErrorCallback_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidErrorCallback___")]
+  public static extern void delete_AndroidErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidErrorCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidErrorCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidErrorCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidErrorCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidErrorCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidErrorCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidErrorCallback_empty___")]
+  public static extern bool SignalAndroidErrorCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidErrorCallback_num_slots___")]
+  public static extern uint SignalAndroidErrorCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidErrorCallback_call___")]
+  public static extern void SignalAndroidErrorCallback_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidErrorCallback___")]
+  public static extern void delete_SignalAndroidErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidPackageErrorCallbackImpl___")]
+  public static extern void delete_AndroidPackageErrorCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPackageErrorCallbackImpl_pin___")]
+  public static extern void AndroidPackageErrorCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPackageErrorCallbackImpl_unpin___")]
+  public static extern bool AndroidPackageErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPackageErrorCallbackImpl_call___")]
+  public static extern void AndroidPackageErrorCallbackImpl_call(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidPackageErrorCallbackImpl___")]
+  public static extern IntPtr new_AndroidPackageErrorCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPackageErrorCallbackImpl_director_connect___")]
+  public static extern void AndroidPackageErrorCallbackImpl_director_connect(HandleRef jarg1, AndroidPackageErrorCallbackImpl.SwigDelegateAndroidPackageErrorCallbackImpl_0 delegate0, AndroidPackageErrorCallbackImpl.SwigDelegateAndroidPackageErrorCallbackImpl_1 delegate1, AndroidPackageErrorCallbackImpl.SwigDelegateAndroidPackageErrorCallbackImpl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidPackageErrorCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidPackageErrorCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidPackageErrorCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidPackageErrorCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPackageErrorCallback_call___")]
+  public static extern void AndroidPackageErrorCallback_call(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidPackageErrorCallback___")]
+  public static extern void delete_AndroidPackageErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidPackageErrorCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidPackageErrorCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidPackageErrorCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidPackageErrorCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidPackageErrorCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidPackageErrorCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidPackageErrorCallback_empty___")]
+  public static extern bool SignalAndroidPackageErrorCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidPackageErrorCallback_num_slots___")]
+  public static extern uint SignalAndroidPackageErrorCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidPackageErrorCallback_call___")]
+  public static extern void SignalAndroidPackageErrorCallback_call(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidPackageErrorCallback___")]
+  public static extern void delete_SignalAndroidPackageErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidTwoStringsErrorCallbackImpl___")]
+  public static extern void delete_AndroidTwoStringsErrorCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsErrorCallbackImpl_pin___")]
+  public static extern void AndroidTwoStringsErrorCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsErrorCallbackImpl_unpin___")]
+  public static extern bool AndroidTwoStringsErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsErrorCallbackImpl_call___")]
+  public static extern void AndroidTwoStringsErrorCallbackImpl_call(HandleRef jarg1, string jarg2, string jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoStringsErrorCallbackImpl___")]
+  public static extern IntPtr new_AndroidTwoStringsErrorCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsErrorCallbackImpl_director_connect___")]
+  public static extern void AndroidTwoStringsErrorCallbackImpl_director_connect(HandleRef jarg1, AndroidTwoStringsErrorCallbackImpl.SwigDelegateAndroidTwoStringsErrorCallbackImpl_0 delegate0, AndroidTwoStringsErrorCallbackImpl.SwigDelegateAndroidTwoStringsErrorCallbackImpl_1 delegate1, AndroidTwoStringsErrorCallbackImpl.SwigDelegateAndroidTwoStringsErrorCallbackImpl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoStringsErrorCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidTwoStringsErrorCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoStringsErrorCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidTwoStringsErrorCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsErrorCallback_call___")]
+  public static extern void AndroidTwoStringsErrorCallback_call(HandleRef jarg1, string jarg2, string jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidTwoStringsErrorCallback___")]
+  public static extern void delete_AndroidTwoStringsErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsErrorCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidTwoStringsErrorCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsErrorCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidTwoStringsErrorCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsErrorCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidTwoStringsErrorCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsErrorCallback_empty___")]
+  public static extern bool SignalAndroidTwoStringsErrorCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsErrorCallback_num_slots___")]
+  public static extern uint SignalAndroidTwoStringsErrorCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsErrorCallback_call___")]
+  public static extern void SignalAndroidTwoStringsErrorCallback_call(HandleRef jarg1, string jarg2, string jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidTwoStringsErrorCallback___")]
+  public static extern void delete_SignalAndroidTwoStringsErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidTwoStringsStringWithErrorCallbackImpl___")]
+  public static extern void delete_AndroidTwoStringsStringWithErrorCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsStringWithErrorCallbackImpl_pin___")]
+  public static extern void AndroidTwoStringsStringWithErrorCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsStringWithErrorCallbackImpl_unpin___")]
+  public static extern bool AndroidTwoStringsStringWithErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsStringWithErrorCallbackImpl_call___")]
+  public static extern void AndroidTwoStringsStringWithErrorCallbackImpl_call(HandleRef jarg1, string jarg2, string jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoStringsStringWithErrorCallbackImpl___")]
+  public static extern IntPtr new_AndroidTwoStringsStringWithErrorCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsStringWithErrorCallbackImpl_director_connect___")]
+  public static extern void AndroidTwoStringsStringWithErrorCallbackImpl_director_connect(HandleRef jarg1, AndroidTwoStringsStringWithErrorCallbackImpl.SwigDelegateAndroidTwoStringsStringWithErrorCallbackImpl_0 delegate0, AndroidTwoStringsStringWithErrorCallbackImpl.SwigDelegateAndroidTwoStringsStringWithErrorCallbackImpl_1 delegate1, AndroidTwoStringsStringWithErrorCallbackImpl.SwigDelegateAndroidTwoStringsStringWithErrorCallbackImpl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoStringsStringWithErrorCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidTwoStringsStringWithErrorCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoStringsStringWithErrorCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidTwoStringsStringWithErrorCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsStringWithErrorCallback_call___")]
+  public static extern void AndroidTwoStringsStringWithErrorCallback_call(HandleRef jarg1, string jarg2, string jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidTwoStringsStringWithErrorCallback___")]
+  public static extern void delete_AndroidTwoStringsStringWithErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsStringWithErrorCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidTwoStringsStringWithErrorCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsStringWithErrorCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidTwoStringsStringWithErrorCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsStringWithErrorCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidTwoStringsStringWithErrorCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsStringWithErrorCallback_empty___")]
+  public static extern bool SignalAndroidTwoStringsStringWithErrorCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsStringWithErrorCallback_num_slots___")]
+  public static extern uint SignalAndroidTwoStringsStringWithErrorCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsStringWithErrorCallback_call___")]
+  public static extern void SignalAndroidTwoStringsStringWithErrorCallback_call(HandleRef jarg1, string jarg2, string jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidTwoStringsStringWithErrorCallback___")]
+  public static extern void delete_SignalAndroidTwoStringsStringWithErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidTwoIntsStringWithErrorCallbackImpl___")]
+  public static extern void delete_AndroidTwoIntsStringWithErrorCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoIntsStringWithErrorCallbackImpl_pin___")]
+  public static extern void AndroidTwoIntsStringWithErrorCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoIntsStringWithErrorCallbackImpl_unpin___")]
+  public static extern bool AndroidTwoIntsStringWithErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoIntsStringWithErrorCallbackImpl_call___")]
+  public static extern void AndroidTwoIntsStringWithErrorCallbackImpl_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoIntsStringWithErrorCallbackImpl___")]
+  public static extern IntPtr new_AndroidTwoIntsStringWithErrorCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoIntsStringWithErrorCallbackImpl_director_connect___")]
+  public static extern void AndroidTwoIntsStringWithErrorCallbackImpl_director_connect(HandleRef jarg1, AndroidTwoIntsStringWithErrorCallbackImpl.SwigDelegateAndroidTwoIntsStringWithErrorCallbackImpl_0 delegate0, AndroidTwoIntsStringWithErrorCallbackImpl.SwigDelegateAndroidTwoIntsStringWithErrorCallbackImpl_1 delegate1, AndroidTwoIntsStringWithErrorCallbackImpl.SwigDelegateAndroidTwoIntsStringWithErrorCallbackImpl_2 delegate2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoIntsStringWithErrorCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidTwoIntsStringWithErrorCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoIntsStringWithErrorCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidTwoIntsStringWithErrorCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoIntsStringWithErrorCallback_call___")]
+  public static extern void AndroidTwoIntsStringWithErrorCallback_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidTwoIntsStringWithErrorCallback___")]
+  public static extern void delete_AndroidTwoIntsStringWithErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoIntsStringWithErrorCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidTwoIntsStringWithErrorCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoIntsStringWithErrorCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidTwoIntsStringWithErrorCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoIntsStringWithErrorCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidTwoIntsStringWithErrorCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoIntsStringWithErrorCallback_empty___")]
+  public static extern bool SignalAndroidTwoIntsStringWithErrorCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoIntsStringWithErrorCallback_num_slots___")]
+  public static extern uint SignalAndroidTwoIntsStringWithErrorCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoIntsStringWithErrorCallback_call___")]
+  public static extern void SignalAndroidTwoIntsStringWithErrorCallback_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidTwoIntsStringWithErrorCallback___")]
+  public static extern void delete_SignalAndroidTwoIntsStringWithErrorCallback(HandleRef jarg1);
+
+  /// <summary>
+  /// Plain AndroidApp strings use default ANSI marshalling.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidApp_intent_set___")]
+  public static extern void AndroidApp_intent_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidApp_intent_get___")]
+  public static extern string AndroidApp_intent_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidApp_name_set___")]
+  public static extern void AndroidApp_name_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidApp_name_get___")]
+  public static extern string AndroidApp_name_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidApp_icon_set___")]
+  public static extern void AndroidApp_icon_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidApp_icon_get___")]
+  public static extern string AndroidApp_icon_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidApp___")]
+  public static extern IntPtr new_AndroidApp();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidApp___")]
+  public static extern void delete_AndroidApp(HandleRef jarg1);
+
+  /// <summary>
+  /// AndroidAppW marshals only name as UTF-16 (LPWStr). intent and icon keep ANSI marshalling, so
+  /// only name can carry characters outside the code page.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppW_intent_set___")]
+  public static extern void AndroidAppW_intent_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppW_intent_get___")]
+  public static extern string AndroidAppW_intent_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppW_name_set___")]
+  public static extern void AndroidAppW_name_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2);
+
+  /// <summary>
+  /// With LPWStr on a return value, the marshaller copies the string and then frees the native
+  /// buffer with CoTaskMemFree. The native getter must return memory that is valid to free that
+  /// way.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppW_name_get___")]
+  [return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string AndroidAppW_name_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppW_icon_set___")]
+  public static extern void AndroidAppW_icon_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppW_icon_get___")]
+  public static extern string AndroidAppW_icon_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppW___")]
+  public static extern IntPtr new_AndroidAppW();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppW___")]
+  public static extern void delete_AndroidAppW(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfig_packageName_set___")]
+  public static extern void AndroidAppConfig_packageName_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfig_packageName_get___")]
+  public static extern string AndroidAppConfig_packageName_get(HandleRef jarg1);
+
+  /// <summary>
+  /// Rotation is passed as a plain 32-bit int. No range is checked on this side.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfig_rotation_set___")]
+  public static extern void AndroidAppConfig_rotation_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfig_rotation_get___")]
+  public static extern int AndroidAppConfig_rotation_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppConfig___")]
+  public static extern IntPtr new_AndroidAppConfig();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppConfig___")]
+  public static extern void delete_AndroidAppConfig(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_key_set___")]
+  public static extern void NotificationEvent_key_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_key_get___")]
+  public static extern string NotificationEvent_key_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_extraText_set___")]
+  public static extern void NotificationEvent_extraText_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_extraText_get___")]
+  public static extern string NotificationEvent_extraText_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_extraSubText_set___")]
+  public static extern void NotificationEvent_extraSubText_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_extraSubText_get___")]
+  public static extern string NotificationEvent_extraSubText_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_extraTitle_set___")]
+  public static extern void NotificationEvent_extraTitle_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_extraTitle_get___")]
+  public static extern string NotificationEvent_extraTitle_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_lines_set___")]
+  public static extern void NotificationEvent_lines_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_lines_get___")]
+  public static extern string NotificationEvent_lines_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_packageName_set___")]
+  public static extern void NotificationEvent_packageName_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_packageName_get___")]
+  public static extern string NotificationEvent_packageName_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_icon_set___")]
+  public static extern void NotificationEvent_icon_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_icon_get___")]
+  public static extern string NotificationEvent_icon_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_appName_set___")]
+  public static extern void NotificationEvent_appName_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_appName_get___")]
+  public static extern string NotificationEvent_appName_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_groupId_set___")]
+  public static extern void NotificationEvent_groupId_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_groupId_get___")]
+  public static extern string NotificationEvent_groupId_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_groupKey_set___")]
+  public static extern void NotificationEvent_groupKey_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_groupKey_get___")]
+  public static extern string NotificationEvent_groupKey_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_appIcon_set___")]
+  public static extern void NotificationEvent_appIcon_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_appIcon_get___")]
+  public static extern string NotificationEvent_appIcon_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_category_set___")]
+  public static extern void NotificationEvent_category_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_category_get___")]
+  public static extern string NotificationEvent_category_get(HandleRef jarg1);
+
+  /// <summary>
+  /// Two bool fields in NotificationEvent, both marshalled as 4-byte BOOL.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_added_set___")]
+  public static extern void NotificationEvent_added_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_added_get___")]
+  public static extern bool NotificationEvent_added_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_isGroupSummary_set___")]
+  public static extern void NotificationEvent_isGroupSummary_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_isGroupSummary_get___")]
+  public static extern bool NotificationEvent_isGroupSummary_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_id_set___")]
+  public static extern void NotificationEvent_id_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_id_get___")]
+  public static extern int NotificationEvent_id_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_originalKey_set___")]
+  public static extern void NotificationEvent_originalKey_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_originalKey_get___")]
+  public static extern string NotificationEvent_originalKey_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_summary_set___")]
+  public static extern void NotificationEvent_summary_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_summary_get___")]
+  public static extern string NotificationEvent_summary_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_tickerText_set___")]
+  public static extern void NotificationEvent_tickerText_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_tickerText_get___")]
+  public static extern string NotificationEvent_tickerText_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_tag_set___")]
+  public static extern void NotificationEvent_tag_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEvent_tag_get___")]
+  public static extern string NotificationEvent_tag_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_NotificationEvent___")]
+  public static extern IntPtr new_NotificationEvent();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_NotificationEvent___")]
+  public static extern void delete_NotificationEvent(HandleRef jarg1);
+
+  /// <summary>
+  /// NotificationEventW is mixed: key, packageName and icon stay ANSI, while the text, grouping and
+  /// tag fields use UTF-16. Keep each field's MarshalAs setting in step with the native field type.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_key_set___")]
+  public static extern void NotificationEventW_key_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_key_get___")]
+  public static extern string NotificationEventW_key_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_extraText_set___")]
+  public static extern void NotificationEventW_extraText_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2);
+
+  /// <summary>
+  /// Returned wide strings are copied and then freed by the marshaller with CoTaskMemFree; see line
+  /// 1299.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_extraText_get___")]
+  [return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string NotificationEventW_extraText_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_extraSubText_set___")]
+  public static extern void NotificationEventW_extraSubText_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_extraSubText_get___")]
+  [return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string NotificationEventW_extraSubText_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_extraTitle_set___")]
+  public static extern void NotificationEventW_extraTitle_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_extraTitle_get___")]
+  [return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string NotificationEventW_extraTitle_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_lines_set___")]
+  public static extern void NotificationEventW_lines_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_lines_get___")]
+  [return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string NotificationEventW_lines_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_packageName_set___")]
+  public static extern void NotificationEventW_packageName_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_packageName_get___")]
+  public static extern string NotificationEventW_packageName_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_icon_set___")]
+  public static extern void NotificationEventW_icon_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_icon_get___")]
+  public static extern string NotificationEventW_icon_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_appName_set___")]
+  public static extern void NotificationEventW_appName_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_appName_get___")]
+  [return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string NotificationEventW_appName_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_groupId_set___")]
+  public static extern void NotificationEventW_groupId_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_groupId_get___")]
+  [return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string NotificationEventW_groupId_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_groupKey_set___")]
+  public static extern void NotificationEventW_groupKey_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_groupKey_get___")]
+  [return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string NotificationEventW_groupKey_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_appIcon_set___")]
+  public static extern void NotificationEventW_appIcon_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_appIcon_get___")]
+  [return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string NotificationEventW_appIcon_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_category_set___")]
+  public static extern void NotificationEventW_category_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_category_get___")]
+  [return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string NotificationEventW_category_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_added_set___")]
+  public static extern void NotificationEventW_added_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_added_get___")]
+  public static extern bool NotificationEventW_added_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_isGroupSummary_set___")]
+  public static extern void NotificationEventW_isGroupSummary_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_isGroupSummary_get___")]
+  public static extern bool NotificationEventW_isGroupSummary_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_id_set___")]
+  public static extern void NotificationEventW_id_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_id_get___")]
+  public static extern int NotificationEventW_id_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_originalKey_set___")]
+  public static extern void NotificationEventW_originalKey_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_originalKey_get___")]
+  [return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string NotificationEventW_originalKey_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_summary_set___")]
+  public static extern void NotificationEventW_summary_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_summary_get___")]
+  [return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string NotificationEventW_summary_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_tickerText_set___")]
+  public static extern void NotificationEventW_tickerText_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_tickerText_get___")]
+  [return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string NotificationEventW_tickerText_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_tag_set___")]
+  public static extern void NotificationEventW_tag_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventW_tag_get___")]
+  [return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string NotificationEventW_tag_get(HandleRef jarg1);
+
+  /// <summary>
+  /// Three constructors: a default one and two taking a handle. The native wrapper defines which
+  /// source type each handle-taking constructor expects.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_NotificationEventW__SWIG_0___")]
+  public static extern IntPtr new_NotificationEventW__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_NotificationEventW__SWIG_1___")]
+  public static extern IntPtr new_NotificationEventW__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_NotificationEventW__SWIG_2___")]
+  public static extern IntPtr new_NotificationEventW__SWIG_2(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_NotificationEventW___")]
+  public static extern void delete_NotificationEventW(HandleRef jarg1);
+
+  /// <summary>
+  /// This is a static native function. It takes an error code int, with no object handle, and
+  /// returns a handle to a native error object that the caller has to wrap.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidNotificationRmiService_getErrorCode___")]
+  public static extern IntPtr IAndroidNotificationRmiService_getErrorCode(int jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_IAndroidNotificationRmiService___")]
+  public static extern IntPtr new_IAndroidNotificationRmiService();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_IAndroidNotificationRmiService___")]
+  public static extern void delete_IAndroidNotificationRmiService(HandleRef jarg1);
+
+  /// <summary>
+  /// The *_get accessors return a raw pointer to a signal member embedded inside the client object.
+  /// The signal lives as long as its owner, so it must not be used after the client is deleted.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_onNotificationEvent_get___")]
+  public static extern IntPtr AndroidNotificationClient_onNotificationEvent_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_onScreenStateChangeEvent_get___")]
+  public static extern IntPtr AndroidNotificationClient_onScreenStateChangeEvent_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_onNewSmsNotificationThroughAppEvent_get___")]
+  public static extern IntPtr AndroidNotificationClient_onNewSmsNotificationThroughAppEvent_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_onShareUrlEvent_get___")]
+  public static extern IntPtr AndroidNotificationClient_onShareUrlEvent_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_onRequestPcStatusEvent_get___")]
+  public static extern IntPtr AndroidNotificationClient_onRequestPcStatusEvent_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_onLockEvent_get___")]
+  public static extern IntPtr AndroidNotificationClient_onLockEvent_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_onShutdownEvent_get___")]
+  public static extern IntPtr AndroidNotificationClient_onShutdownEvent_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_onStartBeamingEvent_get___")]
+  public static extern IntPtr AndroidNotificationClient_onStartBeamingEvent_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationClient___")]
+  public static extern IntPtr new_AndroidNotificationClient();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidNotificationClient___")]
+  public static extern void delete_AndroidNotificationClient(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_teardown___")]
+  public static extern void AndroidNotificationClient_teardown(HandleRef jarg1);
+
+  /// <summary>
+  /// The two handles after the object are passed through to the native connect as they are.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_connect___")]
+  public static extern void AndroidNotificationClient_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_activateNotification___")]
+  public static extern void AndroidNotificationClient_activateNotification(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_getAppList___")]
+  public static extern void AndroidNotificationClient_getAppList(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_getAppInstalledStatus___")]
+  public static extern void AndroidNotificationClient_getAppInstalledStatus(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_getIsScreenOn___")]
+  public static extern void AndroidNotificationClient_getIsScreenOn(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_LaunchApp___")]
+  public static extern void AndroidNotificationClient_LaunchApp(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  /// <summary>
+  /// The first string is ANSI and the second is UTF-16. The second carries the message text, so it
+  /// keeps wide marshalling for non-code-page characters.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_launchMessagingApp___")]
+  public static extern void AndroidNotificationClient_launchMessagingApp(HandleRef jarg1, string jarg2, [MarshalAs(UnmanagedType.LPWStr)] string jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_sendSmsThroughApp___")]
+  public static extern void AndroidNotificationClient_sendSmsThroughApp(HandleRef jarg1, string jarg2, [MarshalAs(UnmanagedType.LPWStr)] string jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_getConvoListingThroughApp___")]
+  public static extern void AndroidNotificationClient_getConvoListingThroughApp(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_setAppConfig___")]
+  public static extern void AndroidNotificationClient_setAppConfig(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_cancelNotification___")]
+  public static extern void AndroidNotificationClient_cancelNotification(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_updatePcThumbnail___")]
+  public static extern void AndroidNotificationClient_updatePcThumbnail(HandleRef jarg1, string jarg2);
+
+  /// <summary>
+  /// The battery level is sent as an int. No range is enforced on this side.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_updatePcBatteryLevel___")]
+  public static extern void AndroidNotificationClient_updatePcBatteryLevel(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_getNotificationList___")]
+  public static extern void AndroidNotificationClient_getNotificationList(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_init___")]
+  public static extern void AndroidNotificationServer_init(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationServer___")]
+  public static extern IntPtr new_AndroidNotificationServer();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidNotificationServer___")]
+  public static extern void delete_AndroidNotificationServer(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_onNotificationAction_get___")]
+  public static extern IntPtr AndroidNotificationServer_onNotificationAction_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_sendNotification___")]
+  public static extern void AndroidNotificationServer_sendNotification(HandleRef jarg1, HandleRef jarg2);
+
+  /// <summary>
+  /// This bool is a plain parameter, marshalled as 4-byte BOOL.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_sendScreenStateChangeEvent___")]
+  public static extern void AndroidNotificationServer_sendScreenStateChangeEvent(HandleRef jarg1, bool jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_sendNewSmsNotificationThroughApp___")]
+  public static extern void AndroidNotificationServer_sendNewSmsNotificationThroughApp(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_sendShareUrlEvent___")]
+  public static extern void AndroidNotificationServer_sendShareUrlEvent(HandleRef jarg1, string jarg2, string jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_requestPcStatus___")]
+  public static extern void AndroidNotificationServer_requestPcStatus(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_lockPc___")]
+  public static extern void AndroidNotificationServer_lockPc(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_shutdownPc___")]
+  public static extern void AndroidNotificationServer_shutdownPc(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_startBeaming___")]
+  public static extern void AndroidNotificationServer_startBeaming(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_onGetAppList_get___")]
+  public static extern IntPtr AndroidNotificationServer_onGetAppList_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_onCancelNotification_get___")]
+  public static extern IntPtr AndroidNotificationServer_onCancelNotification_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_onGetNotificationList_get___")]
+  public static extern IntPtr AndroidNotificationServer_onGetNotificationList_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_onGetAppInstalledStatus_get___")]
+  public static extern IntPtr AndroidNotificationServer_onGetAppInstalledStatus_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_onGetIsScreenOn_get___")]
+  public static extern IntPtr AndroidNotificationServer_onGetIsScreenOn_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_onLaunchApp_get___")]
+  public static extern IntPtr AndroidNotificationServer_onLaunchApp_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_onLaunchMessagingApp_get___")]
+  public static extern IntPtr AndroidNotificationServer_onLaunchMessagingApp_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_onSendSmsThroughApp_get___")]
+  public static extern IntPtr AndroidNotificationServer_onSendSmsThroughApp_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_onGetConvoListingThroughApp_get___")]
+  public static extern IntPtr AndroidNotificationServer_onGetConvoListingThroughApp_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_onUpdatePcThumbnail_get___")]
+  public static extern IntPtr AndroidNotificationServer_onUpdatePcThumbnail_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_onUpdatePcBatteryLevel_get___")]
+  public static extern IntPtr AndroidNotificationServer_onUpdatePcBatteryLevel_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationServer_onSetAppConfig_get___")]
+  public static extern IntPtr AndroidNotificationServer_onSetAppConfig_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_IAndroidExternalDialersRmiService___")]
+  public static extern IntPtr new_IAndroidExternalDialersRmiService();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_IAndroidExternalDialersRmiService___")]
+  public static extern void delete_IAndroidExternalDialersRmiService(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidExternalDialersServer_init___")]
+  public static extern void AndroidExternalDialersServer_init(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidExternalDialersServer___")]
+  public static extern IntPtr new_AndroidExternalDialersServer();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidExternalDialersServer___")]
+  public static extern void delete_AndroidExternalDialersServer(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidExternalDialersServer_onHasInternetRequest_get___")]
+  public static extern IntPtr AndroidExternalDialersServer_onHasInternetRequest_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidExternalDialersServer_onGetLineIdRequest_get___")]
+  public static extern IntPtr AndroidExternalDialersServer_onGetLineIdRequest_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidExternalDialersServer_onDialLineRequest_get___")]
+  public static extern IntPtr AndroidExternalDialersServer_onDialLineRequest_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidExternalDialersClient___")]
+  public static extern IntPtr new_AndroidExternalDialersClient();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidExternalDialersClient___")]
+  public static extern void delete_AndroidExternalDialersClient(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidExternalDialersClient_hasInternetConnection___")]
+  public static extern void AndroidExternalDialersClient_hasInternetConnection(HandleRef jarg1, HandleRef jarg2);
+
+  /// <summary>
+  /// The line query string is UTF-16. It is followed by two handles, a result callback and an error
+  /// callback, in that order.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidExternalDialersClient_getLineId___")]
+  public static extern void AndroidExternalDialersClient_getLineId(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)] string jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidExternalDialersClient_dialLine___")]
+  public static extern void AndroidExternalDialersClient_dialLine(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_IPairingRmiService___")]
+  public static extern IntPtr new_IPairingRmiService();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_IPairingRmiService___")]
+  public static extern void delete_IPairingRmiService(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_PairingClient___")]
+  public static extern IntPtr new_PairingClient();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_PairingClient___")]
+  public static extern void delete_PairingClient(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingClient_teardown___")]
+  public static extern void PairingClient_teardown(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingClient_connect___")]
+  public static extern void PairingClient_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingClient_pair___")]
+  public static extern void PairingClient_pair(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingClient_dispatchOnDisconnected___")]
+  public static extern void PairingClient_dispatchOnDisconnected(HandleRef jarg1, HandleRef jarg2);
+
+  /// <summary>
+  /// The byte array is passed as a pointer to its first element, and the uint is its length. The
+  /// caller must pass array.Length. A larger value makes native code read past the end of the
+  /// array.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_PairingServer___")]
+  public static extern IntPtr new_PairingServer(byte[] jarg1, uint jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_PairingServer___")]
+  public static extern void delete_PairingServer(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingServer_onPairCallback_get___")]
+  public static extern IntPtr PairingServer_onPairCallback_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingServer_onServerStartOrProcessingFailCallback_get___")]
+  public static extern IntPtr PairingServer_onServerStartOrProcessingFailCallback_get(HandleRef jarg1);
+
+  /// <summary>
+  /// The string uses ANSI marshalling.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_BluetoothRmiClient___")]
+  public static extern IntPtr new_BluetoothRmiClient(string jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_BluetoothRmiClient___")]
+  public static extern void delete_BluetoothRmiClient(HandleRef jarg1);
+
+  /// <summary>
+  /// Two teardown overloads: one takes an extra handle, one takes only the object.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiClient_teardown__SWIG_0___")]
+  public static extern void BluetoothRmiClient_teardown__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiClient_teardown__SWIG_1___")]
+  public static extern void BluetoothRmiClient_teardown__SWIG_1(HandleRef jarg1);
+
+  /// <summary>
+  /// Key bytes with an explicit length; the same length rule as line 1811 applies.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiClient_setKey___")]
+  public static extern void BluetoothRmiClient_setKey(HandleRef jarg1, byte[] jarg2, uint jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiClient_connect___")]
+  public static extern void BluetoothRmiClient_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiClient_disconnect___")]
+  public static extern void BluetoothRmiClient_disconnect(HandleRef jarg1, HandleRef jarg2);
+
+  /// <summary>
+  /// A static error-code lookup, like the one at line 1592.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServer_getErrorCode___")]
+  public static extern IntPtr BluetoothRmiServer_getErrorCode(int jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServer_onConnected_get___")]
+  public static extern IntPtr BluetoothRmiServer_onConnected_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServer_onDisconnected_get___")]
+  public static extern IntPtr BluetoothRmiServer_onDisconnected_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServer_onServerStartOrProcessingError_get___")]
+  public static extern IntPtr BluetoothRmiServer_onServerStartOrProcessingError_get(HandleRef jarg1);
+
+  /// <summary>
+  /// Byte array plus length, then an ANSI string. The length must match the array.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_BluetoothRmiServer___")]
+  public static extern IntPtr new_BluetoothRmiServer(byte[] jarg1, uint jarg2, string jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_BluetoothRmiServer___")]
+  public static extern void delete_BluetoothRmiServer(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServer_teardown___")]
+  public static extern void BluetoothRmiServer_teardown(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_Clear___")]
+  public static extern void AndroidAppVector_Clear(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_Add___")]
+  public static extern void AndroidAppVector_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_size___")]
+  public static extern uint AndroidAppVector_size(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_capacity___")]
+  public static extern uint AndroidAppVector_capacity(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_reserve___")]
+  public static extern void AndroidAppVector_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppVector__SWIG_0___")]
+  public static extern IntPtr new_AndroidAppVector__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppVector__SWIG_1___")]
+  public static extern IntPtr new_AndroidAppVector__SWIG_1(HandleRef jarg1);
+
+  /// <summary>
+  /// The int argument is the initial capacity of a new vector. Native code rejects a negative value
+  /// through the argument-out-of-range callback.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppVector__SWIG_2___")]
+  public static extern IntPtr new_AndroidAppVector__SWIG_2(int jarg1);
+
+  /// <summary>
+  /// getitemcopy returns a new native copy of the element, which is independent of the vector.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_getitemcopy___")]
+  public static extern IntPtr AndroidAppVector_getitemcopy(HandleRef jarg1, int jarg2);
+
+  /// <summary>
+  /// getitem returns a pointer into the vector's own storage. The pointer is invalidated by any
+  /// later Add, Insert, Remove, reserve, or by deleting the vector.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_getitem___")]
+  public static extern IntPtr AndroidAppVector_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_setitem___")]
+  public static extern void AndroidAppVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_AddRange___")]
+  public static extern void AndroidAppVector_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  /// <summary>
+  /// GetRange returns a newly allocated vector holding the given index and count. The caller owns
+  /// it and must delete it.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_GetRange___")]
+  public static extern IntPtr AndroidAppVector_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_Insert___")]
+  public static extern void AndroidAppVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_InsertRange___")]
+  public static extern void AndroidAppVector_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_RemoveAt___")]
+  public static extern void AndroidAppVector_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_RemoveRange___")]
+  public static extern void AndroidAppVector_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  /// <summary>
+  /// Repeat takes an element and a count and returns a new vector that the caller owns.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_Repeat___")]
+  public static extern IntPtr AndroidAppVector_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_Reverse__SWIG_0___")]
+  public static extern void AndroidAppVector_Reverse__SWIG_0(HandleRef jarg1);
+
+  /// <summary>
+  /// The two ints are an index and a count, as in GetRange.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_Reverse__SWIG_1___")]
+  public static extern void AndroidAppVector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVector_SetRange___")]
+  public static extern void AndroidAppVector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppVector___")]
+  public static extern void delete_AndroidAppVector(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_Clear___")]
+  public static extern void AndroidAppVectorW_Clear(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_Add___")]
+  public static extern void AndroidAppVectorW_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_size___")]
+  public static extern uint AndroidAppVectorW_size(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_capacity___")]
+  public static extern uint AndroidAppVectorW_capacity(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_reserve___")]
+  public static extern void AndroidAppVectorW_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppVectorW__SWIG_0___")]
+  public static extern IntPtr new_AndroidAppVectorW__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppVectorW__SWIG_1___")]
+  public static extern IntPtr new_AndroidAppVectorW__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppVectorW__SWIG_2___")]
+  public static extern IntPtr new_AndroidAppVectorW__SWIG_2(int jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_getitemcopy___")]
+  public static extern IntPtr AndroidAppVectorW_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_getitem___")]
+  public static extern IntPtr AndroidAppVectorW_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_setitem___")]
+  public static extern void AndroidAppVectorW_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_AddRange___")]
+  public static extern void AndroidAppVectorW_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_GetRange___")]
+  public static extern IntPtr AndroidAppVectorW_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_Insert___")]
+  public static extern void AndroidAppVectorW_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_InsertRange___")]
+  public static extern void AndroidAppVectorW_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_RemoveAt___")]
+  public static extern void AndroidAppVectorW_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_RemoveRange___")]
+  public static extern void AndroidAppVectorW_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_Repeat___")]
+  public static extern IntPtr AndroidAppVectorW_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_Reverse__SWIG_0___")]
+  public static extern void AndroidAppVectorW_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_Reverse__SWIG_1___")]
+  public static extern void AndroidAppVectorW_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppVectorW_SetRange___")]
+  public static extern void AndroidAppVectorW_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppVectorW___")]
+  public static extern void delete_AndroidAppVectorW(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_Clear___")]
+  public static extern void AndroidAppConfigVector_Clear(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_Add___")]
+  public static extern void AndroidAppConfigVector_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_size___")]
+  public static extern uint AndroidAppConfigVector_size(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_capacity___")]
+  public static extern uint AndroidAppConfigVector_capacity(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_reserve___")]
+  public static extern void AndroidAppConfigVector_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppConfigVector__SWIG_0___")]
+  public static extern IntPtr new_AndroidAppConfigVector__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppConfigVector__SWIG_1___")]
+  public static extern IntPtr new_AndroidAppConfigVector__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppConfigVector__SWIG_2___")]
+  public static extern IntPtr new_AndroidAppConfigVector__SWIG_2(int jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_getitemcopy___")]
+  public static extern IntPtr AndroidAppConfigVector_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_getitem___")]
+  public static extern IntPtr AndroidAppConfigVector_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_setitem___")]
+  public static extern void AndroidAppConfigVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_AddRange___")]
+  public static extern void AndroidAppConfigVector_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_GetRange___")]
+  public static extern IntPtr AndroidAppConfigVector_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_Insert___")]
+  public static extern void AndroidAppConfigVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_InsertRange___")]
+  public static extern void AndroidAppConfigVector_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_RemoveAt___")]
+  public static extern void AndroidAppConfigVector_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_RemoveRange___")]
+  public static extern void AndroidAppConfigVector_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_Repeat___")]
+  public static extern IntPtr AndroidAppConfigVector_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_Reverse__SWIG_0___")]
+  public static extern void AndroidAppConfigVector_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_Reverse__SWIG_1___")]
+  public static extern void AndroidAppConfigVector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigVector_SetRange___")]
+  public static extern void AndroidAppConfigVector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppConfigVector___")]
+  public static extern void delete_AndroidAppConfigVector(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_Clear___")]
+  public static extern void AndroidNotificationVector_Clear(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_Add___")]
+  public static extern void AndroidNotificationVector_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_size___")]
+  public static extern uint AndroidNotificationVector_size(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_capacity___")]
+  public static extern uint AndroidNotificationVector_capacity(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_reserve___")]
+  public static extern void AndroidNotificationVector_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationVector__SWIG_0___")]
+  public static extern IntPtr new_AndroidNotificationVector__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationVector__SWIG_1___")]
+  public static extern IntPtr new_AndroidNotificationVector__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationVector__SWIG_2___")]
+  public static extern IntPtr new_AndroidNotificationVector__SWIG_2(int jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_getitemcopy___")]
+  public static extern IntPtr AndroidNotificationVector_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_getitem___")]
+  public static extern IntPtr AndroidNotificationVector_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_setitem___")]
+  public static extern void AndroidNotificationVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_AddRange___")]
+  public static extern void AndroidNotificationVector_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_GetRange___")]
+  public static extern IntPtr AndroidNotificationVector_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_Insert___")]
+  public static extern void AndroidNotificationVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_InsertRange___")]
+  public static extern void AndroidNotificationVector_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_RemoveAt___")]
+  public static extern void AndroidNotificationVector_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_RemoveRange___")]
+  public static extern void AndroidNotificationVector_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_Repeat___")]
+  public static extern IntPtr AndroidNotificationVector_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_Reverse__SWIG_0___")]
+  public static extern void AndroidNotificationVector_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_Reverse__SWIG_1___")]
+  public static extern void AndroidNotificationVector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationVector_SetRange___")]
+  public static extern void AndroidNotificationVector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidNotificationVector___")]
+  public static extern void delete_AndroidNotificationVector(HandleRef jarg1);
+
+  /// <summary>
+  /// The *BaseNotifications and *BaseDialers types expose an onError signal member. Its pointer
+  /// stays valid only while the owning object exists.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseNotifications_onError_get___")]
+  public static extern IntPtr BluetoothRmiServiceBaseNotifications_onError_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_BluetoothRmiServiceBaseNotifications___")]
+  public static extern IntPtr new_BluetoothRmiServiceBaseNotifications();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_BluetoothRmiServiceBaseNotifications___")]
+  public static extern void delete_BluetoothRmiServiceBaseNotifications(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseNotifications_teardown___")]
+  public static extern void BluetoothRmiServiceBaseNotifications_teardown(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseNotifications_init___")]
+  public static extern void BluetoothRmiServiceBaseNotifications_init(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseNotifications_connect___")]
+  public static extern void BluetoothRmiServiceBaseNotifications_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseNotifications_disconnect___")]
+  public static extern void BluetoothRmiServiceBaseNotifications_disconnect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServerBaseNotifications_onError_get___")]
+  public static extern IntPtr BluetoothRmiServerBaseNotifications_onError_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_BluetoothRmiServerBaseNotifications___")]
+  public static extern void delete_BluetoothRmiServerBaseNotifications(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServerBaseNotifications_teardown___")]
+  public static extern void BluetoothRmiServerBaseNotifications_teardown(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServerBaseNotifications_init___")]
+  public static extern void BluetoothRmiServerBaseNotifications_init(HandleRef jarg1, HandleRef jarg2);
+
+  /// <summary>
+  /// Each Reconnectable constructor takes the handle of the object it wraps.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidNotificationsReconnectable___")]
+  public static extern IntPtr new_AndroidNotificationsReconnectable(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidNotificationsReconnectable___")]
+  public static extern void delete_AndroidNotificationsReconnectable(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationsReconnectable_connect___")]
+  public static extern void AndroidNotificationsReconnectable_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationsReconnectable_disconnect___")]
+  public static extern void AndroidNotificationsReconnectable_disconnect(HandleRef jarg1, HandleRef jarg2);
+
+  /// <summary>
+  /// retryConnect takes only the object handle. Connection arguments are not passed again.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationsReconnectable_retryConnect___")]
+  public static extern void AndroidNotificationsReconnectable_retryConnect(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseDialers_onError_get___")]
+  public static extern IntPtr BluetoothRmiServiceBaseDialers_onError_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_BluetoothRmiServiceBaseDialers___")]
+  public static extern IntPtr new_BluetoothRmiServiceBaseDialers();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_BluetoothRmiServiceBaseDialers___")]
+  public static extern void delete_BluetoothRmiServiceBaseDialers(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseDialers_teardown___")]
+  public static extern void BluetoothRmiServiceBaseDialers_teardown(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseDialers_init___")]
+  public static extern void BluetoothRmiServiceBaseDialers_init(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseDialers_connect___")]
+  public static extern void BluetoothRmiServiceBaseDialers_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseDialers_disconnect___")]
+  public static extern void BluetoothRmiServiceBaseDialers_disconnect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServerBaseDialers_onError_get___")]
+  public static extern IntPtr BluetoothRmiServerBaseDialers_onError_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_BluetoothRmiServerBaseDialers___")]
+  public static extern void delete_BluetoothRmiServerBaseDialers(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServerBaseDialers_teardown___")]
+  public static extern void BluetoothRmiServerBaseDialers_teardown(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServerBaseDialers_init___")]
+  public static extern void BluetoothRmiServerBaseDialers_init(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidDialersReconnectable___")]
+  public static extern IntPtr new_AndroidDialersReconnectable(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidDialersReconnectable___")]
+  public static extern void delete_AndroidDialersReconnectable(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidDialersReconnectable_connect___")]
+  public static extern void AndroidDialersReconnectable_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidDialersReconnectable_disconnect___")]
+  public static extern void AndroidDialersReconnectable_disconnect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidDialersReconnectable_retryConnect___")]
+  public static extern void AndroidDialersReconnectable_retryConnect(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_PairingReconnectable___")]
+  public static extern IntPtr new_PairingReconnectable(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_PairingReconnectable___")]
+  public static extern void delete_PairingReconnectable(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingReconnectable_connect___")]
+  public static extern void PairingReconnectable_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingReconnectable_disconnect___")]
+  public static extern void PairingReconnectable_disconnect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingReconnectable_retryConnect___")]
+  public static extern void PairingReconnectable_retryConnect(HandleRef jarg1);
+
+  /// <summary>
+  /// The SmartPtrUpcast functions take and return raw IntPtr instead of HandleRef, so nothing keeps
+  /// the managed wrapper alive during the call. They convert a derived smart pointer to its
+  /// base-class form so it can be used with base-class entry points.
+  /// </summary>
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationClient_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr AndroidNotificationClient_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidExternalDialersClient_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr AndroidExternalDialersClient_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingClient_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr PairingClient_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiClient_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr BluetoothRmiClient_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseNotifications_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr BluetoothRmiServiceBaseNotifications_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationsReconnectable_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr AndroidNotificationsReconnectable_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseDialers_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr BluetoothRmiServiceBaseDialers_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidDialersReconnectable_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr AndroidDialersReconnectable_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingReconnectable_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr PairingReconnectable_SWIGSmartPtrUpcast(IntPtr jarg1);
+}
+}

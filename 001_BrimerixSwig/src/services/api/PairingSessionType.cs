@@ -1,0 +1,11 @@
+namespace Brimerix.Swig.services.api
+{
+    /// <summary>
+    /// SWIG enums map by ordinal, so keep member order.
+    /// </summary>
+    public enum PairingSessionType
+    {
+        BLUETOOTH,
+        BLE
+    }
+}

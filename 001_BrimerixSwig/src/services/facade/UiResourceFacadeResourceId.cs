@@ -1,0 +1,30 @@
+namespace Brimerix.Swig.services.facade {
+
+/// <summary>
+/// Ids run 0 to 19 in one sequence. BEAMING_ALREADY_OPENED (19) follows a CALLS id, so the numeric
+/// range does not mark the feature.
+/// </summary>
+public enum UiResourceFacadeResourceId {
+  TITLE_MAIN = 0,
+  TITLE_CALLS = 1,
+  CALLER_UNKNOWN = 2,
+  CALLER_PRIVATE = 3,
+  CALLS_NO_DATA = 4,
+  CALLS_ERROR = 5,
+  CALLS_ERROR_TROUBLESHOOTING = 6,
+  TITLE_NOTIFICATIONS = 7,
+  NOTIFICATIONS_CLEAR_ALL = 8,
+  NOTIFICATIONS_NO_DATA = 9,
+  NOTIFICATIONS_ERROR = 10,
+  NOTIFICATIONS_ERROR_TROUBLESHOOTING = 11,
+  TITLE_SMS = 12,
+  ERROR_DISCONNECTED_PEER_PHONE = 13,
+  BEAMING_PLEASE_WAIT = 14,
+  BEAMING_ALLOW_SCREEN_CAPTURE = 15,
+  BEAMING_START_FAILED = 16,
+  BEAMING_LAUNCH_PCAPP = 17,
+  CALLS_ERROR_EXECUTING_CALL = 18,
+  BEAMING_ALREADY_OPENED = 19
+}
+
+}
