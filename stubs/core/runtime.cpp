@@ -1,0 +1,2 @@
+// Plain stand-in for the native core library "core": the runtime helpers of the SWIG modules.
+#include "core.h"
