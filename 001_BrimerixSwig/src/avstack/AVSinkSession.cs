@@ -2,6 +2,7 @@ namespace Brimerix.Swig.avstack {
 
 using System;
 using System.Runtime.InteropServices;
+using SWIGTYPE_p_asio__ip__address = Brimerix.Swig.connectivity.SWIGTYPE_p_asio__ip__address;
 
 /// <summary>
 /// Wraps one native session pointer. The ownership flag decides whether this wrapper deletes the

@@ -86,7 +86,7 @@ public class IAudioSource : IMediaElement {
 
   private void SwigDirectorstart__SWIG_0(IntPtr cb) {
     // The callback wrapper is created with ownership false and does not take over cb.
-    start(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate());
+    start(new Brimerix.Swig.common.ErrorCodeCallback.Delegate(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate()));
   }
 
   private void SwigDirectorstart__SWIG_1() {

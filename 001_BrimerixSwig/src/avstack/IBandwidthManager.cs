@@ -1,6 +1,7 @@
 namespace Brimerix.Swig.avstack {
     using System;
     using System.Runtime.InteropServices;
+    using SWIGTYPE_p_asio__ip__address = Brimerix.Swig.connectivity.SWIGTYPE_p_asio__ip__address;
     
     /// <summary>
     /// Managed face of a native bandwidth manager. It holds a raw native pointer. Subclassing it
@@ -656,11 +657,11 @@ namespace Brimerix.Swig.avstack {
     /// responsibility for freeing it.
     /// </summary>
     private void SwigDirectorrefresh(IntPtr cb) {
-      refresh(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate());
+      refresh(new Brimerix.Swig.common.ErrorCodeCallback.Delegate(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate()));
     }
 
     private void SwigDirectorping(IntPtr callback) {
-      ping(new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate());
+      ping(new Brimerix.Swig.common.ErrorCodeCallback.Delegate(new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate()));
     }
 
     /// <summary>

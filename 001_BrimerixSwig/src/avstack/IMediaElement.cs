@@ -217,7 +217,7 @@ public class IMediaElement : IDisposable {
   }
 
   private void SwigDirectorstart__SWIG_0(IntPtr cb) {
-    start(new ErrorCodeCallback(cb, false).AsDelegate());
+    start(new Brimerix.Swig.common.ErrorCodeCallback.Delegate(new ErrorCodeCallback(cb, false).AsDelegate()));
   }
 
   private void SwigDirectorstart__SWIG_1() {

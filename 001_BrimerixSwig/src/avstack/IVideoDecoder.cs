@@ -163,7 +163,7 @@ public class IVideoDecoder : IMediaElement {
 
   private void SwigDirectorstart__SWIG_0(IntPtr cb) {
     // The native callback is wrapped without ownership and handed on as a managed delegate.
-    start(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate());
+    start(new Brimerix.Swig.common.ErrorCodeCallback.Delegate(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate()));
   }
 
   private void SwigDirectorstart__SWIG_1() {

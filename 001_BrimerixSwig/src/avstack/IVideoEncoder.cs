@@ -129,7 +129,7 @@ public class IVideoEncoder : IMediaElement {
 
   private void SwigDirectorstart__SWIG_0(IntPtr cb) {
     // The native callback is wrapped without ownership and exposed as a managed delegate.
-    start(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate());
+    start(new Brimerix.Swig.common.ErrorCodeCallback.Delegate(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate()));
   }
 
   private void SwigDirectorstart__SWIG_1() {

@@ -117,7 +117,7 @@ public class IVideoRenderer : IMediaElement {
   private void SwigDirectorstart__SWIG_0(IntPtr cb) {
     // The native callback is wrapped without ownership, so collecting the wrapper does not free
     // it.
-    start(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate());
+    start(new Brimerix.Swig.common.ErrorCodeCallback.Delegate(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate()));
   }
 
   private void SwigDirectorstart__SWIG_1() {

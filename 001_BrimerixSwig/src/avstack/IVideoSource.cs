@@ -105,7 +105,7 @@ public class IVideoSource : IMediaElement {
 
   private void SwigDirectorstart__SWIG_0(IntPtr cb) {
     // The native callback is not owned by this wrapper and is not freed with it.
-    start(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate());
+    start(new Brimerix.Swig.common.ErrorCodeCallback.Delegate(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate()));
   }
 
   private void SwigDirectorstart__SWIG_1() {

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using Brimerix.Swig.hflib;
 
 namespace Brimerix.Swig.calls_model {
 /// <summary>

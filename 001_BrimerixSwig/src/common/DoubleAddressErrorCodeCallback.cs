@@ -84,6 +84,9 @@ public class DoubleAddressErrorCodeCallback : IDisposable {
     this.wrapper = new DoubleAddressErrorCodeCallbackImplPrivate(this);
   }
 
+  public DoubleAddressErrorCodeCallback(System.Action<string, string, error_code> a) : this(new DoubleAddressErrorCodeCallback.Delegate(a.Invoke)) {
+  }
+
   /// <summary>
   /// Instances from the public delegate and default constructors carry a wrapper and get a new
   /// native-backed object built over it. Instances from a native pointer have none and are returned

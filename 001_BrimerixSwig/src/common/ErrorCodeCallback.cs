@@ -60,7 +60,7 @@ public class ErrorCodeCallback : IDisposable {
     }
   }
 
-  public ErrorCodeCallback.Delegate AsDelegate() {
+  public System.Action<error_code> AsDelegate() {
     return (arg0) => {call(arg0);};
   }
 
@@ -71,6 +71,9 @@ public class ErrorCodeCallback : IDisposable {
   public ErrorCodeCallback(ErrorCodeCallback.Delegate d) {
     this.del = d;
     this.wrapper = new ErrorCodeCallbackImplPrivate(this);
+  }
+
+  public ErrorCodeCallback(System.Action<error_code> a) : this(new ErrorCodeCallback.Delegate(a.Invoke)) {
   }
 
   /// <summary>

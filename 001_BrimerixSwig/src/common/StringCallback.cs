@@ -95,6 +95,9 @@ public class StringCallback : IDisposable {
     wrapper=new StringCallbackImplPrivate(this);
   }
 
+  public StringCallback(System.Action<string> a) : this(new Delegate(a.Invoke)) {
+  }
+
   public static StringCallback makeNative(StringCallback tgt) {
     // An instance without a wrapper already wraps a native callback and is returned unchanged;
     // otherwise a native callback around the wrapper is created.

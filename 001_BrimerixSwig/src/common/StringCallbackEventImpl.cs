@@ -98,7 +98,7 @@ public delegate void SwigDelegateStringCallbackEventImpl_2(IntPtr arg0);
   /// ownership flag set and handed on as an Action&lt;string&gt;.
   /// </summary>
   private void SwigDirectorcall(IntPtr arg0) {
-    call(new StringCallback(arg0, true).AsDelegate());
+    call(new StringCallback(arg0, true).call);
   }
 
   private static global::System.Type[] swigMethodTypes0 = new global::System.Type[] {  };

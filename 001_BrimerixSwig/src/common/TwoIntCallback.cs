@@ -112,6 +112,9 @@ public class TwoIntCallback : IDisposable {
     wrapper = new TwoIntCallbackImplPrivate(this);
   }
 
+  public TwoIntCallback(System.Action<int, int> a) : this(new Delegate(a.Invoke)) {
+  }
+
   /// <summary>
   /// Objects built from a native pointer have no wrapper and are returned as they are. Others get a
   /// new native-backed callback around their inner Impl.

@@ -50,7 +50,7 @@ public class WstringWithErrorCallback : IDisposable {
     }
   }
 
-  public Delegate AsDelegate() {
+  public System.Action<string, error_code> AsDelegate() {
     return (string arg0, error_code arg1) => { call(arg0, arg1); };
   }
 
@@ -62,6 +62,9 @@ public class WstringWithErrorCallback : IDisposable {
   public WstringWithErrorCallback(WstringWithErrorCallback.Delegate d) {
     this.del = d;
     wrapper = new WstringWithErrorCallbackImplPrivate(this);
+  }
+
+  public WstringWithErrorCallback(System.Action<string, error_code> a) : this(new WstringWithErrorCallback.Delegate(a.Invoke)) {
   }
 
   /// <summary>

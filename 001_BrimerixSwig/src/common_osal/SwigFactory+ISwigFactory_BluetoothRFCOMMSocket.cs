@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using Brimerix.Swig.common;
 
 namespace Brimerix.Swig.common_osal {
 public partial class SwigFactory {

@@ -77,14 +77,14 @@ public class BluetoothRmiServiceBaseLinkClientManager : Brimerix.Swig.bluetooth.
     if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void connect(Brimerix.Swig.bluetooth.BluetoothPeer peer, Action<Brimerix.Swig.common.error_code> callback) {
+  public override void connect(Brimerix.Swig.bluetooth.BluetoothPeer peer, Brimerix.Swig.common.ErrorCodeCallback.Delegate callback) {
     // A null peer becomes a zero handle through getCPtr. The callback is wrapped into a new native
     // copy, and a null callback is sent as a zero handle.
     ConnectivityPINVOKE.BluetoothRmiServiceBaseLinkClientManager_connect(swigCPtr, Brimerix.Swig.bluetooth.BluetoothPeer.getCPtr(peer), callback != null ? Brimerix.Swig.common.ErrorCodeCallback.getCPtr(Brimerix.Swig.common.ErrorCodeCallback.makeNative(new Brimerix.Swig.common.ErrorCodeCallback(callback))) : new HandleRef(null, IntPtr.Zero));
     if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void disconnect(Action<Brimerix.Swig.common.error_code> callback) {
+  public override void disconnect(Brimerix.Swig.common.ErrorCodeCallback.Delegate callback) {
     // Same wrapping as connect. Without a callback, native code gets a zero handle.
     ConnectivityPINVOKE.BluetoothRmiServiceBaseLinkClientManager_disconnect(swigCPtr, callback != null ? Brimerix.Swig.common.ErrorCodeCallback.getCPtr(Brimerix.Swig.common.ErrorCodeCallback.makeNative(new Brimerix.Swig.common.ErrorCodeCallback(callback))) : new HandleRef(null, IntPtr.Zero));
     if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();

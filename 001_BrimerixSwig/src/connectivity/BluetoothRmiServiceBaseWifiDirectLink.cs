@@ -76,14 +76,14 @@ public class BluetoothRmiServiceBaseWifiDirectLink : Brimerix.Swig.bluetooth.IBl
     if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void connect(Brimerix.Swig.bluetooth.BluetoothPeer peer, Action<Brimerix.Swig.common.error_code> callback) {
+  public override void connect(Brimerix.Swig.bluetooth.BluetoothPeer peer, Brimerix.Swig.common.ErrorCodeCallback.Delegate callback) {
     // Each call allocates a new callback wrapper and its native copy. A null callback or null peer
     // reaches native code as a zero handle.
     ConnectivityPINVOKE.BluetoothRmiServiceBaseWifiDirectLink_connect(swigCPtr, Brimerix.Swig.bluetooth.BluetoothPeer.getCPtr(peer), callback != null ? Brimerix.Swig.common.ErrorCodeCallback.getCPtr(Brimerix.Swig.common.ErrorCodeCallback.makeNative(new Brimerix.Swig.common.ErrorCodeCallback(callback))) : new HandleRef(null, IntPtr.Zero));
     if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void disconnect(Action<Brimerix.Swig.common.error_code> callback) {
+  public override void disconnect(Brimerix.Swig.common.ErrorCodeCallback.Delegate callback) {
     // The callback is wrapped exactly as in connect.
     ConnectivityPINVOKE.BluetoothRmiServiceBaseWifiDirectLink_disconnect(swigCPtr, callback != null ? Brimerix.Swig.common.ErrorCodeCallback.getCPtr(Brimerix.Swig.common.ErrorCodeCallback.makeNative(new Brimerix.Swig.common.ErrorCodeCallback(callback))) : new HandleRef(null, IntPtr.Zero));
     if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();

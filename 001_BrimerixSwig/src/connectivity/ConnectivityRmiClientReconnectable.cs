@@ -46,7 +46,7 @@ public class ConnectivityRmiClientReconnectable : ConnectivityRmiClient {
   /// A null vector becomes a zero handle. A native error is thrown only after the object exists, so
   /// its finalizer still releases the native client.
   /// </summary>
-  public ConnectivityRmiClientReconnectable(Brimerix.Swig.bluetooth.UintVector retryIntervals) : this(ConnectivityPINVOKE.new_ConnectivityRmiClientReconnectable(Brimerix.Swig.bluetooth.UintVector.getCPtr(retryIntervals)), true) {
+  public ConnectivityRmiClientReconnectable(Brimerix.Swig.common.UintVector retryIntervals) : this(ConnectivityPINVOKE.new_ConnectivityRmiClientReconnectable(Brimerix.Swig.common.UintVector.getCPtr(retryIntervals)), true) {
     if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -86,7 +86,7 @@ public class IConnectivityServiceManager : IDisposable {
   private void SwigDirectorstartServices(IntPtr peer, IntPtr callback) {
     // The native peer is wrapped with ownership, so that wrapper deletes it when disposed; the
     // callback is wrapped without ownership.
-    startServices(new BluetoothPeer(peer, true), new ErrorCodeCallback(callback, false).AsDelegate());
+    startServices(new BluetoothPeer(peer, true), new ErrorCodeCallback(callback, false).AsDelegate().Invoke);
   }
 
   private void SwigDirectorstopServices() {

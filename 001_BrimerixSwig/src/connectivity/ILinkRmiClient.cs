@@ -1,5 +1,4 @@
 using System;
-using Brimerix.Common;
 using Brimerix.Swig.common;
 
 namespace Brimerix.Swig.connectivity {

@@ -1,5 +1,4 @@
 using System;
-using Brimerix.Common;
 using Brimerix.Swig.avstack;
 using Brimerix.Swig.common;
 using Brimerix.Swig.input;

@@ -88,11 +88,11 @@ public class IWifiUtil : IDisposable {
   }
 
   private void SwigDirectorstart(IntPtr callback) {
-    start(new ErrorCodeCallback(callback, false).AsDelegate());
+    start(new ErrorCodeCallback(callback, false).AsDelegate().Invoke);
   }
 
   private void SwigDirectorstop(IntPtr callback) {
-    stop(new ErrorCodeCallback(callback, false).AsDelegate());
+    stop(new ErrorCodeCallback(callback, false).AsDelegate().Invoke);
   }
 
   public delegate void SwigDelegateIWifiUtil_0(IntPtr callback);

@@ -112,12 +112,12 @@ namespace Brimerix.Swig.connectivity {
     if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void connect(Brimerix.Swig.bluetooth.BluetoothPeer peer, global::System.Action<error_code> callback) {
+  public override void connect(Brimerix.Swig.bluetooth.BluetoothPeer peer, ErrorCodeCallback.Delegate callback) {
     ConnectivityPINVOKE.LinkClientManager_connect(swigCPtr, Brimerix.Swig.bluetooth.BluetoothPeer.getCPtr(peer), (callback != null) ? ErrorCodeCallback.getCPtr(ErrorCodeCallback.makeNative(new ErrorCodeCallback(callback))) : new HandleRef(null, IntPtr.Zero));
     if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void disconnect(global::System.Action<error_code> callback) {
+  public override void disconnect(ErrorCodeCallback.Delegate callback) {
     ConnectivityPINVOKE.LinkClientManager_disconnect(swigCPtr, (callback != null) ? ErrorCodeCallback.getCPtr(ErrorCodeCallback.makeNative(new ErrorCodeCallback(callback))) : new HandleRef(null, IntPtr.Zero));
     if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -13,14 +13,14 @@ namespace Brimerix.Swig.connectivity {
         private HandleRef swigCPtr;
         protected bool swigCMemOwn;
 
-        public delegate void Delegate(ISourceService.ScoConnectionState arg0);
+        public delegate void Delegate(ScoConnectionState arg0);
         public  Delegate del;
         /// <summary>
         /// The returned action goes through the native `call`, not through `del` directly.
         /// </summary>
-        public System.Action<ISourceService.ScoConnectionState> AsDelegate()
+        public System.Action<ScoConnectionState> AsDelegate()
         {
-            return delegate(ISourceService.ScoConnectionState arg0) {
+            return delegate(ScoConnectionState arg0) {
                 call(arg0);
             }
           ;
@@ -69,7 +69,7 @@ namespace Brimerix.Swig.connectivity {
         /// A set `del` takes precedence; otherwise the call goes back through the parent's own
         /// `call`.
         /// </summary>
-        protected override void call(Brimerix.Swig.connectivity.ISourceService.ScoConnectionState arg0)
+        protected override void call(Brimerix.Swig.connectivity.ScoConnectionState arg0)
         {
             if(parent.del != null)
             {
@@ -116,7 +116,7 @@ namespace Brimerix.Swig.connectivity {
         /// <summary>
         /// A null `a` throws here, because the bound `Invoke` needs an instance.
         /// </summary>
-        public ScoConnectionStateEvent(System.Action<ISourceService.ScoConnectionState> a) : this(new Delegate(a.Invoke))
+        public ScoConnectionStateEvent(System.Action<ScoConnectionState> a) : this(new Delegate(a.Invoke))
         {
         }
 
@@ -148,7 +148,7 @@ namespace Brimerix.Swig.connectivity {
         public ScoConnectionStateEvent(ScoConnectionStateEventImpl arg0) : this(ConnectivityPINVOKE.new_ScoConnectionStateEvent__SWIG_1(ScoConnectionStateEventImpl.getCPtr(arg0)), true) {
         }
     
-        public void call(ISourceService.ScoConnectionState arg0) {
+        public void call(ScoConnectionState arg0) {
             ConnectivityPINVOKE.ScoConnectionStateEvent_call(swigCPtr, (int)arg0);
         }
     

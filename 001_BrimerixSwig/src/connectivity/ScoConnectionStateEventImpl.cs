@@ -18,7 +18,7 @@ namespace Brimerix.Swig.connectivity {
         private SwigDelegateScoConnectionStateEventImpl_1 swigDelegate1;
         private SwigDelegateScoConnectionStateEventImpl_2 swigDelegate2;
 
-        protected abstract void call(ISourceService.ScoConnectionState arg0);
+        protected abstract void call(ScoConnectionState arg0);
         
         internal ScoConnectionStateEventImpl(IntPtr cPtr, bool cMemoryOwn) {
             swigCMemOwn = cMemoryOwn;
@@ -98,7 +98,7 @@ namespace Brimerix.Swig.connectivity {
         /// unnamed enum value.
         /// </summary>
         private void SwigDirectorcall(int arg0) {
-            call((ISourceService.ScoConnectionState)arg0);
+            call((ScoConnectionState)arg0);
         }
     
     
@@ -107,7 +107,7 @@ namespace Brimerix.Swig.connectivity {
         /// </summary>
         private static Type[] swigMethodTypes0 = new Type[] {  };
         private static Type[] swigMethodTypes1 = new Type[] {  };
-        private static Type[] swigMethodTypes2 = new Type[] { typeof(ISourceService.ScoConnectionState) };
+        private static Type[] swigMethodTypes2 = new Type[] { typeof(ScoConnectionState) };
         public delegate void SwigDelegateScoConnectionStateEventImpl_0();
         public delegate bool SwigDelegateScoConnectionStateEventImpl_1();
         public delegate void SwigDelegateScoConnectionStateEventImpl_2(int arg0);

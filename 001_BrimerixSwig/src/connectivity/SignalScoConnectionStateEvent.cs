@@ -42,11 +42,11 @@ public class SignalScoConnectionStateEvent : IDisposable {
   /// A null callback passes a zero handle to the native side, and the returned connection owns its
   /// native object.
   /// </summary>
-  public Brimerix.Swig.common.connection connect(System.Action<ISourceService.ScoConnectionState> callback) {
+  public Brimerix.Swig.common.connection connect(System.Action<ScoConnectionState> callback) {
     return new Brimerix.Swig.common.connection(ConnectivityPINVOKE.SignalScoConnectionStateEvent_connect__SWIG_0(swigCPtr, callback != null ? ScoConnectionStateEvent.getCPtr(ScoConnectionStateEvent.makeNative(new ScoConnectionStateEvent(callback))) : new HandleRef(null, IntPtr.Zero)), true);
   }
 
-  public Brimerix.Swig.common.connection connect(int arg0, System.Action<ISourceService.ScoConnectionState> callback) {
+  public Brimerix.Swig.common.connection connect(int arg0, System.Action<ScoConnectionState> callback) {
     return new Brimerix.Swig.common.connection(ConnectivityPINVOKE.SignalScoConnectionStateEvent_connect__SWIG_1(swigCPtr, arg0, callback != null ? ScoConnectionStateEvent.getCPtr(ScoConnectionStateEvent.makeNative(new ScoConnectionStateEvent(callback))) : new HandleRef(null, IntPtr.Zero)), true);
   }
 
@@ -62,7 +62,7 @@ public class SignalScoConnectionStateEvent : IDisposable {
     return ConnectivityPINVOKE.SignalScoConnectionStateEvent_num_slots(swigCPtr);
   }
 
-  public void call(ISourceService.ScoConnectionState arg0) {
+  public void call(ScoConnectionState arg0) {
     // The state crosses as its int value.
     ConnectivityPINVOKE.SignalScoConnectionStateEvent_call(swigCPtr, (int)arg0);
   }

@@ -178,6 +178,25 @@ public class SinkClient : IBluetoothService {
   }
 
   /// <summary>
+  /// The sink's state as SinkStateCallback carries it; sent as its int value, numbered by order.
+  /// </summary>
+  public enum SinkState {
+    STATE_IDLE,
+    STATE_LAZY,
+    STATE_READY,
+    STATE_CONNECTED,
+    STATE_LINK_UP,
+    STATE_LINK_DOWN,
+    STATE_HOST_WIFI_DISABLED,
+    STATE_SERVER_WIFI_DISABLED,
+    STATE_NO_BEAMING_PERMISSION,
+    STATE_BEAMING_NEEDS_USER_APPROVAL,
+    STATE_NO_IV,
+    STATE_TWO_MIN_PROBLEM,
+    STATE_DISCOVERY_PROBLEM
+  }
+
+  /// <summary>
   /// Read from the native library when the type initialises. Because they are static readonly
   /// rather than const, they cannot serve as switch case labels; compare getState() results against
   /// them with equality.

@@ -614,6 +614,13 @@ public class HandsfreeDevicePublic : Brimerix.Swig.bluetooth.IBluetoothService {
     CODECID_MSBC
   }
 
+  /// <summary>
+  /// Siri availability reported by an Apple phone; the native side passes it as an int, cast
+  /// without a range check.
+  /// </summary>
+  public enum SiriAvailability {
+  }
+
   public virtual HandsfreeDevicePublic.CodecId getCodecId() {
     int ret = HfLibPINVOKE.HandsfreeDevicePublic_getCodecId(swigCPtr);
     if (HfLibPINVOKE.SWIGPendingException.Pending) throw HfLibPINVOKE.SWIGPendingException.Retrieve();

@@ -41,7 +41,7 @@ public class HandsfreeDeviceReconnectable : HandsfreeDevicePublic {
     }
   }
 
-  public HandsfreeDeviceReconnectable(Brimerix.Swig.bluetooth.UintVector retryIntervals) : this(HfLibPINVOKE.new_HandsfreeDeviceReconnectable(Brimerix.Swig.bluetooth.UintVector.getCPtr(retryIntervals)), true) {
+  public HandsfreeDeviceReconnectable(Brimerix.Swig.common.UintVector retryIntervals) : this(HfLibPINVOKE.new_HandsfreeDeviceReconnectable(Brimerix.Swig.common.UintVector.getCPtr(retryIntervals)), true) {
     // Native errors are recorded as pending rather than thrown; rethrowing here surfaces them as
     // managed exceptions.
     if (HfLibPINVOKE.SWIGPendingException.Pending) throw HfLibPINVOKE.SWIGPendingException.Retrieve();

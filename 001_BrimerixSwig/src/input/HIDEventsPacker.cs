@@ -169,7 +169,7 @@ public class HIDEventsPacker : Brimerix.Swig.avstack.IMediaElement {
 
   private void SwigDirectorstart__SWIG_0(IntPtr cb) {
     // Wrapped without ownership, so this wrapper never frees the native callback.
-    start(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate());
+    start(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate().Invoke);
   }
 
   private void SwigDirectorstart() {

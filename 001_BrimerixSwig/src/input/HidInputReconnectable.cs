@@ -49,7 +49,7 @@ public class HidInputReconnectable : HidInputClient {
   /// retryIntervals is passed by pointer. A pending native exception is rethrown before the object
   /// is returned.
   /// </summary>
-  public HidInputReconnectable(Brimerix.Swig.bluetooth.UintVector retryIntervals) : this(InputPINVOKE.new_HidInputReconnectable(Brimerix.Swig.bluetooth.UintVector.getCPtr(retryIntervals)), true) {
+  public HidInputReconnectable(Brimerix.Swig.common.UintVector retryIntervals) : this(InputPINVOKE.new_HidInputReconnectable(Brimerix.Swig.common.UintVector.getCPtr(retryIntervals)), true) {
     if (InputPINVOKE.SWIGPendingException.Pending) throw InputPINVOKE.SWIGPendingException.Retrieve();
   }
 

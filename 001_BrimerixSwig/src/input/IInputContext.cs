@@ -86,13 +86,13 @@ private SwigDelegateIInputContext_12 swigDelegate12;
     SwigDirectorConnect();
   }
 
-  public SignalTwoUintsAndInt onKeyDown {
+  public Brimerix.Swig.common.SignalTwoUintsIntCallback onKeyDown {
     get {
       IntPtr cPtr = InputPINVOKE.IInputContext_onKeyDown_get(swigCPtr);
       // The signal is wrapped without ownership. Disposing the wrapper does not free the signal,
       // and the wrapper is only valid while this context's native object lives. A zero pointer
       // yields null.
-      SignalTwoUintsAndInt ret = (cPtr == IntPtr.Zero) ? null : new SignalTwoUintsAndInt(cPtr, false);
+      Brimerix.Swig.common.SignalTwoUintsIntCallback ret = (cPtr == IntPtr.Zero) ? null : new Brimerix.Swig.common.SignalTwoUintsIntCallback(cPtr, false);
       // Native exceptions are recorded instead of crossing the boundary. They are rethrown here
       // after the call returns, and every wrapped call below follows the same pattern.
       if (InputPINVOKE.SWIGPendingException.Pending) throw InputPINVOKE.SWIGPendingException.Retrieve();
@@ -136,10 +136,10 @@ private SwigDelegateIInputContext_12 swigDelegate12;
     } 
   }
 
-  public SignalThreeInts onRelativeMouseWheel {
+  public Brimerix.Swig.common.SignalThreeIntCallback onRelativeMouseWheel {
     get {
       IntPtr cPtr = InputPINVOKE.IInputContext_onRelativeMouseWheel_get(swigCPtr);
-      SignalThreeInts ret = (cPtr == IntPtr.Zero) ? null : new SignalThreeInts(cPtr, false);
+      Brimerix.Swig.common.SignalThreeIntCallback ret = (cPtr == IntPtr.Zero) ? null : new Brimerix.Swig.common.SignalThreeIntCallback(cPtr, false);
       if (InputPINVOKE.SWIGPendingException.Pending) throw InputPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 

@@ -109,7 +109,7 @@ public class IInputSource : Brimerix.Swig.avstack.IMediaElement {
   private void SwigDirectorstart__SWIG_0(IntPtr cb) {
     // The callback wrapper is passed false, unlike the element and buffer wrappers below, which
     // are passed true.
-    start(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate());
+    start(new Brimerix.Swig.common.ErrorCodeCallback(cb, false).AsDelegate().Invoke);
   }
 
   private void SwigDirectorstart__SWIG_1() {

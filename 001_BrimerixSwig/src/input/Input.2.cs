@@ -2,7 +2,7 @@ namespace Brimerix.Swig.input {
 /// <summary>
 /// Holds no state, and its constructor does nothing.
 /// </summary>
-public class Input {
+public partial class Input {
   public Input() {
   }
 }

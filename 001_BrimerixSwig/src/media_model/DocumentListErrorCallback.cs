@@ -2,6 +2,7 @@ namespace Brimerix.Swig.media_model {
 
 using System;
 using System.Runtime.InteropServices;
+using DocumentFileInfoVector = Brimerix.Swig.services.DocumentFileInfoVector;
 
 /// <summary>
 /// Managed side of a native callback that takes a document list and an error code. When built from

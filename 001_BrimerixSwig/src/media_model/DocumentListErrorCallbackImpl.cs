@@ -2,6 +2,7 @@ namespace Brimerix.Swig.media_model {
 
 using System;
 using System.Runtime.InteropServices;
+using DocumentFileInfoVector = Brimerix.Swig.services.DocumentFileInfoVector;
 
 /// <summary>
 /// Director base class: native code calls back into whichever of pin, unpin and call a managed
@@ -84,7 +85,7 @@ public abstract class DocumentListErrorCallbackImpl : IDisposable {
   private void SwigDirectorcall(IntPtr arg0, IntPtr arg1) {
     // Both argument wrappers are created as owners, so disposing or finalizing them frees the
     // native argument objects.
-    call(new Brimerix.Swig.media_model.DocumentFileInfoVector(arg0, true), new Brimerix.Swig.common.error_code(arg1, true));
+    call(new DocumentFileInfoVector(arg0, true), new Brimerix.Swig.common.error_code(arg1, true));
   }
 
   public delegate void SwigDelegateDocumentListErrorCallbackImpl_0();

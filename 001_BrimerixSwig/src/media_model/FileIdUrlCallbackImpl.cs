@@ -83,7 +83,7 @@ public abstract class FileIdUrlCallbackImpl : IDisposable {
   private void SwigDirectorcall(int arg0, IntPtr arg1) {
     // The new StringCallback owns the native continuation. Invoking the returned Action forwards
     // the string to native code.
-    call(arg0, new Brimerix.Swig.common.StringCallback(arg1, true).AsDelegate());
+    call(arg0, new System.Action<string>(new Brimerix.Swig.common.StringCallback(arg1, true).AsDelegate()));
   }
 
   public delegate void SwigDelegateFileIdUrlCallbackImpl_0();

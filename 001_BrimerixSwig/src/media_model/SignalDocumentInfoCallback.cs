@@ -1,6 +1,7 @@
 namespace Brimerix.Swig.media_model {
 using System;
 using System.Runtime.InteropServices;
+using DocumentFileInfo = Brimerix.Swig.services.DocumentFileInfo;
 using Brimerix.Swig.common;
 using Brimerix.Swig.log;
 using Brimerix.Swig.utils;

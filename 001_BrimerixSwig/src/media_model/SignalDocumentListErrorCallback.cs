@@ -1,6 +1,7 @@
 namespace Brimerix.Swig.media_model {
 using System;
 using System.Runtime.InteropServices;
+using DocumentFileInfoVector = Brimerix.Swig.services.DocumentFileInfoVector;
 using Brimerix.Swig.common;
 using Brimerix.Swig.log;
 using Brimerix.Swig.utils;

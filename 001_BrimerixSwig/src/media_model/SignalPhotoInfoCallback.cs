@@ -2,6 +2,7 @@ namespace Brimerix.Swig.media_model {
 
 using System;
 using System.Runtime.InteropServices;
+using PhotoFileInfo = Brimerix.Swig.services.PhotoFileInfo;
 
 /// <summary>
 /// Wraps a native signal whose slots receive one PhotoFileInfo.

@@ -2,6 +2,7 @@ namespace Brimerix.Swig.media_model {
 
 using System;
 using System.Runtime.InteropServices;
+using PhotoFileInfoVector = Brimerix.Swig.services.PhotoFileInfoVector;
 
 /// <summary>
 /// Wraps a native signal whose slots receive a PhotoFileInfoVector and an error_code.

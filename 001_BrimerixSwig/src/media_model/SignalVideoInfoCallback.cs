@@ -2,6 +2,7 @@ namespace Brimerix.Swig.media_model {
 
 using System;
 using System.Runtime.InteropServices;
+using VideoFileInfo = Brimerix.Swig.services.VideoFileInfo;
 
 /// <summary>
 /// Wraps a native signal whose slots receive one VideoFileInfo.

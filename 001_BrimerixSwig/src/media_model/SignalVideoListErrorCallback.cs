@@ -2,6 +2,7 @@ namespace Brimerix.Swig.media_model {
 
 using System;
 using System.Runtime.InteropServices;
+using VideoFileInfoVector = Brimerix.Swig.services.VideoFileInfoVector;
 
 /// <summary>
 /// Wraps a native signal whose slots receive a VideoFileInfoVector and an error_code.

@@ -2,6 +2,7 @@ namespace Brimerix.Swig.media_model {
 
 using System;
 using System.Runtime.InteropServices;
+using VideoFileInfo = Brimerix.Swig.services.VideoFileInfo;
 
 /// <summary>
 /// Base for handlers that native code calls with a single VideoFileInfo. Only methods a subclass

@@ -2,6 +2,7 @@ namespace Brimerix.Swig.media_model {
 
 using System;
 using System.Runtime.InteropServices;
+using VideoFileInfoVector = Brimerix.Swig.services.VideoFileInfoVector;
 
 public class VideoListErrorCallback : global::System.IDisposable {
   private HandleRef swigCPtr;

@@ -2,6 +2,7 @@ namespace Brimerix.Swig.media_model {
 
 using System;
 using System.Runtime.InteropServices;
+using VideoFileInfoVector = Brimerix.Swig.services.VideoFileInfoVector;
 
 /// <summary>
 /// Base for handlers that native code calls with a video list and an error code. Only methods a

@@ -2,6 +2,7 @@ namespace Brimerix.Swig.obex {
 
 using System;
 using System.Runtime.InteropServices;
+using Brimerix.Swig.utils;
 
 using Brimerix.Swig.bluetooth;
 

@@ -175,11 +175,11 @@ public class IosSms : Sms {
   /// its native callback.
   /// </summary>
   private void SwigDirectorconnect(IntPtr peer, IntPtr callback) {
-    connect(new Brimerix.Swig.bluetooth.BluetoothPeer(peer, false), new Brimerix.Swig.common.ErrorCodeCallback(callback, true).AsDelegate());
+    connect(new Brimerix.Swig.bluetooth.BluetoothPeer(peer, false), new Brimerix.Swig.common.ErrorCodeCallback(callback, true).call);
   }
 
   private void SwigDirectordisconnect(IntPtr callback) {
-    disconnect(new Brimerix.Swig.common.ErrorCodeCallback(callback, true).AsDelegate());
+    disconnect(new Brimerix.Swig.common.ErrorCodeCallback(callback, true).call);
   }
 
   private void SwigDirectorforceDisconnect() {
@@ -215,14 +215,14 @@ public class IosSms : Sms {
   /// kept after the call. The callback wrapper takes ownership of the native callback.
   /// </summary>
   private void SwigDirectorsendMessage(int type, string conversationId, IntPtr numbers, IntPtr messageContents, string handleInternal, IntPtr callback) {
-    sendMessage((SmsMessage.Type)type, conversationId, new Brimerix.Swig.common.StringVector(numbers, false), new Brimerix.Swig.common.ByteVector(messageContents, false), handleInternal, new Brimerix.Swig.common.StringWithErrorCallback(callback, true).AsDelegate());
+    sendMessage((SmsMessage.Type)type, conversationId, new Brimerix.Swig.common.StringVector(numbers, false), new Brimerix.Swig.common.ByteVector(messageContents, false), handleInternal, new Brimerix.Swig.common.StringWithErrorCallback(callback, true).call);
   }
 
   /// <summary>
   /// idx and count arrive as ushort, so each ranges from 0 to 65535.
   /// </summary>
   private void SwigDirectorgetConvoListThroughBt(ushort idx, ushort count, IntPtr callback) {
-    getConvoListThroughBt(idx, count, new SmsConversationsCallback(callback, true).AsDelegate());
+    getConvoListThroughBt(idx, count, new SmsConversationsCallback(callback, true).call);
   }
 
   private void SwigDirectorgetConversationThroughBt(string conversationId, string ownNumber, ushort idx, ushort count, IntPtr callback) {
@@ -230,15 +230,15 @@ public class IosSms : Sms {
   }
 
   private void SwigDirectorgetMsg(string handle, IntPtr callback) {
-    getMsg(handle, new Brimerix.Swig.common.StringWithErrorCallback(callback, true).AsDelegate());
+    getMsg(handle, new Brimerix.Swig.common.StringWithErrorCallback(callback, true).call);
   }
 
   private void SwigDirectorsetMsgReadStatus(string handle, bool read, IntPtr callback) {
-    setMsgReadStatus(handle, read, new Brimerix.Swig.common.ErrorCodeCallback(callback, true).AsDelegate());
+    setMsgReadStatus(handle, read, new Brimerix.Swig.common.ErrorCodeCallback(callback, true).call);
   }
 
   private void SwigDirectordeleteMsg(string handle, IntPtr callback) {
-    deleteMsg(handle, new Brimerix.Swig.common.ErrorCodeCallback(callback, true).AsDelegate());
+    deleteMsg(handle, new Brimerix.Swig.common.ErrorCodeCallback(callback, true).call);
   }
 
   private uint SwigDirectorgetMapSupportedFeatures() {
@@ -330,20 +330,20 @@ public class IosSms : Sms {
   /// <summary>
   /// Index N belongs to swigDelegateN and SwigDelegateIosSms_N.
   /// </summary>
-  private static Type[] swigMethodTypes0 = new Type[] { typeof(Brimerix.Swig.bluetooth.BluetoothPeer), typeof(System.Action<Brimerix.Swig.common.error_code>) };
-  private static Type[] swigMethodTypes1 = new Type[] { typeof(System.Action<Brimerix.Swig.common.error_code>) };
+  private static Type[] swigMethodTypes0 = new Type[] { typeof(Brimerix.Swig.bluetooth.BluetoothPeer), typeof(Brimerix.Swig.common.ErrorCodeCallback.Delegate) };
+  private static Type[] swigMethodTypes1 = new Type[] { typeof(Brimerix.Swig.common.ErrorCodeCallback.Delegate) };
   private static Type[] swigMethodTypes2 = new Type[] {  };
   private static Type[] swigMethodTypes3 = new Type[] { typeof(Brimerix.Swig.common.error_code) };
   private static Type[] swigMethodTypes4 = new Type[] { typeof(bool) };
   private static Type[] swigMethodTypes5 = new Type[] {  };
   private static Type[] swigMethodTypes6 = new Type[] {  };
   private static Type[] swigMethodTypes7 = new Type[] { typeof(bool) };
-  private static Type[] swigMethodTypes8 = new Type[] { typeof(SmsMessage.Type), typeof(string), typeof(Brimerix.Swig.common.StringVector), typeof(Brimerix.Swig.common.ByteVector), typeof(string), typeof(System.Action<string, Brimerix.Swig.common.error_code>) };
-  private static Type[] swigMethodTypes9 = new Type[] { typeof(System.UInt16), typeof(System.UInt16), typeof(System.Action<SmsConversationVector, Brimerix.Swig.common.error_code>) };
-  private static Type[] swigMethodTypes10 = new Type[] { typeof(string), typeof(string), typeof(System.UInt16), typeof(System.UInt16), typeof(System.Action<SmsMessageVector, Brimerix.Swig.common.error_code>) };
-  private static Type[] swigMethodTypes11 = new Type[] { typeof(string), typeof(System.Action<string, Brimerix.Swig.common.error_code>) };
-  private static Type[] swigMethodTypes12 = new Type[] { typeof(string), typeof(bool), typeof(System.Action<Brimerix.Swig.common.error_code>) };
-  private static Type[] swigMethodTypes13 = new Type[] { typeof(string), typeof(System.Action<Brimerix.Swig.common.error_code>) };
+  private static Type[] swigMethodTypes8 = new Type[] { typeof(SmsMessage.Type), typeof(string), typeof(Brimerix.Swig.common.StringVector), typeof(Brimerix.Swig.common.ByteVector), typeof(string), typeof(Brimerix.Swig.common.StringWithErrorCallback.Delegate) };
+  private static Type[] swigMethodTypes9 = new Type[] { typeof(System.UInt16), typeof(System.UInt16), typeof(SmsConversationsCallback.Delegate) };
+  private static Type[] swigMethodTypes10 = new Type[] { typeof(string), typeof(string), typeof(System.UInt16), typeof(System.UInt16), typeof(SmsMessagesCallback.Delegate) };
+  private static Type[] swigMethodTypes11 = new Type[] { typeof(string), typeof(Brimerix.Swig.common.StringWithErrorCallback.Delegate) };
+  private static Type[] swigMethodTypes12 = new Type[] { typeof(string), typeof(bool), typeof(Brimerix.Swig.common.ErrorCodeCallback.Delegate) };
+  private static Type[] swigMethodTypes13 = new Type[] { typeof(string), typeof(Brimerix.Swig.common.ErrorCodeCallback.Delegate) };
   private static Type[] swigMethodTypes14 = new Type[] {  };
   private static Type[] swigMethodTypes15 = new Type[] {  };
   private static Type[] swigMethodTypes16 = new Type[] { typeof(SmsMessage) };

@@ -151,7 +151,7 @@ public class IosSmsManager : Sms {
   /// Same override check as sendMessage, so a subclass calling base.dispatchOnIncomingMessage does
   /// not loop.
   /// </summary>
-  public override void dispatchOnIncomingMessage(SmsMessage msg) {
+  protected override void dispatchOnIncomingMessage(SmsMessage msg) {
     if (SwigDerivedClassHasMethod("dispatchOnIncomingMessage", swigMethodTypes18)) ObexPINVOKE.IosSmsManager_dispatchOnIncomingMessageSwigExplicitIosSmsManager(swigCPtr, SmsMessage.getCPtr(msg));
     else ObexPINVOKE.IosSmsManager_dispatchOnIncomingMessage(swigCPtr, SmsMessage.getCPtr(msg));
     if (ObexPINVOKE.SWIGPendingException.Pending) throw ObexPINVOKE.SWIGPendingException.Retrieve();
@@ -304,11 +304,11 @@ public class IosSmsManager : Sms {
   /// deletes the native objects.
   /// </summary>
   private void SwigDirectorconnect(IntPtr peer, IntPtr callback) {
-    connect(new Brimerix.Swig.bluetooth.BluetoothPeer(peer, false), new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate());
+    connect(new Brimerix.Swig.bluetooth.BluetoothPeer(peer, false), new Brimerix.Swig.common.ErrorCodeCallback(callback, false).call);
   }
 
   private void SwigDirectordisconnect(IntPtr callback) {
-    disconnect(new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate());
+    disconnect(new Brimerix.Swig.common.ErrorCodeCallback(callback, false).call);
   }
 
   private void SwigDirectordispatchOnDisconnected(IntPtr ec) {
@@ -316,20 +316,20 @@ public class IosSmsManager : Sms {
   }
 
   private void SwigDirectorsendSms(string number, string message, string tmpHandle, IntPtr callback) {
-    sendSms(number, message, tmpHandle, new Brimerix.Swig.common.StringWithErrorCallback(callback, false).AsDelegate());
+    sendSms(number, message, tmpHandle, new Brimerix.Swig.common.StringWithErrorCallback(callback, false).call);
   }
 
   private void SwigDirectorsendGroupSms(IntPtr numbers, string message, string tmpHandle, IntPtr callback) {
-    sendGroupSms(new Brimerix.Swig.common.StringVector(numbers, false), message, tmpHandle, new Brimerix.Swig.common.StringWithErrorCallback(callback, false).AsDelegate());
+    sendGroupSms(new Brimerix.Swig.common.StringVector(numbers, false), message, tmpHandle, new Brimerix.Swig.common.StringWithErrorCallback(callback, false).call);
   }
 
   private void SwigDirectorsendMms(IntPtr numbers, IntPtr mimeBody, string tmpHandle, IntPtr callback) {
-    sendMms(new Brimerix.Swig.common.StringVector(numbers, false), new Brimerix.Swig.common.ByteVector(mimeBody, false), tmpHandle, new Brimerix.Swig.common.StringWithErrorCallback(callback, false).AsDelegate());
+    sendMms(new Brimerix.Swig.common.StringVector(numbers, false), new Brimerix.Swig.common.ByteVector(mimeBody, false), tmpHandle, new Brimerix.Swig.common.StringWithErrorCallback(callback, false).call);
   }
 
   private void SwigDirectorsendMessage(int type, IntPtr numbers, IntPtr messageContents, string tmpHandle, IntPtr callback) {
     // The int is cast to SmsMessage.Type without a range check.
-    sendMessage((SmsMessage.Type)type, new Brimerix.Swig.common.StringVector(numbers, false), new Brimerix.Swig.common.ByteVector(messageContents, false), tmpHandle, new Brimerix.Swig.common.StringWithErrorCallback(callback, false).AsDelegate());
+    sendMessage((SmsMessage.Type)type, new Brimerix.Swig.common.StringVector(numbers, false), new Brimerix.Swig.common.ByteVector(messageContents, false), tmpHandle, new Brimerix.Swig.common.StringWithErrorCallback(callback, false).call);
   }
 
   private void SwigDirectorgetConversationList__SWIG_0(IntPtr callback) {
@@ -345,11 +345,11 @@ public class IosSmsManager : Sms {
   }
 
   private void SwigDirectorgetConversationId__SWIG_0(string number, string name, IntPtr callback) {
-    getConversationId(number, name, new Brimerix.Swig.common.StringWithErrorCallback(callback, false).AsDelegate());
+    getConversationId(number, name, new Brimerix.Swig.common.StringWithErrorCallback(callback, false).call);
   }
 
   private void SwigDirectorgetConversationId__SWIG_1(IntPtr numbers, string groupName, IntPtr callback) {
-    getConversationId(new Brimerix.Swig.common.NativeStackTrace(numbers, false), groupName, new Brimerix.Swig.common.StringWithErrorCallback(callback, false).AsDelegate());
+    getConversationId(new Brimerix.Swig.common.NativeStackTrace(numbers, false), groupName, new Brimerix.Swig.common.StringWithErrorCallback(callback, false).call);
   }
 
   private void SwigDirectorgetConversation(string conversationId, string ownNumber, ushort idx, ushort count, IntPtr callback) {
@@ -361,15 +361,15 @@ public class IosSmsManager : Sms {
   }
 
   private void SwigDirectorgetMsg(string handle, IntPtr callback) {
-    getMsg(handle, new Brimerix.Swig.common.StringWithErrorCallback(callback, false).AsDelegate());
+    getMsg(handle, new Brimerix.Swig.common.StringWithErrorCallback(callback, false).call);
   }
 
   private void SwigDirectorsetMsgReadStatus(string handle, bool read, IntPtr callback) {
-    setMsgReadStatus(handle, read, new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate());
+    setMsgReadStatus(handle, read, new Brimerix.Swig.common.ErrorCodeCallback(callback, false).call);
   }
 
   private void SwigDirectordeleteMsg(string handle, IntPtr callback) {
-    deleteMsg(handle, new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate());
+    deleteMsg(handle, new Brimerix.Swig.common.ErrorCodeCallback(callback, false).call);
   }
 
   /// <summary>

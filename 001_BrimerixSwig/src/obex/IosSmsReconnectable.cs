@@ -3,6 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 
 using Brimerix.Swig.bluetooth;
+using Brimerix.Swig.common;
 
 public class IosSmsReconnectable : IosSmsManager {
   private new HandleRef swigCPtr;

@@ -2,6 +2,7 @@ namespace Brimerix.Swig.obex {
 
 using System;
 using System.Runtime.InteropServices;
+using Brimerix.Swig.utils;
 
 /// <summary>
 /// Wraps the native phone book. Every call returns before its result is ready, and the result

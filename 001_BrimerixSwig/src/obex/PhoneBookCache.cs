@@ -2,6 +2,7 @@ namespace Brimerix.Swig.obex {
 
 using System;
 using System.Runtime.InteropServices;
+using Brimerix.Swig.utils;
 
 /// <summary>
 /// Native cache in front of a phone book. It offers the same IPhoneBook calls plus retryConnect and

@@ -44,7 +44,7 @@ public class PhoneBookReconnectable : PhoneBook {
   /// retryIntervals goes to native code as a pointer. A native error raised while building the
   /// object is rethrown here, after the base constructors have already run.
   /// </summary>
-  public PhoneBookReconnectable(Brimerix.Swig.bluetooth.UintVector retryIntervals) : this(ObexPINVOKE.new_PhoneBookReconnectable(Brimerix.Swig.bluetooth.UintVector.getCPtr(retryIntervals)), true) {
+  public PhoneBookReconnectable(Brimerix.Swig.common.UintVector retryIntervals) : this(ObexPINVOKE.new_PhoneBookReconnectable(Brimerix.Swig.common.UintVector.getCPtr(retryIntervals)), true) {
     if (ObexPINVOKE.SWIGPendingException.Pending) throw ObexPINVOKE.SWIGPendingException.Retrieve();
   }
 

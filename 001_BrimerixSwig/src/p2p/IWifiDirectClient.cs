@@ -360,15 +360,15 @@ public class IWifiDirectClient : IDisposable {
 
   private void SwigDirectorstart(IntPtr callback) {
     // The wrapper does not own the native callback, which stays with the native caller.
-    start(new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate());
+    start(new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate().Invoke);
   }
 
   private void SwigDirectorstop(IntPtr callback) {
-    stop(new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate());
+    stop(new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate().Invoke);
   }
 
   private void SwigDirectordisconnect(IntPtr callback) {
-    disconnect(new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate());
+    disconnect(new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate().Invoke);
   }
 
   private void SwigDirectorconnect(string id, IntPtr callback) {
@@ -376,15 +376,15 @@ public class IWifiDirectClient : IDisposable {
   }
 
   private void SwigDirectorstartDiscovery(IntPtr callback) {
-    startDiscovery(new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate());
+    startDiscovery(new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate().Invoke);
   }
 
   private void SwigDirectorstopDiscovery(IntPtr callback) {
-    stopDiscovery(new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate());
+    stopDiscovery(new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate().Invoke);
   }
 
   private void SwigDirectordeletePersistentGroup(string name, IntPtr callback) {
-    deletePersistentGroup(name, new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate());
+    deletePersistentGroup(name, new Brimerix.Swig.common.ErrorCodeCallback(callback, false).AsDelegate().Invoke);
   }
 
   private void SwigDirectorprepareLegacy(string essid, string password) {

@@ -40,7 +40,7 @@ public class AndroidDialersReconnectable : AndroidExternalDialersClient {
     }
   }
 
-  public AndroidDialersReconnectable(Brimerix.Swig.bluetooth.UintVector retryIntervals) : this(ServicesPINVOKE.new_AndroidDialersReconnectable(Brimerix.Swig.bluetooth.UintVector.getCPtr(retryIntervals)), true) {
+  public AndroidDialersReconnectable(Brimerix.Swig.common.UintVector retryIntervals) : this(ServicesPINVOKE.new_AndroidDialersReconnectable(Brimerix.Swig.common.UintVector.getCPtr(retryIntervals)), true) {
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }
 

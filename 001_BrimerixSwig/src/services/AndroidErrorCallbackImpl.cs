@@ -91,7 +91,7 @@ public abstract class AndroidErrorCallbackImpl : IDisposable {
   private void SwigDirectorcall(IntPtr arg0) {
     // The incoming native pointer is wrapped without ownership, so the managed wrapper never
     // deletes the caller's callback.
-    call(new Brimerix.Swig.common.ErrorCodeCallback(arg0, false).AsDelegate());
+    call(new Brimerix.Swig.common.ErrorCodeCallback.Delegate(new Brimerix.Swig.common.ErrorCodeCallback(arg0, false).AsDelegate()));
   }
 
   /// <summary>

@@ -106,7 +106,7 @@ public abstract class AndroidPackageErrorCallbackImpl : IDisposable {
   /// callback object that native code passed in.
   /// </summary>
   private void SwigDirectorcall(string arg0, IntPtr arg1) {
-    call(arg0, new Brimerix.Swig.common.ErrorCodeCallback(arg1, false).AsDelegate());
+    call(arg0, new Brimerix.Swig.common.ErrorCodeCallback.Delegate(new Brimerix.Swig.common.ErrorCodeCallback(arg1, false).AsDelegate()));
   }
 
   private static System.Type[] swigMethodTypes0 = new System.Type[] {  };

@@ -106,7 +106,7 @@ public abstract class AndroidTwoIntsStringWithErrorCallbackImpl : IDisposable {
   /// object is never deleted from here.
   /// </summary>
   private void SwigDirectorcall(int arg0, int arg1, IntPtr arg2) {
-    call(arg0, arg1, new Brimerix.Swig.common.StringWithErrorCallback(arg2, false).AsDelegate());
+    call(arg0, arg1, new Brimerix.Swig.common.StringWithErrorCallback.Delegate(new Brimerix.Swig.common.StringWithErrorCallback(arg2, false).AsDelegate()));
   }
 
   private static System.Type[] swigMethodTypes0 = new System.Type[] {  };

@@ -105,7 +105,7 @@ public abstract class AndroidTwoStringsErrorCallbackImpl : IDisposable {
   /// deletes it.
   /// </summary>
   private void SwigDirectorcall(string arg0, string arg1, IntPtr arg2) {
-    call(arg0, arg1, new Brimerix.Swig.common.ErrorCodeCallback(arg2, false).AsDelegate());
+    call(arg0, arg1, new Brimerix.Swig.common.ErrorCodeCallback.Delegate(new Brimerix.Swig.common.ErrorCodeCallback(arg2, false).AsDelegate()));
   }
 
   private static System.Type[] swigMethodTypes0 = new System.Type[] {  };

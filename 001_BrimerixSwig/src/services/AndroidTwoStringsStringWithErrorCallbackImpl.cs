@@ -74,7 +74,7 @@ public abstract class AndroidTwoStringsStringWithErrorCallbackImpl : IDisposable
   private void SwigDirectorcall(string arg0, string arg1, IntPtr arg2) {
     // The native reply callback is wrapped without ownership, so disposing or finalizing this
     // wrapper never deletes it.
-    call(arg0, arg1, new StringWithErrorCallback(arg2, false).AsDelegate());
+    call(arg0, arg1, new StringWithErrorCallback.Delegate(new StringWithErrorCallback(arg2, false).AsDelegate()));
   }
 
   /// <summary>

@@ -73,13 +73,13 @@ namespace Brimerix.Swig.services
 			if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
 		}
 
-		override public void connect(Brimerix.Swig.bluetooth.BluetoothPeer peer, System.Action<Brimerix.Swig.common.error_code> callback) {
+		override public void connect(Brimerix.Swig.bluetooth.BluetoothPeer peer, Brimerix.Swig.common.ErrorCodeCallback.Delegate callback) {
 			// A null callback is passed to native code as a null pointer.
 			ServicesPINVOKE.BluetoothRmiServiceBasePhonebook_connect(swigCPtr, Brimerix.Swig.bluetooth.BluetoothPeer.getCPtr(peer), (callback != null) ? Brimerix.Swig.common.ErrorCodeCallback.getCPtr(Brimerix.Swig.common.ErrorCodeCallback.makeNative(new Brimerix.Swig.common.ErrorCodeCallback(callback))) : new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero));
 			if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
 		}
 
-		override public void disconnect(System.Action<Brimerix.Swig.common.error_code> callback) {
+		override public void disconnect(Brimerix.Swig.common.ErrorCodeCallback.Delegate callback) {
 			ServicesPINVOKE.BluetoothRmiServiceBasePhonebook_disconnect(swigCPtr, (callback != null) ? Brimerix.Swig.common.ErrorCodeCallback.getCPtr(Brimerix.Swig.common.ErrorCodeCallback.makeNative(new Brimerix.Swig.common.ErrorCodeCallback(callback))) : new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero));
 			if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
 		}

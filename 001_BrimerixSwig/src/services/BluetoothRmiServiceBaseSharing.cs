@@ -69,7 +69,7 @@ public class BluetoothRmiServiceBaseSharing : IBluetoothService {
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void connect(BluetoothPeer peer, System.Action<error_code> callback) {
+  public override void connect(BluetoothPeer peer, ErrorCodeCallback.Delegate callback) {
     // A null callback crosses as a zero handle. Otherwise the Action is wrapped and made
     // native-backed so the engine can invoke it later. A native-side failure is rethrown on the
     // next line as a managed exception.
@@ -77,7 +77,7 @@ public class BluetoothRmiServiceBaseSharing : IBluetoothService {
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void disconnect(System.Action<error_code> callback) {
+  public override void disconnect(ErrorCodeCallback.Delegate callback) {
     ServicesPINVOKE.BluetoothRmiServiceBaseSharing_disconnect(swigCPtr, (callback != null) ? ErrorCodeCallback.getCPtr(ErrorCodeCallback.makeNative(new ErrorCodeCallback(callback))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

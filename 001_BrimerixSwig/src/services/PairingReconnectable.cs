@@ -46,7 +46,7 @@ public class PairingReconnectable : PairingClient {
   /// <summary>
   /// A null vector is passed as a zero pointer. A native failure surfaces as an exception here.
   /// </summary>
-  public PairingReconnectable(Brimerix.Swig.bluetooth.UintVector retryIntervals) : this(ServicesPINVOKE.new_PairingReconnectable(Brimerix.Swig.bluetooth.UintVector.getCPtr(retryIntervals)), true) {
+  public PairingReconnectable(Brimerix.Swig.common.UintVector retryIntervals) : this(ServicesPINVOKE.new_PairingReconnectable(Brimerix.Swig.common.UintVector.getCPtr(retryIntervals)), true) {
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }
 

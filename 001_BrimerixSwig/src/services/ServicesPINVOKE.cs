@@ -245,6 +245,13 @@ partial class ServicesPINVOKE {
   protected static SWIGWStringHelper swigWStringHelper = new SWIGWStringHelper();
 
   /// <summary>
+  /// All modules register their callbacks under the same native names, so they share one pending
+  /// exception: CommonPINVOKE's.
+  /// </summary>
+  public class SWIGPendingException : Brimerix.Swig.common.CommonPINVOKE.SWIGPendingException {
+  }
+
+  /// <summary>
   /// Every entry point here resolves against the native library "core", found through the normal
   /// DLL search path. Each EntryPoint string must match the exported native symbol exactly, or the
   /// first call throws EntryPointNotFoundException.
@@ -2536,5 +2543,1985 @@ partial class ServicesPINVOKE {
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingReconnectable_SWIGSmartPtrUpcast___")]
   public static extern IntPtr PairingReconnectable_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalMessageChangedEvent___")]
+  public static extern void delete_SignalMessageChangedEvent(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalMessageChangedEvent_connect__SWIG_0___")]
+  public static extern IntPtr SignalMessageChangedEvent_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalMessageChangedEvent_connect__SWIG_1___")]
+  public static extern IntPtr SignalMessageChangedEvent_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalMessageChangedEvent_disconnect_all_slots___")]
+  public static extern void SignalMessageChangedEvent_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalMessageChangedEvent_empty___")]
+  public static extern bool SignalMessageChangedEvent_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalMessageChangedEvent_num_slots___")]
+  public static extern uint SignalMessageChangedEvent_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalMessageChangedEvent_call___")]
+  public static extern void SignalMessageChangedEvent_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_MessageChangedEvent___")]
+  public static extern void delete_MessageChangedEvent(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_MessageChangedEvent__SWIG_0___")]
+  public static extern IntPtr new_MessageChangedEvent__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_MessageChangedEvent__SWIG_1___")]
+  public static extern IntPtr new_MessageChangedEvent__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MessageChangedEvent_call___")]
+  public static extern void MessageChangedEvent_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidLatestImageCallback___")]
+  public static extern void delete_SignalAndroidLatestImageCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidLatestImageCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidLatestImageCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidLatestImageCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidLatestImageCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidLatestImageCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidLatestImageCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidLatestImageCallback_empty___")]
+  public static extern bool SignalAndroidLatestImageCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidLatestImageCallback_num_slots___")]
+  public static extern uint SignalAndroidLatestImageCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidLatestImageCallback_call___")]
+  public static extern void SignalAndroidLatestImageCallback_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AudioFileInfoVector___")]
+  public static extern void delete_AudioFileInfoVector(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_HotspotStartCallbackInternalImpl___")]
+  public static extern void delete_HotspotStartCallbackInternalImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackInternalImpl_pin___")]
+  public static extern void HotspotStartCallbackInternalImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackInternalImpl_unpin___")]
+  public static extern bool HotspotStartCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_HotspotStartCallbackInternalImpl___")]
+  public static extern IntPtr new_HotspotStartCallbackInternalImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackInternalImpl_director_connect___")]
+  public static extern void HotspotStartCallbackInternalImpl_director_connect(HandleRef jarg1, HotspotStartCallbackInternalImpl.SwigDelegateHotspotStartCallbackInternalImpl_0 jarg2, HotspotStartCallbackInternalImpl.SwigDelegateHotspotStartCallbackInternalImpl_1 jarg3, HotspotStartCallbackInternalImpl.SwigDelegateHotspotStartCallbackInternalImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_HotspotStartCallback___")]
+  public static extern void delete_HotspotStartCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_HotspotStartCallback__SWIG_1___")]
+  public static extern IntPtr new_HotspotStartCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallback_call___")]
+  public static extern void HotspotStartCallback_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_HotspotStartCallbackInternal___")]
+  public static extern void delete_HotspotStartCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_HotspotStartCallbackInternal__SWIG_1___")]
+  public static extern IntPtr new_HotspotStartCallbackInternal__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackInternal_call___")]
+  public static extern void HotspotStartCallbackInternal_call(HandleRef jarg1, string jarg2, string jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalCallLogAppEntryCallback3___")]
+  public static extern void delete_SignalCallLogAppEntryCallback3(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback3_connect__SWIG_0___")]
+  public static extern IntPtr SignalCallLogAppEntryCallback3_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback3_connect__SWIG_1___")]
+  public static extern IntPtr SignalCallLogAppEntryCallback3_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback3_disconnect_all_slots___")]
+  public static extern void SignalCallLogAppEntryCallback3_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback3_empty___")]
+  public static extern bool SignalCallLogAppEntryCallback3_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback3_num_slots___")]
+  public static extern uint SignalCallLogAppEntryCallback3_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback3_call___")]
+  public static extern void SignalCallLogAppEntryCallback3_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_CallLogAppEntryCallbackImpl___")]
+  public static extern void delete_CallLogAppEntryCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackImpl_pin___")]
+  public static extern void CallLogAppEntryCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackImpl_unpin___")]
+  public static extern bool CallLogAppEntryCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallbackImpl___")]
+  public static extern IntPtr new_CallLogAppEntryCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackImpl_director_connect___")]
+  public static extern void CallLogAppEntryCallbackImpl_director_connect(HandleRef jarg1, CallLogAppEntryCallbackImpl.SwigDelegateCallLogAppEntryCallbackImpl_0 jarg2, CallLogAppEntryCallbackImpl.SwigDelegateCallLogAppEntryCallbackImpl_1 jarg3, CallLogAppEntryCallbackImpl.SwigDelegateCallLogAppEntryCallbackImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidFileListErrorCallbackImpl___")]
+  public static extern void delete_AndroidFileListErrorCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListErrorCallbackImpl_pin___")]
+  public static extern void AndroidFileListErrorCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListErrorCallbackImpl_unpin___")]
+  public static extern bool AndroidFileListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidFileListErrorCallbackImpl___")]
+  public static extern IntPtr new_AndroidFileListErrorCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListErrorCallbackImpl_director_connect___")]
+  public static extern void AndroidFileListErrorCallbackImpl_director_connect(HandleRef jarg1, AndroidFileListErrorCallbackImpl.SwigDelegateAndroidFileListErrorCallbackImpl_0 jarg2, AndroidFileListErrorCallbackImpl.SwigDelegateAndroidFileListErrorCallbackImpl_1 jarg3, AndroidFileListErrorCallbackImpl.SwigDelegateAndroidFileListErrorCallbackImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalonPeerConnectionChanged2___")]
+  public static extern void delete_SignalonPeerConnectionChanged2(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalonPeerConnectionChanged2_connect__SWIG_0___")]
+  public static extern IntPtr SignalonPeerConnectionChanged2_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalonPeerConnectionChanged2_connect__SWIG_1___")]
+  public static extern IntPtr SignalonPeerConnectionChanged2_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalonPeerConnectionChanged2_disconnect_all_slots___")]
+  public static extern void SignalonPeerConnectionChanged2_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalonPeerConnectionChanged2_empty___")]
+  public static extern bool SignalonPeerConnectionChanged2_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalonPeerConnectionChanged2_num_slots___")]
+  public static extern uint SignalonPeerConnectionChanged2_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalonPeerConnectionChanged2_call___")]
+  public static extern void SignalonPeerConnectionChanged2_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_IShareRmiService___")]
+  public static extern void delete_IShareRmiService(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_IShareRmiService___")]
+  public static extern IntPtr new_IShareRmiService();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidDocumentListErrorCallbackImpl___")]
+  public static extern void delete_AndroidDocumentListErrorCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidDocumentListErrorCallbackImpl_pin___")]
+  public static extern void AndroidDocumentListErrorCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidDocumentListErrorCallbackImpl_unpin___")]
+  public static extern bool AndroidDocumentListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidDocumentListErrorCallbackImpl___")]
+  public static extern IntPtr new_AndroidDocumentListErrorCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidDocumentListErrorCallbackImpl_director_connect___")]
+  public static extern void AndroidDocumentListErrorCallbackImpl_director_connect(HandleRef jarg1, AndroidDocumentListErrorCallbackImpl.SwigDelegateAndroidDocumentListErrorCallbackImpl_0 jarg2, AndroidDocumentListErrorCallbackImpl.SwigDelegateAndroidDocumentListErrorCallbackImpl_1 jarg3, AndroidDocumentListErrorCallbackImpl.SwigDelegateAndroidDocumentListErrorCallbackImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_CallLogAppEntry___")]
+  public static extern void delete_CallLogAppEntry(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntry_name_set___")]
+  public static extern void CallLogAppEntry_name_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntry_name_get___")]
+  public static extern string CallLogAppEntry_name_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntry_number_set___")]
+  public static extern void CallLogAppEntry_number_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntry_number_get___")]
+  public static extern string CallLogAppEntry_number_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntry_type_set___")]
+  public static extern void CallLogAppEntry_type_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntry_type_get___")]
+  public static extern int CallLogAppEntry_type_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntry_date_set___")]
+  public static extern void CallLogAppEntry_date_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntry_date_get___")]
+  public static extern string CallLogAppEntry_date_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntry__SWIG_0___")]
+  public static extern IntPtr new_CallLogAppEntry__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntry__SWIG_1___")]
+  public static extern IntPtr new_CallLogAppEntry__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalCallLogAppEntryCallback2___")]
+  public static extern void delete_SignalCallLogAppEntryCallback2(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback2_connect__SWIG_0___")]
+  public static extern IntPtr SignalCallLogAppEntryCallback2_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback2_connect__SWIG_1___")]
+  public static extern IntPtr SignalCallLogAppEntryCallback2_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback2_disconnect_all_slots___")]
+  public static extern void SignalCallLogAppEntryCallback2_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback2_empty___")]
+  public static extern bool SignalCallLogAppEntryCallback2_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback2_num_slots___")]
+  public static extern uint SignalCallLogAppEntryCallback2_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback2_call___")]
+  public static extern void SignalCallLogAppEntryCallback2_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageClient_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr AndroidStorageClient_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidStorageClient___")]
+  public static extern void delete_AndroidStorageClient(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageClient_onMediaStoreChanged_get___")]
+  public static extern IntPtr AndroidStorageClient_onMediaStoreChanged_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidStorageClient___")]
+  public static extern IntPtr new_AndroidStorageClient();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageClient_teardown___")]
+  public static extern void AndroidStorageClient_teardown(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageClient_connect___")]
+  public static extern void AndroidStorageClient_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageClient_getDocuments___")]
+  public static extern void AndroidStorageClient_getDocuments(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageClient_getPhotos___")]
+  public static extern void AndroidStorageClient_getPhotos(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageClient_getAudio___")]
+  public static extern void AndroidStorageClient_getAudio(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageClient_getVideos___")]
+  public static extern void AndroidStorageClient_getVideos(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageClient_getFileUrl___")]
+  public static extern void AndroidStorageClient_getFileUrl(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageClient_getFileThumbnailUrl___")]
+  public static extern void AndroidStorageClient_getFileThumbnailUrl(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageClient_getServerCertThumbprint___")]
+  public static extern void AndroidStorageClient_getServerCertThumbprint(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_DocumentFileInfoVector___")]
+  public static extern void delete_DocumentFileInfoVector(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_size___")]
+  public static extern uint DocumentFileInfoVector_size(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_capacity___")]
+  public static extern uint DocumentFileInfoVector_capacity(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_reserve___")]
+  public static extern void DocumentFileInfoVector_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_DocumentFileInfoVector__SWIG_0___")]
+  public static extern IntPtr new_DocumentFileInfoVector__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_DocumentFileInfoVector__SWIG_1___")]
+  public static extern IntPtr new_DocumentFileInfoVector__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_DocumentFileInfoVector__SWIG_2___")]
+  public static extern IntPtr new_DocumentFileInfoVector__SWIG_2(int jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_getitemcopy___")]
+  public static extern IntPtr DocumentFileInfoVector_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_getitem___")]
+  public static extern IntPtr DocumentFileInfoVector_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_setitem___")]
+  public static extern void DocumentFileInfoVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_AddRange___")]
+  public static extern void DocumentFileInfoVector_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_GetRange___")]
+  public static extern IntPtr DocumentFileInfoVector_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_Insert___")]
+  public static extern void DocumentFileInfoVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_InsertRange___")]
+  public static extern void DocumentFileInfoVector_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_RemoveAt___")]
+  public static extern void DocumentFileInfoVector_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_RemoveRange___")]
+  public static extern void DocumentFileInfoVector_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_Repeat___")]
+  public static extern IntPtr DocumentFileInfoVector_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_Reverse__SWIG_0___")]
+  public static extern void DocumentFileInfoVector_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_Reverse__SWIG_1___")]
+  public static extern void DocumentFileInfoVector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_SetRange___")]
+  public static extern void DocumentFileInfoVector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_Clear___")]
+  public static extern void DocumentFileInfoVector_Clear(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfoVector_Add___")]
+  public static extern void DocumentFileInfoVector_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_CallLogAppEntryCallback1___")]
+  public static extern void delete_CallLogAppEntryCallback1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallback1__SWIG_0___")]
+  public static extern IntPtr new_CallLogAppEntryCallback1__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallback1__SWIG_1___")]
+  public static extern IntPtr new_CallLogAppEntryCallback1__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback1_call___")]
+  public static extern void CallLogAppEntryCallback1_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidFileListCallback___")]
+  public static extern void delete_SignalAndroidFileListCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidFileListCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidFileListCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidFileListCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListCallback_empty___")]
+  public static extern bool SignalAndroidFileListCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListCallback_num_slots___")]
+  public static extern uint SignalAndroidFileListCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListCallback_call___")]
+  public static extern void SignalAndroidFileListCallback_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_CallLogAppEntryCallback2___")]
+  public static extern void delete_CallLogAppEntryCallback2(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallback2__SWIG_0___")]
+  public static extern IntPtr new_CallLogAppEntryCallback2__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallback2__SWIG_1___")]
+  public static extern IntPtr new_CallLogAppEntryCallback2__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback2_call___")]
+  public static extern void CallLogAppEntryCallback2_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidPhotoListErrorCallback___")]
+  public static extern void delete_SignalAndroidPhotoListErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidPhotoListErrorCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidPhotoListErrorCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidPhotoListErrorCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidPhotoListErrorCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidPhotoListErrorCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidPhotoListErrorCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidPhotoListErrorCallback_empty___")]
+  public static extern bool SignalAndroidPhotoListErrorCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidPhotoListErrorCallback_num_slots___")]
+  public static extern uint SignalAndroidPhotoListErrorCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidPhotoListErrorCallback_call___")]
+  public static extern void SignalAndroidPhotoListErrorCallback_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_CallLogAppEntryCallback1Impl___")]
+  public static extern void delete_CallLogAppEntryCallback1Impl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback1Impl_pin___")]
+  public static extern void CallLogAppEntryCallback1Impl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback1Impl_unpin___")]
+  public static extern bool CallLogAppEntryCallback1Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallback1Impl___")]
+  public static extern IntPtr new_CallLogAppEntryCallback1Impl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback1Impl_director_connect___")]
+  public static extern void CallLogAppEntryCallback1Impl_director_connect(HandleRef jarg1, CallLogAppEntryCallback1Impl.SwigDelegateCallLogAppEntryCallback1Impl_0 jarg2, CallLogAppEntryCallback1Impl.SwigDelegateCallLogAppEntryCallback1Impl_1 jarg3, CallLogAppEntryCallback1Impl.SwigDelegateCallLogAppEntryCallback1Impl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_MessageChangedEventImpl___")]
+  public static extern void delete_MessageChangedEventImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MessageChangedEventImpl_pin___")]
+  public static extern void MessageChangedEventImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MessageChangedEventImpl_unpin___")]
+  public static extern bool MessageChangedEventImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_MessageChangedEventImpl___")]
+  public static extern IntPtr new_MessageChangedEventImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MessageChangedEventImpl_director_connect___")]
+  public static extern void MessageChangedEventImpl_director_connect(HandleRef jarg1, MessageChangedEventImpl.SwigDelegateMessageChangedEventImpl_0 jarg2, MessageChangedEventImpl.SwigDelegateMessageChangedEventImpl_1 jarg3, MessageChangedEventImpl.SwigDelegateMessageChangedEventImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidAppListCallbackInternal___")]
+  public static extern void delete_SignalAndroidAppListCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallbackInternal_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidAppListCallbackInternal_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallbackInternal_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidAppListCallbackInternal_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallbackInternal_disconnect_all_slots___")]
+  public static extern void SignalAndroidAppListCallbackInternal_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallbackInternal_empty___")]
+  public static extern bool SignalAndroidAppListCallbackInternal_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallbackInternal_num_slots___")]
+  public static extern uint SignalAndroidAppListCallbackInternal_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAppListCallbackInternal_call___")]
+  public static extern void SignalAndroidAppListCallbackInternal_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_CallLogAppEntryCallback3___")]
+  public static extern void delete_CallLogAppEntryCallback3(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallback3__SWIG_1___")]
+  public static extern IntPtr new_CallLogAppEntryCallback3__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback3_call___")]
+  public static extern void CallLogAppEntryCallback3_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidStringIntBoolString___")]
+  public static extern void delete_SignalAndroidStringIntBoolString(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidStringIntBoolString_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidStringIntBoolString_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidStringIntBoolString_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidStringIntBoolString_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidStringIntBoolString_disconnect_all_slots___")]
+  public static extern void SignalAndroidStringIntBoolString_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidStringIntBoolString_empty___")]
+  public static extern bool SignalAndroidStringIntBoolString_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidStringIntBoolString_num_slots___")]
+  public static extern uint SignalAndroidStringIntBoolString_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidStringIntBoolString_call___")]
+  public static extern void SignalAndroidStringIntBoolString_call(HandleRef jarg1, string jarg2, int jarg3, bool jarg4, string jarg5, HandleRef jarg6);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidDocumentListErrorCallback___")]
+  public static extern void delete_SignalAndroidDocumentListErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidDocumentListErrorCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidDocumentListErrorCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidDocumentListErrorCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidDocumentListErrorCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidDocumentListErrorCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidDocumentListErrorCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidDocumentListErrorCallback_empty___")]
+  public static extern bool SignalAndroidDocumentListErrorCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidDocumentListErrorCallback_num_slots___")]
+  public static extern uint SignalAndroidDocumentListErrorCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidDocumentListErrorCallback_call___")]
+  public static extern void SignalAndroidDocumentListErrorCallback_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl___")]
+  public static extern void delete_AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_pin___")]
+  public static extern void AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_unpin___")]
+  public static extern bool AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl___")]
+  public static extern IntPtr new_AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_director_connect___")]
+  public static extern void AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_director_connect(HandleRef jarg1, AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl.SwigDelegateAndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_0 jarg2, AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl.SwigDelegateAndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_1 jarg3, AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl.SwigDelegateAndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalMediaStoreChangedEvent___")]
+  public static extern void delete_SignalMediaStoreChangedEvent(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalMediaStoreChangedEvent_connect__SWIG_0___")]
+  public static extern IntPtr SignalMediaStoreChangedEvent_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalMediaStoreChangedEvent_connect__SWIG_1___")]
+  public static extern IntPtr SignalMediaStoreChangedEvent_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalMediaStoreChangedEvent_disconnect_all_slots___")]
+  public static extern void SignalMediaStoreChangedEvent_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalMediaStoreChangedEvent_empty___")]
+  public static extern bool SignalMediaStoreChangedEvent_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalMediaStoreChangedEvent_num_slots___")]
+  public static extern uint SignalMediaStoreChangedEvent_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalMediaStoreChangedEvent_call___")]
+  public static extern void SignalMediaStoreChangedEvent_call(HandleRef jarg1, int jarg2, int jarg3, int jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalCallLogAppEntryCallback___")]
+  public static extern void delete_SignalCallLogAppEntryCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalCallLogAppEntryCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalCallLogAppEntryCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback_disconnect_all_slots___")]
+  public static extern void SignalCallLogAppEntryCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback_empty___")]
+  public static extern bool SignalCallLogAppEntryCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback_num_slots___")]
+  public static extern uint SignalCallLogAppEntryCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback_call___")]
+  public static extern void SignalCallLogAppEntryCallback_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidFileListCallbackInternal___")]
+  public static extern void delete_AndroidFileListCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidFileListCallbackInternal__SWIG_1___")]
+  public static extern IntPtr new_AndroidFileListCallbackInternal__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackInternal_call___")]
+  public static extern void AndroidFileListCallbackInternal_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_CallLogAppEntryCallbackInternal___")]
+  public static extern void delete_CallLogAppEntryCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallbackInternal__SWIG_1___")]
+  public static extern IntPtr new_CallLogAppEntryCallbackInternal__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackInternal_call___")]
+  public static extern void CallLogAppEntryCallbackInternal_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidFileListErrorCallback___")]
+  public static extern void delete_AndroidFileListErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidFileListErrorCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidFileListErrorCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidFileListErrorCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidFileListErrorCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListErrorCallback_call___")]
+  public static extern void AndroidFileListErrorCallback_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_onPeerConnectionChanged___")]
+  public static extern void delete_onPeerConnectionChanged(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_onPeerConnectionChanged__SWIG_0___")]
+  public static extern IntPtr new_onPeerConnectionChanged__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_onPeerConnectionChanged__SWIG_1___")]
+  public static extern IntPtr new_onPeerConnectionChanged__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChanged_call___")]
+  public static extern void onPeerConnectionChanged_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_IAndroidPhonebookRmiService___")]
+  public static extern void delete_IAndroidPhonebookRmiService(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidPhonebookRmiService_name___")]
+  public static extern string IAndroidPhonebookRmiService_name();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidPhonebookRmiService_getHeaders___")]
+  public static extern void IAndroidPhonebookRmiService_getHeaders(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidPhonebookRmiService_getContactByNumber___")]
+  public static extern void IAndroidPhonebookRmiService_getContactByNumber(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidPhonebookRmiService_getContactByHandle___")]
+  public static extern void IAndroidPhonebookRmiService_getContactByHandle(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidPhonebookRmiService_getOwnNumber___")]
+  public static extern void IAndroidPhonebookRmiService_getOwnNumber(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidPhonebookRmiService_events_set___")]
+  public static extern void IAndroidPhonebookRmiService_events_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidPhonebookRmiService_events_get___")]
+  public static extern IntPtr IAndroidPhonebookRmiService_events_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_IAndroidPhonebookRmiService___")]
+  public static extern IntPtr new_IAndroidPhonebookRmiService();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidPhonebookRmiService_director_connect___")]
+  public static extern void IAndroidPhonebookRmiService_director_connect(HandleRef jarg1, IAndroidPhonebookRmiService.SwigDelegateIAndroidPhonebookRmiService_0 jarg2, IAndroidPhonebookRmiService.SwigDelegateIAndroidPhonebookRmiService_1 jarg3, IAndroidPhonebookRmiService.SwigDelegateIAndroidPhonebookRmiService_2 jarg4, IAndroidPhonebookRmiService.SwigDelegateIAndroidPhonebookRmiService_3 jarg5);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_IAndroidPhonebookRmiService_Events___")]
+  public static extern void delete_IAndroidPhonebookRmiService_Events(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidPhonebookRmiService_Events_onContactChanged_get___")]
+  public static extern IntPtr IAndroidPhonebookRmiService_Events_onContactChanged_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_IAndroidPhonebookRmiService_Events___")]
+  public static extern IntPtr new_IAndroidPhonebookRmiService_Events();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppListCallbackInternalImpl___")]
+  public static extern void delete_AndroidAppListCallbackInternalImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackInternalImpl_pin___")]
+  public static extern void AndroidAppListCallbackInternalImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackInternalImpl_unpin___")]
+  public static extern bool AndroidAppListCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListCallbackInternalImpl___")]
+  public static extern IntPtr new_AndroidAppListCallbackInternalImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackInternalImpl_director_connect___")]
+  public static extern void AndroidAppListCallbackInternalImpl_director_connect(HandleRef jarg1, AndroidAppListCallbackInternalImpl.SwigDelegateAndroidAppListCallbackInternalImpl_0 jarg2, AndroidAppListCallbackInternalImpl.SwigDelegateAndroidAppListCallbackInternalImpl_1 jarg3, AndroidAppListCallbackInternalImpl.SwigDelegateAndroidAppListCallbackInternalImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidFileIdUrlCallback___")]
+  public static extern void delete_AndroidFileIdUrlCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidFileIdUrlCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidFileIdUrlCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileIdUrlCallback_call___")]
+  public static extern void AndroidFileIdUrlCallback_call(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAppListCallbackInternal___")]
+  public static extern void delete_AndroidAppListCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListCallbackInternal__SWIG_0___")]
+  public static extern IntPtr new_AndroidAppListCallbackInternal__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListCallbackInternal__SWIG_1___")]
+  public static extern IntPtr new_AndroidAppListCallbackInternal__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackInternal_call___")]
+  public static extern void AndroidAppListCallbackInternal_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidPhotoListErrorCallback___")]
+  public static extern void delete_AndroidPhotoListErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidPhotoListErrorCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidPhotoListErrorCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidPhotoListErrorCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidPhotoListErrorCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhotoListErrorCallback_call___")]
+  public static extern void AndroidPhotoListErrorCallback_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidFileListCallbackImpl___")]
+  public static extern void delete_AndroidFileListCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackImpl_pin___")]
+  public static extern void AndroidFileListCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackImpl_unpin___")]
+  public static extern bool AndroidFileListCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidFileListCallbackImpl___")]
+  public static extern IntPtr new_AndroidFileListCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackImpl_director_connect___")]
+  public static extern void AndroidFileListCallbackImpl_director_connect(HandleRef jarg1, AndroidFileListCallbackImpl.SwigDelegateAndroidFileListCallbackImpl_0 jarg2, AndroidFileListCallbackImpl.SwigDelegateAndroidFileListCallbackImpl_1 jarg3, AndroidFileListCallbackImpl.SwigDelegateAndroidFileListCallbackImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidLatestImageCallback___")]
+  public static extern void delete_AndroidLatestImageCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidLatestImageCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidLatestImageCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidLatestImageCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidLatestImageCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidLatestImageCallback_call___")]
+  public static extern void AndroidLatestImageCallback_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageReconnectable_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr AndroidStorageReconnectable_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidStorageReconnectable___")]
+  public static extern void delete_AndroidStorageReconnectable(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidStorageReconnectable___")]
+  public static extern IntPtr new_AndroidStorageReconnectable(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageReconnectable_connect___")]
+  public static extern void AndroidStorageReconnectable_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageReconnectable_disconnect___")]
+  public static extern void AndroidStorageReconnectable_disconnect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageReconnectable_forceDisconnect___")]
+  public static extern void AndroidStorageReconnectable_forceDisconnect(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStorageReconnectable_retryConnect___")]
+  public static extern void AndroidStorageReconnectable_retryConnect(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidDocumentListErrorCallback___")]
+  public static extern void delete_AndroidDocumentListErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidDocumentListErrorCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidDocumentListErrorCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidDocumentListErrorCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidDocumentListErrorCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidDocumentListErrorCallback_call___")]
+  public static extern void AndroidDocumentListErrorCallback_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidFileIdUrlCallback___")]
+  public static extern void delete_SignalAndroidFileIdUrlCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileIdUrlCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidFileIdUrlCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileIdUrlCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidFileIdUrlCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileIdUrlCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidFileIdUrlCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileIdUrlCallback_empty___")]
+  public static extern bool SignalAndroidFileIdUrlCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileIdUrlCallback_num_slots___")]
+  public static extern uint SignalAndroidFileIdUrlCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileIdUrlCallback_call___")]
+  public static extern void SignalAndroidFileIdUrlCallback_call(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidVideoListErrorCallback___")]
+  public static extern void delete_SignalAndroidVideoListErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidVideoListErrorCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidVideoListErrorCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidVideoListErrorCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidVideoListErrorCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidVideoListErrorCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidVideoListErrorCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidVideoListErrorCallback_empty___")]
+  public static extern bool SignalAndroidVideoListErrorCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidVideoListErrorCallback_num_slots___")]
+  public static extern uint SignalAndroidVideoListErrorCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidVideoListErrorCallback_call___")]
+  public static extern void SignalAndroidVideoListErrorCallback_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidTwoStringsTwoBoolsStringWithErrorCallback___")]
+  public static extern void delete_SignalAndroidTwoStringsTwoBoolsStringWithErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsTwoBoolsStringWithErrorCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidTwoStringsTwoBoolsStringWithErrorCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsTwoBoolsStringWithErrorCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidTwoStringsTwoBoolsStringWithErrorCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsTwoBoolsStringWithErrorCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidTwoStringsTwoBoolsStringWithErrorCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsTwoBoolsStringWithErrorCallback_empty___")]
+  public static extern bool SignalAndroidTwoStringsTwoBoolsStringWithErrorCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsTwoBoolsStringWithErrorCallback_num_slots___")]
+  public static extern uint SignalAndroidTwoStringsTwoBoolsStringWithErrorCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsTwoBoolsStringWithErrorCallback_call___")]
+  public static extern void SignalAndroidTwoStringsTwoBoolsStringWithErrorCallback_call(HandleRef jarg1, string jarg2, string jarg3, bool jarg4, bool jarg5, HandleRef jarg6);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_VideoFileInfoVector___")]
+  public static extern void delete_VideoFileInfoVector(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_Clear___")]
+  public static extern void VideoFileInfoVector_Clear(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_Add___")]
+  public static extern void VideoFileInfoVector_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_size___")]
+  public static extern uint VideoFileInfoVector_size(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_capacity___")]
+  public static extern uint VideoFileInfoVector_capacity(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_reserve___")]
+  public static extern void VideoFileInfoVector_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_VideoFileInfoVector__SWIG_0___")]
+  public static extern IntPtr new_VideoFileInfoVector__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_VideoFileInfoVector__SWIG_1___")]
+  public static extern IntPtr new_VideoFileInfoVector__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_VideoFileInfoVector__SWIG_2___")]
+  public static extern IntPtr new_VideoFileInfoVector__SWIG_2(int jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_getitemcopy___")]
+  public static extern IntPtr VideoFileInfoVector_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_getitem___")]
+  public static extern IntPtr VideoFileInfoVector_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_setitem___")]
+  public static extern void VideoFileInfoVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_AddRange___")]
+  public static extern void VideoFileInfoVector_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_GetRange___")]
+  public static extern IntPtr VideoFileInfoVector_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_Insert___")]
+  public static extern void VideoFileInfoVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_InsertRange___")]
+  public static extern void VideoFileInfoVector_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_RemoveAt___")]
+  public static extern void VideoFileInfoVector_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_RemoveRange___")]
+  public static extern void VideoFileInfoVector_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_Repeat___")]
+  public static extern IntPtr VideoFileInfoVector_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_Reverse__SWIG_0___")]
+  public static extern void VideoFileInfoVector_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_Reverse__SWIG_1___")]
+  public static extern void VideoFileInfoVector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfoVector_SetRange___")]
+  public static extern void VideoFileInfoVector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_onPeerConnectionChangedImpl___")]
+  public static extern void delete_onPeerConnectionChangedImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChangedImpl_pin___")]
+  public static extern void onPeerConnectionChangedImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChangedImpl_unpin___")]
+  public static extern bool onPeerConnectionChangedImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_onPeerConnectionChangedImpl___")]
+  public static extern IntPtr new_onPeerConnectionChangedImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChangedImpl_director_connect___")]
+  public static extern void onPeerConnectionChangedImpl_director_connect(HandleRef jarg1, onPeerConnectionChangedImpl.SwigDelegateonPeerConnectionChangedImpl_0 jarg2, onPeerConnectionChangedImpl.SwigDelegateonPeerConnectionChangedImpl_1 jarg3, onPeerConnectionChangedImpl.SwigDelegateonPeerConnectionChangedImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_ActionInput___")]
+  public static extern void delete_ActionInput(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_ActionInput_id_set___")]
+  public static extern void ActionInput_id_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_ActionInput_id_get___")]
+  public static extern int ActionInput_id_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_ActionInput_text_set___")]
+  public static extern void ActionInput_text_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_ActionInput_text_get___")]
+  public static extern string ActionInput_text_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_ActionInput__SWIG_0___")]
+  public static extern IntPtr new_ActionInput__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_ActionInput__SWIG_1___")]
+  public static extern IntPtr new_ActionInput__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_ActionInput__SWIG_2___")]
+  public static extern IntPtr new_ActionInput__SWIG_2(int jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidStringIntActionInputErrorCallback___")]
+  public static extern void delete_AndroidStringIntActionInputErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidStringIntActionInputErrorCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidStringIntActionInputErrorCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidStringIntActionInputErrorCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidStringIntActionInputErrorCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntActionInputErrorCallback_call___")]
+  public static extern void AndroidStringIntActionInputErrorCallback_call(HandleRef jarg1, string jarg2, bool jarg3, HandleRef jarg4, HandleRef jarg5);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidStringIntActionInputErrorCallbackImpl___")]
+  public static extern void delete_AndroidStringIntActionInputErrorCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntActionInputErrorCallbackImpl_pin___")]
+  public static extern void AndroidStringIntActionInputErrorCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntActionInputErrorCallbackImpl_unpin___")]
+  public static extern bool AndroidStringIntActionInputErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidStringIntActionInputErrorCallbackImpl___")]
+  public static extern IntPtr new_AndroidStringIntActionInputErrorCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntActionInputErrorCallbackImpl_director_connect___")]
+  public static extern void AndroidStringIntActionInputErrorCallbackImpl_director_connect(HandleRef jarg1, AndroidStringIntActionInputErrorCallbackImpl.SwigDelegateAndroidStringIntActionInputErrorCallbackImpl_0 jarg2, AndroidStringIntActionInputErrorCallbackImpl.SwigDelegateAndroidStringIntActionInputErrorCallbackImpl_1 jarg3, AndroidStringIntActionInputErrorCallbackImpl.SwigDelegateAndroidStringIntActionInputErrorCallbackImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidStringIntActionInputErrorCallback___")]
+  public static extern void delete_SignalAndroidStringIntActionInputErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidStringIntActionInputErrorCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidStringIntActionInputErrorCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidStringIntActionInputErrorCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidStringIntActionInputErrorCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidStringIntActionInputErrorCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidStringIntActionInputErrorCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidStringIntActionInputErrorCallback_empty___")]
+  public static extern bool SignalAndroidStringIntActionInputErrorCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidStringIntActionInputErrorCallback_num_slots___")]
+  public static extern uint SignalAndroidStringIntActionInputErrorCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidStringIntActionInputErrorCallback_call___")]
+  public static extern void SignalAndroidStringIntActionInputErrorCallback_call(HandleRef jarg1, string jarg2, bool jarg3, HandleRef jarg4, HandleRef jarg5);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_CallLogAppEntryCallback2Impl___")]
+  public static extern void delete_CallLogAppEntryCallback2Impl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback2Impl_pin___")]
+  public static extern void CallLogAppEntryCallback2Impl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback2Impl_unpin___")]
+  public static extern bool CallLogAppEntryCallback2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallback2Impl___")]
+  public static extern IntPtr new_CallLogAppEntryCallback2Impl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback2Impl_director_connect___")]
+  public static extern void CallLogAppEntryCallback2Impl_director_connect(HandleRef jarg1, CallLogAppEntryCallback2Impl.SwigDelegateCallLogAppEntryCallback2Impl_0 jarg2, CallLogAppEntryCallback2Impl.SwigDelegateCallLogAppEntryCallback2Impl_1 jarg3, CallLogAppEntryCallback2Impl.SwigDelegateCallLogAppEntryCallback2Impl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidLatestImageCallbackImpl___")]
+  public static extern void delete_AndroidLatestImageCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidLatestImageCallbackImpl_pin___")]
+  public static extern void AndroidLatestImageCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidLatestImageCallbackImpl_unpin___")]
+  public static extern bool AndroidLatestImageCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidLatestImageCallbackImpl___")]
+  public static extern IntPtr new_AndroidLatestImageCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidLatestImageCallbackImpl_director_connect___")]
+  public static extern void AndroidLatestImageCallbackImpl_director_connect(HandleRef jarg1, AndroidLatestImageCallbackImpl.SwigDelegateAndroidLatestImageCallbackImpl_0 jarg2, AndroidLatestImageCallbackImpl.SwigDelegateAndroidLatestImageCallbackImpl_1 jarg3, AndroidLatestImageCallbackImpl.SwigDelegateAndroidLatestImageCallbackImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAudioListErrorCallback___")]
+  public static extern void delete_AndroidAudioListErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAudioListErrorCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidAudioListErrorCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAudioListErrorCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidAudioListErrorCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAudioListErrorCallback_call___")]
+  public static extern void AndroidAudioListErrorCallback_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_MediaStoreChangedEvent___")]
+  public static extern void delete_MediaStoreChangedEvent(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_MediaStoreChangedEvent__SWIG_0___")]
+  public static extern IntPtr new_MediaStoreChangedEvent__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_MediaStoreChangedEvent__SWIG_1___")]
+  public static extern IntPtr new_MediaStoreChangedEvent__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MediaStoreChangedEvent_call___")]
+  public static extern void MediaStoreChangedEvent_call(HandleRef jarg1, int jarg2, int jarg3, int jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseStorage_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr BluetoothRmiServiceBaseStorage_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_BluetoothRmiServiceBaseStorage___")]
+  public static extern void delete_BluetoothRmiServiceBaseStorage(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseStorage_onError_get___")]
+  public static extern IntPtr BluetoothRmiServiceBaseStorage_onError_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_BluetoothRmiServiceBaseStorage___")]
+  public static extern IntPtr new_BluetoothRmiServiceBaseStorage();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseStorage_teardown___")]
+  public static extern void BluetoothRmiServiceBaseStorage_teardown(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseStorage_init___")]
+  public static extern void BluetoothRmiServiceBaseStorage_init(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseStorage_connect___")]
+  public static extern void BluetoothRmiServiceBaseStorage_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseStorage_disconnect___")]
+  public static extern void BluetoothRmiServiceBaseStorage_disconnect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidTwoStringsBoolStringWithErrorCallback___")]
+  public static extern void delete_AndroidTwoStringsBoolStringWithErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoStringsBoolStringWithErrorCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidTwoStringsBoolStringWithErrorCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoStringsBoolStringWithErrorCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidTwoStringsBoolStringWithErrorCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsBoolStringWithErrorCallback_call___")]
+  public static extern void AndroidTwoStringsBoolStringWithErrorCallback_call(HandleRef jarg1, string jarg2, string jarg3, bool jarg4, HandleRef jarg5);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_onPeerConnectionChanged2___")]
+  public static extern void delete_onPeerConnectionChanged2(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_onPeerConnectionChanged2__SWIG_0___")]
+  public static extern IntPtr new_onPeerConnectionChanged2__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_onPeerConnectionChanged2__SWIG_1___")]
+  public static extern IntPtr new_onPeerConnectionChanged2__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChanged2_call___")]
+  public static extern void onPeerConnectionChanged2_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidTwoStringsBoolStringWithErrorCallback___")]
+  public static extern void delete_SignalAndroidTwoStringsBoolStringWithErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsBoolStringWithErrorCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidTwoStringsBoolStringWithErrorCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsBoolStringWithErrorCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidTwoStringsBoolStringWithErrorCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsBoolStringWithErrorCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidTwoStringsBoolStringWithErrorCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsBoolStringWithErrorCallback_empty___")]
+  public static extern bool SignalAndroidTwoStringsBoolStringWithErrorCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsBoolStringWithErrorCallback_num_slots___")]
+  public static extern uint SignalAndroidTwoStringsBoolStringWithErrorCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidTwoStringsBoolStringWithErrorCallback_call___")]
+  public static extern void SignalAndroidTwoStringsBoolStringWithErrorCallback_call(HandleRef jarg1, string jarg2, string jarg3, bool jarg4, HandleRef jarg5);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidFileListErrorCallback___")]
+  public static extern void delete_SignalAndroidFileListErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListErrorCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidFileListErrorCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListErrorCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidFileListErrorCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListErrorCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidFileListErrorCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListErrorCallback_empty___")]
+  public static extern bool SignalAndroidFileListErrorCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListErrorCallback_num_slots___")]
+  public static extern uint SignalAndroidFileListErrorCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListErrorCallback_call___")]
+  public static extern void SignalAndroidFileListErrorCallback_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidFileListCallbackInternalImpl___")]
+  public static extern void delete_AndroidFileListCallbackInternalImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackInternalImpl_pin___")]
+  public static extern void AndroidFileListCallbackInternalImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackInternalImpl_unpin___")]
+  public static extern bool AndroidFileListCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidFileListCallbackInternalImpl___")]
+  public static extern IntPtr new_AndroidFileListCallbackInternalImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackInternalImpl_director_connect___")]
+  public static extern void AndroidFileListCallbackInternalImpl_director_connect(HandleRef jarg1, AndroidFileListCallbackInternalImpl.SwigDelegateAndroidFileListCallbackInternalImpl_0 jarg2, AndroidFileListCallbackInternalImpl.SwigDelegateAndroidFileListCallbackInternalImpl_1 jarg3, AndroidFileListCallbackInternalImpl.SwigDelegateAndroidFileListCallbackInternalImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBasePhonebook_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr BluetoothRmiServiceBasePhonebook_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_BluetoothRmiServiceBasePhonebook___")]
+  public static extern void delete_BluetoothRmiServiceBasePhonebook(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBasePhonebook_onError_get___")]
+  public static extern IntPtr BluetoothRmiServiceBasePhonebook_onError_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_BluetoothRmiServiceBasePhonebook___")]
+  public static extern IntPtr new_BluetoothRmiServiceBasePhonebook();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBasePhonebook_teardown___")]
+  public static extern void BluetoothRmiServiceBasePhonebook_teardown(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBasePhonebook_init___")]
+  public static extern void BluetoothRmiServiceBasePhonebook_init(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBasePhonebook_connect___")]
+  public static extern void BluetoothRmiServiceBasePhonebook_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBasePhonebook_disconnect___")]
+  public static extern void BluetoothRmiServiceBasePhonebook_disconnect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidAudioListErrorCallbackImpl___")]
+  public static extern void delete_AndroidAudioListErrorCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAudioListErrorCallbackImpl_pin___")]
+  public static extern void AndroidAudioListErrorCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAudioListErrorCallbackImpl_unpin___")]
+  public static extern bool AndroidAudioListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAudioListErrorCallbackImpl___")]
+  public static extern IntPtr new_AndroidAudioListErrorCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAudioListErrorCallbackImpl_director_connect___")]
+  public static extern void AndroidAudioListErrorCallbackImpl_director_connect(HandleRef jarg1, AndroidAudioListErrorCallbackImpl.SwigDelegateAndroidAudioListErrorCallbackImpl_0 jarg2, AndroidAudioListErrorCallbackImpl.SwigDelegateAndroidAudioListErrorCallbackImpl_1 jarg3, AndroidAudioListErrorCallbackImpl.SwigDelegateAndroidAudioListErrorCallbackImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfo_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr VideoFileInfo_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_VideoFileInfo___")]
+  public static extern void delete_VideoFileInfo(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfo_durationMs_set___")]
+  public static extern void VideoFileInfo_durationMs_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfo_durationMs_get___")]
+  public static extern int VideoFileInfo_durationMs_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfo_width_set___")]
+  public static extern void VideoFileInfo_width_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfo_width_get___")]
+  public static extern int VideoFileInfo_width_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfo_height_set___")]
+  public static extern void VideoFileInfo_height_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_VideoFileInfo_height_get___")]
+  public static extern int VideoFileInfo_height_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_VideoFileInfo___")]
+  public static extern IntPtr new_VideoFileInfo();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_onPeerConnectionChanged2Impl___")]
+  public static extern void delete_onPeerConnectionChanged2Impl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChanged2Impl_pin___")]
+  public static extern void onPeerConnectionChanged2Impl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChanged2Impl_unpin___")]
+  public static extern bool onPeerConnectionChanged2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_onPeerConnectionChanged2Impl___")]
+  public static extern IntPtr new_onPeerConnectionChanged2Impl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChanged2Impl_director_connect___")]
+  public static extern void onPeerConnectionChanged2Impl_director_connect(HandleRef jarg1, onPeerConnectionChanged2Impl.SwigDelegateonPeerConnectionChanged2Impl_0 jarg2, onPeerConnectionChanged2Impl.SwigDelegateonPeerConnectionChanged2Impl_1 jarg3, onPeerConnectionChanged2Impl.SwigDelegateonPeerConnectionChanged2Impl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhonebookClient_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr AndroidPhonebookClient_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidPhonebookClient___")]
+  public static extern void delete_AndroidPhonebookClient(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhonebookClient_onContactChanged_get___")]
+  public static extern IntPtr AndroidPhonebookClient_onContactChanged_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidPhonebookClient___")]
+  public static extern IntPtr new_AndroidPhonebookClient();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhonebookClient_connect___")]
+  public static extern void AndroidPhonebookClient_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhonebookClient_getHeaders___")]
+  public static extern void AndroidPhonebookClient_getHeaders(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhonebookClient_getContactByNumber___")]
+  public static extern void AndroidPhonebookClient_getContactByNumber(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhonebookClient_getContactByHandle___")]
+  public static extern void AndroidPhonebookClient_getContactByHandle(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhonebookClient_getOwnNumber___")]
+  public static extern void AndroidPhonebookClient_getOwnNumber(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidFileListCallback___")]
+  public static extern void delete_AndroidFileListCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidFileListCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidFileListCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallback_call___")]
+  public static extern void AndroidFileListCallback_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalHotspotStartCallbackInternal___")]
+  public static extern void delete_SignalHotspotStartCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalHotspotStartCallbackInternal_connect__SWIG_0___")]
+  public static extern IntPtr SignalHotspotStartCallbackInternal_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalHotspotStartCallbackInternal_connect__SWIG_1___")]
+  public static extern IntPtr SignalHotspotStartCallbackInternal_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalHotspotStartCallbackInternal_disconnect_all_slots___")]
+  public static extern void SignalHotspotStartCallbackInternal_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalHotspotStartCallbackInternal_empty___")]
+  public static extern bool SignalHotspotStartCallbackInternal_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalHotspotStartCallbackInternal_num_slots___")]
+  public static extern uint SignalHotspotStartCallbackInternal_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalHotspotStartCallbackInternal_call___")]
+  public static extern void SignalHotspotStartCallbackInternal_call(HandleRef jarg1, string jarg2, string jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_CallLogAppEntryCallbackInternalImpl___")]
+  public static extern void delete_CallLogAppEntryCallbackInternalImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackInternalImpl_pin___")]
+  public static extern void CallLogAppEntryCallbackInternalImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackInternalImpl_unpin___")]
+  public static extern bool CallLogAppEntryCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallbackInternalImpl___")]
+  public static extern IntPtr new_CallLogAppEntryCallbackInternalImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackInternalImpl_director_connect___")]
+  public static extern void CallLogAppEntryCallbackInternalImpl_director_connect(HandleRef jarg1, CallLogAppEntryCallbackInternalImpl.SwigDelegateCallLogAppEntryCallbackInternalImpl_0 jarg2, CallLogAppEntryCallbackInternalImpl.SwigDelegateCallLogAppEntryCallbackInternalImpl_1 jarg3, CallLogAppEntryCallbackInternalImpl.SwigDelegateCallLogAppEntryCallbackInternalImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidStringIntBoolString___")]
+  public static extern void delete_AndroidStringIntBoolString(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidStringIntBoolString__SWIG_0___")]
+  public static extern IntPtr new_AndroidStringIntBoolString__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidStringIntBoolString__SWIG_1___")]
+  public static extern IntPtr new_AndroidStringIntBoolString__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntBoolString_call___")]
+  public static extern void AndroidStringIntBoolString_call(HandleRef jarg1, string jarg2, int jarg3, bool jarg4, string jarg5, HandleRef jarg6);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_IPointerRmiService___")]
+  public static extern void delete_IPointerRmiService(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_IPointerRmiService___")]
+  public static extern IntPtr new_IPointerRmiService();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidFileIdUrlCallbackImpl___")]
+  public static extern void delete_AndroidFileIdUrlCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileIdUrlCallbackImpl_pin___")]
+  public static extern void AndroidFileIdUrlCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileIdUrlCallbackImpl_unpin___")]
+  public static extern bool AndroidFileIdUrlCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidFileIdUrlCallbackImpl___")]
+  public static extern IntPtr new_AndroidFileIdUrlCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileIdUrlCallbackImpl_director_connect___")]
+  public static extern void AndroidFileIdUrlCallbackImpl_director_connect(HandleRef jarg1, AndroidFileIdUrlCallbackImpl.SwigDelegateAndroidFileIdUrlCallbackImpl_0 jarg2, AndroidFileIdUrlCallbackImpl.SwigDelegateAndroidFileIdUrlCallbackImpl_1 jarg3, AndroidFileIdUrlCallbackImpl.SwigDelegateAndroidFileIdUrlCallbackImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidFileListCallbackInternal___")]
+  public static extern void delete_SignalAndroidFileListCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListCallbackInternal_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidFileListCallbackInternal_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListCallbackInternal_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidFileListCallbackInternal_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListCallbackInternal_disconnect_all_slots___")]
+  public static extern void SignalAndroidFileListCallbackInternal_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListCallbackInternal_empty___")]
+  public static extern bool SignalAndroidFileListCallbackInternal_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListCallbackInternal_num_slots___")]
+  public static extern uint SignalAndroidFileListCallbackInternal_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidFileListCallbackInternal_call___")]
+  public static extern void SignalAndroidFileListCallbackInternal_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfo_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr PhotoFileInfo_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_PhotoFileInfo___")]
+  public static extern void delete_PhotoFileInfo(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfo_orientation_set___")]
+  public static extern void PhotoFileInfo_orientation_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfo_orientation_get___")]
+  public static extern int PhotoFileInfo_orientation_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_PhotoFileInfo___")]
+  public static extern IntPtr new_PhotoFileInfo();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_PhotoFileInfoVector___")]
+  public static extern void delete_PhotoFileInfoVector(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_Clear___")]
+  public static extern void PhotoFileInfoVector_Clear(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_Add___")]
+  public static extern void PhotoFileInfoVector_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_size___")]
+  public static extern uint PhotoFileInfoVector_size(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_capacity___")]
+  public static extern uint PhotoFileInfoVector_capacity(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_reserve___")]
+  public static extern void PhotoFileInfoVector_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_PhotoFileInfoVector__SWIG_0___")]
+  public static extern IntPtr new_PhotoFileInfoVector__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_PhotoFileInfoVector__SWIG_1___")]
+  public static extern IntPtr new_PhotoFileInfoVector__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_PhotoFileInfoVector__SWIG_2___")]
+  public static extern IntPtr new_PhotoFileInfoVector__SWIG_2(int jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_getitemcopy___")]
+  public static extern IntPtr PhotoFileInfoVector_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_getitem___")]
+  public static extern IntPtr PhotoFileInfoVector_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_setitem___")]
+  public static extern void PhotoFileInfoVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_AddRange___")]
+  public static extern void PhotoFileInfoVector_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_GetRange___")]
+  public static extern IntPtr PhotoFileInfoVector_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_Insert___")]
+  public static extern void PhotoFileInfoVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_InsertRange___")]
+  public static extern void PhotoFileInfoVector_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_RemoveAt___")]
+  public static extern void PhotoFileInfoVector_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_RemoveRange___")]
+  public static extern void PhotoFileInfoVector_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_Repeat___")]
+  public static extern IntPtr PhotoFileInfoVector_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_Reverse__SWIG_0___")]
+  public static extern void PhotoFileInfoVector_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_Reverse__SWIG_1___")]
+  public static extern void PhotoFileInfoVector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PhotoFileInfoVector_SetRange___")]
+  public static extern void PhotoFileInfoVector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PointerClient_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr PointerClient_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_PointerClient___")]
+  public static extern void delete_PointerClient(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_PointerClient___")]
+  public static extern IntPtr new_PointerClient();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PointerClient_teardown___")]
+  public static extern void PointerClient_teardown(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PointerClient_connect___")]
+  public static extern void PointerClient_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PointerClient_setLinkParams___")]
+  public static extern void PointerClient_setLinkParams(HandleRef jarg1, HandleRef jarg2, byte[] jarg3, uint jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PointerClient_enable___")]
+  public static extern void PointerClient_enable(HandleRef jarg1, bool jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PointerReconnectable_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr PointerReconnectable_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_PointerReconnectable___")]
+  public static extern void delete_PointerReconnectable(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_PointerReconnectable___")]
+  public static extern IntPtr new_PointerReconnectable(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PointerReconnectable_connect___")]
+  public static extern void PointerReconnectable_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PointerReconnectable_disconnect___")]
+  public static extern void PointerReconnectable_disconnect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PointerReconnectable_forceDisconnect___")]
+  public static extern void PointerReconnectable_forceDisconnect(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PointerReconnectable_retryConnect___")]
+  public static extern void PointerReconnectable_retryConnect(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_ShareClient_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr ShareClient_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_ShareClient___")]
+  public static extern void delete_ShareClient(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_ShareClient_onShareUrlEvent_get___")]
+  public static extern IntPtr ShareClient_onShareUrlEvent_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_ShareClient___")]
+  public static extern IntPtr new_ShareClient();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_ShareClient_getUploadToken___")]
+  public static extern void ShareClient_getUploadToken(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_ShareClient_teardown___")]
+  public static extern void ShareClient_teardown(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_ShareClient_connect___")]
+  public static extern void ShareClient_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_ShareClientReconnectable_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr ShareClientReconnectable_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_ShareClientReconnectable___")]
+  public static extern void delete_ShareClientReconnectable(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_ShareClientReconnectable___")]
+  public static extern IntPtr new_ShareClientReconnectable(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_ShareClientReconnectable_connect___")]
+  public static extern void ShareClientReconnectable_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_ShareClientReconnectable_disconnect___")]
+  public static extern void ShareClientReconnectable_disconnect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_ShareClientReconnectable_forceDisconnect___")]
+  public static extern void ShareClientReconnectable_forceDisconnect(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_ShareClientReconnectable_retryConnect___")]
+  public static extern void ShareClientReconnectable_retryConnect(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalHotspotStartCallback___")]
+  public static extern void delete_SignalHotspotStartCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalHotspotStartCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalHotspotStartCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalHotspotStartCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalHotspotStartCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalHotspotStartCallback_disconnect_all_slots___")]
+  public static extern void SignalHotspotStartCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalHotspotStartCallback_empty___")]
+  public static extern bool SignalHotspotStartCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalHotspotStartCallback_num_slots___")]
+  public static extern uint SignalHotspotStartCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalHotspotStartCallback_call___")]
+  public static extern void SignalHotspotStartCallback_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidTwoStringsBoolStringWithErrorCallbackImpl___")]
+  public static extern void delete_AndroidTwoStringsBoolStringWithErrorCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsBoolStringWithErrorCallbackImpl_pin___")]
+  public static extern void AndroidTwoStringsBoolStringWithErrorCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsBoolStringWithErrorCallbackImpl_unpin___")]
+  public static extern bool AndroidTwoStringsBoolStringWithErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoStringsBoolStringWithErrorCallbackImpl___")]
+  public static extern IntPtr new_AndroidTwoStringsBoolStringWithErrorCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsBoolStringWithErrorCallbackImpl_director_connect___")]
+  public static extern void AndroidTwoStringsBoolStringWithErrorCallbackImpl_director_connect(HandleRef jarg1, AndroidTwoStringsBoolStringWithErrorCallbackImpl.SwigDelegateAndroidTwoStringsBoolStringWithErrorCallbackImpl_0 jarg2, AndroidTwoStringsBoolStringWithErrorCallbackImpl.SwigDelegateAndroidTwoStringsBoolStringWithErrorCallbackImpl_1 jarg3, AndroidTwoStringsBoolStringWithErrorCallbackImpl.SwigDelegateAndroidTwoStringsBoolStringWithErrorCallbackImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_CallLogAppEntryVector___")]
+  public static extern void delete_CallLogAppEntryVector(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_size___")]
+  public static extern uint CallLogAppEntryVector_size(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_capacity___")]
+  public static extern uint CallLogAppEntryVector_capacity(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_reserve___")]
+  public static extern void CallLogAppEntryVector_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryVector__SWIG_0___")]
+  public static extern IntPtr new_CallLogAppEntryVector__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryVector__SWIG_1___")]
+  public static extern IntPtr new_CallLogAppEntryVector__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryVector__SWIG_2___")]
+  public static extern IntPtr new_CallLogAppEntryVector__SWIG_2(int jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_getitemcopy___")]
+  public static extern IntPtr CallLogAppEntryVector_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_getitem___")]
+  public static extern IntPtr CallLogAppEntryVector_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_setitem___")]
+  public static extern void CallLogAppEntryVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_AddRange___")]
+  public static extern void CallLogAppEntryVector_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_GetRange___")]
+  public static extern IntPtr CallLogAppEntryVector_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_Insert___")]
+  public static extern void CallLogAppEntryVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_InsertRange___")]
+  public static extern void CallLogAppEntryVector_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_RemoveAt___")]
+  public static extern void CallLogAppEntryVector_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_RemoveRange___")]
+  public static extern void CallLogAppEntryVector_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_Repeat___")]
+  public static extern IntPtr CallLogAppEntryVector_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_Reverse__SWIG_0___")]
+  public static extern void CallLogAppEntryVector_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_Reverse__SWIG_1___")]
+  public static extern void CallLogAppEntryVector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_SetRange___")]
+  public static extern void CallLogAppEntryVector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_Clear___")]
+  public static extern void CallLogAppEntryVector_Clear(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryVector_Add___")]
+  public static extern void CallLogAppEntryVector_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseSharing_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr BluetoothRmiServiceBaseSharing_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_BluetoothRmiServiceBaseSharing___")]
+  public static extern void delete_BluetoothRmiServiceBaseSharing(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseSharing_onError_get___")]
+  public static extern IntPtr BluetoothRmiServiceBaseSharing_onError_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_BluetoothRmiServiceBaseSharing___")]
+  public static extern IntPtr new_BluetoothRmiServiceBaseSharing();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseSharing_teardown___")]
+  public static extern void BluetoothRmiServiceBaseSharing_teardown(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseSharing_init___")]
+  public static extern void BluetoothRmiServiceBaseSharing_init(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseSharing_connect___")]
+  public static extern void BluetoothRmiServiceBaseSharing_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBaseSharing_disconnect___")]
+  public static extern void BluetoothRmiServiceBaseSharing_disconnect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhonebookReconnectable_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr AndroidPhonebookReconnectable_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidPhonebookReconnectable___")]
+  public static extern void delete_AndroidPhonebookReconnectable(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidPhonebookReconnectable___")]
+  public static extern IntPtr new_AndroidPhonebookReconnectable(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhonebookReconnectable_connect___")]
+  public static extern void AndroidPhonebookReconnectable_connect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhonebookReconnectable_disconnect___")]
+  public static extern void AndroidPhonebookReconnectable_disconnect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhonebookReconnectable_forceDisconnect___")]
+  public static extern void AndroidPhonebookReconnectable_forceDisconnect(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhonebookReconnectable_retryConnect___")]
+  public static extern void AndroidPhonebookReconnectable_retryConnect(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalAndroidAudioListErrorCallback___")]
+  public static extern void delete_SignalAndroidAudioListErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAudioListErrorCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidAudioListErrorCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAudioListErrorCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalAndroidAudioListErrorCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAudioListErrorCallback_disconnect_all_slots___")]
+  public static extern void SignalAndroidAudioListErrorCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAudioListErrorCallback_empty___")]
+  public static extern bool SignalAndroidAudioListErrorCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAudioListErrorCallback_num_slots___")]
+  public static extern uint SignalAndroidAudioListErrorCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalAndroidAudioListErrorCallback_call___")]
+  public static extern void SignalAndroidAudioListErrorCallback_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidStringIntBoolStringImpl___")]
+  public static extern void delete_AndroidStringIntBoolStringImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntBoolStringImpl_pin___")]
+  public static extern void AndroidStringIntBoolStringImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntBoolStringImpl_unpin___")]
+  public static extern bool AndroidStringIntBoolStringImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntBoolStringImpl_director_connect___")]
+  public static extern void AndroidStringIntBoolStringImpl_director_connect(HandleRef jarg1, AndroidStringIntBoolStringImpl.SwigDelegateAndroidStringIntBoolStringImpl_0 jarg2, AndroidStringIntBoolStringImpl.SwigDelegateAndroidStringIntBoolStringImpl_1 jarg3, AndroidStringIntBoolStringImpl.SwigDelegateAndroidStringIntBoolStringImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidStringIntBoolStringImpl___")]
+  public static extern IntPtr new_AndroidStringIntBoolStringImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalCallLogAppEntryCallbackInternal___")]
+  public static extern void delete_SignalCallLogAppEntryCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallbackInternal_connect__SWIG_0___")]
+  public static extern IntPtr SignalCallLogAppEntryCallbackInternal_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallbackInternal_connect__SWIG_1___")]
+  public static extern IntPtr SignalCallLogAppEntryCallbackInternal_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallbackInternal_disconnect_all_slots___")]
+  public static extern void SignalCallLogAppEntryCallbackInternal_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallbackInternal_empty___")]
+  public static extern bool SignalCallLogAppEntryCallbackInternal_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallbackInternal_num_slots___")]
+  public static extern uint SignalCallLogAppEntryCallbackInternal_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallbackInternal_call___")]
+  public static extern void SignalCallLogAppEntryCallbackInternal_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalCallLogAppEntryCallback1___")]
+  public static extern void delete_SignalCallLogAppEntryCallback1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback1_connect__SWIG_0___")]
+  public static extern IntPtr SignalCallLogAppEntryCallback1_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback1_connect__SWIG_1___")]
+  public static extern IntPtr SignalCallLogAppEntryCallback1_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback1_disconnect_all_slots___")]
+  public static extern void SignalCallLogAppEntryCallback1_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback1_empty___")]
+  public static extern bool SignalCallLogAppEntryCallback1_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback1_num_slots___")]
+  public static extern uint SignalCallLogAppEntryCallback1_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalCallLogAppEntryCallback1_call___")]
+  public static extern void SignalCallLogAppEntryCallback1_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_IAndroidStorageRmiService___")]
+  public static extern void delete_IAndroidStorageRmiService(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidStorageRmiService_name___")]
+  public static extern string IAndroidStorageRmiService_name();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidStorageRmiService_getAudio___")]
+  public static extern void IAndroidStorageRmiService_getAudio(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidStorageRmiService_getVideos___")]
+  public static extern void IAndroidStorageRmiService_getVideos(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidStorageRmiService_getDocuments___")]
+  public static extern void IAndroidStorageRmiService_getDocuments(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidStorageRmiService_getPhotos___")]
+  public static extern void IAndroidStorageRmiService_getPhotos(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidStorageRmiService_getFileUrl___")]
+  public static extern void IAndroidStorageRmiService_getFileUrl(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidStorageRmiService_getFileThumbnailUrl___")]
+  public static extern void IAndroidStorageRmiService_getFileThumbnailUrl(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidStorageRmiService_getServerCertThumbprint___")]
+  public static extern void IAndroidStorageRmiService_getServerCertThumbprint(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidStorageRmiService_events_set___")]
+  public static extern void IAndroidStorageRmiService_events_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidStorageRmiService_events_get___")]
+  public static extern IntPtr IAndroidStorageRmiService_events_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_IAndroidStorageRmiService___")]
+  public static extern IntPtr new_IAndroidStorageRmiService();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidStorageRmiService_director_connect___")]
+  public static extern void IAndroidStorageRmiService_director_connect(HandleRef jarg1, IAndroidStorageRmiService.SwigDelegateIAndroidStorageRmiService_0 jarg2, IAndroidStorageRmiService.SwigDelegateIAndroidStorageRmiService_1 jarg3, IAndroidStorageRmiService.SwigDelegateIAndroidStorageRmiService_2 jarg4, IAndroidStorageRmiService.SwigDelegateIAndroidStorageRmiService_3 jarg5, IAndroidStorageRmiService.SwigDelegateIAndroidStorageRmiService_4 jarg6, IAndroidStorageRmiService.SwigDelegateIAndroidStorageRmiService_5 jarg7, IAndroidStorageRmiService.SwigDelegateIAndroidStorageRmiService_6 jarg8);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_IAndroidStorageRmiService_Events___")]
+  public static extern void delete_IAndroidStorageRmiService_Events(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_IAndroidStorageRmiService_Events_onMediaStoreChanged_get___")]
+  public static extern IntPtr IAndroidStorageRmiService_Events_onMediaStoreChanged_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_IAndroidStorageRmiService_Events___")]
+  public static extern IntPtr new_IAndroidStorageRmiService_Events();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidTwoStringsTwoBoolsStringWithErrorCallback___")]
+  public static extern void delete_AndroidTwoStringsTwoBoolsStringWithErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoStringsTwoBoolsStringWithErrorCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidTwoStringsTwoBoolsStringWithErrorCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoStringsTwoBoolsStringWithErrorCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidTwoStringsTwoBoolsStringWithErrorCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsTwoBoolsStringWithErrorCallback_call___")]
+  public static extern void AndroidTwoStringsTwoBoolsStringWithErrorCallback_call(HandleRef jarg1, string jarg2, string jarg3, bool jarg4, bool jarg5, HandleRef jarg6);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BluetoothRmiServiceBasePointer_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr BluetoothRmiServiceBasePointer_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_BluetoothRmiServiceBasePointer___")]
+  public static extern void delete_BluetoothRmiServiceBasePointer(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_CallLogAppEntryCallback___")]
+  public static extern void delete_CallLogAppEntryCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallback__SWIG_0___")]
+  public static extern IntPtr new_CallLogAppEntryCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallback__SWIG_1___")]
+  public static extern IntPtr new_CallLogAppEntryCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback_call___")]
+  public static extern void CallLogAppEntryCallback_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidPhotoListErrorCallbackImpl___")]
+  public static extern void delete_AndroidPhotoListErrorCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhotoListErrorCallbackImpl_pin___")]
+  public static extern void AndroidPhotoListErrorCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhotoListErrorCallbackImpl_unpin___")]
+  public static extern bool AndroidPhotoListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhotoListErrorCallbackImpl_director_connect___")]
+  public static extern void AndroidPhotoListErrorCallbackImpl_director_connect(HandleRef jarg1, AndroidPhotoListErrorCallbackImpl.SwigDelegateAndroidPhotoListErrorCallbackImpl_0 jarg2, AndroidPhotoListErrorCallbackImpl.SwigDelegateAndroidPhotoListErrorCallbackImpl_1 jarg3, AndroidPhotoListErrorCallbackImpl.SwigDelegateAndroidPhotoListErrorCallbackImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidPhotoListErrorCallbackImpl___")]
+  public static extern IntPtr new_AndroidPhotoListErrorCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_FileInfo___")]
+  public static extern void delete_FileInfo(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_FileInfo_id_set___")]
+  public static extern void FileInfo_id_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_FileInfo_id_get___")]
+  public static extern int FileInfo_id_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_FileInfo_name_set___")]
+  public static extern void FileInfo_name_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_FileInfo_name_get___")]
+  public static extern string FileInfo_name_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_FileInfo_bucket_set___")]
+  public static extern void FileInfo_bucket_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_FileInfo_bucket_get___")]
+  public static extern string FileInfo_bucket_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_FileInfo_lastModifiedTime_set___")]
+  public static extern void FileInfo_lastModifiedTime_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_FileInfo_lastModifiedTime_get___")]
+  public static extern int FileInfo_lastModifiedTime_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_FileInfo_createdTime_set___")]
+  public static extern void FileInfo_createdTime_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_FileInfo_createdTime_get___")]
+  public static extern int FileInfo_createdTime_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_FileInfo_size_set___")]
+  public static extern void FileInfo_size_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_FileInfo_size_get___")]
+  public static extern int FileInfo_size_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_FileInfo___")]
+  public static extern IntPtr new_FileInfo();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidVideoListErrorCallbackImpl___")]
+  public static extern void delete_AndroidVideoListErrorCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidVideoListErrorCallbackImpl_pin___")]
+  public static extern void AndroidVideoListErrorCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidVideoListErrorCallbackImpl_unpin___")]
+  public static extern bool AndroidVideoListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidVideoListErrorCallbackImpl___")]
+  public static extern IntPtr new_AndroidVideoListErrorCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidVideoListErrorCallbackImpl_director_connect___")]
+  public static extern void AndroidVideoListErrorCallbackImpl_director_connect(HandleRef jarg1, AndroidVideoListErrorCallbackImpl.SwigDelegateAndroidVideoListErrorCallbackImpl_0 jarg2, AndroidVideoListErrorCallbackImpl.SwigDelegateAndroidVideoListErrorCallbackImpl_1 jarg3, AndroidVideoListErrorCallbackImpl.SwigDelegateAndroidVideoListErrorCallbackImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_HotspotStartCallbackImpl___")]
+  public static extern void delete_HotspotStartCallbackImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackImpl_pin___")]
+  public static extern void HotspotStartCallbackImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackImpl_unpin___")]
+  public static extern bool HotspotStartCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_HotspotStartCallbackImpl___")]
+  public static extern IntPtr new_HotspotStartCallbackImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackImpl_director_connect___")]
+  public static extern void HotspotStartCallbackImpl_director_connect(HandleRef jarg1, HotspotStartCallbackImpl.SwigDelegateHotspotStartCallbackImpl_0 jarg2, HotspotStartCallbackImpl.SwigDelegateHotspotStartCallbackImpl_1 jarg3, HotspotStartCallbackImpl.SwigDelegateHotspotStartCallbackImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_CallLogAppEntryCallback3Impl___")]
+  public static extern void delete_CallLogAppEntryCallback3Impl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback3Impl_pin___")]
+  public static extern void CallLogAppEntryCallback3Impl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback3Impl_unpin___")]
+  public static extern bool CallLogAppEntryCallback3Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallback3Impl___")]
+  public static extern IntPtr new_CallLogAppEntryCallback3Impl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback3Impl_director_connect___")]
+  public static extern void CallLogAppEntryCallback3Impl_director_connect(HandleRef jarg1, CallLogAppEntryCallback3Impl.SwigDelegateCallLogAppEntryCallback3Impl_0 jarg2, CallLogAppEntryCallback3Impl.SwigDelegateCallLogAppEntryCallback3Impl_1 jarg3, CallLogAppEntryCallback3Impl.SwigDelegateCallLogAppEntryCallback3Impl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AndroidVideoListErrorCallback___")]
+  public static extern void delete_AndroidVideoListErrorCallback(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidVideoListErrorCallback__SWIG_0___")]
+  public static extern IntPtr new_AndroidVideoListErrorCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidVideoListErrorCallback__SWIG_1___")]
+  public static extern IntPtr new_AndroidVideoListErrorCallback__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidVideoListErrorCallback_call___")]
+  public static extern void AndroidVideoListErrorCallback_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_SignalonPeerConnectionChanged___")]
+  public static extern void delete_SignalonPeerConnectionChanged(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalonPeerConnectionChanged_connect__SWIG_0___")]
+  public static extern IntPtr SignalonPeerConnectionChanged_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalonPeerConnectionChanged_connect__SWIG_1___")]
+  public static extern IntPtr SignalonPeerConnectionChanged_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalonPeerConnectionChanged_disconnect_all_slots___")]
+  public static extern void SignalonPeerConnectionChanged_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalonPeerConnectionChanged_empty___")]
+  public static extern bool SignalonPeerConnectionChanged_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalonPeerConnectionChanged_num_slots___")]
+  public static extern uint SignalonPeerConnectionChanged_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_SignalonPeerConnectionChanged_call___")]
+  public static extern void SignalonPeerConnectionChanged_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_MediaStoreChangedEventImpl___")]
+  public static extern void delete_MediaStoreChangedEventImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MediaStoreChangedEventImpl_pin___")]
+  public static extern void MediaStoreChangedEventImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MediaStoreChangedEventImpl_unpin___")]
+  public static extern bool MediaStoreChangedEventImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_MediaStoreChangedEventImpl___")]
+  public static extern IntPtr new_MediaStoreChangedEventImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MediaStoreChangedEventImpl_director_connect___")]
+  public static extern void MediaStoreChangedEventImpl_director_connect(HandleRef jarg1, MediaStoreChangedEventImpl.SwigDelegateMediaStoreChangedEventImpl_0 jarg2, MediaStoreChangedEventImpl.SwigDelegateMediaStoreChangedEventImpl_1 jarg3, MediaStoreChangedEventImpl.SwigDelegateMediaStoreChangedEventImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfo_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr DocumentFileInfo_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_DocumentFileInfo___")]
+  public static extern void delete_DocumentFileInfo(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfo_mimeType_set___")]
+  public static extern void DocumentFileInfo_mimeType_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DocumentFileInfo_mimeType_get___")]
+  public static extern string DocumentFileInfo_mimeType_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_DocumentFileInfo___")]
+  public static extern IntPtr new_DocumentFileInfo();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_NotifGroupVector___")]
+  public static extern void delete_NotifGroupVector(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfo_SWIGSmartPtrUpcast___")]
+  public static extern IntPtr AudioFileInfo_SWIGSmartPtrUpcast(IntPtr jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AudioFileInfo___")]
+  public static extern void delete_AudioFileInfo(HandleRef jarg1);
 }
 }

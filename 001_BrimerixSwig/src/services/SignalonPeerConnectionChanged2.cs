@@ -64,7 +64,7 @@ public class SignalonPeerConnectionChanged2 : IDisposable {
   public void call(Action<bool> arg0) {
     // A new BoolCallback wrapper is built on every call, and null becomes a zero pointer. Slots
     // therefore never get a null delegate wrapper.
-    ServicesPINVOKE.SignalonPeerConnectionChanged2_call(swigCPtr, (arg0 != null) ? Brimerix.Swig.common.BoolCallback.getCPtr(Brimerix.Swig.common.BoolCallback.makeNative(new Brimerix.Swig.common.BoolCallback(arg0))) : new HandleRef(null, IntPtr.Zero));
+    ServicesPINVOKE.SignalonPeerConnectionChanged2_call(swigCPtr, (arg0 != null) ? Brimerix.Swig.common.BoolCallback.getCPtr(Brimerix.Swig.common.BoolCallback.makeNative(new Brimerix.Swig.common.BoolCallback(new Brimerix.Swig.common.BoolCallback.Delegate(arg0)))) : new HandleRef(null, IntPtr.Zero));
   }
 
 }

@@ -134,7 +134,7 @@ public class onPeerConnectionChanged2 : IDisposable {
   public void call(Action<bool> arg0) {
     // A null callback is sent as a zero pointer. Otherwise each call wraps it in a new
     // BoolCallback passed through makeNative.
-    ServicesPINVOKE.onPeerConnectionChanged2_call(swigCPtr, (arg0 == null) ? new HandleRef(null, IntPtr.Zero) : Brimerix.Swig.common.BoolCallback.getCPtr(Brimerix.Swig.common.BoolCallback.makeNative(new Brimerix.Swig.common.BoolCallback(arg0))));
+    ServicesPINVOKE.onPeerConnectionChanged2_call(swigCPtr, (arg0 == null) ? new HandleRef(null, IntPtr.Zero) : Brimerix.Swig.common.BoolCallback.getCPtr(Brimerix.Swig.common.BoolCallback.makeNative(new Brimerix.Swig.common.BoolCallback(new Brimerix.Swig.common.BoolCallback.Delegate(arg0)))));
   }
 }
 

@@ -92,7 +92,7 @@ public abstract class onPeerConnectionChanged2Impl : IDisposable {
   /// Action&lt;bool&gt;.
   /// </summary>
   private void SwigDirectorcall(IntPtr arg0) {
-    call(new Brimerix.Swig.common.BoolCallback(arg0, true).AsDelegate());
+    call(new Action<bool>(new Brimerix.Swig.common.BoolCallback(arg0, true).AsDelegate()));
   }
 
   public delegate void SwigDelegateonPeerConnectionChanged2Impl_0();

@@ -2,6 +2,7 @@ namespace Brimerix.Swig.sms_model {
 
 using System;
 using System.Runtime.InteropServices;
+using SWIGTYPE_p_boost__functionT_void_fboost__shared_ptrT_std__vectorT_brimerix__SmsConversation_t_t_boost__system__error_codeF_t = Brimerix.Swig.obex.SWIGTYPE_p_boost__functionT_void_fboost__shared_ptrT_std__vectorT_brimerix__SmsConversation_t_t_boost__system__error_codeF_t;
 
 /// <summary>
 /// Managed face of a native request callback taking two integers and an opaque native function

@@ -3,6 +3,7 @@ namespace Brimerix.Swig.utils {
     using System.Runtime.InteropServices;
     using System.Collections;
     using System.Collections.Generic;
+    using CallHistoryRecord = Brimerix.Swig.contacts_model.CallHistoryRecord;
 
     /// <summary>
     /// List-like wrapper over a native vector of entries. Count, indexing and every mutation go

@@ -58,7 +58,7 @@ public class SharedTextureIpcRenderServer : ISharedTextureHandler {
 	}
 
 	public void releaseAcquiredTextures(global::System.Action callback) {
-		avstack_windowsPINVOKE.SharedTextureIpcRenderServer_releaseAcquiredTextures(swigCPtr, callback != null ? Brimerix.Swig.common.VoidCallback.getCPtr(Brimerix.Swig.common.VoidCallback.makeNative(new Brimerix.Swig.common.VoidCallback(callback))) : new HandleRef(null, IntPtr.Zero));
+		avstack_windowsPINVOKE.SharedTextureIpcRenderServer_releaseAcquiredTextures(swigCPtr, callback != null ? Brimerix.Swig.common.VoidCallback.getCPtr(Brimerix.Swig.common.VoidCallback.makeNative(new Brimerix.Swig.common.VoidCallback(new Brimerix.Swig.common.VoidCallback.Delegate(callback)))) : new HandleRef(null, IntPtr.Zero));
 		if (avstack_windowsPINVOKE.SWIGPendingException.Pending) throw avstack_windowsPINVOKE.SWIGPendingException.Retrieve();
 	}
 

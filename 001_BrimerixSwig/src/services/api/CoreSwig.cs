@@ -362,11 +362,11 @@ public class SignalMessageChangedEvent : IDisposable {
   /// Same pattern as SignalLinkStateVectorCallback.connect, but with three SmsMessage arguments per
   /// notification.
   /// </summary>
-  public Brimerix.Swig.common.connection connect(System.Action<Brimerix.Swig.sms_model.SmsMessage, Brimerix.Swig.sms_model.SmsMessage, Brimerix.Swig.sms_model.SmsMessage> callback) {
+  public Brimerix.Swig.common.connection connect(System.Action<Brimerix.Swig.obex.SmsMessage, Brimerix.Swig.obex.SmsMessage, Brimerix.Swig.obex.SmsMessage> callback) {
     return new Brimerix.Swig.common.connection(ServicesApiPINVOKE.SignalMessageChangedEvent_connect__SWIG_0(swigCPtr, callback != null ? MessageChangedEvent.getCPtr(MessageChangedEvent.makeNative(new MessageChangedEvent(callback))) : new HandleRef(null, IntPtr.Zero)), true);
   }
 
-  public Brimerix.Swig.common.connection connect(int arg0, System.Action<Brimerix.Swig.sms_model.SmsMessage, Brimerix.Swig.sms_model.SmsMessage, Brimerix.Swig.sms_model.SmsMessage> callback) {
+  public Brimerix.Swig.common.connection connect(int arg0, System.Action<Brimerix.Swig.obex.SmsMessage, Brimerix.Swig.obex.SmsMessage, Brimerix.Swig.obex.SmsMessage> callback) {
     return new Brimerix.Swig.common.connection(ServicesApiPINVOKE.SignalMessageChangedEvent_connect__SWIG_1(swigCPtr, arg0, callback != null ? MessageChangedEvent.getCPtr(MessageChangedEvent.makeNative(new MessageChangedEvent(callback))) : new HandleRef(null, IntPtr.Zero)), true);
   }
 
@@ -384,8 +384,8 @@ public class SignalMessageChangedEvent : IDisposable {
     return ret;
   }
 
-  public void call(Brimerix.Swig.sms_model.SmsMessage arg0, Brimerix.Swig.sms_model.SmsMessage arg1, Brimerix.Swig.sms_model.SmsMessage arg2) {
-    ServicesApiPINVOKE.SignalMessageChangedEvent_call(swigCPtr, Brimerix.Swig.sms_model.SmsMessage.getCPtr(arg0), Brimerix.Swig.sms_model.SmsMessage.getCPtr(arg1), Brimerix.Swig.sms_model.SmsMessage.getCPtr(arg2));
+  public void call(Brimerix.Swig.obex.SmsMessage arg0, Brimerix.Swig.obex.SmsMessage arg1, Brimerix.Swig.obex.SmsMessage arg2) {
+    ServicesApiPINVOKE.SignalMessageChangedEvent_call(swigCPtr, Brimerix.Swig.obex.SmsMessage.getCPtr(arg0), Brimerix.Swig.obex.SmsMessage.getCPtr(arg1), Brimerix.Swig.obex.SmsMessage.getCPtr(arg2));
   }
 
 }

@@ -151,36 +151,36 @@ public class IObexPhonebookService : IDisposable {
   }
 
   private void SwigDirectorgetContacts(global::System.IntPtr callback) {
-    getContacts(new Brimerix.Swig.contacts_model.ContactVectorCallback(callback, true).AsDelegate());
+    getContacts(new Brimerix.Swig.utils.ContactVectorCallback(callback, true).AsDelegate());
   }
 
   private void SwigDirectorgetHeaders(global::System.IntPtr callback) {
-    getHeaders(new Brimerix.Swig.contacts_model.ContactEntryVectorCallback(callback, true).AsDelegate());
+    getHeaders(new Brimerix.Swig.utils.ContactEntryVectorCallback(callback, true).AsDelegate());
   }
 
   private void SwigDirectorgetMissedCallHistory(global::System.IntPtr callback) {
-    getMissedCallHistory(new Brimerix.Swig.contacts_model.CallHistoryRecordVectorCallback(callback, true).AsDelegate());
+    getMissedCallHistory(new Brimerix.Swig.utils.CallHistoryRecordVectorCallback(callback, true).AsDelegate());
   }
 
   private void SwigDirectorgetCombinedCallHistory(global::System.IntPtr callback) {
-    getCombinedCallHistory(new Brimerix.Swig.contacts_model.CallHistoryRecordVectorCallback(callback, true).AsDelegate());
+    getCombinedCallHistory(new Brimerix.Swig.utils.CallHistoryRecordVectorCallback(callback, true).AsDelegate());
   }
 
   private void SwigDirectorgetContactByHandle(string handle, bool priority, bool cancelable, global::System.IntPtr callback) {
-    getContactByHandle(handle, priority, cancelable, new Brimerix.Swig.contacts_model.ContactCallback(callback, true).AsDelegate());
+    getContactByHandle(handle, priority, cancelable, new Brimerix.Swig.utils.ContactCallback(callback, true).AsDelegate());
   }
 
   private void SwigDirectorgetContactByNumber(global::System.IntPtr number, bool priority, bool cancelable, global::System.IntPtr callback) {
     // The number arrives as a raw pointer to a null-terminated UTF-16 string.
     // Marshal.PtrToStringUni returns null for a zero pointer, so an override can receive a null
     // number.
-    getContactByNumber(Marshal.PtrToStringUni(number), priority, cancelable, new Brimerix.Swig.contacts_model.ContactVectorCallback(callback, true).AsDelegate());
+    getContactByNumber(Marshal.PtrToStringUni(number), priority, cancelable, new Brimerix.Swig.utils.ContactVectorCallback(callback, true).AsDelegate());
   }
 
   private void SwigDirectorgetContactByName(global::System.IntPtr name, bool priority, bool cancelable, global::System.IntPtr callback) {
     // Same UTF-16 conversion as getContactByNumber. A zero pointer reaches the override as a null
     // name.
-    getContactByName(Marshal.PtrToStringUni(name), priority, cancelable, new Brimerix.Swig.contacts_model.ContactVectorCallback(callback, true).AsDelegate());
+    getContactByName(Marshal.PtrToStringUni(name), priority, cancelable, new Brimerix.Swig.utils.ContactVectorCallback(callback, true).AsDelegate());
   }
 
   private void SwigDirectorcancelPendingActions() {
@@ -225,17 +225,17 @@ public class IObexPhonebookService : IDisposable {
   private static Type[] swigMethodTypes2 = new Type[] {  };
   private static Type[] swigMethodTypes3 = new Type[] { typeof(global::System.Action<Brimerix.Swig.common.error_code>) };
   private static Type[] swigMethodTypes4 = new Type[] { typeof(bool) };
-  private static Type[] swigMethodTypes5 = new Type[] { typeof(global::System.Action<Brimerix.Swig.contacts_model.ContactVector, Brimerix.Swig.common.error_code>) };
-  private static Type[] swigMethodTypes6 = new Type[] { typeof(global::System.Action<Brimerix.Swig.contacts_model.ContactEntryVector, Brimerix.Swig.common.error_code>) };
+  private static Type[] swigMethodTypes5 = new Type[] { typeof(global::System.Action<Brimerix.Swig.utils.ContactVector, Brimerix.Swig.common.error_code>) };
+  private static Type[] swigMethodTypes6 = new Type[] { typeof(global::System.Action<Brimerix.Swig.utils.ContactEntryVector, Brimerix.Swig.common.error_code>) };
   /// <summary>
   /// The call history callbacks take three arguments, unlike the two-argument contact callbacks. An
   /// override must use this exact Action type to be detected.
   /// </summary>
-  private static Type[] swigMethodTypes7 = new Type[] { typeof(global::System.Action<Brimerix.Swig.contacts_model.CallHistoryRecordVector, int, Brimerix.Swig.common.error_code>) };
-  private static Type[] swigMethodTypes8 = new Type[] { typeof(global::System.Action<Brimerix.Swig.contacts_model.CallHistoryRecordVector, int, Brimerix.Swig.common.error_code>) };
-  private static Type[] swigMethodTypes9 = new Type[] { typeof(string), typeof(bool), typeof(bool), typeof(global::System.Action<Brimerix.Swig.contacts_model.Contact, Brimerix.Swig.common.error_code>) };
-  private static Type[] swigMethodTypes10 = new Type[] { typeof(string), typeof(bool), typeof(bool), typeof(global::System.Action<Brimerix.Swig.contacts_model.ContactVector, Brimerix.Swig.common.error_code>) };
-  private static Type[] swigMethodTypes11 = new Type[] { typeof(string), typeof(bool), typeof(bool), typeof(global::System.Action<Brimerix.Swig.contacts_model.ContactVector, Brimerix.Swig.common.error_code>) };
+  private static Type[] swigMethodTypes7 = new Type[] { typeof(global::System.Action<Brimerix.Swig.utils.CallHistoryRecordVector, int, Brimerix.Swig.common.error_code>) };
+  private static Type[] swigMethodTypes8 = new Type[] { typeof(global::System.Action<Brimerix.Swig.utils.CallHistoryRecordVector, int, Brimerix.Swig.common.error_code>) };
+  private static Type[] swigMethodTypes9 = new Type[] { typeof(string), typeof(bool), typeof(bool), typeof(global::System.Action<Brimerix.Swig.utils.Contact, Brimerix.Swig.common.error_code>) };
+  private static Type[] swigMethodTypes10 = new Type[] { typeof(string), typeof(bool), typeof(bool), typeof(global::System.Action<Brimerix.Swig.utils.ContactVector, Brimerix.Swig.common.error_code>) };
+  private static Type[] swigMethodTypes11 = new Type[] { typeof(string), typeof(bool), typeof(bool), typeof(global::System.Action<Brimerix.Swig.utils.ContactVector, Brimerix.Swig.common.error_code>) };
   private static Type[] swigMethodTypes12 = new Type[] {  };
   public virtual void connect(string peerMac, global::System.Action<Brimerix.Swig.common.error_code> callback) {
     // If a subclass overrides connect, the native object already routes connect to that override,
@@ -273,46 +273,46 @@ public class IObexPhonebookService : IDisposable {
     if (ServicesApiPINVOKE.SWIGPendingException.Pending) throw ServicesApiPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void getContacts(global::System.Action<Brimerix.Swig.contacts_model.ContactVector, Brimerix.Swig.common.error_code> callback) {
+  public virtual void getContacts(global::System.Action<Brimerix.Swig.utils.ContactVector, Brimerix.Swig.common.error_code> callback) {
     // Same dispatch rule as connect. The contact list and error code arrive together in the
     // callback.
-    if (SwigDerivedClassHasMethod("getContacts", swigMethodTypes5)) ServicesApiPINVOKE.IObexPhonebookService_getContactsSwigExplicitIObexPhonebookService(swigCPtr, callback != null ? Brimerix.Swig.contacts_model.ContactVectorCallback.getCPtr(Brimerix.Swig.contacts_model.ContactVectorCallback.makeNative(new Brimerix.Swig.contacts_model.ContactVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.IObexPhonebookService_getContacts(swigCPtr, callback != null ? Brimerix.Swig.contacts_model.ContactVectorCallback.getCPtr(Brimerix.Swig.contacts_model.ContactVectorCallback.makeNative(new Brimerix.Swig.contacts_model.ContactVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero));
+    if (SwigDerivedClassHasMethod("getContacts", swigMethodTypes5)) ServicesApiPINVOKE.IObexPhonebookService_getContactsSwigExplicitIObexPhonebookService(swigCPtr, callback != null ? Brimerix.Swig.utils.ContactVectorCallback.getCPtr(Brimerix.Swig.utils.ContactVectorCallback.makeNative(new Brimerix.Swig.utils.ContactVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.IObexPhonebookService_getContacts(swigCPtr, callback != null ? Brimerix.Swig.utils.ContactVectorCallback.getCPtr(Brimerix.Swig.utils.ContactVectorCallback.makeNative(new Brimerix.Swig.utils.ContactVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesApiPINVOKE.SWIGPendingException.Pending) throw ServicesApiPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void getHeaders(global::System.Action<Brimerix.Swig.contacts_model.ContactEntryVector, Brimerix.Swig.common.error_code> callback) {
-    if (SwigDerivedClassHasMethod("getHeaders", swigMethodTypes6)) ServicesApiPINVOKE.IObexPhonebookService_getHeadersSwigExplicitIObexPhonebookService(swigCPtr, callback != null ? Brimerix.Swig.contacts_model.ContactEntryVectorCallback.getCPtr(Brimerix.Swig.contacts_model.ContactEntryVectorCallback.makeNative(new Brimerix.Swig.contacts_model.ContactEntryVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.IObexPhonebookService_getHeaders(swigCPtr, callback != null ? Brimerix.Swig.contacts_model.ContactEntryVectorCallback.getCPtr(Brimerix.Swig.contacts_model.ContactEntryVectorCallback.makeNative(new Brimerix.Swig.contacts_model.ContactEntryVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero));
+  public virtual void getHeaders(global::System.Action<Brimerix.Swig.utils.ContactEntryVector, Brimerix.Swig.common.error_code> callback) {
+    if (SwigDerivedClassHasMethod("getHeaders", swigMethodTypes6)) ServicesApiPINVOKE.IObexPhonebookService_getHeadersSwigExplicitIObexPhonebookService(swigCPtr, callback != null ? Brimerix.Swig.utils.ContactEntryVectorCallback.getCPtr(Brimerix.Swig.utils.ContactEntryVectorCallback.makeNative(new Brimerix.Swig.utils.ContactEntryVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.IObexPhonebookService_getHeaders(swigCPtr, callback != null ? Brimerix.Swig.utils.ContactEntryVectorCallback.getCPtr(Brimerix.Swig.utils.ContactEntryVectorCallback.makeNative(new Brimerix.Swig.utils.ContactEntryVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesApiPINVOKE.SWIGPendingException.Pending) throw ServicesApiPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void getMissedCallHistory(global::System.Action<Brimerix.Swig.contacts_model.CallHistoryRecordVector, int, Brimerix.Swig.common.error_code> callback) {
+  public virtual void getMissedCallHistory(global::System.Action<Brimerix.Swig.utils.CallHistoryRecordVector, int, Brimerix.Swig.common.error_code> callback) {
     // Same dispatch rule as connect. The callback receives the records, an int and an error code.
-    if (SwigDerivedClassHasMethod("getMissedCallHistory", swigMethodTypes7)) ServicesApiPINVOKE.IObexPhonebookService_getMissedCallHistorySwigExplicitIObexPhonebookService(swigCPtr, callback != null ? Brimerix.Swig.contacts_model.CallHistoryRecordVectorCallback.getCPtr(Brimerix.Swig.contacts_model.CallHistoryRecordVectorCallback.makeNative(new Brimerix.Swig.contacts_model.CallHistoryRecordVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.IObexPhonebookService_getMissedCallHistory(swigCPtr, callback != null ? Brimerix.Swig.contacts_model.CallHistoryRecordVectorCallback.getCPtr(Brimerix.Swig.contacts_model.CallHistoryRecordVectorCallback.makeNative(new Brimerix.Swig.contacts_model.CallHistoryRecordVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero));
+    if (SwigDerivedClassHasMethod("getMissedCallHistory", swigMethodTypes7)) ServicesApiPINVOKE.IObexPhonebookService_getMissedCallHistorySwigExplicitIObexPhonebookService(swigCPtr, callback != null ? Brimerix.Swig.utils.CallHistoryRecordVectorCallback.getCPtr(Brimerix.Swig.utils.CallHistoryRecordVectorCallback.makeNative(new Brimerix.Swig.utils.CallHistoryRecordVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.IObexPhonebookService_getMissedCallHistory(swigCPtr, callback != null ? Brimerix.Swig.utils.CallHistoryRecordVectorCallback.getCPtr(Brimerix.Swig.utils.CallHistoryRecordVectorCallback.makeNative(new Brimerix.Swig.utils.CallHistoryRecordVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesApiPINVOKE.SWIGPendingException.Pending) throw ServicesApiPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void getCombinedCallHistory(global::System.Action<Brimerix.Swig.contacts_model.CallHistoryRecordVector, int, Brimerix.Swig.common.error_code> callback) {
+  public virtual void getCombinedCallHistory(global::System.Action<Brimerix.Swig.utils.CallHistoryRecordVector, int, Brimerix.Swig.common.error_code> callback) {
     // Same dispatch rule as getMissedCallHistory, with the same callback shape.
-    if (SwigDerivedClassHasMethod("getCombinedCallHistory", swigMethodTypes8)) ServicesApiPINVOKE.IObexPhonebookService_getCombinedCallHistorySwigExplicitIObexPhonebookService(swigCPtr, callback != null ? Brimerix.Swig.contacts_model.CallHistoryRecordVectorCallback.getCPtr(Brimerix.Swig.contacts_model.CallHistoryRecordVectorCallback.makeNative(new Brimerix.Swig.contacts_model.CallHistoryRecordVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.IObexPhonebookService_getCombinedCallHistory(swigCPtr, callback != null ? Brimerix.Swig.contacts_model.CallHistoryRecordVectorCallback.getCPtr(Brimerix.Swig.contacts_model.CallHistoryRecordVectorCallback.makeNative(new Brimerix.Swig.contacts_model.CallHistoryRecordVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero));
+    if (SwigDerivedClassHasMethod("getCombinedCallHistory", swigMethodTypes8)) ServicesApiPINVOKE.IObexPhonebookService_getCombinedCallHistorySwigExplicitIObexPhonebookService(swigCPtr, callback != null ? Brimerix.Swig.utils.CallHistoryRecordVectorCallback.getCPtr(Brimerix.Swig.utils.CallHistoryRecordVectorCallback.makeNative(new Brimerix.Swig.utils.CallHistoryRecordVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.IObexPhonebookService_getCombinedCallHistory(swigCPtr, callback != null ? Brimerix.Swig.utils.CallHistoryRecordVectorCallback.getCPtr(Brimerix.Swig.utils.CallHistoryRecordVectorCallback.makeNative(new Brimerix.Swig.utils.CallHistoryRecordVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesApiPINVOKE.SWIGPendingException.Pending) throw ServicesApiPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void getContactByHandle(string handle, bool priority, bool cancelable, global::System.Action<Brimerix.Swig.contacts_model.Contact, Brimerix.Swig.common.error_code> callback) {
+  public virtual void getContactByHandle(string handle, bool priority, bool cancelable, global::System.Action<Brimerix.Swig.utils.Contact, Brimerix.Swig.common.error_code> callback) {
     // Same dispatch rule as connect. The handle, priority and cancelable flags pass through
     // unchanged.
-    if (SwigDerivedClassHasMethod("getContactByHandle", swigMethodTypes9)) ServicesApiPINVOKE.IObexPhonebookService_getContactByHandleSwigExplicitIObexPhonebookService(swigCPtr, handle, priority, cancelable, callback != null ? Brimerix.Swig.contacts_model.ContactCallback.getCPtr(Brimerix.Swig.contacts_model.ContactCallback.makeNative(new Brimerix.Swig.contacts_model.ContactCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.IObexPhonebookService_getContactByHandle(swigCPtr, handle, priority, cancelable, callback != null ? Brimerix.Swig.contacts_model.ContactCallback.getCPtr(Brimerix.Swig.contacts_model.ContactCallback.makeNative(new Brimerix.Swig.contacts_model.ContactCallback(callback))) : new HandleRef(null, IntPtr.Zero));
+    if (SwigDerivedClassHasMethod("getContactByHandle", swigMethodTypes9)) ServicesApiPINVOKE.IObexPhonebookService_getContactByHandleSwigExplicitIObexPhonebookService(swigCPtr, handle, priority, cancelable, callback != null ? Brimerix.Swig.utils.ContactCallback.getCPtr(Brimerix.Swig.utils.ContactCallback.makeNative(new Brimerix.Swig.utils.ContactCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.IObexPhonebookService_getContactByHandle(swigCPtr, handle, priority, cancelable, callback != null ? Brimerix.Swig.utils.ContactCallback.getCPtr(Brimerix.Swig.utils.ContactCallback.makeNative(new Brimerix.Swig.utils.ContactCallback(callback))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesApiPINVOKE.SWIGPendingException.Pending) throw ServicesApiPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void getContactByNumber(string number, bool priority, bool cancelable, global::System.Action<Brimerix.Swig.contacts_model.ContactVector, Brimerix.Swig.common.error_code> callback) {
+  public virtual void getContactByNumber(string number, bool priority, bool cancelable, global::System.Action<Brimerix.Swig.utils.ContactVector, Brimerix.Swig.common.error_code> callback) {
     // Same dispatch rule as connect. The callback receives a list of contacts, not a single
     // contact.
-    if (SwigDerivedClassHasMethod("getContactByNumber", swigMethodTypes10)) ServicesApiPINVOKE.IObexPhonebookService_getContactByNumberSwigExplicitIObexPhonebookService(swigCPtr, number, priority, cancelable, callback != null ? Brimerix.Swig.contacts_model.ContactVectorCallback.getCPtr(Brimerix.Swig.contacts_model.ContactVectorCallback.makeNative(new Brimerix.Swig.contacts_model.ContactVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.IObexPhonebookService_getContactByNumber(swigCPtr, number, priority, cancelable, callback != null ? Brimerix.Swig.contacts_model.ContactVectorCallback.getCPtr(Brimerix.Swig.contacts_model.ContactVectorCallback.makeNative(new Brimerix.Swig.contacts_model.ContactVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero));
+    if (SwigDerivedClassHasMethod("getContactByNumber", swigMethodTypes10)) ServicesApiPINVOKE.IObexPhonebookService_getContactByNumberSwigExplicitIObexPhonebookService(swigCPtr, number, priority, cancelable, callback != null ? Brimerix.Swig.utils.ContactVectorCallback.getCPtr(Brimerix.Swig.utils.ContactVectorCallback.makeNative(new Brimerix.Swig.utils.ContactVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.IObexPhonebookService_getContactByNumber(swigCPtr, number, priority, cancelable, callback != null ? Brimerix.Swig.utils.ContactVectorCallback.getCPtr(Brimerix.Swig.utils.ContactVectorCallback.makeNative(new Brimerix.Swig.utils.ContactVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesApiPINVOKE.SWIGPendingException.Pending) throw ServicesApiPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void getContactByName(string name, bool priority, bool cancelable, global::System.Action<Brimerix.Swig.contacts_model.ContactVector, Brimerix.Swig.common.error_code> callback) {
-    if (SwigDerivedClassHasMethod("getContactByName", swigMethodTypes11)) ServicesApiPINVOKE.IObexPhonebookService_getContactByNameSwigExplicitIObexPhonebookService(swigCPtr, name, priority, cancelable, callback != null ? Brimerix.Swig.contacts_model.ContactVectorCallback.getCPtr(Brimerix.Swig.contacts_model.ContactVectorCallback.makeNative(new Brimerix.Swig.contacts_model.ContactVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.IObexPhonebookService_getContactByName(swigCPtr, name, priority, cancelable, callback != null ? Brimerix.Swig.contacts_model.ContactVectorCallback.getCPtr(Brimerix.Swig.contacts_model.ContactVectorCallback.makeNative(new Brimerix.Swig.contacts_model.ContactVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero));
+  public virtual void getContactByName(string name, bool priority, bool cancelable, global::System.Action<Brimerix.Swig.utils.ContactVector, Brimerix.Swig.common.error_code> callback) {
+    if (SwigDerivedClassHasMethod("getContactByName", swigMethodTypes11)) ServicesApiPINVOKE.IObexPhonebookService_getContactByNameSwigExplicitIObexPhonebookService(swigCPtr, name, priority, cancelable, callback != null ? Brimerix.Swig.utils.ContactVectorCallback.getCPtr(Brimerix.Swig.utils.ContactVectorCallback.makeNative(new Brimerix.Swig.utils.ContactVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.IObexPhonebookService_getContactByName(swigCPtr, name, priority, cancelable, callback != null ? Brimerix.Swig.utils.ContactVectorCallback.getCPtr(Brimerix.Swig.utils.ContactVectorCallback.makeNative(new Brimerix.Swig.utils.ContactVectorCallback(callback))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesApiPINVOKE.SWIGPendingException.Pending) throw ServicesApiPINVOKE.SWIGPendingException.Retrieve();
   }
 

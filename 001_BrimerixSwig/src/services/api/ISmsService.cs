@@ -100,8 +100,8 @@ public class ISmsService : IDisposable {
     if (ServicesApiPINVOKE.SWIGPendingException.Pending) throw ServicesApiPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void getConversationById(string id, Action<Brimerix.Swig.obex.SmsConversation, Brimerix.Swig.common.error_code> callback) {
-    if (SwigDerivedClassHasMethod("getConversationById", swigMethodTypes4)) ServicesApiPINVOKE.ISmsService_getConversationByIdSwigExplicitISmsService(swigCPtr, id, (callback != null) ? Brimerix.Swig.obex.SmsConversationCallback.getCPtr(Brimerix.Swig.obex.SmsConversationCallback.makeNative(new Brimerix.Swig.obex.SmsConversationCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.ISmsService_getConversationById(swigCPtr, id, (callback != null) ? Brimerix.Swig.obex.SmsConversationCallback.getCPtr(Brimerix.Swig.obex.SmsConversationCallback.makeNative(new Brimerix.Swig.obex.SmsConversationCallback(callback))) : new HandleRef(null, IntPtr.Zero));
+  public virtual void getConversationById(string id, Action<Brimerix.Swig.sms_model.SmsConversation, Brimerix.Swig.common.error_code> callback) {
+    if (SwigDerivedClassHasMethod("getConversationById", swigMethodTypes4)) ServicesApiPINVOKE.ISmsService_getConversationByIdSwigExplicitISmsService(swigCPtr, id, (callback != null) ? Brimerix.Swig.sms_model.SmsConversationCallback.getCPtr(Brimerix.Swig.sms_model.SmsConversationCallback.makeNative(new Brimerix.Swig.sms_model.SmsConversationCallback(new Brimerix.Swig.sms_model.SmsConversationCallback.Delegate(callback)))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.ISmsService_getConversationById(swigCPtr, id, (callback != null) ? Brimerix.Swig.sms_model.SmsConversationCallback.getCPtr(Brimerix.Swig.sms_model.SmsConversationCallback.makeNative(new Brimerix.Swig.sms_model.SmsConversationCallback(new Brimerix.Swig.sms_model.SmsConversationCallback.Delegate(callback)))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesApiPINVOKE.SWIGPendingException.Pending) throw ServicesApiPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -109,7 +109,7 @@ public class ISmsService : IDisposable {
   /// Takes the same ushort paging arguments as getConversations, scoped to one conversation.
   /// </summary>
   public virtual void getMessagesForConversation(string conversationId, ushort index, ushort minCount, Action<Brimerix.Swig.obex.SmsMessageVector, Brimerix.Swig.common.error_code> callback) {
-    if (SwigDerivedClassHasMethod("getMessagesForConversation", swigMethodTypes5)) ServicesApiPINVOKE.ISmsService_getMessagesForConversationSwigExplicitISmsService(swigCPtr, conversationId, index, minCount, (callback != null) ? Brimerix.Swig.obex.SmsMessagesCallback.getCPtr(Brimerix.Swig.obex.SmsMessagesCallback.makeNative(new Brimerix.Swig.obex.SmsMessagesCallback(callback))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.ISmsService_getMessagesForConversation(swigCPtr, conversationId, index, minCount, (callback != null) ? Brimerix.Swig.obex.SmsMessagesCallback.getCPtr(Brimerix.Swig.obex.SmsMessagesCallback.makeNative(new Brimerix.Swig.obex.SmsMessagesCallback(callback))) : new HandleRef(null, IntPtr.Zero));
+    if (SwigDerivedClassHasMethod("getMessagesForConversation", swigMethodTypes5)) ServicesApiPINVOKE.ISmsService_getMessagesForConversationSwigExplicitISmsService(swigCPtr, conversationId, index, minCount, (callback != null) ? Brimerix.Swig.obex.SmsMessagesCallback.getCPtr(Brimerix.Swig.obex.SmsMessagesCallback.makeNative(new Brimerix.Swig.obex.SmsMessagesCallback(new Brimerix.Swig.obex.SmsMessagesCallback.Delegate(callback)))) : new HandleRef(null, IntPtr.Zero)); else ServicesApiPINVOKE.ISmsService_getMessagesForConversation(swigCPtr, conversationId, index, minCount, (callback != null) ? Brimerix.Swig.obex.SmsMessagesCallback.getCPtr(Brimerix.Swig.obex.SmsMessagesCallback.makeNative(new Brimerix.Swig.obex.SmsMessagesCallback(new Brimerix.Swig.obex.SmsMessagesCallback.Delegate(callback)))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesApiPINVOKE.SWIGPendingException.Pending) throw ServicesApiPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -351,11 +351,11 @@ public class ISmsService : IDisposable {
   }
 
   private void SwigDirectorgetConversationById(string id, global::System.IntPtr callback) {
-    getConversationById(id, new Brimerix.Swig.obex.SmsConversationCallback(callback, true).AsDelegate());
+    getConversationById(id, new Brimerix.Swig.sms_model.SmsConversationCallback(callback, true).AsDelegate().Invoke);
   }
 
   private void SwigDirectorgetMessagesForConversation(string conversationId, ushort index, ushort minCount, global::System.IntPtr callback) {
-    getMessagesForConversation(conversationId, index, minCount, new Brimerix.Swig.obex.SmsMessagesCallback(callback, true).AsDelegate());
+    getMessagesForConversation(conversationId, index, minCount, new Brimerix.Swig.obex.SmsMessagesCallback(callback, true).AsDelegate().Invoke);
   }
 
   private void SwigDirectormarkMessageAsRead(string handle, global::System.IntPtr callback) {
@@ -450,7 +450,7 @@ public class ISmsService : IDisposable {
   private static Type[] swigMethodTypes1 = new Type[] { typeof(string), typeof(Action<System.String, Brimerix.Swig.common.error_code>) };
   private static Type[] swigMethodTypes2 = new Type[] { typeof(Brimerix.Swig.common.StringVector), typeof(string), typeof(Action<System.String, Brimerix.Swig.common.error_code>) };
   private static Type[] swigMethodTypes3 = new Type[] { typeof(ushort), typeof(ushort), typeof(Action<Brimerix.Swig.obex.SmsConversationVector, Brimerix.Swig.common.error_code>) };
-  private static Type[] swigMethodTypes4 = new Type[] { typeof(string), typeof(Action<Brimerix.Swig.obex.SmsConversation, Brimerix.Swig.common.error_code>) };
+  private static Type[] swigMethodTypes4 = new Type[] { typeof(string), typeof(Action<Brimerix.Swig.sms_model.SmsConversation, Brimerix.Swig.common.error_code>) };
   private static Type[] swigMethodTypes5 = new Type[] { typeof(string), typeof(ushort), typeof(ushort), typeof(Action<Brimerix.Swig.obex.SmsMessageVector, Brimerix.Swig.common.error_code>) };
   private static Type[] swigMethodTypes6 = new Type[] { typeof(string), typeof(Action<Brimerix.Swig.common.error_code>) };
   private static Type[] swigMethodTypes7 = new Type[] { typeof(int), typeof(string), typeof(Brimerix.Swig.common.StringVector), typeof(string), typeof(string), typeof(Action<Brimerix.Swig.common.error_code>) };

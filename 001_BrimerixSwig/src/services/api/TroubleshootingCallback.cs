@@ -113,7 +113,7 @@ public class TroubleshootingCallback : System.IDisposable {
     /// The Action is turned into a Delegate, so these results are always posted to the main thread.
     /// </summary>
     public TroubleshootingCallback(Action<services.api.TroubleshootingInfo,Brimerix.Swig.common.error_code> a)
-      : this((services.api.TroubleshootingInfo arg0, Brimerix.Swig.common.error_code arg1) => a.Invoke(arg0, arg1)) {
+      : this(new Delegate(a.Invoke)) {
     }
 
   TroubleshootingCallbackImplPrivate wrapper;

@@ -107,7 +107,7 @@ public class UnpairBtCallback : System.IDisposable {
     }
 
     public UnpairBtCallback(Action<services.api.PairingDeviceInfo,System.Action<Brimerix.Swig.common.error_code>> a)
-      : this((services.api.PairingDeviceInfo arg0, System.Action<Brimerix.Swig.common.error_code> arg1) => a.Invoke(arg0, arg1)) {
+      : this(new Delegate(a.Invoke)) {
     }
 
   UnpairBtCallbackImplPrivate wrapper;

@@ -76,7 +76,7 @@ namespace Brimerix.Swig.services.facade
 	/// Raises the signal; a null completion callback is sent as a null pointer.
 	/// </summary>
 	public void call(string arg0, System.Action<bool> arg1) {
-	  ServicesFacadePINVOKE.SignalDialNumber_call(swigCPtr, arg0, arg1 != null ? BoolCallback.getCPtr(BoolCallback.makeNative(new BoolCallback(arg1))) : new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero));
+	  ServicesFacadePINVOKE.SignalDialNumber_call(swigCPtr, arg0, arg1 != null ? BoolCallback.getCPtr(BoolCallback.makeNative(new BoolCallback(new BoolCallback.Delegate(arg1)))) : new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero));
 	}
 
 }

@@ -63,7 +63,7 @@ namespace Brimerix.Swig.services.facade
   /// a must be non-null; signal wrappers check before constructing.
   /// </summary>
   public StringResourceCallback(System.Action<System.Action<MapUintWString> > a) :
-    this(a.Invoke) {
+    this(new Delegate(a.Invoke)) {
   }
 
   public class StringResourceCallbackImplPrivate : StringResourceCallbackImpl {

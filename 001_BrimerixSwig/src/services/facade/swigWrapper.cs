@@ -332,7 +332,7 @@ public class DialNumber : IDisposable {
   public void call(string arg0, Action<bool> arg1) {
     // A null callback is sent as a zero pointer. Otherwise the Action is wrapped and made native
     // so native code receives a native-backed callback.
-    ServicesFacadePINVOKE.DialNumber_call(swigCPtr, arg0, arg1 != null ? Brimerix.Swig.common.BoolCallback.getCPtr(Brimerix.Swig.common.BoolCallback.makeNative(new Brimerix.Swig.common.BoolCallback(arg1))) : new HandleRef(null, IntPtr.Zero));
+    ServicesFacadePINVOKE.DialNumber_call(swigCPtr, arg0, arg1 != null ? Brimerix.Swig.common.BoolCallback.getCPtr(Brimerix.Swig.common.BoolCallback.makeNative(new Brimerix.Swig.common.BoolCallback(new Brimerix.Swig.common.BoolCallback.Delegate(arg1)))) : new HandleRef(null, IntPtr.Zero));
   }
 
   public class DialNumberImplPrivate : DialNumberImpl {
@@ -674,7 +674,7 @@ public abstract class DialNumberImpl : IDisposable {
   private void SwigDirectorcall(string arg0, IntPtr arg1) {
     // The managed wrapper takes ownership of the native callback, so disposing or finalizing it
     // deletes that callback.
-    call(arg0, new Brimerix.Swig.common.BoolCallback(arg1, true).AsDelegate());
+    call(arg0, new Brimerix.Swig.common.BoolCallback(arg1, true).AsDelegate().Invoke);
   }
 
 

@@ -1,0 +1,38 @@
+namespace Brimerix.Swig.media_model {
+  using System;
+  using System.Runtime.InteropServices;
+
+  /// <summary>
+  /// Managed handle of a native vector of TransferInfo.
+  /// </summary>
+  public class TransferInfoVector : IDisposable {
+    private HandleRef swigCPtr;
+    protected bool swigCMemOwn;
+
+    internal TransferInfoVector(IntPtr cPtr, bool cMemoryOwn) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    internal static HandleRef getCPtr(TransferInfoVector obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    ~TransferInfoVector() {
+      Dispose();
+    }
+
+    public virtual void Dispose() {
+      lock(this) {
+        if(swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            media_modelPINVOKE.delete_TransferInfoVector(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+        GC.SuppressFinalize(this);
+      }
+    }
+  }
+}

@@ -1,0 +1,42 @@
+namespace Brimerix.Swig.p2p {
+
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Native vector of IWifiDirectClient.DiscoveredPeer that a discovery update carries.
+    /// </summary>
+    public class DiscoveredPeersVector : IDisposable
+    {
+        private HandleRef swigCPtr;
+        protected bool swigCMemOwn;
+
+    internal DiscoveredPeersVector(IntPtr cPtr, bool cMemoryOwn) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    internal static HandleRef getCPtr(DiscoveredPeersVector obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    ~DiscoveredPeersVector() {
+      Dispose();
+    }
+
+    public virtual void Dispose() {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            P2pPINVOKE.delete_DiscoveredPeersVector(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+        GC.SuppressFinalize(this);
+      }
+    }
+
+    }
+
+}
