@@ -1,0 +1,64 @@
+using System;
+using System.IO;
+using Brimerix.Swig.common;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Brimerix.Tests
+{
+    /// <summary>J1: the binding's common base on the core's stand-in.</summary>
+    public class CommonTests
+    {
+        [Fact]
+        public void ContainersSignalsAndErrorCodesRunOnTheCore()
+        {
+            var strings = new StringVector();
+            strings.Add("first");
+            strings.Add("second");
+            Assert.Equal(2, strings.Count);
+            Assert.Equal("second", strings[1]);
+
+            var store = new KVStore();
+            store.set("device", "phone");
+            Assert.Equal("phone", store.get("device"));
+
+            var ec = new error_code(5, Common.GlobalCategory);
+            Assert.Equal(5, ec.value());
+            Assert.False(string.IsNullOrEmpty(ec.message()));
+            Assert.False(string.IsNullOrEmpty(Common.GlobalCategory.name()));
+
+            int heard = -1;
+            var client = new Brimerix.Swig.services.api.BluePhoneClient();
+            client.onDisconnected.connect(e => heard = e.value());
+            client.onDisconnected.call(ec);
+            Assert.Equal(5, heard);
+        }
+
+        [Fact]
+        public void AnErrorRaisedInTheCoreSurfacesAsTheManagedException()
+        {
+            Assert.Throws<ArgumentException>(() => new CMacAddress("not an address"));
+            Assert.Throws<ArgumentOutOfRangeException>(() => new StringVector()[0]);
+            Assert.Throws<ArgumentOutOfRangeException>(() => new KVStore().get("missing"));
+        }
+
+        [Fact]
+        public void ScremoteLogWritesLinesAtOrAboveTheLevelUnderTheHeader()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            Common.set_log_directory(dir);
+            Common.set_log_name_suffix("_test");
+            Common.set_log_header("header line");
+            Common.set_log_level(level_enum.info);
+            Common.scremote_log(level_enum.debug, "tag", "hidden");
+            Common.scremote_log(level_enum.warn, "tag", "shown");
+
+            string[] lines = File.ReadAllLines(Path.Combine(dir, "core_test.log"));
+            Assert.Equal("header line", lines[0]);
+            Assert.Single(lines, l => l.Contains("shown"));
+            Assert.DoesNotContain(lines, l => l.Contains("hidden"));
+        }
+    }
+}
