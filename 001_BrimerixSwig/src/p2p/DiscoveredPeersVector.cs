@@ -37,6 +37,26 @@ namespace Brimerix.Swig.p2p {
       }
     }
 
+    public DiscoveredPeersVector() : this(P2pPINVOKE.new_DiscoveredPeersVector__SWIG_0(), true) {
+    }
+
+    public void Add(IWifiDirectClient.DiscoveredPeer x) {
+      P2pPINVOKE.DiscoveredPeersVector_Add(swigCPtr, IWifiDirectClient.DiscoveredPeer.getCPtr(x));
+      if (P2pPINVOKE.SWIGPendingException.Pending) throw P2pPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public int Count {
+      get { return (int)P2pPINVOKE.DiscoveredPeersVector_size(swigCPtr); }
+    }
+
+    public IWifiDirectClient.DiscoveredPeer this[int index] {
+      get {
+        IntPtr cPtr = P2pPINVOKE.DiscoveredPeersVector_getitem(swigCPtr, index);
+        if (P2pPINVOKE.SWIGPendingException.Pending) throw P2pPINVOKE.SWIGPendingException.Retrieve();
+        return new IWifiDirectClient.DiscoveredPeer(cPtr, false);
+      }
+    }
+
     }
 
 }

@@ -254,6 +254,18 @@ partial class P2pPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_delete_DiscoveredPeersVector___")]
   public static extern void delete_DiscoveredPeersVector(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_new_DiscoveredPeersVector__SWIG_0___")]
+  public static extern IntPtr new_DiscoveredPeersVector__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_DiscoveredPeersVector_Add___")]
+  public static extern void DiscoveredPeersVector_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_DiscoveredPeersVector_size___")]
+  public static extern uint DiscoveredPeersVector_size(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_DiscoveredPeersVector_getitem___")]
+  public static extern IntPtr DiscoveredPeersVector_getitem(HandleRef jarg1, int jarg2);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_delete_IWifiDirectClient___")]
   public static extern void delete_IWifiDirectClient(HandleRef jarg1);
 

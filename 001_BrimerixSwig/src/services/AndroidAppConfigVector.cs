@@ -15,6 +15,13 @@ public class AndroidAppConfigVector : IDisposable {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
+  public AndroidAppConfigVector() : this(ServicesPINVOKE.new_AndroidAppConfigVector__SWIG_0(), true) {
+  }
+
+  public void Add(AndroidAppConfig x) {
+    ServicesPINVOKE.AndroidAppConfigVector_Add(swigCPtr, AndroidAppConfig.getCPtr(x));
+  }
+
   internal static HandleRef getCPtr(AndroidAppConfigVector obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

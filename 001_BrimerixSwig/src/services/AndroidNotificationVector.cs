@@ -15,6 +15,10 @@ public class AndroidNotificationVector : IDisposable {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
+  public int Count {
+    get { return (int)ServicesPINVOKE.AndroidNotificationVector_size(swigCPtr); }
+  }
+
   internal static HandleRef getCPtr(AndroidNotificationVector obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

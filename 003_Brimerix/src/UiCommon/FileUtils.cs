@@ -42,12 +42,14 @@ namespace Brimerix.UiCommon
                 return;
             }
 
+            var destinationCreated = false;
             try
             {
                 using (FileStream sourceStream = File.Open(sourceFile, FileMode.Open))
                 {
                     using (FileStream destinationStream = File.Create(destinationFile))
                     {
+                        destinationCreated = true;
                         await sourceStream.CopyToAsync(destinationStream);
                         // File.Open with only a mode shares nothing, so the source must be closed
                         // before File.Delete can remove it.
@@ -58,7 +60,7 @@ namespace Brimerix.UiCommon
             }
             catch (Exception)
             {
-                if (File.Exists(destinationFile))
+                if (destinationCreated && File.Exists(destinationFile))
                 {
                     File.Delete(destinationFile);
                 }

@@ -8,6 +8,7 @@ namespace Brimerix.UiCommon
         /// </summary>
         public static string FileToTag(string file)
         {
+            file = file.Replace('/', '\\'); // source paths compiled on Linux use '/'
             int start = file.LastIndexOf('\\');
             // A path with fewer than two backslashes makes start - 1 negative and this call
             // throws.

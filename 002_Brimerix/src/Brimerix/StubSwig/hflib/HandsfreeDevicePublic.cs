@@ -156,22 +156,22 @@ namespace Brimerix.StubSwig.hflib
         /// </summary>
         public void emulateIncomingPhoneCall(string callerId)
         {
-            if (_callState == CallState.csIdle)
+            if (_callState == CallState.CALLSTATE_NONE)
             {
-                updateCallState(CallState.csRinging, callerId);
+                updateCallState(CallState.CALLSTATE_INCOMINGRING, callerId);
             }
-            else if (_callState == CallState.csOffhook)
+            else if (_callState == CallState.CALLSTATE_ACTIVE)
             {
-                updateCallState(CallState.csCallWaiting, callerId);
+                updateCallState(CallState.CALLSTATE_ACTIVEWAITING, callerId);
             }
         }
 
         public void emulateDisconnection()
         {
             // Raises the event only on an actual change.
-            if (_connectionState != ConnectionState.disconnected)
+            if (_connectionState != ConnectionState.CONNECTIONSTATE_NONE)
             {
-                _connectionState = ConnectionState.disconnected;
+                _connectionState = ConnectionState.CONNECTIONSTATE_NONE;
                 onConnectionState.call(_connectionState);
             }
         }
@@ -262,9 +262,9 @@ namespace Brimerix.StubSwig.hflib
         public override void answer()
         {
             // Only a ringing call can be answered.
-            if (_callState == CallState.csRinging)
+            if (_callState == CallState.CALLSTATE_INCOMINGRING)
             {
-                updateCallState(CallState.csOffhook);
+                updateCallState(CallState.CALLSTATE_ACTIVE);
             }
         }
 
@@ -284,9 +284,9 @@ namespace Brimerix.StubSwig.hflib
         {
             // Rejecting the waiting call returns to the first call. updateCallState then clears
             // the second caller ID.
-            if (_callState == CallState.csCallWaiting)
+            if (_callState == CallState.CALLSTATE_ACTIVEWAITING)
             {
-                updateCallState(CallState.csOffhook);
+                updateCallState(CallState.CALLSTATE_ACTIVE);
             }
         }
 
@@ -304,10 +304,10 @@ namespace Brimerix.StubSwig.hflib
 
         public override void dial(string phoneNumber)
         {
-            if (_callState == CallState.csIdle)
+            if (_callState == CallState.CALLSTATE_NONE)
             {
                 // The csDialing event is raised before the caller ID event for the dialed number.
-                updateCallState(CallState.csDialing);
+                updateCallState(CallState.CALLSTATE_OUTGOINGRING);
 
                 string callerId = phoneNumber;
                 setCallerId(callerId);
@@ -315,9 +315,9 @@ namespace Brimerix.StubSwig.hflib
                 var timer = new DispatcherTimer();
                 timer.Tick += (sender, e) =>
                 {
-                    if (_callState == CallState.csDialing)
+                    if (_callState == CallState.CALLSTATE_OUTGOINGRING)
                     {
-                        updateCallState(CallState.csOffhook);
+                        updateCallState(CallState.CALLSTATE_ACTIVE);
                     }
                 };
                 // 1 second plus 1000 ms gives a 2-second tick. It moves to off-hook only if still
@@ -334,14 +334,14 @@ namespace Brimerix.StubSwig.hflib
         public override void hangup()
         {
             // Any active or ringing state ends in idle. Idle and unlisted states are ignored.
-            if ((_callState == CallState.csOffhook) ||
-                (_callState == CallState.csDialing) ||
-                (_callState == CallState.csCallWaiting) ||
-                (_callState == CallState.csConferenceOffhook) ||
-                (_callState == CallState.csConferenceHold) ||
-                (_callState == CallState.csRinging))
+            if ((_callState == CallState.CALLSTATE_ACTIVE) ||
+                (_callState == CallState.CALLSTATE_OUTGOINGRING) ||
+                (_callState == CallState.CALLSTATE_ACTIVEWAITING) ||
+                (_callState == CallState.CALLSTATE_ACTIVEHOLD) ||
+                (_callState == CallState.CALLSTATE_HOLD) ||
+                (_callState == CallState.CALLSTATE_INCOMINGRING))
             {
-                updateCallState(CallState.csIdle);
+                updateCallState(CallState.CALLSTATE_NONE);
                 // Runs after the state change and always raises onTranscribing(false), even when
                 // no transcription was running.
                 stopTranscribing();
@@ -369,11 +369,11 @@ namespace Brimerix.StubSwig.hflib
                 _batteryLevel = 0;
                 _callerId = "";
                 _callerId2 = "";
-                _callState = CallState.csIdle;
+                _callState = CallState.CALLSTATE_NONE;
                 _mute = false;
                 // Set directly, so no onConnectionState event is raised. A later startAudio then
                 // raises nothing.
-                _connectionState = ConnectionState.conn;
+                _connectionState = ConnectionState.CONNECTIONSTATE_CONNECTEDAUDIO;
                 // Battery and signal levels are reported against these maximums of 10.
                 _maxBatteryLevel = 10;
                 _maxSignalLevel = 10;
@@ -397,12 +397,12 @@ namespace Brimerix.StubSwig.hflib
         public override void startAudio()
         {
             // Raises onConnectionState only on a change to conn.
-            if (_connectionState == ConnectionState.conn)
+            if (_connectionState == ConnectionState.CONNECTIONSTATE_CONNECTEDAUDIO)
             {
                 return;
             }
 
-            _connectionState = ConnectionState.conn;
+            _connectionState = ConnectionState.CONNECTIONSTATE_CONNECTEDAUDIO;
             onConnectionState.call(_connectionState);
         }
 
@@ -437,12 +437,12 @@ namespace Brimerix.StubSwig.hflib
 
         public override void stopAudio()
         {
-            if (_connectionState == ConnectionState.unconn)
+            if (_connectionState == ConnectionState.CONNECTIONSTATE_CONNECTED)
             {
                 return;
             }
 
-            _connectionState = ConnectionState.unconn;
+            _connectionState = ConnectionState.CONNECTIONSTATE_CONNECTED;
             onConnectionState.call(_connectionState);
         }
 
@@ -580,23 +580,23 @@ namespace Brimerix.StubSwig.hflib
         {
             switch (callState)
             {
-                case CallState.csRinging:
-                case CallState.csConferenceOffhook:
-                case CallState.csConferenceHold:
+                case CallState.CALLSTATE_INCOMINGRING:
+                case CallState.CALLSTATE_ACTIVEHOLD:
+                case CallState.CALLSTATE_HOLD:
                     setCallerId(callerId != null ? callerId : "555-0001");
                     break;
             }
 
             switch (callState)
             {
-                case CallState.csIdle:
+                case CallState.CALLSTATE_NONE:
                     setCallerId(null);
                     break;
             }
 
-            if (callState == CallState.csCallWaiting ||
-                _callState == CallState.csConferenceOffhook ||
-                _callState == CallState.csConferenceHold)
+            if (callState == CallState.CALLSTATE_ACTIVEWAITING ||
+                _callState == CallState.CALLSTATE_ACTIVEHOLD ||
+                _callState == CallState.CALLSTATE_HOLD)
                 {
                     setCallerId2(callerId != null ? callerId : "555-0002");
                 }

@@ -4,6 +4,7 @@ using System.Reflection;
 using Brimerix.Swig.bluetooth;
 using Brimerix.Swig.common;
 using Brimerix.Swig.obex;
+using Brimerix.Swig.utils;
 
 namespace Brimerix.StubSwig.obex
 {
@@ -46,7 +47,7 @@ namespace Brimerix.StubSwig.obex
             // get the index back.
             for (int i = 0; i < AmountOfContacts; i++)
             {
-                ContactEntry contact = new ContactEntry
+                Contact contact = new Contact
                 {
                     name = "Contact " + i,
                     handle = i + ".vcf"

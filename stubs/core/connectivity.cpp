@@ -1,0 +1,419 @@
+// Plain stand-in for the native core's connectivity module: the connectivity RMI client and server, the mirroring sink client, and the link clients and servers, routed to each other in-process.
+#include "core.h"
+#include <cstdio>
+
+void register_service_handle(void* handle, void (*release)(void*));  // bluetooth.cpp
+
+// ---- shared: handles are heap shared_ptrs (one per managed wrapper), categories, completion ----
+template <class T> using Handle = std::shared_ptr<T>;
+template <class T> static void* upcast(Handle<T>* h) { return new Handle<T>(*h); }
+// The IBluetoothService handle of a service: bluetooth.cpp releases it when the base wrapper goes.
+template <class T> static void* service_upcast(Handle<T>* h) {
+  void* service = new Handle<T>(*h);
+  register_service_handle(service, [](void* p) { delete static_cast<Handle<T>*>(p); });
+  return service;
+}
+
+static ErrorCategory service_category{"bluetooth service",
+                                      {{1, "already connected"}, {2, "connection failure"}, {3, "disconnection exception"},
+                                       {4, "not connected"}, {5, "connection aborted"}, {6, "already disconnecting"}}};
+enum { AlreadyConnected = 1, ConnectionFailure = 2, NotConnected = 4 };
+static ErrorCategory rmi_client_category{"ConnectivityRmiClient", {{10, "incompatible app"}}};
+static ErrorCategory rmi_server_category{"ConnectivityRmiServer", {}};
+static ErrorCategory sink_category{"SinkClient",
+                                   {{1, "link not connected"}, {2, "invalid state"}, {3, "link restart failed"},
+                                    {4, "session teardown"}, {5, "failed connecting rmi"}, {6, "session was torn down"},
+                                    {7, "hid will not connect until timeout"}}};
+static ErrorCategory link_client_category{"LinkClient",
+                                          {{1, "invalid state"}, {2, "invalid state at retry"}, {3, "retry count depleted"},
+                                           {4, "disconnecting"}, {5, "connection canceled"}, {6, "mismatched channels"},
+                                           {7, "host wifi disabled"}, {8, "server wifi disabled"}, {9, "two min problem"},
+                                           {10, "discovery problem"}}};
+static ErrorCategory link_server_category{"LinkServer",
+                                          {{1, "invalid state"}, {2, "invalid state at retry"}, {3, "retry count depleted"},
+                                           {4, "disconnecting"}, {5, "wifi direct disconnected"}, {6, "rmi disconnected"},
+                                           {7, "connection canceled"}, {8, "connection failed too many times"},
+                                           {9, "link up handling failed"}}};
+
+static void complete(Callback* callback, int value, ErrorCategory* category = &service_category) {
+  ErrorCode ec;
+  if (value) ec.value = value, ec.category = category;
+  if (callback) callback->call(&ec);
+}
+
+CORE_API void* FN(connectivity, ConnectivityRmiClient_getErrorCode)(int v) { return new_error(v, &rmi_client_category); }
+CORE_API void* FN(connectivity, ConnectivityRmiServer_getErrorCode)(int v) { return new_error(v, &rmi_server_category); }
+CORE_API void* FN(connectivity, SinkClient_getErrorCode)(int v) { return new_error(v, &sink_category); }
+CORE_API void* FN(connectivity, LinkClient_getErrorCode)(int v) { return new_error(v, &link_client_category); }
+CORE_API void* FN(connectivity, LinkServer_getErrorCode)(int v) { return new_error(v, &link_server_category); }
+
+// ---- IConnectivityRmiService::AppInfo ----
+struct ConnAppInfo { std::string appVersion, osVersion, hardware, manufacturer, model; };
+CORE_API void* FN(connectivity, new_IConnectivityRmiService_AppInfo)() { return new ConnAppInfo(); }
+CORE_API void FN(connectivity, delete_IConnectivityRmiService_AppInfo)(ConnAppInfo* a) { delete a; }
+#define APPINFO_FIELD(f)                                                                                      \
+  CORE_API void FN(connectivity, IConnectivityRmiService_AppInfo_##f##_set)(ConnAppInfo* a, const char* v) { a->f = str(v); } \
+  CORE_API char* FN(connectivity, IConnectivityRmiService_AppInfo_##f##_get)(ConnAppInfo* a) { return ret_str(a->f); }
+APPINFO_FIELD(appVersion)
+APPINFO_FIELD(osVersion)
+APPINFO_FIELD(hardware)
+APPINFO_FIELD(manufacturer)
+APPINFO_FIELD(model)
+
+// ---- callbacks and signals of this module ----
+CALLBACK_TYPE(connectivity, AppInfoCallback, (, ConnAppInfo* a0), (, a0))
+SIGNAL_TYPE(connectivity, SignalAppInfoCallback, (, ConnAppInfo* a0), (, a0))
+CALLBACK_TYPE(connectivity, DimensionCallback, (, unsigned a0, unsigned a1), (, a0, a1))
+SIGNAL_TYPE(connectivity, SignalDimensionCallback, (, unsigned a0, unsigned a1), (, a0, a1))
+
+// ---- ConnectivityRmiServer (the phone's side) and ConnectivityRmiClient: a client connects to the
+// server serving the connectivity service in this process (the last one created that is still alive) ----
+struct ConnRmiClient;
+struct ConnRmiServer {
+  ConnAppInfo info;
+  std::vector<unsigned char> key;
+  Signal onConnected, onDisconnected, onServerStartOrProcessingError;
+  ConnRmiClient* client = nullptr;
+};
+struct ConnRmiClient {
+  Signal onAppInfo, onDisconnect, onDisconnectBeaming;
+  ConnAppInfo info;  // what the server it connected to serves
+  std::string version;
+  std::vector<unsigned> retryIntervals;
+  std::weak_ptr<ConnRmiServer> server;
+  bool connected = false;
+  ~ConnRmiClient() {
+    if (auto s = server.lock()) s->client = nullptr;
+  }
+};
+static std::vector<std::weak_ptr<ConnRmiServer>>& rmi_servers() { static std::vector<std::weak_ptr<ConnRmiServer>> v; return v; }
+
+static char* peer_text(void* peer) {
+  // A BluetoothPeer starts with its MAC address (bluetooth.cpp).
+  unsigned long long a = *static_cast<unsigned long long*>(peer);
+  static char text[18];
+  std::snprintf(text, sizeof text, "%02X:%02X:%02X:%02X:%02X:%02X", unsigned(a >> 40 & 0xFF), unsigned(a >> 32 & 0xFF),
+                unsigned(a >> 24 & 0xFF), unsigned(a >> 16 & 0xFF), unsigned(a >> 8 & 0xFF), unsigned(a & 0xFF));
+  return text;
+}
+
+static void rmi_connect(ConnRmiClient* c, void* peer, Callback* callback) {
+  if (!peer) return complete(callback, ConnectionFailure);
+  if (c->connected) return complete(callback, AlreadyConnected);
+  std::shared_ptr<ConnRmiServer> server;
+  for (auto it = rmi_servers().rbegin(); it != rmi_servers().rend() && !server; ++it) server = it->lock();
+  if (!server) return complete(callback, ConnectionFailure);
+  c->server = server;
+  c->connected = true;
+  c->info = server->info;
+  server->client = c;
+  server->onConnected.call((const char*)peer_text(peer));
+  complete(callback, 0);
+  c->onAppInfo.call(&c->info);
+}
+
+static void rmi_disconnect(ConnRmiClient* c, Callback* callback) {
+  if (!c->connected) return complete(callback, NotConnected);
+  c->connected = false;
+  if (auto s = c->server.lock()) s->client = nullptr;
+  c->server.reset();
+  complete(callback, 0);
+}
+
+CORE_API void* FN(connectivity, new_ConnectivityRmiServer)(ConnAppInfo* info, unsigned char* key, unsigned length) {
+  if (!info) { raise_argument("info is null", "info"); return nullptr; }
+  auto s = std::make_shared<ConnRmiServer>();
+  s->info = *info;
+  if (key) s->key.assign(key, key + length);
+  rmi_servers().push_back(s);
+  return new Handle<ConnRmiServer>(s);
+}
+CORE_API void* FN(connectivity, ConnectivityRmiServer_SWIGSmartPtrUpcast)(Handle<ConnRmiServer>* h) { return upcast(h); }
+CORE_API void FN(connectivity, delete_ConnectivityRmiServer)(Handle<ConnRmiServer>* h) { delete h; }
+CORE_API void* FN(connectivity, ConnectivityRmiServer_onConnected_get)(Handle<ConnRmiServer>* h) { return &(*h)->onConnected; }
+CORE_API void* FN(connectivity, ConnectivityRmiServer_onServerStartOrProcessingError_get)(Handle<ConnRmiServer>* h) {
+  return &(*h)->onServerStartOrProcessingError;
+}
+CORE_API void FN(connectivity, ConnectivityRmiServer_sendKeepAlive)(Handle<ConnRmiServer>*) {}
+CORE_API void FN(connectivity, ConnectivityRmiServer_sendDisconnect)(Handle<ConnRmiServer>* h) {
+  if (auto* c = (*h)->client) c->onDisconnect.call();
+}
+CORE_API void FN(connectivity, ConnectivityRmiServer_sendDisconnectBeaming)(Handle<ConnRmiServer>* h) {
+  if (auto* c = (*h)->client) c->onDisconnectBeaming.call();
+}
+
+CORE_API void* FN(connectivity, new_ConnectivityRmiClient)() { return new Handle<ConnRmiClient>(std::make_shared<ConnRmiClient>()); }
+// The base BluetoothRmiClient (services.cpp) hands this same handle on to IBluetoothService, which releases it.
+CORE_API void* FN(connectivity, ConnectivityRmiClient_SWIGSmartPtrUpcast)(Handle<ConnRmiClient>* h) { return service_upcast(h); }
+CORE_API void FN(connectivity, delete_ConnectivityRmiClient)(Handle<ConnRmiClient>* h) { delete h; }
+CORE_API void* FN(connectivity, ConnectivityRmiClient_onAppInfo_get)(Handle<ConnRmiClient>* h) { return &(*h)->onAppInfo; }
+CORE_API void* FN(connectivity, ConnectivityRmiClient_onDisconnect_get)(Handle<ConnRmiClient>* h) { return &(*h)->onDisconnect; }
+CORE_API void* FN(connectivity, ConnectivityRmiClient_onDisconnectBeaming_get)(Handle<ConnRmiClient>* h) { return &(*h)->onDisconnectBeaming; }
+CORE_API void FN(connectivity, ConnectivityRmiClient_teardown)(Handle<ConnRmiClient>* h) { rmi_disconnect(h->get(), nullptr); }
+CORE_API void FN(connectivity, ConnectivityRmiClient_setVersion)(Handle<ConnRmiClient>* h, const char* v) { (*h)->version = str(v); }
+CORE_API void FN(connectivity, ConnectivityRmiClient_connect)(Handle<ConnRmiClient>* h, void* peer, Callback* cb) { rmi_connect(h->get(), peer, cb); }
+CORE_API void FN(connectivity, ConnectivityRmiClient_disconnect)(Handle<ConnRmiClient>* h, Callback* cb) { rmi_disconnect(h->get(), cb); }
+CORE_API void* FN(connectivity, ConnectivityRmiClient_getAppInfo)(Handle<ConnRmiClient>* h) { return new ConnAppInfo((*h)->info); }
+
+CORE_API void* FN(connectivity, new_ConnectivityRmiClientReconnectable)(std::vector<unsigned>* retryIntervals) {
+  if (!retryIntervals) { raise_argument("retryIntervals is null", "retryIntervals"); return nullptr; }
+  auto c = std::make_shared<ConnRmiClient>();
+  c->retryIntervals = *retryIntervals;
+  return new Handle<ConnRmiClient>(c);
+}
+CORE_API void* FN(connectivity, ConnectivityRmiClientReconnectable_SWIGSmartPtrUpcast)(Handle<ConnRmiClient>* h) { return upcast(h); }
+CORE_API void FN(connectivity, delete_ConnectivityRmiClientReconnectable)(Handle<ConnRmiClient>* h) { delete h; }
+CORE_API void FN(connectivity, ConnectivityRmiClientReconnectable_connect)(Handle<ConnRmiClient>* h, void* peer, Callback* cb) {
+  rmi_connect(h->get(), peer, cb);
+}
+CORE_API void FN(connectivity, ConnectivityRmiClientReconnectable_disconnect)(Handle<ConnRmiClient>* h, Callback* cb) {
+  rmi_disconnect(h->get(), cb);
+}
+
+// ---- LinkServer / LinkClient: a server started on a port takes the clients of its link type ----
+enum { LinkUSB = 0, LinkWiFiDirect = 1 };
+struct ConnLinkClient;
+struct ConnLinkServer {
+  unsigned short port = 0;
+  int type = LinkWiFiDirect;
+  bool started = false;
+  std::vector<ConnLinkClient*> clients;
+};
+struct ConnLinkClient {
+  int type = LinkWiFiDirect;
+  bool lazy = false, mStarted = false;
+  std::vector<unsigned> retryIntervals;
+  Signal onError;
+  std::weak_ptr<ConnLinkServer> server;
+  unsigned short serverPort = 0;
+  bool connected() const { return !server.expired(); }
+  ~ConnLinkClient() { detach(); }
+  void detach() {
+    if (auto s = server.lock())
+      for (auto it = s->clients.begin(); it != s->clients.end(); ++it)
+        if (*it == this) { s->clients.erase(it); break; }
+    server.reset();
+  }
+};
+static std::vector<std::weak_ptr<ConnLinkServer>>& link_servers() { static std::vector<std::weak_ptr<ConnLinkServer>> v; return v; }
+
+static void link_connect(ConnLinkClient* c, void* peer, Callback* callback) {
+  if (!peer) return complete(callback, ConnectionFailure);
+  if (c->connected()) return complete(callback, AlreadyConnected);
+  std::shared_ptr<ConnLinkServer> server;
+  for (auto it = link_servers().rbegin(); it != link_servers().rend() && !server; ++it) {
+    auto s = it->lock();
+    if (s && s->started && s->type == c->type) server = s;
+  }
+  if (!server) return complete(callback, ConnectionFailure);
+  c->server = server;
+  c->serverPort = server->port;
+  c->mStarted = true;
+  server->clients.push_back(c);
+  complete(callback, 0);
+}
+static void link_disconnect(ConnLinkClient* c, Callback* callback) {
+  if (!c->connected()) return complete(callback, NotConnected);
+  c->detach();
+  c->mStarted = false;
+  complete(callback, 0);
+}
+
+static void* new_link_server(unsigned short port, int type) {
+  auto s = std::make_shared<ConnLinkServer>();
+  s->port = port, s->type = type;
+  link_servers().push_back(s);
+  return new Handle<ConnLinkServer>(s);
+}
+static void link_server_start(ConnLinkServer* s, Callback* cb) {
+  if (s->started) return complete(cb, 1, &link_server_category);
+  s->started = true;
+  complete(cb, 0);
+}
+// Stopping drops the clients' links: each hears it on onError.
+static void link_server_stop(ConnLinkServer* s, Callback* cb) {
+  if (!s->started) return complete(cb, 1, &link_server_category);
+  s->started = false;
+  auto clients = s->clients;
+  for (auto* c : clients) {
+    c->detach();
+    c->mStarted = false;
+    ErrorCode ec;
+    ec.value = 6, ec.category = &link_server_category;  // RmiDisocnnected: the server went away
+    c->onError.call(&ec);
+  }
+  complete(cb, 0);
+}
+CORE_API void* FN(connectivity, new_LinkServer)(unsigned short port) { return new_link_server(port, LinkWiFiDirect); }
+CORE_API void FN(connectivity, delete_LinkServer)(Handle<ConnLinkServer>* h) { delete h; }
+CORE_API void FN(connectivity, LinkServer_start)(Handle<ConnLinkServer>* h, Callback* cb) { link_server_start(h->get(), cb); }
+CORE_API void FN(connectivity, LinkServer_stop)(Handle<ConnLinkServer>* h, Callback* cb) { link_server_stop(h->get(), cb); }
+CORE_API int FN(connectivity, LinkServer_getLinkType)(Handle<ConnLinkServer>* h) { return (*h)->type; }
+CORE_API void* FN(connectivity, new_LocalHostLinkServer)(unsigned short port) { return new_link_server(port, LinkUSB); }
+CORE_API void* FN(connectivity, LocalHostLinkServer_SWIGSmartPtrUpcast)(Handle<ConnLinkServer>* h) { return upcast(h); }
+CORE_API void FN(connectivity, delete_LocalHostLinkServer)(Handle<ConnLinkServer>* h) { delete h; }
+CORE_API void FN(connectivity, LocalHostLinkServer_start)(Handle<ConnLinkServer>* h, Callback* cb) { link_server_start(h->get(), cb); }
+CORE_API void FN(connectivity, LocalHostLinkServer_stop)(Handle<ConnLinkServer>* h, Callback* cb) { link_server_stop(h->get(), cb); }
+CORE_API int FN(connectivity, LocalHostLinkServer_getLinkType)(Handle<ConnLinkServer>* h) { return (*h)->type; }
+
+static void* new_link_client(int type, bool lazy) {
+  auto c = std::make_shared<ConnLinkClient>();
+  c->type = type, c->lazy = lazy;
+  return new Handle<ConnLinkClient>(c);
+}
+CORE_API void* FN(connectivity, new_BluetoothRmiServiceBaseLink)() { return new_link_client(LinkWiFiDirect, false); }
+CORE_API void* FN(connectivity, BluetoothRmiServiceBaseLink_SWIGSmartPtrUpcast)(Handle<ConnLinkClient>* h) { return service_upcast(h); }
+CORE_API void FN(connectivity, delete_BluetoothRmiServiceBaseLink)(Handle<ConnLinkClient>* h) { delete h; }
+CORE_API void* FN(connectivity, BluetoothRmiServiceBaseLink_onError_get)(Handle<ConnLinkClient>* h) { return &(*h)->onError; }
+CORE_API void FN(connectivity, BluetoothRmiServiceBaseLink_teardown)(Handle<ConnLinkClient>* h) { (*h)->detach(); }
+CORE_API void FN(connectivity, BluetoothRmiServiceBaseLink_connect)(Handle<ConnLinkClient>* h, void* peer, Callback* cb) { link_connect(h->get(), peer, cb); }
+CORE_API void FN(connectivity, BluetoothRmiServiceBaseLink_disconnect)(Handle<ConnLinkClient>* h, Callback* cb) { link_disconnect(h->get(), cb); }
+
+CORE_API void* FN(connectivity, new_LinkClient__SWIG_0)(BOOL lazy) { return new_link_client(LinkWiFiDirect, lazy != 0); }
+CORE_API void* FN(connectivity, new_LinkClient__SWIG_1)() { return new_link_client(LinkWiFiDirect, false); }
+CORE_API void* FN(connectivity, LinkClient_SWIGSmartPtrUpcast)(Handle<ConnLinkClient>* h) { return upcast(h); }
+CORE_API void FN(connectivity, delete_LinkClient)(Handle<ConnLinkClient>* h) { delete h; }
+CORE_API void FN(connectivity, LinkClient_connect)(Handle<ConnLinkClient>* h, void* peer, Callback* cb) { link_connect(h->get(), peer, cb); }
+CORE_API void FN(connectivity, LinkClient_disconnect)(Handle<ConnLinkClient>* h, Callback* cb) { link_disconnect(h->get(), cb); }
+CORE_API unsigned short FN(connectivity, LinkClient_getServerPort)(Handle<ConnLinkClient>* h) { return (*h)->connected() ? (*h)->serverPort : 0; }
+CORE_API int FN(connectivity, LinkClient_getLinkType)(Handle<ConnLinkClient>* h) { return (*h)->type; }
+
+CORE_API void* FN(connectivity, new_LinkClientReconnectable)(std::vector<unsigned>* retryIntervals) {
+  if (!retryIntervals) { raise_argument("retryIntervals is null", "retryIntervals"); return nullptr; }
+  auto* h = static_cast<Handle<ConnLinkClient>*>(new_link_client(LinkWiFiDirect, false));
+  (*h)->retryIntervals = *retryIntervals;
+  return h;
+}
+CORE_API void* FN(connectivity, LinkClientReconnectable_SWIGSmartPtrUpcast)(Handle<ConnLinkClient>* h) { return upcast(h); }
+CORE_API void FN(connectivity, delete_LinkClientReconnectable)(Handle<ConnLinkClient>* h) { delete h; }
+CORE_API void FN(connectivity, LinkClientReconnectable_connect)(Handle<ConnLinkClient>* h, void* peer, Callback* cb) { link_connect(h->get(), peer, cb); }
+CORE_API void FN(connectivity, LinkClientReconnectable_disconnect)(Handle<ConnLinkClient>* h, Callback* cb) { link_disconnect(h->get(), cb); }
+
+CORE_API void* FN(connectivity, new_LocalHostLinkClient)() { return new_link_client(LinkUSB, false); }
+CORE_API void* FN(connectivity, LocalHostLinkClient_SWIGSmartPtrUpcast)(Handle<ConnLinkClient>* h) { return upcast(h); }
+CORE_API void FN(connectivity, delete_LocalHostLinkClient)(Handle<ConnLinkClient>* h) { delete h; }
+CORE_API void FN(connectivity, LocalHostLinkClient_connect)(Handle<ConnLinkClient>* h, void* peer, Callback* cb) { link_connect(h->get(), peer, cb); }
+CORE_API void FN(connectivity, LocalHostLinkClient_disconnect)(Handle<ConnLinkClient>* h, Callback* cb) { link_disconnect(h->get(), cb); }
+CORE_API void FN(connectivity, LocalHostLinkClient_mStarted_set)(Handle<ConnLinkClient>* h, BOOL v) { (*h)->mStarted = v != 0; }
+CORE_API BOOL FN(connectivity, LocalHostLinkClient_mStarted_get)(Handle<ConnLinkClient>* h) { return (*h)->mStarted; }
+CORE_API unsigned short FN(connectivity, LocalHostLinkClient_getServerPort)(Handle<ConnLinkClient>* h) { return (*h)->connected() ? (*h)->serverPort : 0; }
+CORE_API int FN(connectivity, LocalHostLinkClient_getLinkType)(Handle<ConnLinkClient>* h) { return (*h)->type; }
+
+// ---- SinkClient: the mirroring sink; states as SinkClient::SinkState ----
+enum { STATE_IDLE, STATE_LAZY, STATE_READY, STATE_CONNECTED, STATE_LINK_UP, STATE_LINK_DOWN, STATE_HOST_WIFI_DISABLED,
+       STATE_SERVER_WIFI_DISABLED, STATE_NO_BEAMING_PERMISSION, STATE_BEAMING_NEEDS_USER_APPROVAL, STATE_NO_IV,
+       STATE_TWO_MIN_PROBLEM, STATE_DISCOVERY_PROBLEM };
+enum { LinkNotConnected = 1, InvalidState = 2 };
+struct ConnSink {
+  Signal onState, onBeamingDisconnected, onResize, onChannelMismatch, onBeamingPermissionGranted, onBeamingError,
+      onHidSdpRefresh, onSessionConnected, onSessionDisconnected, onHidWarning;
+  int state = STATE_IDLE;
+  bool lazy = false, fastBeaming = false, refreshHidSdp = false;
+  std::weak_ptr<ConnLinkClient> link;
+  bool hasLink = false;
+  void* videoContext = nullptr;
+  void* inputContext = nullptr;
+  std::string osVersion;
+  int inputMode = 0;
+  std::vector<unsigned char> key;
+  std::vector<unsigned> retryIntervals;
+  void setState(int s) {
+    if (state == s) return;
+    state = s;
+    onState.call(s);
+  }
+};
+
+CORE_API BOOL FN(connectivity, SinkClient_FAST_BEAMING_INITIATION_DEFAULT_get)() { return 0; }
+#define SINK_STATE(S) CORE_API int FN(connectivity, SinkClient_##S##_get)() { return S; }
+SINK_STATE(STATE_IDLE) SINK_STATE(STATE_LAZY) SINK_STATE(STATE_READY) SINK_STATE(STATE_CONNECTED) SINK_STATE(STATE_LINK_UP)
+SINK_STATE(STATE_LINK_DOWN) SINK_STATE(STATE_HOST_WIFI_DISABLED) SINK_STATE(STATE_SERVER_WIFI_DISABLED)
+SINK_STATE(STATE_NO_BEAMING_PERMISSION) SINK_STATE(STATE_BEAMING_NEEDS_USER_APPROVAL) SINK_STATE(STATE_NO_IV)
+SINK_STATE(STATE_TWO_MIN_PROBLEM) SINK_STATE(STATE_DISCOVERY_PROBLEM)
+
+static void* new_sink(bool lazy) {
+  auto s = std::make_shared<ConnSink>();
+  s->lazy = lazy;
+  if (lazy) s->state = STATE_LAZY;
+  return new Handle<ConnSink>(s);
+}
+CORE_API void* FN(connectivity, new_SinkClient__SWIG_0)(BOOL lazy) { return new_sink(lazy != 0); }
+CORE_API void* FN(connectivity, new_SinkClient__SWIG_1)() { return new_sink(false); }
+CORE_API void* FN(connectivity, SinkClient_SWIGSmartPtrUpcast)(Handle<ConnSink>* h) { return service_upcast(h); }
+CORE_API void FN(connectivity, delete_SinkClient)(Handle<ConnSink>* h) { delete h; }
+CORE_API void* FN(connectivity, new_SinkClientReconnectable)(std::vector<unsigned>* retryIntervals) {
+  if (!retryIntervals) { raise_argument("retryIntervals is null", "retryIntervals"); return nullptr; }
+  auto* h = static_cast<Handle<ConnSink>*>(new_sink(false));
+  (*h)->retryIntervals = *retryIntervals;
+  return h;
+}
+CORE_API void* FN(connectivity, SinkClientReconnectable_SWIGSmartPtrUpcast)(Handle<ConnSink>* h) { return upcast(h); }
+CORE_API void FN(connectivity, delete_SinkClientReconnectable)(Handle<ConnSink>* h) { delete h; }
+
+#define SINK_SIGNAL(name) CORE_API void* FN(connectivity, SinkClient_##name##_get)(Handle<ConnSink>* h) { return &(*h)->name; }
+SINK_SIGNAL(onState) SINK_SIGNAL(onBeamingDisconnected) SINK_SIGNAL(onResize) SINK_SIGNAL(onChannelMismatch)
+SINK_SIGNAL(onBeamingPermissionGranted) SINK_SIGNAL(onBeamingError) SINK_SIGNAL(onHidSdpRefresh)
+SINK_SIGNAL(onSessionConnected) SINK_SIGNAL(onSessionDisconnected) SINK_SIGNAL(onHidWarning)
+
+static void sink_init(Handle<ConnSink>* h, Handle<ConnLinkClient>* link, bool fast, bool refresh) {
+  if (!link) { raise_argument("linkClient is null", "linkClient"); return; }
+  (*h)->link = *link;
+  (*h)->hasLink = true;
+  (*h)->fastBeaming = fast, (*h)->refreshHidSdp = refresh;
+}
+CORE_API void FN(connectivity, SinkClient_init__SWIG_0)(Handle<ConnSink>* h, Handle<ConnLinkClient>* l, BOOL fast, BOOL refresh) { sink_init(h, l, fast, refresh); }
+CORE_API void FN(connectivity, SinkClient_init__SWIG_1)(Handle<ConnSink>* h, Handle<ConnLinkClient>* l, BOOL fast) { sink_init(h, l, fast, false); }
+CORE_API void FN(connectivity, SinkClient_init__SWIG_2)(Handle<ConnSink>* h, Handle<ConnLinkClient>* l) { sink_init(h, l, false, false); }
+CORE_API void FN(connectivity, SinkClient_setVideoContext)(Handle<ConnSink>* h, void* c) { (*h)->videoContext = c; }
+CORE_API void FN(connectivity, SinkClient_setInputContext)(Handle<ConnSink>* h, void* c) { (*h)->inputContext = c; }
+CORE_API void FN(connectivity, SinkClient_setOsVersion)(Handle<ConnSink>* h, const char* v) { (*h)->osVersion = str(v); }
+CORE_API void FN(connectivity, SinkClient_setHidRemoteSdpRefresh)(Handle<ConnSink>* h, BOOL v) { (*h)->refreshHidSdp = v != 0; }
+CORE_API void FN(connectivity, SinkClient_setInputMode)(Handle<ConnSink>* h, int mode) { (*h)->inputMode = mode; }
+CORE_API void FN(connectivity, SinkClient_setKey)(Handle<ConnSink>* h, unsigned char* key, unsigned length) {
+  (*h)->key.assign(key, key ? key + length : key);
+}
+CORE_API int FN(connectivity, SinkClient_getState)(Handle<ConnSink>* h) { return (*h)->state; }
+
+// Connecting needs a peer and, when init gave the sink a link client, that link up: the sink then
+// brings the link up itself (to the link server serving its type) and fails if it cannot.
+static void sink_connect(ConnSink* s, void* peer, Callback* cb) {
+  if (!peer) return complete(cb, ConnectionFailure);
+  if (s->state == STATE_READY || s->state == STATE_CONNECTED) return complete(cb, AlreadyConnected);
+  if (s->hasLink) {
+    auto link = s->link.lock();
+    if (!link) return complete(cb, LinkNotConnected, &sink_category);
+    if (!link->connected()) {
+      link_connect(link.get(), peer, nullptr);
+      if (!link->connected()) return complete(cb, LinkNotConnected, &sink_category);
+    }
+  }
+  s->setState(STATE_READY);
+  complete(cb, 0);
+}
+static void sink_disconnect(ConnSink* s, Callback* cb) {
+  if (s->state != STATE_READY && s->state != STATE_CONNECTED) return complete(cb, NotConnected);
+  bool beaming = s->state == STATE_CONNECTED;
+  s->setState(s->lazy ? STATE_LAZY : STATE_IDLE);
+  if (beaming) s->onSessionDisconnected.call();
+  complete(cb, 0);
+}
+CORE_API void FN(connectivity, SinkClient_connect)(Handle<ConnSink>* h, void* peer, Callback* cb) { sink_connect(h->get(), peer, cb); }
+CORE_API void FN(connectivity, SinkClient_disconnect)(Handle<ConnSink>* h, Callback* cb) { sink_disconnect(h->get(), cb); }
+CORE_API void FN(connectivity, SinkClientReconnectable_connect)(Handle<ConnSink>* h, void* peer, Callback* cb) { sink_connect(h->get(), peer, cb); }
+CORE_API void FN(connectivity, SinkClientReconnectable_disconnect)(Handle<ConnSink>* h, Callback* cb) { sink_disconnect(h->get(), cb); }
+
+// Beaming starts from READY (state CONNECTED, session connected) and stops back to READY.
+CORE_API void FN(connectivity, SinkClient_startBeaming)(Handle<ConnSink>* h, Callback* cb) {
+  ConnSink* s = h->get();
+  if (s->state != STATE_READY) return complete(cb, InvalidState, &sink_category);
+  s->setState(STATE_CONNECTED);
+  s->onSessionConnected.call();
+  complete(cb, 0);
+}
+CORE_API void FN(connectivity, SinkClient_stopBeaming)(Handle<ConnSink>* h, Callback* cb) {
+  ConnSink* s = h->get();
+  if (s->state != STATE_CONNECTED) return complete(cb, InvalidState, &sink_category);
+  s->setState(STATE_READY);
+  s->onSessionDisconnected.call();
+  complete(cb, 0);
+}

@@ -1,0 +1,295 @@
+// Plain stand-in for the native core's UI facade over IPC: IpcServer/IpcClient joined in-process by endpoint and key, UiFacadeClientIpc requests reaching UiFacadeServerIpc's signals and its events reaching the client's.
+#include "core.h"
+#include <algorithm>
+#include <utility>
+
+namespace {
+
+ErrorCategory ipc_category{"ipc", {{1, "no IPC server listens on this endpoint"},
+                                   {2, "the client's key does not match the server's"},
+                                   {3, "the endpoint is already in use"},
+                                   {4, "not connected"},
+                                   {5, "no facade server answers on this connection"}}};
+enum { NO_ENDPOINT = 1, KEY_MISMATCH, ENDPOINT_IN_USE, NOT_CONNECTED, NO_FACADE };
+
+// A native callback (an answer that goes back to the requester): a pool of directors whose call slot
+// runs a stored function once. Slots are reused in turn.
+template <class... A> struct Relay {
+  enum { N = 64 };
+  static std::function<void(A...)>& fn(int i) { static std::function<void(A...)> f[N]; return f[i]; }
+  static Director* dir(int i) { static Director d[N]; return &d[i]; }
+  template <int I> static void run(A... a) {
+    auto f = std::move(fn(I));
+    fn(I) = nullptr;
+    if (f) f(a...);
+  }
+  template <int... I> static bool init(std::integer_sequence<int, I...>) {
+    ((dir(I)->slots[2] = reinterpret_cast<void*>(&run<I>)), ...);
+    return true;
+  }
+  static Callback make(std::function<void(A...)> f) {
+    static bool ready = init(std::make_integer_sequence<int, N>{});
+    (void)ready;
+    static int next = 0;
+    int i = next++ % N;
+    fn(i) = std::move(f);
+    return Callback{dir(i)};
+  }
+};
+
+struct IpcClientState;
+struct IpcServerState {
+  std::string key, endpoint;
+  bool started = false;
+  Signal onConnected, onDisconnected, onProcessingError;
+  std::vector<IpcClientState*> clients;
+};
+struct IpcClientState {
+  Director dir;
+  std::string key;
+  IpcServerState* server = nullptr;
+  Signal onConnected, onDisconnected;
+};
+std::map<std::string, IpcServerState*> listening;  // started servers by endpoint
+
+struct UiServer {
+  IpcServerState* ipc;
+  Signal onHangup, onReject, onAnswer, onDialNumber, onGetCallState;
+};
+struct UiClient {
+  IpcClientState* ipc;
+  Signal onCallerIdChanged, onCallStateChanged, onNotificationsChanged, onNewSingleNotification, onPeerConnectionChanged,
+      onTroubleshootingStateChanged;
+};
+struct ResourceServer { IpcServerState* ipc; Signal onGetStringResources; std::map<unsigned, std::u16string> strings; };
+struct InputServer { IpcServerState* ipc; bool keyboardInput = false; };
+std::vector<UiServer*> ui_servers;
+std::vector<UiClient*> ui_clients;
+
+template <class T> void erase(std::vector<T>& v, const T& x) { v.erase(std::remove(v.begin(), v.end(), x), v.end()); }
+
+void unlink(IpcClientState* c, bool notify) {
+  IpcServerState* s = c->server;
+  if (!s) return;
+  c->server = nullptr;
+  erase(s->clients, c);
+  if (!notify) return;
+  c->onDisconnected.call();
+  ErrorCode ok{0, &ipc_category};
+  s->onDisconnected.call(&ok);
+}
+
+void stop(IpcServerState* s) {
+  if (s->started && listening.count(s->endpoint) && listening[s->endpoint] == s) listening.erase(s->endpoint);
+  s->started = false;
+  auto clients = s->clients;
+  for (auto* c : clients) unlink(c, true);
+}
+
+void answer(Callback* cb, int value) {
+  if (!cb) return;
+  ErrorCode ec{value, &ipc_category};
+  cb->call(&ec);
+}
+
+// The facade servers on the other end of a client's connection.
+std::vector<UiServer*> servers_of(UiClient* u) {
+  std::vector<UiServer*> out;
+  for (auto* s : ui_servers)
+    if (u->ipc && u->ipc->server && s->ipc == u->ipc->server) out.push_back(s);
+  return out;
+}
+// The facade clients connected to a server's IPC server.
+std::vector<UiClient*> clients_of(UiServer* s) {
+  std::vector<UiClient*> out;
+  for (auto* c : ui_clients)
+    if (c->ipc && c->ipc->server && c->ipc->server == s->ipc) out.push_back(c);
+  return out;
+}
+
+// Calls every slot of a signal whose slots own the callback they get: each gets its own copy.
+void call_each(Signal& signal, const char* text, const Callback& reply) {
+  auto slots = signal.slots;
+  for (auto& s : slots) s->call(text, new Callback(reply));
+}
+void call_each(Signal& signal, const Callback& reply) {
+  auto slots = signal.slots;
+  for (auto& s : slots) s->call(new Callback(reply));
+}
+
+}  // namespace
+
+#define FAC(name) FN(servicesffacade, name)
+
+// ---- IpcServer ----
+CORE_API void* FAC(new_IpcServer__SWIG_2)(const unsigned char* key, unsigned length, const char* endpoint) {
+  auto* s = new IpcServerState();
+  s->key.assign(reinterpret_cast<const char*>(key), key ? length : 0);
+  s->endpoint = str(endpoint);
+  return s;
+}
+CORE_API void* FAC(new_IpcServer__SWIG_1)(const unsigned char* key, unsigned length, const char* endpoint, BOOL) {
+  return FAC(new_IpcServer__SWIG_2)(key, length, endpoint);
+}
+CORE_API void* FAC(new_IpcServer__SWIG_0)(const unsigned char* key, unsigned length, const char* endpoint, BOOL, const char*) {
+  return FAC(new_IpcServer__SWIG_2)(key, length, endpoint);
+}
+CORE_API void FAC(IpcServer_director_connect)(IpcServerState*) {}
+CORE_API void FAC(delete_IpcServer)(IpcServerState* s) {
+  stop(s);
+  for (auto* u : ui_servers) if (u->ipc == s) u->ipc = nullptr;
+  delete s;
+}
+CORE_API void FAC(IpcServer_start)(IpcServerState* s, Callback* cb) {
+  auto it = listening.find(s->endpoint);
+  if (it != listening.end() && it->second != s) return answer(cb, ENDPOINT_IN_USE);
+  s->started = true;
+  listening[s->endpoint] = s;
+  answer(cb, 0);
+}
+CORE_API void FAC(IpcServer_stop)(IpcServerState* s, Callback* cb) { stop(s); answer(cb, 0); }
+CORE_API void FAC(IpcServer_teardown)(IpcServerState* s) { stop(s); }
+CORE_API void* FAC(IpcServer_onConnected_get)(IpcServerState* s) { return &s->onConnected; }
+CORE_API void* FAC(IpcServer_onDisconnected_get)(IpcServerState* s) { return &s->onDisconnected; }
+CORE_API void* FAC(IpcServer_onProcessingError_get)(IpcServerState* s) { return &s->onProcessingError; }
+
+// ---- IpcClient ----
+CORE_API void* FAC(new_IpcClient)() { return new IpcClientState(); }
+CORE_API void FAC(IpcClient_director_connect)(IpcClientState* c, void* d0, void* d1, void* d2, void* d3, void* d4) {
+  c->dir.connect({d0, d1, d2, d3, d4});
+}
+CORE_API void FAC(delete_IpcClient)(IpcClientState* c) {
+  unlink(c, false);
+  for (auto* u : ui_clients) if (u->ipc == c) u->ipc = nullptr;
+  delete c;
+}
+CORE_API void FAC(IpcClient_setKey)(IpcClientState* c, const unsigned char* key, unsigned length) {
+  c->key.assign(reinterpret_cast<const char*>(key), key ? length : 0);
+}
+CORE_API void FAC(IpcClient_connect)(IpcClientState* c, const char* endpoint, Callback* cb) {
+  auto it = listening.find(str(endpoint));
+  if (it == listening.end()) return answer(cb, NO_ENDPOINT);
+  IpcServerState* s = it->second;
+  if (s->key != c->key) return answer(cb, KEY_MISMATCH);
+  if (c->server != s) {
+    unlink(c, true);
+    c->server = s;
+    s->clients.push_back(c);
+    c->onConnected.call();
+    s->onConnected.call();
+  }
+  answer(cb, 0);
+}
+CORE_API void FAC(IpcClient_disconnect)(IpcClientState* c, Callback* cb) { unlink(c, true); answer(cb, 0); }
+CORE_API void FAC(IpcClient_forceDisconnect)(IpcClientState* c) { unlink(c, true); }
+CORE_API void FAC(IpcClient_teardown)(IpcClientState* c) { unlink(c, false); }
+CORE_API void* FAC(IpcClient_onConnected_get)(IpcClientState* c) { return &c->onConnected; }
+CORE_API void* FAC(IpcClient_onDisconnected_get)(IpcClientState* c) { return &c->onDisconnected; }
+
+// ---- UiFacadeServerIpc: requests arrive on its signals, its events go to the connected clients ----
+CORE_API void* FAC(new_UiFacadeServerIpc)(IpcServerState* ipc) {
+  auto* u = new UiServer{ipc};
+  ui_servers.push_back(u);
+  return u;
+}
+CORE_API void FAC(delete_UiFacadeServerIpc)(UiServer* u) { erase(ui_servers, u); delete u; }
+CORE_API void FAC(UiFacadeServerIpc_teardown)(UiServer* u) { u->ipc = nullptr; }
+CORE_API void* FAC(UiFacadeServerIpc_onHangup_get)(UiServer* u) { return &u->onHangup; }
+CORE_API void* FAC(UiFacadeServerIpc_onReject_get)(UiServer* u) { return &u->onReject; }
+CORE_API void* FAC(UiFacadeServerIpc_onAnswer_get)(UiServer* u) { return &u->onAnswer; }
+CORE_API void* FAC(UiFacadeServerIpc_onDialNumber_get)(UiServer* u) { return &u->onDialNumber; }
+CORE_API void* FAC(UiFacadeServerIpc_onGetCallState_get)(UiServer* u) { return &u->onGetCallState; }
+CORE_API void FAC(UiFacadeServerIpc_onCallStateChanged)(UiServer* u, void* state) {
+  for (auto* c : clients_of(u)) c->onCallStateChanged.call(state);
+}
+CORE_API void FAC(UiFacadeServerIpc_onCallIdChanged)(UiServer* u, const char* id) {
+  for (auto* c : clients_of(u)) c->onCallerIdChanged.call(id);
+}
+CORE_API void FAC(UiFacadeServerIpc_onNotificationsChanged)(UiServer* u, void* notifications) {
+  for (auto* c : clients_of(u)) c->onNotificationsChanged.call(notifications);
+}
+CORE_API void FAC(UiFacadeServerIpc_onPeerConnectionChanged)(UiServer* u, BOOL connected) {
+  for (auto* c : clients_of(u)) c->onPeerConnectionChanged.call(connected);
+}
+CORE_API void FAC(UiFacadeServerIpc_onTroubleshootingStateChanged)(UiServer* u, int type, int status) {
+  for (auto* c : clients_of(u)) c->onTroubleshootingStateChanged.call(type, status);
+}
+
+// ---- UiFacadeClientIpc: its requests go to the facade servers at the other end ----
+CORE_API void* FAC(new_UiFacadeClientIpc)(IpcClientState* ipc) {
+  auto* u = new UiClient{ipc};
+  ui_clients.push_back(u);
+  return u;
+}
+CORE_API void FAC(delete_UiFacadeClientIpc)(UiClient* u) { erase(ui_clients, u); delete u; }
+CORE_API void FAC(UiFacadeClientIpc_teardown)(UiClient* u) { u->ipc = nullptr; }
+CORE_API void FAC(UiFacadeClientIpc_hangup)(UiClient* u) { for (auto* s : servers_of(u)) s->onHangup.call(); }
+CORE_API void FAC(UiFacadeClientIpc_reject)(UiClient* u) { for (auto* s : servers_of(u)) s->onReject.call(); }
+CORE_API void FAC(UiFacadeClientIpc_answer)(UiClient* u) { for (auto* s : servers_of(u)) s->onAnswer.call(); }
+// The server's slot answers with a bool; the client hears it with success.
+CORE_API void FAC(UiFacadeClientIpc_dialNumber)(UiClient* u, const char* number, Callback* cb) {
+  auto servers = servers_of(u);
+  if (servers.empty()) {
+    if (cb) cb->call(BOOL(0), new_error(u->ipc && u->ipc->server ? NO_FACADE : NOT_CONNECTED, &ipc_category));
+    return;
+  }
+  std::shared_ptr<Callback> kept = cb ? keep(cb) : nullptr;
+  Callback reply = Relay<BOOL>::make([kept](BOOL ok) { if (kept) kept->call(ok, new_error(0, &ipc_category)); });
+  for (auto* s : servers) call_each(s->onDialNumber, number, reply);
+}
+// The client's answer function is a CallStateChanged callback (or none); the server's slot answers through it.
+CORE_API void FAC(UiFacadeClientIpc_getCallState)(UiClient* u, Callback* fn) {
+  std::shared_ptr<Callback> kept = fn ? keep(fn) : nullptr;
+  Callback reply = Relay<void*>::make([kept](void* state) { if (kept) kept->call(state); });
+  for (auto* s : servers_of(u)) call_each(s->onGetCallState, reply);
+}
+CORE_API void* FAC(UiFacadeClientIpc_onCallerIdChanged_get)(UiClient* u) { return &u->onCallerIdChanged; }
+CORE_API void* FAC(UiFacadeClientIpc_onCallStateChanged_get)(UiClient* u) { return &u->onCallStateChanged; }
+CORE_API void* FAC(UiFacadeClientIpc_onNotificationsChanged_get)(UiClient* u) { return &u->onNotificationsChanged; }
+CORE_API void* FAC(UiFacadeClientIpc_onNewSingleNotification_get)(UiClient* u) { return &u->onNewSingleNotification; }
+CORE_API void* FAC(UiFacadeClientIpc_onPeerConnectionChanged_get)(UiClient* u) { return &u->onPeerConnectionChanged; }
+CORE_API void* FAC(UiFacadeClientIpc_onTroubleshootingStateChanged_get)(UiClient* u) { return &u->onTroubleshootingStateChanged; }
+CORE_API void FAC(delete_SignalCallStateChanged)(Signal*) {}
+
+// ---- the facade's callbacks and request signals ----
+// CallStateChanged's director borrows the CallState it gets.
+CALLBACK_TYPE(servicesffacade, CallStateChanged, (, void* a0), (, a0))
+// DialNumber's and GetCallState's directors own the answer callback they get: each call hands a copy.
+#define CALLBACK_OWNING_REPLY(X, PARAMS, ARGS)                                                     \
+  CORE_API void* FAC(new_##X##Impl)() { return new Director(); }                                    \
+  CORE_API void FAC(X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
+  CORE_API void FAC(X##Impl_pin)(Director*) {}                                                     \
+  CORE_API BOOL FAC(X##Impl_unpin)(Director*) { return 0; }                                         \
+  CORE_API void FAC(delete_##X##Impl)(Director* d) { delete d; }                                    \
+  CORE_API void* FAC(new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }                   \
+  CORE_API void* FAC(new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }                    \
+  CORE_API void FAC(X##_call)(Callback* c STRIP PARAMS, Callback* reply) { c->call(DROP1(_ STRIP ARGS, reply ? new Callback(*reply) : (Callback*)nullptr)); } \
+  CORE_API void FAC(delete_##X)(Callback* c) { delete c; }                                          \
+  CORE_API void* FAC(new_Signal##X)() { return new Signal(); }                                      \
+  CORE_API void FAC(delete_Signal##X)(Signal* s) { delete s; }                                      \
+  CORE_API void* FAC(Signal##X##_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); } \
+  CORE_API void* FAC(Signal##X##_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); } \
+  CORE_API void FAC(Signal##X##_disconnect_all_slots)(Signal* s) { s->slots.clear(); }              \
+  CORE_API BOOL FAC(Signal##X##_empty)(Signal* s) { return s->slots.empty(); }                      \
+  CORE_API unsigned FAC(Signal##X##_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }     \
+  CORE_API void FAC(Signal##X##_call)(Signal* s STRIP PARAMS, Callback* reply) {                    \
+    auto slots = s->slots;                                                                          \
+    for (auto& slot : slots) slot->call(DROP1(_ STRIP ARGS, reply ? new Callback(*reply) : (Callback*)nullptr)); \
+  }
+CALLBACK_OWNING_REPLY(DialNumber, (, const char* a0), (, a0))
+CALLBACK_OWNING_REPLY(GetCallState, (), ())
+
+// ---- UiResourceFacadeServerIpc and BeamingUiInputFacadeServerIpc: they keep what they are given ----
+CORE_API void* FAC(new_UiResourceFacadeServerIpc)(IpcServerState* ipc) { return new ResourceServer{ipc}; }
+CORE_API void FAC(delete_UiResourceFacadeServerIpc)(ResourceServer* r) { delete r; }
+CORE_API void FAC(UiResourceFacadeServerIpc_teardown)(ResourceServer* r) { r->ipc = nullptr; }
+CORE_API void* FAC(UiResourceFacadeServerIpc_onGetStringResources_get)(ResourceServer* r) { return &r->onGetStringResources; }
+CORE_API void FAC(UiResourceFacadeServerIpc_notifyStringResourcesChanged)(ResourceServer* r, std::map<unsigned, std::u16string>* m) {
+  if (m) r->strings = *m;
+}
+CALLBACK_TYPE(servicesffacade, StringResourceCallback, (, void* a0), (, a0))
+CORE_API void FAC(delete_SignalStringResourceCallback)(Signal*) {}
+CORE_API void* FAC(SignalStringResourceCallback_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
+CORE_API void* FAC(new_BeamingUiInputFacadeServerIpc)(IpcServerState* ipc) { return new InputServer{ipc}; }
+CORE_API void FAC(delete_BeamingUiInputFacadeServerIpc)(InputServer* i) { delete i; }
+CORE_API void FAC(BeamingUiInputFacadeServerIpc_onKeyboardInputStateChanged)(InputServer* i, BOOL enabled) { i->keyboardInput = enabled; }

@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Threading;
+using Brimerix.Swig.common;
+using Brimerix.Swig.services.facade;
+using Xunit;
+
+namespace Brimerix.Tests
+{
+    /// <summary>J14: the UI facade over IPC, IpcServer and IpcClient joined by endpoint and key.</summary>
+    public class FacadeIpcTests
+    {
+        static readonly byte[] Key = { 7, 1, 2, 9 };
+
+        [Fact]
+        public void FacadeClientRequestsReachTheServerAndServerEventsReachTheClient()
+        {
+            using var ipcServer = new IpcServer(Key, (uint)Key.Length, "ui-facade");
+            int started = -1;
+            ipcServer.start(ec => started = ec.value());
+            Assert.Equal(0, started);
+            var facadeServer = new UiFacadeServerIpc(ipcServer);
+            var ipcClient = new IpcClient();
+            ipcClient.setKey(Key, (uint)Key.Length);
+            var facadeClient = new UiFacadeClientIpc(ipcClient);
+
+            bool serverSawClient = false;
+            ipcServer.onConnected.connect(() => serverSawClient = true);
+            int connected = -1;
+            ipcClient.connect("ui-facade", ec => connected = ec.value());
+            Assert.Equal(0, connected);
+            Assert.True(serverSawClient);
+
+            var heard = new List<string>();
+            facadeServer.onHangup.connect(() => heard.Add("hangup"));
+            facadeServer.onAnswer.connect(() => heard.Add("answer"));
+            facadeServer.onDialNumber.connect((number, reply) => { heard.Add("dial " + number); reply(true); });
+            facadeServer.onGetCallState.connect(reply => heard.Add("getCallState"));
+            facadeClient.hangup();
+            facadeClient.answer();
+            bool? dialed = null;
+            int dialError = -1;
+            facadeClient.dialNumber("+15550100", (ok, ec) => { dialed = ok; dialError = ec.value(); });
+            facadeClient.getCallState(null);
+            TestDispatcher.RunUntil(() => dialed != null);
+            Assert.Equal(new[] { "hangup", "answer", "dial +15550100", "getCallState" }, heard);
+            Assert.True(dialed);
+            Assert.Equal(0, dialError);
+
+            bool? peer = null;
+            string callerId = null;
+            int[] troubleshooting = null;
+            facadeClient.onPeerConnectionChanged.connect(c => peer = c);
+            facadeClient.onCallerIdChanged.connect(id => callerId = id);
+            facadeClient.onTroubleshootingStateChanged.connect((type, status) => troubleshooting = new[] { type, status });
+            facadeServer.onPeerConnectionChanged(true);
+            facadeServer.onCallIdChanged("+15550100");
+            facadeServer.onTroubleshootingStateChanged(2, 3);
+            Assert.True(peer);
+            Assert.Equal("+15550100", callerId);
+            Assert.Equal(new[] { 2, 3 }, troubleshooting);
+
+            // The resource and beaming-input facades serve on the same IPC server.
+            var resources = new UiResourceFacadeServerIpc(ipcServer);
+            resources.onGetStringResources.connect(reply => { });
+            var strings = new MapUintWString();
+            strings.Add(1, "Call");
+            resources.notifyStringResourcesChanged(strings);
+            new BeamingUiInputFacadeServerIpc(ipcServer).onKeyboardInputStateChanged(true);
+
+            bool clientDisconnected = false;
+            ipcClient.onDisconnected.connect(() => clientDisconnected = true);
+            ipcServer.stop(ec => { });
+            Assert.True(clientDisconnected);
+            facadeClient.hangup();
+            Assert.Equal(4, heard.Count); // no longer reaches the server
+        }
+
+        [Fact]
+        public void AClientWithAnotherKeyIsRefusedAndItsRequestsGoNowhere()
+        {
+            using var ipcServer = new IpcServer(Key, (uint)Key.Length, "ui-facade-keyed");
+            ipcServer.start(ec => { });
+            var facadeServer = new UiFacadeServerIpc(ipcServer);
+            bool dialReached = false;
+            facadeServer.onDialNumber.connect((number, reply) => dialReached = true);
+
+            var ipcClient = new IpcClient();
+            byte[] other = { 7, 1, 2, 8 };
+            ipcClient.setKey(other, (uint)other.Length);
+            int connected = -1;
+            ipcClient.connect("ui-facade-keyed", ec => connected = ec.value());
+            Assert.NotEqual(0, connected);
+            ipcClient.connect("no-such-endpoint", ec => connected = ec.value());
+            Assert.NotEqual(0, connected);
+
+            int dialError = 0;
+            new UiFacadeClientIpc(ipcClient).dialNumber("+15550100", (ok, ec) => dialError = ec.value());
+            TestDispatcher.RunUntil(() => dialError != 0);
+            Assert.NotEqual(0, dialError);
+            Assert.False(dialReached);
+            ipcServer.stop(ec => { });
+        }
+    }
+}
