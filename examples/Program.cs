@@ -47,10 +47,9 @@ namespace Brimerix.Example
             peers.start(false);
             Pump(() => arrived, 5);
 
-            // StubSwig's HandsfreeDevicePublic holds its WPF control window in a field, and Mono has no WPF:
-            // the class does not load, so its call flow (dial, off-hook after 2 s, hangup) is read, not run.
-            try { Call(peers.getPeers()[0], number); }
-            catch (TypeLoadException e) { Logger.Log("hands-free stops: " + e.Message); }
+            // The hands-free device dials the paired peer's phone; the call goes off-hook after its 2-second timer.
+            using (BluetoothPeerVector list = peers.getPeers())
+                Call(list[0], number);
 
             var book = new StubSwig.obex.PhoneBook();
             book.getContactByNumber(number, false, false, (c, e) =>
@@ -70,13 +69,17 @@ namespace Brimerix.Example
 
         private static void Call(BluetoothPeer peer, string number)
         {
-            var hf = new StubSwig.hflib.HandsfreeDevicePublic();
-            hf.onCallState.connect(s => Logger.Log("call state " + s));
-            hf.onCallerId.connect((ok, id) => Logger.Log("caller id '" + id + "'"));
-            hf.connect(peer, e => Logger.Log("hands-free connected to " + peer.name() + ": " + e.message()));
-            hf.dial(number);
-            Pump(() => hf.getCallState() == HandsfreeDevicePublic.CallState.CALLSTATE_ACTIVE, 5);
-            hf.hangup();
+            using (var hf = new StubSwig.hflib.HandsfreeDevicePublic())
+            {
+                string callerId = null;
+                hf.onCallState.connect(s => Logger.Log("call state " + s));
+                hf.onCallerId.connect((ok, id) => Logger.Log("caller id '" + (callerId = id) + "'"));
+                hf.connect(peer, e => Logger.Log("hands-free connected to " + peer.name() + ": " + e.message()));
+                hf.dial(number);
+                Pump(() => hf.getCallState() == HandsfreeDevicePublic.CallState.CALLSTATE_ACTIVE, 5);
+                hf.hangup();
+                Pump(() => callerId == "", 1);
+            }
         }
     }
 }

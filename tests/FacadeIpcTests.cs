@@ -60,6 +60,29 @@ namespace Brimerix.Tests
             Assert.Equal("+15550100", callerId);
             Assert.Equal(new[] { 2, 3 }, troubleshooting);
 
+            // getNotifications reaches the server, whose slot answers through its reply; the server's
+            // call-state and notification events reach the client's signals.
+            var notes = new NotificationDataFlatVector();
+            notes.Add(new NotificationDataFlat { key = "k1", title = "Hello" });
+            bool notificationsAsked = false;
+            facadeServer.onGetNotifications.connect(reply => { notificationsAsked = true; reply(notes); });
+            facadeClient.getNotifications(null);
+            CallState state = null;
+            string notesHeard = null, singleHeard = null;
+            facadeClient.onCallStateChanged.connect(s => state = s);
+            facadeClient.onNotificationsChanged.connect(list => notesHeard = list.Count + " " + list[0].title);
+            facadeClient.onNewSingleNotification.connect(n => singleHeard = n.key);
+            var sent = new CallState();
+            facadeServer.onCallStateChanged(sent);
+            facadeServer.onNotificationsChanged(notes);
+            facadeServer.onNewSingleNotification(notes[0]);
+            TestDispatcher.RunUntil(() => state != null);
+            Assert.True(notificationsAsked);
+            Assert.NotNull(state);
+            Assert.Equal("1 Hello", notesHeard);
+            Assert.Equal("k1", singleHeard);
+            GC.KeepAlive(sent);
+
             // The resource and beaming-input facades serve on the same IPC server.
             var resources = new UiResourceFacadeServerIpc(ipcServer);
             resources.onGetStringResources.connect(reply => { });

@@ -6,6 +6,8 @@ using FileInfo = Brimerix.Swig.media_model.FileInfo;
 using FileInfoVector = Brimerix.Swig.media_model.FileInfoVector;
 using TransferInfo = Brimerix.Swig.media_model.TransferInfo;
 using TransferChangedEvent = Brimerix.Swig.media_model.TransferChangedEvent;
+using TransferInfoVector = Brimerix.Swig.media_model.TransferInfoVector;
+using SignalTransferChangedEvent = Brimerix.Swig.media_model.SignalTransferChangedEvent;
 using Brimerix.Swig.services;
 using Xunit;
 using MediaType = Brimerix.Swig.services.IAndroidStorageRmiService.MediaType;
@@ -92,6 +94,18 @@ namespace Brimerix.Tests
             Assert.Equal("t1", heard.id);
             Assert.Equal(40, heard.progress);
             Assert.Equal(2, heard.status.value());
+
+            // Through the vector and the signal: the vector gives back what it holds, and a change
+            // raised on the signal reaches its slot.
+            var transfers = new TransferInfoVector();
+            transfers.Add(transfer);
+            var changed = new SignalTransferChangedEvent();
+            TransferInfo slotHeard = null;
+            changed.connect(t => slotHeard = t);
+            changed.call(transfers[0]);
+            TestDispatcher.RunUntil(() => slotHeard != null);
+            Assert.Equal(1, transfers.Count);
+            Assert.Equal("/sdcard/a.jpg", slotHeard.path);
         }
     }
 }

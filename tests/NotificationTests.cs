@@ -43,6 +43,9 @@ namespace Brimerix.Tests
             client.getNotificationList(0, 10, (list, e) => { listed = e.value(); notifications = list.Count; });
             Assert.Equal(0, listed);
             Assert.Equal(1, notifications);
+            string item = null;
+            client.getNotificationList(0, 10, (list, e) => item = list[0].key + "/" + list[0].extraTitle);
+            Assert.Equal("k1/Hello", item);
 
             int activated = -1, unknown = -1;
             client.activateNotification("k1", e => activated = e.value());

@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Concurrent;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Threading;
 using Brimerix.Swig.bluetooth;
 using Brimerix.Swig.common;
 using Brimerix.Swig.utils;
 using Xunit;
+using CallState = Brimerix.Swig.hflib.HandsfreeDevicePublic.CallState;
 
 namespace Brimerix.Tests
 {
@@ -14,7 +17,7 @@ namespace Brimerix.Tests
     public class StubSwigTests
     {
         [Fact]
-        public void SimulatedPhoneDeliversPeersContactsAndMessagesAndItsWpfClassesStopAtLoad()
+        public void SimulatedPhoneDeliversPeersContactsAndMessages()
         {
             // Peers arrive on the manager's 2-second DispatcherTimer; the first is the paired one.
             var manager = new StubSwig.bluetooth.BluetoothPeerManager();
@@ -64,14 +67,58 @@ namespace Brimerix.Tests
             new StubSwig.connectivity.ConnectivityRmiClient().connect(manager.getPeers()[0], addErrors);
             Assert.Equal(0, errors);
 
-            // The hands-free device and the mirroring sink keep their WPF control window in a field:
-            // under Mono (no PresentationFramework) the classes stop at load.
-            Assert.Throws<TypeLoadException>(() => NewHandsfree());
-            Assert.Throws<TypeLoadException>(() => NewSink());
+            manager.Dispose();
         }
 
-        private static object NewHandsfree() { return new StubSwig.hflib.HandsfreeDevicePublic(); }
+        [Fact]
+        public void SimulatedHandsfreeCallsAndSinkBeamsWithTheirControlWindowsOnTheWpfStandIn()
+        {
+            // The first peer is the paired one; a peer read from a vector lives in that vector.
+            BluetoothPeerVector peers = new StubSwig.bluetooth.BluetoothPeerManager().getPeers();
+            BluetoothPeer paired = peers[0];
+            var calls = new ConcurrentQueue<CallState>();
+            string callerId = null;
+            using (var hf = new StubSwig.hflib.HandsfreeDevicePublic())
+            {
+                hf.onCallState.connect(calls.Enqueue);
+                // Posted through MainThreadDispatcher: it runs on the tests' UI thread.
+                hf.onCallerId.connect((ok, id) => callerId = id);
+                int error = -1;
+                hf.connect(paired, e => error = e.value());
+                Assert.Equal(0, error);
+                Assert.Equal("Operator", hf.getMobileOperatorName());
 
-        private static object NewSink() { return new StubSwig.connectivity.SinkClient(); }
+                // Dialing, then off-hook on the call's 2-second DispatcherTimer, then hung up.
+                hf.dial("+15550100");
+                Assert.True(TestDispatcher.RunUntil(() => hf.getCallState() == CallState.CALLSTATE_ACTIVE && callerId == "+15550100", 4000));
+                hf.hangup();
+                Assert.True(TestDispatcher.RunUntil(() => callerId == ""));
+
+                // The control window's first button: an incoming call from Contact 1, answered.
+                hf.emulateIncomingPhoneCall(null);
+                Assert.True(TestDispatcher.RunUntil(() => callerId == "555-0001"));
+                hf.answer();
+                Assert.Equal(new[] { CallState.CALLSTATE_OUTGOINGRING, CallState.CALLSTATE_ACTIVE, CallState.CALLSTATE_NONE,
+                    CallState.CALLSTATE_INCOMINGRING, CallState.CALLSTATE_ACTIVE }, calls.ToArray());
+            }
+
+            var states = new ConcurrentQueue<int>();
+            var sizes = new ConcurrentQueue<string>();
+            using (var sink = new StubSwig.connectivity.SinkClient())
+            {
+                sink.onState.connect(states.Enqueue);
+                sink.onResize.connect((w, h) => sizes.Enqueue(w + "x" + h));
+                sink.connect(paired, e => { });
+                sink.startBeaming(e => { });
+                // The control window's button: emulateRotate is private to the sink.
+                typeof(StubSwig.connectivity.SinkClient).GetMethod("emulateRotate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sink, null);
+                sink.stopBeaming(e => { });
+                Assert.True(TestDispatcher.RunUntil(() => states.Count == 3 && sizes.Count == 2));
+                Assert.Equal(new[] { Swig.connectivity.SinkClient.STATE_READY, Swig.connectivity.SinkClient.STATE_CONNECTED, Swig.connectivity.SinkClient.STATE_READY }, states.ToArray());
+                Assert.Equal(new[] { "360x640", "640x360" }, sizes.ToArray());
+                Assert.Equal(Swig.connectivity.SinkClient.STATE_READY, sink.getState());
+            }
+            GC.KeepAlive(peers);
+        }
     }
 }

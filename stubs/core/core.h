@@ -68,7 +68,7 @@ struct Callback {
   // Keeps the managed side alive while native code holds the callback.
   void pin() { if (impl) impl->call(0); }
 };
-// A copy of a callback that native code keeps (a signal slot, a pending request): pinned once.
+// A copy of a callback that native code keeps (a signal slot, a pending request): pinned.
 std::shared_ptr<Callback> keep(Callback* c);
 
 // ---- signals: slots connected and called in order ----

@@ -54,7 +54,7 @@ std::map<std::string, IpcServerState*> listening;  // started servers by endpoin
 
 struct UiServer {
   IpcServerState* ipc;
-  Signal onHangup, onReject, onAnswer, onDialNumber, onGetCallState;
+  Signal onHangup, onReject, onAnswer, onDialNumber, onGetCallState, onGetNotifications;
 };
 struct UiClient {
   IpcClientState* ipc;
@@ -208,6 +208,10 @@ CORE_API void FAC(UiFacadeServerIpc_onCallIdChanged)(UiServer* u, const char* id
 CORE_API void FAC(UiFacadeServerIpc_onNotificationsChanged)(UiServer* u, void* notifications) {
   for (auto* c : clients_of(u)) c->onNotificationsChanged.call(notifications);
 }
+CORE_API void FAC(UiFacadeServerIpc_onNewSingleNotification)(UiServer* u, void* notification) {
+  for (auto* c : clients_of(u)) c->onNewSingleNotification.call(notification);
+}
+CORE_API void* FAC(UiFacadeServerIpc_onGetNotifications_get)(UiServer* u) { return &u->onGetNotifications; }
 CORE_API void FAC(UiFacadeServerIpc_onPeerConnectionChanged)(UiServer* u, BOOL connected) {
   for (auto* c : clients_of(u)) c->onPeerConnectionChanged.call(connected);
 }
@@ -243,6 +247,12 @@ CORE_API void FAC(UiFacadeClientIpc_getCallState)(UiClient* u, Callback* fn) {
   Callback reply = Relay<void*>::make([kept](void* state) { if (kept) kept->call(state); });
   for (auto* s : servers_of(u)) call_each(s->onGetCallState, reply);
 }
+// Likewise the answer function of getNotifications: the server's slot answers with a NotificationDataFlatVector.
+CORE_API void FAC(UiFacadeClientIpc_getNotifications)(UiClient* u, Callback* fn) {
+  std::shared_ptr<Callback> kept = fn ? keep(fn) : nullptr;
+  Callback reply = Relay<void*>::make([kept](void* list) { if (kept) kept->call(list); });
+  for (auto* s : servers_of(u)) call_each(s->onGetNotifications, reply);
+}
 CORE_API void* FAC(UiFacadeClientIpc_onCallerIdChanged_get)(UiClient* u) { return &u->onCallerIdChanged; }
 CORE_API void* FAC(UiFacadeClientIpc_onCallStateChanged_get)(UiClient* u) { return &u->onCallStateChanged; }
 CORE_API void* FAC(UiFacadeClientIpc_onNotificationsChanged_get)(UiClient* u) { return &u->onNotificationsChanged; }
@@ -250,11 +260,30 @@ CORE_API void* FAC(UiFacadeClientIpc_onNewSingleNotification_get)(UiClient* u) {
 CORE_API void* FAC(UiFacadeClientIpc_onPeerConnectionChanged_get)(UiClient* u) { return &u->onPeerConnectionChanged; }
 CORE_API void* FAC(UiFacadeClientIpc_onTroubleshootingStateChanged_get)(UiClient* u) { return &u->onTroubleshootingStateChanged; }
 CORE_API void FAC(delete_SignalCallStateChanged)(Signal*) {}
+CORE_API void* FAC(SignalCallStateChanged_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
+CORE_API void* FAC(SignalAndroidNotificationDataFlatVectorCallbackInternal_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
+CORE_API void* FAC(SignalAndroidNotificationDataFlatCallback_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
+
+// ---- the facade's records: CallState is opaque to the binding; NotificationDataFlat keeps its fields ----
+CORE_API void* FAC(new_CallState)() { return new Object(); }
+CORE_API void FAC(delete_CallState)(Object* o) { delete o; }
+namespace { struct NotificationDataFlat : Object {}; }
+CORE_API void* FAC(new_NotificationDataFlat__SWIG_0)() { return new NotificationDataFlat(); }
+CORE_API void FAC(delete_NotificationDataFlat)(NotificationDataFlat* n) { delete n; }
+CORE_API void FAC(NotificationDataFlat_key_set)(NotificationDataFlat* n, const char* v) { n->text["key"] = str(v); }
+CORE_API char* FAC(NotificationDataFlat_key_get)(NotificationDataFlat* n) { return ret_str(n->text["key"]); }
+CORE_API void FAC(NotificationDataFlat_title_set)(NotificationDataFlat* n, const char* v) { n->text["title"] = str(v); }
+CORE_API char* FAC(NotificationDataFlat_title_get)(NotificationDataFlat* n) { return ret_str(n->text["title"]); }
+// Elements are values; an item read is a reference into the vector (its wrapper does not own it).
+VECTOR_OF_OBJECTS(servicesffacade, NotificationDataFlatVector, NotificationDataFlat)
 
 // ---- the facade's callbacks and request signals ----
-// CallStateChanged's director borrows the CallState it gets.
+// CallStateChanged's director borrows the CallState it gets; so do the notification callbacks theirs.
 CALLBACK_TYPE(servicesffacade, CallStateChanged, (, void* a0), (, a0))
-// DialNumber's and GetCallState's directors own the answer callback they get: each call hands a copy.
+CALLBACK_TYPE(servicesffacade, AndroidNotificationDataFlatVectorCallbackInternal, (, void* a0), (, a0))
+CALLBACK_TYPE(servicesffacade, AndroidNotificationDataFlatCallback, (, void* a0), (, a0))
+// DialNumber's, GetCallState's and AndroidNotificationDataFlatVectorCallbackInternal2's directors own the answer
+// callback they get: each call hands a copy.
 #define CALLBACK_OWNING_REPLY(X, PARAMS, ARGS)                                                     \
   CORE_API void* FAC(new_##X##Impl)() { return new Director(); }                                    \
   CORE_API void FAC(X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
@@ -278,6 +307,7 @@ CALLBACK_TYPE(servicesffacade, CallStateChanged, (, void* a0), (, a0))
   }
 CALLBACK_OWNING_REPLY(DialNumber, (, const char* a0), (, a0))
 CALLBACK_OWNING_REPLY(GetCallState, (), ())
+CALLBACK_OWNING_REPLY(AndroidNotificationDataFlatVectorCallbackInternal2, (), ())
 
 // ---- UiResourceFacadeServerIpc and BeamingUiInputFacadeServerIpc: they keep what they are given ----
 CORE_API void* FAC(new_UiResourceFacadeServerIpc)(IpcServerState* ipc) { return new ResourceServer{ipc}; }

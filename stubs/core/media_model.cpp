@@ -1,4 +1,4 @@
-// Plain stand-in for the native core's media_model module: FileInfo, TransferInfo, their vectors and the transfer-changed callback.
+// Plain stand-in for the native core's media_model module: FileInfo, TransferInfo, their vectors and the transfer-changed callback and signal.
 #include "core.h"
 
 namespace media_model_stub {
@@ -66,5 +66,13 @@ CORE_API void* FN(media_model, new_TransferChangedEvent__SWIG_0)(Callback* c) { 
 CORE_API void* FN(media_model, new_TransferChangedEvent__SWIG_1)(Director* d) { return new Callback{d}; }
 CORE_API void FN(media_model, TransferChangedEvent_call)(Callback* c, TransferInfo* t) { c->call(t ? new TransferInfo(*t) : nullptr); }
 CORE_API void FN(media_model, delete_TransferChangedEvent)(Callback* c) { delete c; }
+// ---- SignalTransferChangedEvent: its slots own the record they get, so each slot gets its own copy ----
+CORE_API void* FN(media_model, new_SignalTransferChangedEvent)() { return new Signal(); }
+CORE_API void FN(media_model, delete_SignalTransferChangedEvent)(Signal* s) { delete s; }
+CORE_API void* FN(media_model, SignalTransferChangedEvent_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
+CORE_API void FN(media_model, SignalTransferChangedEvent_call)(Signal* s, TransferInfo* t) {
+  auto slots = s->slots;
+  for (auto& slot : slots) slot->call(t ? new TransferInfo(*t) : nullptr);
+}
 
 }  // namespace media_model_stub

@@ -101,11 +101,10 @@ ErrorCode* new_error(int value, ErrorCategory* category) {
 }
 
 std::shared_ptr<Callback> keep(Callback* c) {
+  // Pinned for good: a slot released while the process exits must not call back into managed
+  // objects that are already finalized.
   c->pin();
-  return std::shared_ptr<Callback>(new Callback(*c), [](Callback* k) {
-    if (k->impl) k->impl->call<BOOL>(1);
-    delete k;
-  });
+  return std::make_shared<Callback>(*c);
 }
 
 Connection* Signal::connect(Callback* c) {

@@ -37,6 +37,9 @@ public class SignalTransferChangedEvent : IDisposable {
     }
   }
 
+  public SignalTransferChangedEvent() : this(media_modelPINVOKE.new_SignalTransferChangedEvent(), true) {
+  }
+
   public Brimerix.Swig.common.connection connect(System.Action<TransferInfo> callback) {
     // The delegate goes through a TransferChangedEvent before it reaches the native side. Null is
     // sent as a zero handle.

@@ -34,5 +34,37 @@ namespace Brimerix.Swig.media_model {
         GC.SuppressFinalize(this);
       }
     }
+
+    public TransferInfo this[int index]  {
+      get {
+        return getitem(index);
+      }
+    }
+
+    public int Count {
+      get {
+        return (int)size();
+      }
+    }
+
+    public void Add(TransferInfo x) {
+      media_modelPINVOKE.TransferInfoVector_Add(swigCPtr, TransferInfo.getCPtr(x));
+      if (media_modelPINVOKE.SWIGPendingException.Pending) throw media_modelPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    private uint size() {
+      uint ret = media_modelPINVOKE.TransferInfoVector_size(swigCPtr);
+      return ret;
+    }
+
+    public TransferInfoVector() : this(media_modelPINVOKE.new_TransferInfoVector__SWIG_0(), true) {
+    }
+
+    private TransferInfo getitem(int index) {
+      IntPtr cPtr = media_modelPINVOKE.TransferInfoVector_getitem(swigCPtr, index);
+      TransferInfo ret = (cPtr == IntPtr.Zero) ? null : new TransferInfo(cPtr, true);
+      if (media_modelPINVOKE.SWIGPendingException.Pending) throw media_modelPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 }

@@ -1085,6 +1085,9 @@ public static extern void SignalTransferChangedEvent_call(HandleRef jarg1, Handl
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_delete_SignalTransferChangedEvent___")]
 public static extern void delete_SignalTransferChangedEvent(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_new_SignalTransferChangedEvent___")]
+public static extern IntPtr new_SignalTransferChangedEvent();
+
 /// <summary>
 /// The struct field accessors below each cross the native boundary on every get and set. Reading
 /// many fields in a loop costs one P/Invoke call per field.

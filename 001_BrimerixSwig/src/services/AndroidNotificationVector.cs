@@ -19,6 +19,19 @@ public class AndroidNotificationVector : IDisposable {
     get { return (int)ServicesPINVOKE.AndroidNotificationVector_size(swigCPtr); }
   }
 
+  public NotificationEvent this[int index]  {
+    get {
+      return getitem(index);
+    }
+  }
+
+  private NotificationEvent getitem(int index) {
+    IntPtr cPtr = ServicesPINVOKE.AndroidNotificationVector_getitem(swigCPtr, index);
+    NotificationEvent ret = (cPtr == IntPtr.Zero) ? null : new NotificationEvent(cPtr, false);
+    if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   internal static HandleRef getCPtr(AndroidNotificationVector obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

@@ -35,6 +35,9 @@ public class CallState : IDisposable {
       GC.SuppressFinalize(this);
     }
   }
+
+  public CallState() : this(ServicesFacadePINVOKE.new_CallState(), true) {
+  }
 }
 
 }

@@ -35,6 +35,38 @@ public class NotificationDataFlatVector : IDisposable {
       GC.SuppressFinalize(this);
     }
   }
+
+  public NotificationDataFlat this[int index]  {
+    get {
+      return getitem(index);
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  public void Add(NotificationDataFlat x) {
+    ServicesFacadePINVOKE.NotificationDataFlatVector_Add(swigCPtr, NotificationDataFlat.getCPtr(x));
+    if (ServicesFacadePINVOKE.SWIGPendingException.Pending) throw ServicesFacadePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  private uint size() {
+    uint ret = ServicesFacadePINVOKE.NotificationDataFlatVector_size(swigCPtr);
+    return ret;
+  }
+
+  public NotificationDataFlatVector() : this(ServicesFacadePINVOKE.new_NotificationDataFlatVector__SWIG_0(), true) {
+  }
+
+  private NotificationDataFlat getitem(int index) {
+    IntPtr cPtr = ServicesFacadePINVOKE.NotificationDataFlatVector_getitem(swigCPtr, index);
+    NotificationDataFlat ret = (cPtr == IntPtr.Zero) ? null : new NotificationDataFlat(cPtr, false);
+    if (ServicesFacadePINVOKE.SWIGPendingException.Pending) throw ServicesFacadePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
 }
 
 }

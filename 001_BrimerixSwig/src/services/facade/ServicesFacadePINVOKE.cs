@@ -1261,5 +1261,32 @@ partial class ServicesFacadePINVOKE {
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_delete_SignalCallStateChanged___")]
   public static extern void delete_SignalCallStateChanged(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_CallState___")]
+  public static extern IntPtr new_CallState();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_SignalCallStateChanged_connect__SWIG_0___")]
+  public static extern IntPtr SignalCallStateChanged_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_SignalAndroidNotificationDataFlatVectorCallbackInternal_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidNotificationDataFlatVectorCallbackInternal_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_SignalAndroidNotificationDataFlatVectorCallbackInternal2_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidNotificationDataFlatVectorCallbackInternal2_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_SignalAndroidNotificationDataFlatCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalAndroidNotificationDataFlatCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_NotificationDataFlatVector_Add___")]
+  public static extern void NotificationDataFlatVector_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_NotificationDataFlatVector_size___")]
+  public static extern uint NotificationDataFlatVector_size(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_NotificationDataFlatVector__SWIG_0___")]
+  public static extern IntPtr new_NotificationDataFlatVector__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_NotificationDataFlatVector_getitem___")]
+  public static extern IntPtr NotificationDataFlatVector_getitem(HandleRef jarg1, int jarg2);
 }
 }

@@ -35,6 +35,10 @@ public class SignalAndroidNotificationDataFlatCallback : IDisposable {
       GC.SuppressFinalize(this);
     }
   }
+
+  public Brimerix.Swig.common.connection connect(System.Action<NotificationDataFlat> callback) {
+    return new Brimerix.Swig.common.connection(ServicesFacadePINVOKE.SignalAndroidNotificationDataFlatCallback_connect__SWIG_0(swigCPtr, callback != null ? AndroidNotificationDataFlatCallback.getCPtr(AndroidNotificationDataFlatCallback.makeNative(new AndroidNotificationDataFlatCallback(callback))) : new HandleRef(null, IntPtr.Zero)), true);
+  }
 }
 
 }

@@ -35,6 +35,10 @@ public class SignalAndroidNotificationDataFlatVectorCallbackInternal : IDisposab
       GC.SuppressFinalize(this);
     }
   }
+
+  public Brimerix.Swig.common.connection connect(System.Action<NotificationDataFlatVector> callback) {
+    return new Brimerix.Swig.common.connection(ServicesFacadePINVOKE.SignalAndroidNotificationDataFlatVectorCallbackInternal_connect__SWIG_0(swigCPtr, callback != null ? AndroidNotificationDataFlatVectorCallbackInternal.getCPtr(AndroidNotificationDataFlatVectorCallbackInternal.makeNative(new AndroidNotificationDataFlatVectorCallbackInternal(callback))) : new HandleRef(null, IntPtr.Zero)), true);
+  }
 }
 
 }

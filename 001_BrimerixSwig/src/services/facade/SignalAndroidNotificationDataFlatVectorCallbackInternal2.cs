@@ -35,6 +35,10 @@ public class SignalAndroidNotificationDataFlatVectorCallbackInternal2 : IDisposa
       GC.SuppressFinalize(this);
     }
   }
+
+  public Brimerix.Swig.common.connection connect(System.Action<System.Action<NotificationDataFlatVector>> callback) {
+    return new Brimerix.Swig.common.connection(ServicesFacadePINVOKE.SignalAndroidNotificationDataFlatVectorCallbackInternal2_connect__SWIG_0(swigCPtr, callback != null ? AndroidNotificationDataFlatVectorCallbackInternal2.getCPtr(AndroidNotificationDataFlatVectorCallbackInternal2.makeNative(new AndroidNotificationDataFlatVectorCallbackInternal2(callback))) : new HandleRef(null, IntPtr.Zero)), true);
+  }
 }
 
 }

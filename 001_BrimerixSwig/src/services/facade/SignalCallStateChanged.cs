@@ -35,6 +35,10 @@ public class SignalCallStateChanged : IDisposable {
       GC.SuppressFinalize(this);
     }
   }
+
+  public Brimerix.Swig.common.connection connect(System.Action<CallState> callback) {
+    return new Brimerix.Swig.common.connection(ServicesFacadePINVOKE.SignalCallStateChanged_connect__SWIG_0(swigCPtr, callback != null ? CallStateChanged.getCPtr(CallStateChanged.makeNative(new CallStateChanged(callback))) : new HandleRef(null, IntPtr.Zero)), true);
+  }
 }
 
 }

@@ -1,0 +1,18 @@
+// Stands in for WPF's PresentationCore (UIElement, RoutedEventArgs, RoutedEventHandler) with the members StubSwig's control windows use; nothing is drawn.
+using System;
+using System.Reflection;
+
+[assembly: AssemblyVersion("4.0.0.0")]
+
+namespace System.Windows
+{
+    public class UIElement
+    {
+    }
+
+    public class RoutedEventArgs : EventArgs
+    {
+    }
+
+    public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
+}
