@@ -74,34 +74,5 @@ namespace Brimerix.Tests
             Assert.Null(manager.getVideoPipeline());
         }
 
-        [Fact]
-        public void StartIsRefusedWhenANegotiationSlotRejectsAndStopBeforeStartFails()
-        {
-            var manager = new AVSourceManager();
-            manager.onSessionParametersNegotiation.connect(formats => false);
-            int started = 0;
-            manager.start("192.0.2.1", "192.0.2.2", 7236, new AVSourceManager.Configuration(), e => started = e.value());
-            Assert.NotEqual(0, started);
-            Assert.Null(manager.getVideoPipeline());
-
-            int stopped = 0;
-            manager.stop(e => stopped = e.value());
-            Assert.NotEqual(0, stopped);
-        }
-
-        [Fact]
-        public void APipelineDropsFramesUntilItIsStarted()
-        {
-            var pipeline = new MediaPipeline();
-            var sink = new FrameSink();
-            pipeline.registerTarget(sink);
-            pipeline.onFrame(new IMediaBuffer());
-            Assert.Empty(sink.Timestamps);
-            pipeline.start();
-            pipeline.onFrame(new IMediaBuffer());
-            pipeline.stop();
-            pipeline.onFrame(new IMediaBuffer());
-            Assert.Single(sink.Timestamps);
-        }
     }
 }

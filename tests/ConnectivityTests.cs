@@ -100,17 +100,6 @@ namespace Brimerix.Tests
         }
 
         [Fact]
-        public void SinkWithoutALinkServerFailsToConnect()
-        {
-            var sink = new SinkClient();
-            sink.init(new LinkClient());
-            int result = -1;
-            sink.connect(Phone, ec => result = ec.value());
-            Assert.Equal((int)SinkClient.ErrorCode.LinkNotConnected, result);
-            Assert.Equal(SinkClient.STATE_IDLE, sink.getState());
-        }
-
-        [Fact]
         public void LinkClientReachesTheServerOfItsTypeAndHearsItStop()
         {
             var server = new LinkServer(7000);

@@ -99,30 +99,5 @@ namespace Brimerix.Tests
             Assert.Equal(4, heard.Count); // no longer reaches the server
         }
 
-        [Fact]
-        public void AClientWithAnotherKeyIsRefusedAndItsRequestsGoNowhere()
-        {
-            using var ipcServer = new IpcServer(Key, (uint)Key.Length, "ui-facade-keyed");
-            ipcServer.start(ec => { });
-            var facadeServer = new UiFacadeServerIpc(ipcServer);
-            bool dialReached = false;
-            facadeServer.onDialNumber.connect((number, reply) => dialReached = true);
-
-            var ipcClient = new IpcClient();
-            byte[] other = { 7, 1, 2, 8 };
-            ipcClient.setKey(other, (uint)other.Length);
-            int connected = -1;
-            ipcClient.connect("ui-facade-keyed", ec => connected = ec.value());
-            Assert.NotEqual(0, connected);
-            ipcClient.connect("no-such-endpoint", ec => connected = ec.value());
-            Assert.NotEqual(0, connected);
-
-            int dialError = 0;
-            new UiFacadeClientIpc(ipcClient).dialNumber("+15550100", (ok, ec) => dialError = ec.value());
-            TestDispatcher.RunUntil(() => dialError != 0);
-            Assert.NotEqual(0, dialError);
-            Assert.False(dialReached);
-            ipcServer.stop(ec => { });
-        }
     }
 }

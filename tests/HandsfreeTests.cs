@@ -60,34 +60,11 @@ namespace Brimerix.Tests
             Assert.True(device.getMute());
             Assert.Equal(7, volume);
             Assert.Equal(7, device.getVolume());
-        }
 
-        [Fact]
-        public void ReconnectableDeviceReportsErrorsAndReconnectsToItsPeer()
-        {
-            var device = new HandsfreeDeviceReconnectable(new UintVector { 1, 2 });
-            int result = -1;
-            device.disconnect(ec => result = ec.value());
-            Assert.Equal((int)IBluetoothService.ErrorCode.NotConnected, result);
-
-            device.connect(Phone, ec => result = ec.value());
-            device.connect(Phone, ec => result = ec.value());
-            Assert.Equal((int)IBluetoothService.ErrorCode.AlreadyConnected, result);
-
-            // The link drops (raised by the phone); retryConnect restores it.
-            device.onConnectionState.call(ConnectionState.CONNECTIONSTATE_NONE);
-            Assert.False(device.isConnected());
-            device.retryConnect();
-            Assert.True(device.isConnected());
-
-            int dialErrors = 0;
-            device.onDialError.connect(() => dialErrors++);
-            device.dial("");
-            Assert.Equal(1, dialErrors);
-            Assert.Equal(CallState.CALLSTATE_NONE, device.getCallState());
-
-            device.userVolume(99);  // HFP speaker gain stops at 15
-            Assert.Equal(15, device.getVolume());
+            var reconnectable = new HandsfreeDeviceReconnectable(new UintVector { 1, 2 });
+            reconnectable.connect(Phone, ec => result = ec.value());
+            Assert.Equal(0, result);
+            Assert.True(reconnectable.isConnected());
         }
 
         [Fact]

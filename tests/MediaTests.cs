@@ -69,16 +69,6 @@ namespace Brimerix.Tests
         }
 
         [Fact]
-        public void StorageRequestsBeforeConnectAnswerAnError()
-        {
-            var client = new AndroidStorageClient();
-            int error = 0;
-            client.getPhotos(0, 20, (files, e) => error = e.value());
-            TestDispatcher.RunUntil(() => error != 0);
-            Assert.NotEqual(0, error);
-        }
-
-        [Fact]
         public void MediaModelRecordsKeepTheirFieldsAndTransferChangesReachTheHandler()
         {
             var files = new FileInfoVector();

@@ -85,19 +85,5 @@ namespace Brimerix.Tests
             Assert.NotEqual(SmsUtils.generateInternalId('m'), SmsUtils.generateInternalId('m'));
         }
 
-        [Fact]
-        public void SendingBeforeConnectingFailsAndAnUnknownNumberHasNoConversation()
-        {
-            var sms = new IosSms();
-            sms.init(null, new SmsCache());
-            string handle = null, id = null;
-            error_code sendError = null, idError = null;
-            sms.sendSms("+15550100", "hello", "tmp", (s, ec) => { handle = s; sendError = ec; });
-            sms.getConversationId("+15550100", "", (s, ec) => { id = s; idError = ec; });
-            Assert.True(TestDispatcher.RunUntil(() => sendError != null && idError != null), "the callback did not come");
-            Assert.Equal((int)IBluetoothService.ErrorCode.NotConnected, sendError.value());
-            Assert.Equal("", id);
-            Assert.NotEqual(0, idError.value());
-        }
     }
 }

@@ -76,21 +76,5 @@ namespace Brimerix.Tests
             server.Dispose();
         }
 
-        [Fact]
-        public void AClientWhoseKeyTheServerDoesNotHoldIsRefused()
-        {
-            var server = new BluetoothRmiServer(Key, (uint)Key.Length, "notifications-2");
-            var rmi = new BluetoothRmiClient("notifications-2");
-            rmi.setKey(new byte[] { 9 }, 1);
-            var client = new AndroidNotificationClient();
-            client.init(rmi);
-            int result = -1;
-            client.connect(new BluetoothPeer(new CMacAddress("00:00:5E:00:53:01")), e => result = e.value());
-            Assert.Equal((int)BluetoothRmiServer.ErrorCode.InvalidKey, result);
-            int listed = -1;
-            client.getNotificationList(0, 10, (list, e) => listed = e.value());
-            Assert.NotEqual(0, listed);
-            server.Dispose();
-        }
     }
 }

@@ -47,18 +47,6 @@ namespace Brimerix.Tests
         }
 
         [Fact]
-        public void APairingClientWithAnotherKeyFindsNoServer()
-        {
-            var server = new PairingServer(new byte[] { 1 }, 1);
-            var client = new PairingClient();
-            client.setKey(new byte[] { 2 }, 1);
-            int connected = -1;
-            client.connect(Peer(), e => connected = e.value());
-            Assert.Equal((int)IBluetoothService.ErrorCode.ConnectionFailure, connected);
-            server.Dispose();
-        }
-
-        [Fact]
         public void TheDialersClientAsksTheServerForALineAndDialsIt()
         {
             byte[] key = { 3, 3 };

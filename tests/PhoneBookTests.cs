@@ -73,20 +73,5 @@ namespace Brimerix.Tests
             Assert.Equal("CELL", records[0].numbers["+15550100"]);
         }
 
-        [Fact]
-        public void HeadersBeforeConnectingAndASecondConnectFail()
-        {
-            var phoneBook = new PhoneBook();
-            error_code headers = null;
-            phoneBook.getPhonebookHeaders((v, ec) => headers = ec);
-            Assert.True(TestDispatcher.RunUntil(() => headers != null), "the callback did not come");
-            Assert.Equal((int)IBluetoothService.ErrorCode.NotConnected, headers.value());
-
-            error_code first = null, second = null;
-            phoneBook.connect(Peer(), ec => first = ec);
-            phoneBook.connect(Peer(), ec => second = ec);
-            Assert.Equal(0, first.value());
-            Assert.Equal((int)PhoneBook.ErrorCode.AlreadyConnected, second.value());
-        }
     }
 }

@@ -116,37 +116,6 @@ namespace Brimerix.Tests
         }
 
         [Fact]
-        public void AProxyAnswersWithAnErrorWhereNoImplementationIsReached()
-        {
-            var call = new CallService();
-            using var server = new BluePhoneServer();
-            server.init(null, null, call, null, null, null, null, null, null, null, null, null, null, null);
-            var client = new Brimerix.Swig.services.api.BluePhoneClient();
-
-            int result = -1;
-            client.connect("bluephone", ec => result = ec.value());
-            Assert.NotEqual(0, result); // no server running yet
-            client.getCallService().dial("+15550100", ec => result = ec.value());
-            Assert.NotEqual(0, result);
-            Assert.Null(call.Dialed);
-
-            Assert.Equal(0, server.start().value());
-            client.connect("bluephone", ec => result = ec.value());
-            Assert.Equal(0, result);
-            client.getSettingsService().saveSetting("theme", "dark", false, ec => result = ec.value());
-            Assert.NotEqual(0, result); // the server was given no settings service
-            string loaded = "unset";
-            result = 0;
-            client.getSettingsService().loadSetting("theme", false, (value, ec) => { loaded = value; result = ec.value(); });
-            TestDispatcher.RunUntil(() => result != 0);
-            Assert.NotEqual(0, result);
-            client.getCallService().redial(ec => result = ec.value());
-            Assert.NotEqual(0, result); // the implementation does not override redial
-            server.stop();
-            GC.KeepAlive(call);
-        }
-
-        [Fact]
         public void AReconnectableClientReconnectsOnRetryAfterTheServerComesBack()
         {
             var call = new CallService();

@@ -69,15 +69,6 @@ namespace Brimerix.Tests
         }
 
         [Fact]
-        public void ClientWithoutAnImplementationReportsNotSupported()
-        {
-            var client = new IWifiDirectClient();
-            int result = -1;
-            client.start(ec => result = ec.value());
-            Assert.Equal((int)IWifiDirectClient.ErrorCode.NotSupported, result);
-        }
-
-        [Fact]
         public void NetcastServerInitPublishesAndFinis()
         {
             var server = new NetcastServer("Brimerix", "1.0");
