@@ -30,8 +30,11 @@ namespace Brimerix.Tests
 
             int heard = -1;
             var client = new Brimerix.Swig.services.api.BluePhoneClient();
-            client.onDisconnected.connect(e => heard = e.value());
+            var slot = client.onDisconnected.connect(e => heard = e.value());
             client.onDisconnected.call(ec);
+            Assert.Equal(5, heard);
+            slot.disconnect();
+            client.onDisconnected.call(new error_code(6, Common.GlobalCategory));
             Assert.Equal(5, heard);
         }
 

@@ -74,13 +74,6 @@ static void connect_to(Handsfree* h, void* peer, Callback* callback) {
   complete(callback, 0);
 }
 
-static void disconnect_from(Handsfree* h, Callback* callback) {
-  if (!h->connected()) return complete(callback, NotConnected);
-  h->setCallState(CALLSTATE_NONE);
-  h->setConnectionState(CONNECTIONSTATE_NONE);
-  complete(callback, 0);
-}
-
 // ---- handles ----
 static void* upcast(HfHandle* h) { return new HfHandle(*h); }
 static void* service_upcast(HfHandle* h) {
@@ -145,11 +138,7 @@ STATE_SIGNAL(SignalCallStateCallback)
 CORE_API void FN(hflib, HandsfreeDevicePublic_connect)(HfHandle* h, void* peer, Callback* callback) {
   connect_to(h->get(), peer, callback);
 }
-CORE_API void FN(hflib, HandsfreeDevicePublic_disconnect)(HfHandle* h, Callback* callback) {
-  disconnect_from(h->get(), callback);
-}
 CORE_API BOOL FN(hflib, HandsfreeDevicePublic_isConnected)(HfHandle* h) { return (*h)->connected(); }
-CORE_API int FN(hflib, HandsfreeDevicePublic_getConnectionState)(HfHandle* h) { return (*h)->connectionState; }
 CORE_API char* FN(hflib, HandsfreeDevicePublic_getAddress)(HfHandle* h) {
   unsigned long long a = (*h)->peer;
   if (!(*h)->hasPeer) return ret_str("");
@@ -163,14 +152,6 @@ CORE_API char* FN(hflib, HandsfreeDevicePublic_getAddress)(HfHandle* h) {
 // again on retryConnect.
 CORE_API void FN(hflib, HandsfreeDeviceReconnectable_connect)(HfHandle* h, void* peer, Callback* callback) {
   connect_to(h->get(), peer, callback);
-}
-CORE_API void FN(hflib, HandsfreeDeviceReconnectable_disconnect)(HfHandle* h, Callback* callback) {
-  disconnect_from(h->get(), callback);
-  (*h)->hasPeer = false;
-}
-CORE_API void FN(hflib, HandsfreeDeviceReconnectable_retryConnect)(HfHandle* h) {
-  Handsfree* d = h->get();
-  if (d->hasPeer && !d->connected()) d->setConnectionState(CONNECTIONSTATE_CONNECTED);
 }
 
 // ---- calls: dial needs a connected, idle device and a number; otherwise onDialError fires ----
@@ -233,10 +214,6 @@ struct CallsInfo {
   CORE_API ARG FN(hflib, T##_##field##_get)(Type* o) { return o->field; }
 
 CORE_API void* FN(hflib, new_CallInfo__SWIG_0)() { return new CallInfo(); }
-CORE_API void* FN(hflib, new_CallInfo__SWIG_1)(CallInfo* o) {
-  if (!o) { raise_argument("other is null", "other"); return nullptr; }
-  return new CallInfo(*o);
-}
 CORE_API void FN(hflib, delete_CallInfo)(CallInfo* c) { delete c; }
 FIELD(CallInfo, CallInfo, id, int)
 FIELD(CallInfo, CallInfo, status, int)
@@ -251,17 +228,8 @@ CORE_API void FN(hflib, CallInfo_contact_set)(CallInfo* c, ContactData* contact)
 CORE_API void* FN(hflib, CallInfo_contact_get)(CallInfo* c) { return c->contact ? new ContactData(*c->contact) : nullptr; }
 
 MAP_TYPE(hflib, CallsInfoMap, int, int, AS_IS, AS_IS, CallInfo, CallInfo*, COPY_OF, NEW_COPY)
-CORE_API void* FN(hflib, CallsInfoMap_getKeys)(CallsInfoMap_t* m) {
-  auto* keys = new std::vector<int>();  // common IntVector
-  for (auto& e : *m) keys->push_back(e.first);
-  return keys;
-}
 
 CORE_API void* FN(hflib, new_CallsInfo__SWIG_0)() { return new CallsInfo(); }
-CORE_API void* FN(hflib, new_CallsInfo__SWIG_1)(CallsInfo* o) {
-  if (!o) { raise_argument("other is null", "other"); return nullptr; }
-  return new CallsInfo(*o);
-}
 CORE_API void FN(hflib, delete_CallsInfo)(CallsInfo* c) { delete c; }
 CORE_API void FN(hflib, CallsInfo_calls_set)(CallsInfo* c, CallsInfoMap_t* calls) {
   if (!calls) { raise_argument("calls is null", "calls"); return; }

@@ -95,12 +95,6 @@ void connect_client(const ClientPtr& c, const char* endpoint, Callback* cb) {
   if (cb) cb->call(&ec);
 }
 
-void disconnect(ClientState* c, Callback* cb) {
-  ErrorCode ec{0, &services_category};
-  disconnect_client(c, &ec);
-  if (cb) cb->call(&ec);
-}
-
 void stop_server(ServerState* s) {
   running.erase(std::remove(running.begin(), running.end(), s), running.end());
   s->started = false;
@@ -132,7 +126,6 @@ void events_set(Service* s, EventsPtr* e) { s->events = e ? *e : nullptr; }
 
 // ---- BluePhoneServer ----
 CORE_API void* API(new_BluePhoneServer__SWIG_0)() { return new ServerState(); }
-CORE_API void* API(new_BluePhoneServer__SWIG_1)(BOOL) { return new ServerState(); }
 CORE_API void API(delete_BluePhoneServer)(ServerState* s) { stop_server(s); delete s; }
 CORE_API void API(BluePhoneServer_init)(ServerState* s, Service* a0, Service* a1, Service* a2, Service* a3, Service* a4, Service* a5, Service* a6,
                                         Service* a7, Service* a8, Service* a9, Service* a10, Service* a11, Service* a12, Service* a13) {
@@ -152,9 +145,6 @@ CORE_API void* API(BluePhoneServer_stop)(ServerState* s) {
   s->onServerStopped.call(&ok);
   return new_error(0, &services_category);
 }
-CORE_API void API(BluePhoneServer_teardown)(ServerState* s) { stop_server(s); }
-CORE_API void* API(BluePhoneServer_onProcessingError_get)(ServerState* s) { return &s->onProcessingError; }
-CORE_API void* API(BluePhoneServer_onServerStopped_get)(ServerState* s) { return &s->onServerStopped; }
 
 // ---- BluePhoneClient ----
 CORE_API void* API(new_BluePhoneClient)() { return new ClientPtr(std::make_shared<ClientState>()); }
@@ -163,8 +153,6 @@ CORE_API void API(delete_BluePhoneClient)(ClientPtr* c) {
   delete c;
 }
 CORE_API void API(BluePhoneClient_connect)(ClientPtr* c, const char* endpoint, Callback* cb) { connect_client(*c, endpoint, cb); }
-CORE_API void API(BluePhoneClient_disconnect)(ClientPtr* c, Callback* cb) { disconnect(c->get(), cb); }
-CORE_API void API(BluePhoneClient_forceDisconnect)(ClientPtr* c) { disconnect(c->get(), nullptr); }
 CORE_API void* API(BluePhoneClient_onConnected_get)(ClientPtr* c) { return &(*c)->onConnected; }
 CORE_API void* API(BluePhoneClient_onDisconnected_get)(ClientPtr* c) { return &(*c)->onDisconnected; }
 CORE_API void* API(BluePhoneClient_getCallService)(ClientPtr* c) { return new_proxy(c, CALL); }
@@ -183,8 +171,6 @@ CORE_API void API(delete_BluePhoneClientReconnectable)(ReconnectablePtr* r) {
   delete r;
 }
 CORE_API void API(BluePhoneClientReconnectable_connect)(ReconnectablePtr* r, const char* endpoint, Callback* cb) { connect_client(*r, endpoint, cb); }
-CORE_API void API(BluePhoneClientReconnectable_disconnect)(ReconnectablePtr* r, Callback* cb) { disconnect(r->get(), cb); }
-CORE_API void API(BluePhoneClientReconnectable_forceDisconnect)(ReconnectablePtr* r) { disconnect(r->get(), nullptr); }
 CORE_API void API(BluePhoneClientReconnectable_retryConnect)(ReconnectablePtr* r) {
   if (!(*r)->server && !(*r)->endpoint.empty()) connect_client(*r, (*r)->endpoint.c_str(), nullptr);
 }
@@ -212,9 +198,6 @@ EVENT(ICallService, onIsTranscribingChanged, 4)
 EVENT(ICallService, onIsRecordingChanged, 5)
 EVENT(ICallService, onTextTranscribed, 6)
 CORE_API void API(ICallService_dial)(Service* s, const char* number, Callback* cb) { forward(s, 1, cb, fail_ec, number); }
-CORE_API void API(ICallService_redial)(Service* s, Callback* cb) { forward(s, 2, cb, fail_ec); }
-CORE_API void API(ICallService_answer)(Service* s, int callId, Callback* cb) { forward(s, 3, cb, fail_ec, callId); }
-CORE_API void API(ICallService_dropCall)(Service* s, int callId, Callback* cb) { forward(s, 4, cb, fail_ec, callId); }
 CORE_API void API(ICallService_isMuted)(Service* s, Callback* cb) { forward(s, 8, cb, fail_bool); }
 CORE_API void API(ICallService_toggleMute)(Service* s, Callback* cb) { forward(s, 9, cb, fail_ec); }
 
@@ -243,5 +226,3 @@ CORE_API void API(ISmsService_sendMessage)(Service* s, int type, const char* con
   auto* copy = impl && impl->dir.slots[7] ? new std::vector<std::string>(numbers ? *numbers : std::vector<std::string>()) : nullptr;
   forward(s, 7, cb, fail_ec, type, conversationId, copy, wtext.c_str(), wname.c_str());
 }
-CORE_API void API(ISmsService_getDeliveryReportEnabled)(Service* s, Callback* cb) { forward(s, 9, cb, fail_bool); }
-CORE_API void API(ISmsService_setDeliveryReportEnabled)(Service* s, BOOL enabled, Callback* cb) { forward(s, 10, cb, fail_ec, enabled); }
