@@ -19,6 +19,17 @@ namespace Brimerix.Tests
             Assert.Equal(2, strings.Count);
             Assert.Equal("second", strings[1]);
 
+            var words = new WStringVector { "Zoë" };
+            var bytes = new ByteVector { 1, 255 };
+            var ids = new UintVector { 4000000000 };
+            Assert.Equal("Zoë", words[0]);
+            Assert.Equal(255, bytes[1]);
+            Assert.Equal(4000000000u, ids[0]);
+            var names = new MapStringWString();
+            names.Add("first", "Zoë");
+            Assert.Equal("Zoë", names["first"]);
+            Assert.Equal(new[] { "first" }, names.Keys);
+
             var store = new KVStore();
             store.set("device", "phone");
             Assert.Equal("phone", store.get("device"));

@@ -85,10 +85,6 @@ CORE_API void FN(bluetooth, SignalPeerListUpdateCallback_call)(PeerListSignal* s
 #define PEER_SIGNAL(S, PARAMS, COPIED_ARGS)                                                                    \
   CORE_API void FN(bluetooth, delete_##S)(Signal*) {} /* a member of its manager */                             \
   CORE_API void* FN(bluetooth, S##_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }          \
-  CORE_API void* FN(bluetooth, S##_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); }     \
-  CORE_API void FN(bluetooth, S##_disconnect_all_slots)(Signal* s) { s->slots.clear(); }                        \
-  CORE_API BOOL FN(bluetooth, S##_empty)(Signal* s) { return s->slots.empty(); }                                \
-  CORE_API unsigned FN(bluetooth, S##_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }               \
   CORE_API void FN(bluetooth, S##_call)(Signal* s STRIP PARAMS) {                                               \
     auto copy = s->slots;                                                                                       \
     for (auto& slot : copy) slot->call(STRIP COPIED_ARGS);                                                      \

@@ -54,9 +54,7 @@ VECTOR_OF_WSTRINGS(common, WStringVector)
 VECTOR_OF_VALUES(common, ByteVector, unsigned char)
 VECTOR_OF_VALUES(common, UintVector, unsigned)
 VECTOR_OF_VALUES(common, IntVector, int)
-MAP_TYPE(common, MapStringString, std::string, const char*, str, ret_str, std::string, const char*, str, ret_str)
 MAP_TYPE(common, MapStringWString, std::string, const char*, str, ret_str, std::u16string, const char16_t*, wstr, ret_wstr)
-MAP_TYPE(common, MapWstringWstring, std::u16string, const char16_t*, wstr, ret_wstr, std::u16string, const char16_t*, wstr, ret_wstr)
 MAP_TYPE(common, MapUintWString, unsigned, unsigned, AS_IS, AS_IS, std::u16string, const char16_t*, wstr, ret_wstr)
 
 // ---- CMacAddress: six bytes, written as XX:XX:XX:XX:XX:XX ----

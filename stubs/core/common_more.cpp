@@ -21,10 +21,7 @@ SIGNAL_TYPE(common, SignalTwoStringCallback, (, const char* a0, const char* a1),
 #define CALLBACK_OWNING_EC(X, T)                                                                   \
   CORE_API void* FN(common, new_##X##Impl)() { return new Director(); }                             \
   CORE_API void FN(common, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
-  CORE_API void FN(common, X##Impl_pin)(Director*) {}                                              \
-  CORE_API BOOL FN(common, X##Impl_unpin)(Director*) { return 0; }                                  \
   CORE_API void FN(common, delete_##X##Impl)(Director* d) { delete d; }                             \
-  CORE_API void* FN(common, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }            \
   CORE_API void* FN(common, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }             \
   CORE_API void FN(common, X##_call)(Callback* c, T a0, ErrorCode* e) { c->call(a0, e ? new ErrorCode(*e) : new_error()); } \
   CORE_API void FN(common, delete_##X)(Callback* c) { delete c; }

@@ -270,20 +270,12 @@ CALLBACK_TYPE(servicesffacade, AndroidNotificationDataFlatCallback, (, void* a0)
 #define CALLBACK_OWNING_REPLY(X, PARAMS, ARGS)                                                     \
   CORE_API void* FAC(new_##X##Impl)() { return new Director(); }                                    \
   CORE_API void FAC(X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
-  CORE_API void FAC(X##Impl_pin)(Director*) {}                                                     \
-  CORE_API BOOL FAC(X##Impl_unpin)(Director*) { return 0; }                                         \
   CORE_API void FAC(delete_##X##Impl)(Director* d) { delete d; }                                    \
-  CORE_API void* FAC(new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }                   \
   CORE_API void* FAC(new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }                    \
   CORE_API void FAC(X##_call)(Callback* c STRIP PARAMS, Callback* reply) { c->call(DROP1(_ STRIP ARGS, reply ? new Callback(*reply) : (Callback*)nullptr)); } \
   CORE_API void FAC(delete_##X)(Callback* c) { delete c; }                                          \
-  CORE_API void* FAC(new_Signal##X)() { return new Signal(); }                                      \
   CORE_API void FAC(delete_Signal##X)(Signal* s) { delete s; }                                      \
   CORE_API void* FAC(Signal##X##_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); } \
-  CORE_API void* FAC(Signal##X##_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); } \
-  CORE_API void FAC(Signal##X##_disconnect_all_slots)(Signal* s) { s->slots.clear(); }              \
-  CORE_API BOOL FAC(Signal##X##_empty)(Signal* s) { return s->slots.empty(); }                      \
-  CORE_API unsigned FAC(Signal##X##_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }     \
   CORE_API void FAC(Signal##X##_call)(Signal* s STRIP PARAMS, Callback* reply) {                    \
     auto slots = s->slots;                                                                          \
     for (auto& slot : slots) slot->call(DROP1(_ STRIP ARGS, reply ? new Callback(*reply) : (Callback*)nullptr)); \

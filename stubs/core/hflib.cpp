@@ -123,10 +123,6 @@ CALLBACK_TYPE(hflib, CallStateCallback, (, int a0), (, a0))
 #define STATE_SIGNAL(S)                                                                                    \
   CORE_API void FN(hflib, delete_##S)(StateSignal*) {} /* a member of its device */                        \
   CORE_API void* FN(hflib, S##_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }          \
-  CORE_API void* FN(hflib, S##_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); }     \
-  CORE_API void FN(hflib, S##_disconnect_all_slots)(Signal* s) { s->slots.clear(); }                        \
-  CORE_API BOOL FN(hflib, S##_empty)(Signal* s) { return s->slots.empty(); }                                \
-  CORE_API unsigned FN(hflib, S##_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }               \
   CORE_API void FN(hflib, S##_call)(StateSignal* s, int state) {                                            \
     if (s->state) *s->state = state;                                                                        \
     s->call(state);                                                                                         \

@@ -28,7 +28,7 @@ WSTR_FIELD(FileInfo, bucket)
 WSTR_FIELD(FileInfo, thumbnailPath)
 WSTR_FIELD(FileInfo, path)
 // Elements are values; each read hands the managed side its own copy (its wrapper owns it).
-VECTOR_TYPE(media_model, FileInfoVector, FileInfo, FileInfo*, COPY_OF, NEW_COPY, NEW_COPY)
+VECTOR_TYPE(media_model, FileInfoVector, FileInfo, FileInfo*, COPY_OF, NEW_COPY)
 
 // ---- TransferInfo: a file transfer's state ----
 struct TransferInfo {
@@ -50,7 +50,7 @@ CORE_API void FN(media_model, TransferInfo_status_set)(TransferInfo* t, ErrorCod
 }
 // The status stays the record's own: the managed wrapper does not own it.
 CORE_API void* FN(media_model, TransferInfo_status_get)(TransferInfo* t) { return &t->status; }
-VECTOR_TYPE(media_model, TransferInfoVector, TransferInfo, TransferInfo*, COPY_OF, NEW_COPY, NEW_COPY)
+VECTOR_TYPE(media_model, TransferInfoVector, TransferInfo, TransferInfo*, COPY_OF, NEW_COPY)
 
 // ---- TransferChangedEvent(Impl): the handler owns the record it gets, so each call hands it a copy ----
 CORE_API void* FN(media_model, new_TransferChangedEventImpl)() { return new Director(); }

@@ -144,16 +144,13 @@ CONVERSATION_TEXT(id)
 CONVERSATION_TEXT(lastActivity)
 CONVERSATION_TEXT(readStatus)
 CONVERSATION_TEXT(summary)
-VECTOR_TYPE(obex, SmsConversationVector, SmsConversationData, SmsConversationData*, COPY_OF, NEW_COPY, ADDRESS)
+VECTOR_TYPE(obex, SmsConversationVector, SmsConversationData, SmsConversationData*, COPY_OF, ADDRESS)
 
 // ---- obex callbacks (SmsMessagesCallback's director does not own the vector or the error code) ----
 #define OBEX_CALLBACK(X)                                                                                    \
   CORE_API void* FN(obex, new_##X##Impl)() { return new Director(); }                                        \
   CORE_API void FN(obex, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
-  CORE_API void FN(obex, X##Impl_pin)(Director*) {}                                                          \
-  CORE_API BOOL FN(obex, X##Impl_unpin)(Director*) { return 0; }                                             \
   CORE_API void FN(obex, delete_##X##Impl)(Director* d) { delete d; }                                        \
-  CORE_API void* FN(obex, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }                       \
   CORE_API void* FN(obex, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }                        \
   CORE_API void FN(obex, delete_##X)(Callback* c) { delete c; }
 OBEX_CALLBACK(SmsMessagesCallback)

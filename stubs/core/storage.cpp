@@ -51,9 +51,9 @@ FILE_STR(DocumentFileInfo, mimeType)
 // The lists: each element read is a new handle to the same file.
 #define FILE_PTR_IN(x) (*(x))
 #define FILE_PTR_OUT(t) (new FilePtr(t))
-VECTOR_TYPE(services, PhotoFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT, FILE_PTR_OUT)
-VECTOR_TYPE(services, VideoFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT, FILE_PTR_OUT)
-VECTOR_TYPE(services, DocumentFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT, FILE_PTR_OUT)
+VECTOR_TYPE(services, PhotoFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT)
+VECTOR_TYPE(services, VideoFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT)
+VECTOR_TYPE(services, DocumentFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT)
 typedef std::vector<FilePtr> FileList;
 CORE_API void FN(services, delete_AudioFileInfoVector)(FileList* v) { delete v; }
 
@@ -61,10 +61,7 @@ CORE_API void FN(services, delete_AudioFileInfoVector)(FileList* v) { delete v; 
 #define LIST_CALLBACK(X)                                                                               \
   CORE_API void* FN(services, new_##X##Impl)() { return new Director(); }                              \
   CORE_API void FN(services, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
-  CORE_API void FN(services, X##Impl_pin)(Director*) {}                                                \
-  CORE_API BOOL FN(services, X##Impl_unpin)(Director*) { return 0; }                                    \
   CORE_API void FN(services, delete_##X##Impl)(Director* d) { delete d; }                               \
-  CORE_API void* FN(services, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }              \
   CORE_API void* FN(services, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }               \
   CORE_API void FN(services, X##_call)(Callback* c, FileList* v, ErrorCode* e) {                        \
     c->call(v ? new FileList(*v) : new FileList(), e ? new ErrorCode(*e) : new_error());                \

@@ -40,18 +40,15 @@ CORE_API void* FN(utils, PhoneNumberMap_getKeys)(PhoneNumbers* m) {
 }
 
 // ---- vectors: an element read by index is handed over as the reader's own copy (the wrappers own it) ----
-VECTOR_TYPE(utils, ContactVector, ContactData, ContactData*, COPY_OF, NEW_COPY, NEW_COPY)
-VECTOR_TYPE(utils, ContactEntryVector, ContactEntryData, ContactEntryData*, COPY_OF, NEW_COPY, NEW_COPY)
-VECTOR_TYPE(utils, CallHistoryRecordVector, CallHistoryData, CallHistoryData*, COPY_OF, NEW_COPY, NEW_COPY)
+VECTOR_TYPE(utils, ContactVector, ContactData, ContactData*, COPY_OF, NEW_COPY)
+VECTOR_TYPE(utils, ContactEntryVector, ContactEntryData, ContactEntryData*, COPY_OF, NEW_COPY)
+VECTOR_TYPE(utils, CallHistoryRecordVector, CallHistoryData, CallHistoryData*, COPY_OF, NEW_COPY)
 
 // ---- callbacks: the managed side owns what a call hands it (contact, vector, error code) ----
 #define CALLBACK_BASE(X)                                                                                    \
   CORE_API void* FN(utils, new_##X##Impl)() { return new Director(); }                                       \
   CORE_API void FN(utils, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
-  CORE_API void FN(utils, X##Impl_pin)(Director*) {}                                                         \
-  CORE_API BOOL FN(utils, X##Impl_unpin)(Director*) { return 0; }                                            \
   CORE_API void FN(utils, delete_##X##Impl)(Director* d) { delete d; }                                       \
-  CORE_API void* FN(utils, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }                      \
   CORE_API void* FN(utils, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }                       \
   CORE_API void FN(utils, delete_##X)(Callback* c) { delete c; }
 
