@@ -86,6 +86,7 @@ namespace Brimerix.Tests
             // The size is the phone's: it comes through the signal, as the source raises it.
             sink.onResize.call(360, 640);
             sink.stopBeaming(ec => result = ec.value());
+            Assert.True(TestDispatcher.RunUntil(() => states.Count == 3 && sizes.Count == 1));
             Assert.Equal(new[] { SinkClient.STATE_READY, SinkClient.STATE_CONNECTED, SinkClient.STATE_READY }, states);
             Assert.Equal(new[] { "360x640" }, sizes);
 
@@ -120,6 +121,7 @@ namespace Brimerix.Tests
             Assert.Equal((int)IBluetoothService.ErrorCode.ConnectionFailure, result);
 
             server.stop(Done(ec => result = ec.value()));
+            Assert.True(TestDispatcher.RunUntil(() => dropped != -1));
             Assert.Equal((int)LinkServer.ErrorCode.RmiDisocnnected, dropped);
             Assert.Equal(0, client.getServerPort());
         }

@@ -38,29 +38,6 @@ CORE_API void FN(avstack, IMediaBuffer_director_connect)(BufferPtr* h, void* d0,
   (*h)->director.connect({d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16, d17, d18});
 }
 
-// copy / soft_copy: a managed override answers with its own buffer's handle, which the caller gets as a new handle.
-static void* copy_of(MediaBuffer* b, MediaBuffer::Slot slot, bool explicitly, int argc, unsigned char t, unsigned long long ts) {
-  if (!explicitly && b->overridden(slot)) {
-    void* h = argc == 2 ? b->director.call<void*>(slot, t, ts) : argc == 1 ? b->director.call<void*>(slot, t) : b->director.call<void*>(slot);
-    return h ? buffer_handle(buffer_of(h)) : nullptr;
-  }
-  if (argc < 2) ts = b->getTimestamp();
-  if (argc < 1) t = b->getType();
-  return buffer_handle(b->ownCopy(t, ts));
-}
-#define BUFFER_COPY(name, slot, explicitly)                                                                             \
-  CORE_API void* FN(avstack, IMediaBuffer_##name##__SWIG_0)(void* h, unsigned char t, unsigned long long ts) {          \
-    return copy_of(B(h), MediaBuffer::slot##_TT, explicitly, 2, t, ts);                                                 \
-  }                                                                                                                     \
-  CORE_API void* FN(avstack, IMediaBuffer_##name##__SWIG_1)(void* h, unsigned char t) {                                 \
-    return copy_of(B(h), MediaBuffer::slot##_T, explicitly, 1, t, 0);                                                   \
-  }                                                                                                                     \
-  CORE_API void* FN(avstack, IMediaBuffer_##name##__SWIG_2)(void* h) { return copy_of(B(h), MediaBuffer::slot, explicitly, 0, 0, 0); }
-BUFFER_COPY(copy, COPY, false)
-BUFFER_COPY(copySwigExplicitIMediaBuffer, COPY, true)
-BUFFER_COPY(soft_copy, SOFT_COPY, false)
-BUFFER_COPY(soft_copySwigExplicitIMediaBuffer, SOFT_COPY, true)
-
 CORE_API unsigned char FN(avstack, IMediaBuffer_getType)(void* h) { return B(h)->getType(); }
 CORE_API unsigned char FN(avstack, IMediaBuffer_getTypeSwigExplicitIMediaBuffer)(void* h) { return B(h)->ownType(); }
 CORE_API unsigned FN(avstack, IMediaBuffer_getSize)(void* h) { return B(h)->getSize(); }
@@ -133,9 +110,6 @@ CORE_API void FN(avstack, delete_AudioFormat)(AudioFormat* f) { delete f; }
 #define FIELD(ns, Class, T, field, ARG)                                                     \
   CORE_API void FN(ns, Class##_##field##_set)(Class* o, ARG v) { o->field = v; }            \
   CORE_API ARG FN(ns, Class##_##field##_get)(Class* o) { return o->field; }
-FIELD(avstack, AudioFormat, unsigned, samplingRate, unsigned)
-FIELD(avstack, AudioFormat, unsigned, codec, unsigned)
-FIELD(avstack, AudioFormat, unsigned, bps, unsigned)
 FIELD(avstack, AudioFormat, unsigned, channels, unsigned)
 
 struct VideoFormat { unsigned width = 0, height = 0, fps = 0, bps = 0, flags = 0, codec = 0; };
@@ -144,12 +118,6 @@ static VideoFormat* video_format(unsigned w, unsigned h, unsigned fps, unsigned 
 }
 CORE_API void* FN(avstack, new_VideoFormat__SWIG_3)(unsigned w, unsigned h, unsigned f, unsigned b) { return video_format(w, h, f, b, 0, 0); }
 CORE_API void FN(avstack, delete_VideoFormat)(VideoFormat* f) { delete f; }
-FIELD(avstack, VideoFormat, unsigned, width, unsigned)
-FIELD(avstack, VideoFormat, unsigned, height, unsigned)
-FIELD(avstack, VideoFormat, unsigned, fps, unsigned)
-FIELD(avstack, VideoFormat, unsigned, bps, unsigned)
-FIELD(avstack, VideoFormat, unsigned, codec, unsigned)
-FIELD(avstack, VideoFormat, unsigned, flags, unsigned)
 // Two formats match when their picture (size, rate, codec and flags) is the same; the bit rate may differ.
 CORE_API BOOL FN(avstack, VideoFormat_compareFormat)(VideoFormat* a, VideoFormat* b) {
   if (!b) { raise_argument("other is null", "other"); return 0; }
@@ -202,9 +170,6 @@ CORE_API void FN(avstack, delete_IBandwidthManager)(BandwidthPtr* h) { delete h;
   CORE_API T FN(avstack, IBandwidthManager_get##Name##SwigExplicitIBandwidthManager)(void* h) { return W(h)->field; }
 BW_ACCESS(Mode, int, mode)
 BW_ACCESS(TargetBps, unsigned, targetBps)
-BW_ACCESS(RegularBandwidthRecoveryFactor, float, regularRecovery)
-BW_ACCESS(PostScanBandwidthRecoveryFactor, float, postScanRecovery)
-BW_ACCESS(PostScanBandwidthRecoveryTime, int, postScanRecoveryTime)
 CORE_API void FN(avstack, delete_IBandwidthManager_FECConfig)(FECConfig* c) { delete c; }
 
 // ---- AVSourceManager ----
@@ -292,12 +257,6 @@ CORE_API void* FN(avstack, AVSourceManager_Configuration_SWIGUpcast)(SourceConfi
 #define CONFIG_BOOL(field)                                                                                               \
   CORE_API void FN(avstack, AVSourceManager_Configuration_##field##_set)(SourceConfiguration* c, BOOL v) { c->field = v; } \
   CORE_API BOOL FN(avstack, AVSourceManager_Configuration_##field##_get)(SourceConfiguration* c) { return c->field; }
-CONFIG_BOOL(multicast)
-CONFIG_BOOL(multiunicast)
-CONFIG_BOOL(rsFec)
-CONFIG_BOOL(fubu)
-CONFIG_BOOL(uibc)
-CONFIG_BOOL(streamEncryptionEnabled)
 CORE_API char* FN(avstack, AVSourceManager_Configuration_videoPipelineType_get)(SourceConfiguration* c) { return ret_str(c->videoPipelineType); }
 
 }  // namespace avstack_stub

@@ -51,8 +51,6 @@ CORE_API void FN(connectivity, delete_IConnectivityRmiService_AppInfo)(ConnAppIn
   CORE_API char* FN(connectivity, IConnectivityRmiService_AppInfo_##f##_get)(ConnAppInfo* a) { return ret_str(a->f); }
 APPINFO_FIELD(appVersion)
 APPINFO_FIELD(osVersion)
-APPINFO_FIELD(hardware)
-APPINFO_FIELD(manufacturer)
 APPINFO_FIELD(model)
 
 // ---- callbacks and signals of this module ----
@@ -313,8 +311,6 @@ CORE_API void FN(connectivity, delete_SinkClientReconnectable)(Handle<ConnSink>*
 
 #define SINK_SIGNAL(name) CORE_API void* FN(connectivity, SinkClient_##name##_get)(Handle<ConnSink>* h) { return &(*h)->name; }
 SINK_SIGNAL(onState) SINK_SIGNAL(onBeamingDisconnected) SINK_SIGNAL(onResize) SINK_SIGNAL(onChannelMismatch)
-SINK_SIGNAL(onBeamingPermissionGranted) SINK_SIGNAL(onBeamingError) SINK_SIGNAL(onHidSdpRefresh)
-SINK_SIGNAL(onSessionConnected) SINK_SIGNAL(onSessionDisconnected) SINK_SIGNAL(onHidWarning)
 
 static void sink_init(Handle<ConnSink>* h, Handle<ConnLinkClient>* link, bool fast, bool refresh) {
   if (!link) { raise_argument("linkClient is null", "linkClient"); return; }

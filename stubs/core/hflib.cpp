@@ -112,11 +112,6 @@ HF_SIGNAL(onVolume)
 HF_SIGNAL(onMute)
 HF_SIGNAL(onRecording)
 HF_SIGNAL(onTranscribing)
-HF_SIGNAL(onInBandRingTone)
-HF_SIGNAL(onBtHeadsetPluggedIn)
-HF_SIGNAL(onResponsive)
-HF_SIGNAL(onUserHangup)
-HF_SIGNAL(onDialError)
 
 CALLBACK_TYPE(hflib, ConnectionStateCallback, (, int a0), (, a0))
 CALLBACK_TYPE(hflib, CallStateCallback, (, int a0), (, a0))
@@ -214,7 +209,6 @@ CORE_API void FN(hflib, delete_CallInfo)(CallInfo* c) { delete c; }
 FIELD(CallInfo, CallInfo, id, int)
 FIELD(CallInfo, CallInfo, status, int)
 FIELD(CallInfo, CallInfo, mode, int)
-FIELD(CallInfo, CallInfo, startTime, long long)
 CORE_API void FN(hflib, CallInfo_unknownAppCall_set)(CallInfo* c, BOOL v) { c->unknownAppCall = v != 0; }
 CORE_API BOOL FN(hflib, CallInfo_unknownAppCall_get)(CallInfo* c) { return c->unknownAppCall; }
 CORE_API void FN(hflib, CallInfo_contact_set)(CallInfo* c, ContactData* contact) {
@@ -233,8 +227,4 @@ CORE_API void FN(hflib, CallsInfo_calls_set)(CallsInfo* c, CallsInfoMap_t* calls
 }
 CORE_API void* FN(hflib, CallsInfo_calls_get)(CallsInfo* c) { return new CallsInfoMap_t(c->calls); }  // owned by the reader
 FIELD(CallsInfo, CallsInfo, mainCallId, int)
-FIELD(CallsInfo, CallsInfo, numActive, unsigned char)
-FIELD(CallsInfo, CallsInfo, numHeld, unsigned char)
-FIELD(CallsInfo, CallsInfo, numDialingOrAlerting, unsigned char)
 FIELD(CallsInfo, CallsInfo, numIncoming, unsigned char)
-FIELD(CallsInfo, CallsInfo, numWaiting, unsigned char)

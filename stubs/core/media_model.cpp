@@ -19,13 +19,8 @@ struct FileInfo {
 CORE_API void* FN(media_model, new_FileInfo)() { return new FileInfo(); }
 CORE_API void FN(media_model, delete_FileInfo)(FileInfo* f) { delete f; }
 INT_FIELD(FileInfo, id)
-INT_FIELD(FileInfo, lastModifiedTime)
-INT_FIELD(FileInfo, createdTime)
-INT_FIELD(FileInfo, size)
 CORE_API void FN(media_model, FileInfo_uniqueId_set)(FileInfo* o, const char* v) { o->uniqueId = str(v); }
 WSTR_FIELD(FileInfo, name)
-WSTR_FIELD(FileInfo, bucket)
-WSTR_FIELD(FileInfo, thumbnailPath)
 WSTR_FIELD(FileInfo, path)
 // Elements are values; each read hands the managed side its own copy (its wrapper owns it).
 VECTOR_TYPE(media_model, FileInfoVector, FileInfo, FileInfo*, COPY_OF, NEW_COPY)

@@ -108,19 +108,13 @@ CORE_API void FN(obex, delete_SmsMessage)(SmsMessageData* m) { delete m; }
   CORE_API void FN(obex, SmsMessage_##f##_set)(SmsMessageData* m, T v) { m->f = IN(v); }            \
   CORE_API auto FN(obex, SmsMessage_##f##_get)(SmsMessageData* m) -> decltype(OUT(m->f)) { return OUT(m->f); }
 #define TEXT_FIELD(f) MESSAGE_FIELD(f, const char*, str, ret_str)
-TEXT_FIELD(senderName)
 TEXT_FIELD(senderNumber)
-TEXT_FIELD(receiverName)
 TEXT_FIELD(receiverNumber)
 TEXT_FIELD(text)
 TEXT_FIELD(dateTime)
 TEXT_FIELD(handle)
-TEXT_FIELD(handleAlias)
 TEXT_FIELD(conversationId)
 MESSAGE_FIELD(incoming, BOOL, 0 !=, (BOOL))
-MESSAGE_FIELD(status, int, AS_IS, AS_IS)
-MESSAGE_FIELD(millis, unsigned short, AS_IS, AS_IS)
-MESSAGE_FIELD(type, int, AS_IS, AS_IS)
 
 CORE_API void* FN(obex, new_SmsMessageVector__SWIG_0)() { return new SmsMessageList(); }
 CORE_API void FN(obex, delete_SmsMessageVector)(SmsMessageList* v) { delete v; }
@@ -138,12 +132,6 @@ CORE_API void FN(obex, delete_SmsConversation)(SmsConversationData* c) { delete 
 #define CONVERSATION_TEXT(f)                                                                                      \
   CORE_API void FN(obex, SmsConversation_##f##_set)(SmsConversationData* c, const char* v) { c->f = str(v); } \
   CORE_API char* FN(obex, SmsConversation_##f##_get)(SmsConversationData* c) { return ret_str(c->f); }
-CONVERSATION_TEXT(btUci)
-CONVERSATION_TEXT(displayName)
-CONVERSATION_TEXT(id)
-CONVERSATION_TEXT(lastActivity)
-CONVERSATION_TEXT(readStatus)
-CONVERSATION_TEXT(summary)
 VECTOR_TYPE(obex, SmsConversationVector, SmsConversationData, SmsConversationData*, COPY_OF, ADDRESS)
 
 // ---- obex callbacks (SmsMessagesCallback's director does not own the vector or the error code) ----
@@ -333,7 +321,6 @@ static void by_name(PhoneBookData* p, const char* n, Callback* cb) {
   CORE_API void FN(obex, X##_getContactByNumber)(ServiceHandle* h, const char* k, BOOL, BOOL, Callback* cb) { by_number(as<PhoneBookData>(h), k, cb); } \
   CORE_API void FN(obex, X##_getContactByName)(ServiceHandle* h, const char* k, BOOL, BOOL, Callback* cb) { by_name(as<PhoneBookData>(h), k, cb); } \
   CORE_API void FN(obex, X##_cancelPendingActions)(ServiceHandle*) {} /* every call completes at once: nothing is pending */
-PHONEBOOK_CALLS(IPhoneBook)
 PHONEBOOK_CALLS(PhoneBook)
 PHONEBOOK_CALLS(PhoneBookCache)
 

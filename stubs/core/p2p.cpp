@@ -84,8 +84,6 @@ CORE_API BOOL FN(p2p, IWifiDirectClient_isEnabled)(WifiDirect* w) { return w->ha
     if (w->has(SLOT)) w->director.call(SLOT, cb); else not_supported(cb);                           \
   }
 PURE_CB(start, START)
-PURE_CB(stop, STOP)
-PURE_CB(disconnect, DISCONNECT)
 // The calls with a base behaviour: the override when there is one, else that behaviour (not supported).
 CORE_API void FN(p2p, IWifiDirectClient_connectSwigExplicitIWifiDirectClient)(WifiDirect*, const char*, Callback* cb) { not_supported_addresses(cb); }
 CORE_API void FN(p2p, IWifiDirectClient_connect)(WifiDirect* w, const char* id, Callback* cb) {
@@ -97,4 +95,3 @@ CORE_API void FN(p2p, IWifiDirectClient_connect)(WifiDirect* w, const char* id, 
     if (w->has(SLOT)) w->director.call(SLOT, cb); else not_supported(cb);                           \
   }
 VIRTUAL_CB(startDiscovery, START_DISCOVERY)
-VIRTUAL_CB(stopDiscovery, STOP_DISCOVERY)

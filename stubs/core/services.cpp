@@ -297,15 +297,10 @@ struct Notification {
 NOTE_TEXT(NotificationEvent, key) NOTE_TEXT(NotificationEvent, extraText) NOTE_TEXT(NotificationEvent, extraSubText)
 NOTE_TEXT(NotificationEvent, extraTitle) NOTE_TEXT(NotificationEvent, lines) NOTE_TEXT(NotificationEvent, packageName)
 NOTE_TEXT(NotificationEvent, icon) NOTE_TEXT(NotificationEvent, appName) NOTE_TEXT(NotificationEvent, groupId)
-NOTE_TEXT(NotificationEvent, groupKey) NOTE_TEXT(NotificationEvent, appIcon) NOTE_TEXT(NotificationEvent, category)
-NOTE_TEXT(NotificationEvent, originalKey) NOTE_TEXT(NotificationEvent, summary) NOTE_TEXT(NotificationEvent, tickerText)
 NOTE_TEXT(NotificationEvent, tag) NOTE_VALUES(NotificationEvent)
 CORE_API void* FN(services, new_NotificationEvent)() { return new Notification(); }
 NOTE_TEXT(NotificationEventW, key) NOTE_WTEXT(NotificationEventW, extraText) NOTE_WTEXT(NotificationEventW, extraSubText)
 NOTE_WTEXT(NotificationEventW, extraTitle) NOTE_WTEXT(NotificationEventW, lines) NOTE_TEXT(NotificationEventW, packageName)
-NOTE_TEXT(NotificationEventW, icon) NOTE_WTEXT(NotificationEventW, appName) NOTE_WTEXT(NotificationEventW, groupId)
-NOTE_WTEXT(NotificationEventW, groupKey) NOTE_WTEXT(NotificationEventW, appIcon) NOTE_WTEXT(NotificationEventW, category)
-NOTE_WTEXT(NotificationEventW, originalKey) NOTE_WTEXT(NotificationEventW, summary) NOTE_WTEXT(NotificationEventW, tickerText)
 NOTE_WTEXT(NotificationEventW, tag) NOTE_VALUES(NotificationEventW)
 CORE_API void* FN(services, new_NotificationEventW__SWIG_2)(Notification* n) { return new Notification(*n); }
 VECTOR_OF_OBJECTS(services, AndroidNotificationVector, Notification)

@@ -190,13 +190,7 @@ CORE_API void API(BluePhoneClientReconnectable_retryConnect)(ReconnectablePtr* r
 SERVICE_OBJECT(ICallService, CALL, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7, void* d8, void* d9,
                void* d10, void* d11, void* d12, void* d13, void* d14, void* d15, void* d16, void* d17, void* d18, void* d19)
 #undef SLOTS
-EVENT(ICallService, onCallsInfoChanged, 0)
-EVENT(ICallService, onIsPrivateChanged, 1)
 EVENT(ICallService, onIsMutedChanged, 2)
-EVENT(ICallService, onIsBtHeadsetConnectedChanged, 3)
-EVENT(ICallService, onIsTranscribingChanged, 4)
-EVENT(ICallService, onIsRecordingChanged, 5)
-EVENT(ICallService, onTextTranscribed, 6)
 CORE_API void API(ICallService_dial)(Service* s, const char* number, Callback* cb) { forward(s, 1, cb, fail_ec, number); }
 CORE_API void API(ICallService_isMuted)(Service* s, Callback* cb) { forward(s, 8, cb, fail_bool); }
 CORE_API void API(ICallService_toggleMute)(Service* s, Callback* cb) { forward(s, 9, cb, fail_ec); }
@@ -214,9 +208,6 @@ CORE_API void API(ISettingsService_saveSetting)(Service* s, const char* name, co
 SERVICE_OBJECT(ISmsService, SMS, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7, void* d8, void* d9,
                void* d10, void* d11, void* d12, void* d13, void* d14, void* d15)
 #undef SLOTS
-EVENT(ISmsService, onMessagesChanged, 0)
-EVENT(ISmsService, onConversationIdChanged, 1)
-EVENT(ISmsService, onSendError, 2)
 // The implementation takes the numbers as its own vector and the texts as UTF-16.
 CORE_API void API(ISmsService_sendMessage)(Service* s, int type, const char* conversationId, std::vector<std::string>* numbers,
                                            const char* text, const char* contactName, Callback* cb) {

@@ -18,7 +18,6 @@ CORE_API void FN(utils, delete_Contact)(ContactData* c) { delete c; }
   CORE_API char* FN(utils, Contact_##field##_get)(ContactData* c) { return ret_str(c->field); }
 CONTACT_TEXT(name)
 CONTACT_TEXT(imageType)
-CONTACT_TEXT(imageUrl)
 CONTACT_TEXT(org)
 CONTACT_TEXT(mainNumber)
 CONTACT_TEXT(handle)
