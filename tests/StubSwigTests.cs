@@ -100,6 +100,13 @@ namespace Brimerix.Tests
                 hf.answer();
                 Assert.Equal(new[] { CallState.CALLSTATE_OUTGOINGRING, CallState.CALLSTATE_ACTIVE, CallState.CALLSTATE_NONE,
                     CallState.CALLSTATE_INCOMINGRING, CallState.CALLSTATE_ACTIVE }, calls.ToArray());
+
+                // The device-change timer ticks every 10 seconds: signal 1 to 9, of 10.
+                int signal = 0, maximum = 0;
+                hf.onSignalLevel.connect((level, max) => { signal = level; maximum = max; });
+                Assert.True(TestDispatcher.RunUntil(() => signal > 0, 12000));
+                Assert.InRange(signal, 1, 9);
+                Assert.Equal(10, maximum);
             }
 
             var states = new ConcurrentQueue<int>();
