@@ -29,6 +29,9 @@ namespace Brimerix.Tests
             names.Add("first", "Zoë");
             Assert.Equal("Zoë", names["first"]);
             Assert.Equal(new[] { "first" }, names.Keys);
+            var byId = new MapUintWString { { 42, "a" }, { 7, "b" } };
+            Assert.Equal(new uint[] { 7, 42 }, byId.Keys);
+            Assert.Equal("a", byId[42]);
 
             var store = new KVStore();
             store.set("device", "phone");

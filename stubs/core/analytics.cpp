@@ -45,7 +45,10 @@ static Analytics* new_analytics(const char* mp, const char* ga, const char* id, 
 #define ANALYTICS_PARAMS const char* a1, const char* a2, const char* a3, unsigned long long a4, const char* a5, const char* a6, \
   const char* a7, const char* a8, const char* a9, const char* a10, const char* a11, const char* a12
 #define ANALYTICS_ARGS a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11, a12
+CORE_API void* FN(analytics, new_BluePhoneAnalytics__SWIG_0)(ANALYTICS_PARAMS, BOOL enabled, BOOL blocking, void*) { return new_analytics(ANALYTICS_ARGS, enabled, blocking); }
+CORE_API void* FN(analytics, new_BluePhoneAnalytics__SWIG_1)(ANALYTICS_PARAMS, BOOL enabled, BOOL blocking) { return new_analytics(ANALYTICS_ARGS, enabled, blocking); }
 CORE_API void* FN(analytics, new_BluePhoneAnalytics__SWIG_2)(ANALYTICS_PARAMS, BOOL enabled) { return new_analytics(ANALYTICS_ARGS, enabled, false); }
+CORE_API void* FN(analytics, new_BluePhoneAnalytics__SWIG_3)(ANALYTICS_PARAMS) { return new_analytics(ANALYTICS_ARGS, true, false); }
 CORE_API void FN(analytics, delete_BluePhoneAnalytics)(Analytics* a) { delete a; }
 CORE_API void FN(analytics, BluePhoneAnalytics_disable)(Analytics* a) { a->enabled = false; }
 CORE_API void FN(analytics, BluePhoneAnalytics_enable)(Analytics* a) { a->enabled = true; }
@@ -113,6 +116,12 @@ CORE_API void* FN(analytics, new_BtHfLibAnalyticsAdapter)(Analytics* a) {
   return new Adapter{a};
 }
 CORE_API void FN(analytics, delete_BtHfLibAnalyticsAdapter)(Adapter* d) { delete d; }
+CORE_API void FN(analytics, BtHfLibAnalyticsAdapter_reportScreen)(Adapter* d, const char* title, const char* appVersion) { reportScreen_impl(d->analytics, title, appVersion); }
+CORE_API void FN(analytics, BtHfLibAnalyticsAdapter_reportUserFeedback)(Adapter* d) { reportUserFeedback_impl(d->analytics); }
+CORE_API void FN(analytics, BtHfLibAnalyticsAdapter_reportGenericEvent)(Adapter* d, const char* c, const char* ac, const char* l, std::vector<std::string>* x) {
+  reportGenericEvent_impl(d->analytics, c, ac, l, x);
+}
+CORE_API void FN(analytics, BtHfLibAnalyticsAdapter_onMobileNotification)(Adapter* d, const char* resolution, const char* app) { reportMobileNotification_impl(d->analytics, resolution, app); }
 CORE_API void FN(analytics, BtHfLibAnalyticsAdapter_onPairing)(Adapter* d, BOOL ok, BOOL android) { reportPairing_impl(d->analytics, ok, android); }
 CORE_API void FN(analytics, BtHfLibAnalyticsAdapter_onAppPairing)(Adapter* d, BOOL ok, BOOL android) { reportAppPairing_impl(d->analytics, ok, android); }
 // ui_event_t in its order: each UI event is the report of the same name.

@@ -30,6 +30,10 @@ namespace avstack_stub {
 // ---- IMediaBuffer ----
 static MediaBuffer* B(void* h) { return static_cast<BufferPtr*>(h)->get(); }
 
+CORE_API unsigned long long FN(avstack, IMediaBuffer_getNowTimestamp)() {
+  return (unsigned long long)std::chrono::duration_cast<std::chrono::microseconds>(
+      std::chrono::steady_clock::now().time_since_epoch()).count();
+}
 CORE_API void* FN(avstack, new_IMediaBuffer)() { return buffer_handle(std::make_shared<MediaBuffer>()); }
 CORE_API void FN(avstack, delete_IMediaBuffer)(BufferPtr* h) { delete h; }
 CORE_API void FN(avstack, IMediaBuffer_director_connect)(BufferPtr* h, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5,
@@ -38,14 +42,67 @@ CORE_API void FN(avstack, IMediaBuffer_director_connect)(BufferPtr* h, void* d0,
   (*h)->director.connect({d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16, d17, d18});
 }
 
+// copy / soft_copy: a managed override answers with its own buffer's handle, which the caller gets as a new handle.
+static void* copy_of(MediaBuffer* b, MediaBuffer::Slot slot, bool explicitly, int argc, unsigned char t, unsigned long long ts) {
+  if (!explicitly && b->overridden(slot)) {
+    void* h = argc == 2 ? b->director.call<void*>(slot, t, ts) : argc == 1 ? b->director.call<void*>(slot, t) : b->director.call<void*>(slot);
+    return h ? buffer_handle(buffer_of(h)) : nullptr;
+  }
+  if (argc < 2) ts = b->getTimestamp();
+  if (argc < 1) t = b->getType();
+  return buffer_handle(b->ownCopy(t, ts));
+}
+#define BUFFER_COPY(name, slot, explicitly)                                                                             \
+  CORE_API void* FN(avstack, IMediaBuffer_##name##__SWIG_0)(void* h, unsigned char t, unsigned long long ts) {          \
+    return copy_of(B(h), MediaBuffer::slot##_TT, explicitly, 2, t, ts);                                                 \
+  }                                                                                                                     \
+  CORE_API void* FN(avstack, IMediaBuffer_##name##__SWIG_1)(void* h, unsigned char t) {                                 \
+    return copy_of(B(h), MediaBuffer::slot##_T, explicitly, 1, t, 0);                                                   \
+  }                                                                                                                     \
+  CORE_API void* FN(avstack, IMediaBuffer_##name##__SWIG_2)(void* h) { return copy_of(B(h), MediaBuffer::slot, explicitly, 0, 0, 0); }
+BUFFER_COPY(copy, COPY, false)
+BUFFER_COPY(copySwigExplicitIMediaBuffer, COPY, true)
+BUFFER_COPY(soft_copy, SOFT_COPY, false)
+BUFFER_COPY(soft_copySwigExplicitIMediaBuffer, SOFT_COPY, true)
+
+// map / getRawBuffer return the bytes as a managed byte[]: handed over in malloc'd memory.
+static unsigned char* bytes_out(const std::vector<unsigned char>& v) {
+  auto* p = static_cast<unsigned char*>(std::malloc(v.size() ? v.size() : 1));
+  if (!v.empty()) std::memcpy(p, v.data(), v.size());
+  return p;
+}
+CORE_API unsigned char* FN(avstack, IMediaBuffer_map__SWIG_0)(void* h) { return bytes_out(B(h)->bytes()); }
+CORE_API unsigned char* FN(avstack, IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_0)(void* h) { return bytes_out(B(h)->ownBytes()); }
+CORE_API unsigned char* FN(avstack, IMediaBuffer_map__SWIG_1)(void* h, int) { return bytes_out(B(h)->bytes()); }
+CORE_API unsigned char* FN(avstack, IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_1)(void* h, int) { return bytes_out(B(h)->ownBytes()); }
+CORE_API unsigned char* FN(avstack, IMediaBuffer_getRawBuffer)(void* h) { return bytes_out(B(h)->bytes()); }
+CORE_API unsigned char* FN(avstack, IMediaBuffer_getRawBufferSwigExplicitIMediaBuffer)(void* h) { return bytes_out(B(h)->ownBytes()); }
+CORE_API void FN(avstack, IMediaBuffer_unmap)(void* h) { if (B(h)->overridden(MediaBuffer::UNMAP)) B(h)->director.call(MediaBuffer::UNMAP); }
+CORE_API void FN(avstack, IMediaBuffer_unmapSwigExplicitIMediaBuffer)(void*) {}
 CORE_API unsigned char FN(avstack, IMediaBuffer_getType)(void* h) { return B(h)->getType(); }
 CORE_API unsigned char FN(avstack, IMediaBuffer_getTypeSwigExplicitIMediaBuffer)(void* h) { return B(h)->ownType(); }
+CORE_API unsigned FN(avstack, IMediaBuffer_getWidth)(void* h) { return B(h)->getWidth(); }
+CORE_API unsigned FN(avstack, IMediaBuffer_getWidthSwigExplicitIMediaBuffer)(void* h) { return B(h)->ownWidth(); }
+CORE_API unsigned FN(avstack, IMediaBuffer_getHeight)(void* h) { return B(h)->getHeight(); }
+CORE_API unsigned FN(avstack, IMediaBuffer_getHeightSwigExplicitIMediaBuffer)(void* h) { return B(h)->ownHeight(); }
+CORE_API unsigned FN(avstack, IMediaBuffer_getStride__SWIG_0)(void* h, int i) {
+  return B(h)->overridden(MediaBuffer::STRIDE_I) ? B(h)->director.call<unsigned>(MediaBuffer::STRIDE_I, i) : B(h)->ownStride(i);
+}
+CORE_API unsigned FN(avstack, IMediaBuffer_getStrideSwigExplicitIMediaBuffer__SWIG_0)(void* h, int i) { return B(h)->ownStride(i); }
+CORE_API unsigned FN(avstack, IMediaBuffer_getStride__SWIG_1)(void* h) {
+  return B(h)->overridden(MediaBuffer::STRIDE) ? B(h)->director.call<unsigned>(MediaBuffer::STRIDE) : B(h)->ownStride(0);
+}
+CORE_API unsigned FN(avstack, IMediaBuffer_getStrideSwigExplicitIMediaBuffer__SWIG_1)(void* h) { return B(h)->ownStride(0); }
 CORE_API unsigned FN(avstack, IMediaBuffer_getSize)(void* h) { return B(h)->getSize(); }
 CORE_API unsigned FN(avstack, IMediaBuffer_getSizeSwigExplicitIMediaBuffer)(void* h) { return B(h)->ownSize(); }
 CORE_API unsigned long long FN(avstack, IMediaBuffer_getTimestamp)(void* h) { return B(h)->getTimestamp(); }
 CORE_API unsigned long long FN(avstack, IMediaBuffer_getTimestampSwigExplicitIMediaBuffer)(void* h) { return B(h)->ownTimestamp(); }
 CORE_API void FN(avstack, IMediaBuffer_setTimestamp)(void* h, unsigned long long t) { B(h)->setTimestamp(t); }
 CORE_API void FN(avstack, IMediaBuffer_setTimestampSwigExplicitIMediaBuffer)(void* h, unsigned long long t) { B(h)->ownSetTimestamp(t); }
+CORE_API void* FN(avstack, IMediaBuffer_getRawMediaContext)(void* h) {
+  return B(h)->overridden(MediaBuffer::RAW_CONTEXT) ? B(h)->director.call<void*>(MediaBuffer::RAW_CONTEXT) : nullptr;
+}
+CORE_API void* FN(avstack, IMediaBuffer_getRawMediaContextSwigExplicitIMediaBuffer)(void*) { return nullptr; }
 
 // ---- IMediaElement ----
 static MediaElement* E(void* h) { return static_cast<ElementPtr*>(h)->get(); }
@@ -56,6 +113,30 @@ CORE_API void FN(avstack, IMediaElement_director_connect)(ElementPtr* h, void* d
                                                           void* d6, void* d7, void* d8, void* d9) {
   (*h)->director.connect({d0, d1, d2, d3, d4, d5, d6, d7, d8, d9});
 }
+CORE_API void FN(avstack, IMediaElement_start__SWIG_0)(void* h, Callback* cb) { E(h)->start(cb); }
+CORE_API void FN(avstack, IMediaElement_startSwigExplicitIMediaElement__SWIG_0)(void* h, Callback* cb) {
+  E(h)->ownStart();
+  ErrorCode ok;
+  if (cb) cb->call(&ok);
+}
+CORE_API void FN(avstack, IMediaElement_start__SWIG_1)(void* h) { E(h)->start(); }
+CORE_API void FN(avstack, IMediaElement_startSwigExplicitIMediaElement__SWIG_1)(void* h) { E(h)->ownStart(); }
+CORE_API void FN(avstack, IMediaElement_stop)(void* h) { E(h)->stop(); }
+CORE_API void FN(avstack, IMediaElement_stopSwigExplicitIMediaElement)(void* h) { E(h)->ownStop(); }
+CORE_API void FN(avstack, IMediaElement_pause)(void* h) { E(h)->pause(); }
+CORE_API void FN(avstack, IMediaElement_pauseSwigExplicitIMediaElement)(void* h) { E(h)->ownPause(); }
+CORE_API void FN(avstack, IMediaElement_resume)(void* h) { E(h)->resume(); }
+CORE_API void FN(avstack, IMediaElement_resumeSwigExplicitIMediaElement)(void* h) { E(h)->ownResume(); }
+CORE_API void FN(avstack, IMediaElement_registerTarget)(void* h, void* t) { E(h)->registerTarget(element_of(t)); }
+CORE_API void FN(avstack, IMediaElement_registerTargetSwigExplicitIMediaElement)(void* h, void* t) { E(h)->ownRegisterTarget(element_of(t)); }
+CORE_API void FN(avstack, IMediaElement_onFrame)(void* h, void* b) { E(h)->onFrame(buffer_of(b)); }
+CORE_API void FN(avstack, IMediaElement_onFrameSwigExplicitIMediaElement)(void* h, void* b) { E(h)->ownOnFrame(buffer_of(b)); }
+CORE_API void FN(avstack, IMediaElement_refresh)(void* h) { E(h)->refresh(); }
+CORE_API void FN(avstack, IMediaElement_refreshSwigExplicitIMediaElement)(void* h) { E(h)->ownRefresh(); }
+CORE_API void FN(avstack, IMediaElement_flush)(void* h) { E(h)->flush(); }
+CORE_API void FN(avstack, IMediaElement_flushSwigExplicitIMediaElement)(void* h) { E(h)->ownFlush(); }
+CORE_API char* FN(avstack, IMediaElement_getName)(void* h) { return ret_str(E(h)->getName()); }
+CORE_API char* FN(avstack, IMediaElement_getNameSwigExplicitIMediaElement)(void* h) { return ret_str(E(h)->ownName()); }
 
 // ---- MediaPipeline: its stages in order, then its target; frames pass only while it runs ----
 struct MediaPipeline : MediaElement {
@@ -78,12 +159,25 @@ struct MediaPipeline : MediaElement {
 };
 static MediaPipeline* P(void* h) { return static_cast<MediaPipeline*>(E(h)); }
 
+CORE_API void* FN(avstack, new_MediaPipeline)() { return element_handle(std::make_shared<MediaPipeline>()); }
 CORE_API void FN(avstack, delete_MediaPipeline)(ElementPtr* h) { delete h; }
 CORE_API void* FN(avstack, MediaPipeline_SWIGSmartPtrUpcast)(ElementPtr* h) { return h ? new ElementPtr(*h) : nullptr; }
+CORE_API void FN(avstack, MediaPipeline_start__SWIG_0)(void* h) { P(h)->ownStart(); }
+CORE_API void FN(avstack, MediaPipeline_start__SWIG_1)(void* h, Callback* cb) {
+  P(h)->ownStart();
+  ErrorCode ok;
+  if (cb) cb->call(&ok);
+}
+CORE_API void FN(avstack, MediaPipeline_stop)(void* h) { P(h)->ownStop(); }
 CORE_API void FN(avstack, MediaPipeline_registerTarget)(void* h, void* t) { P(h)->ownRegisterTarget(element_of(t)); }
 CORE_API void FN(avstack, MediaPipeline_onFrame)(void* h, void* b) { P(h)->ownOnFrame(buffer_of(b)); }
 CORE_API void FN(avstack, MediaPipeline_pause)(void* h) { P(h)->ownPause(); }
 CORE_API void FN(avstack, MediaPipeline_resume)(void* h) { P(h)->ownResume(); }
+CORE_API void FN(avstack, MediaPipeline_refresh)(void* h) { P(h)->ownRefresh(); }
+CORE_API void FN(avstack, MediaPipeline_flush)(void* h) { P(h)->ownFlush(); }
+CORE_API void* FN(avstack, MediaPipeline_getPipeline)(void* h) { return &P(h)->stages; }
+CORE_API void FN(avstack, MediaPipeline_clearPipeline)(void* h) { P(h)->stages.clear(); }
+CORE_API void* FN(avstack, new_MediaPipelineImplList)() { return new std::vector<ElementPtr>(); }
 CORE_API void FN(avstack, delete_MediaPipelineImplList)(std::vector<ElementPtr>* l) { delete l; }
 
 // ---- AVConfiguration ----
@@ -91,17 +185,33 @@ struct AVConfiguration {
   int audioPipelineType = 0, inputPipelineType = 0;
   virtual ~AVConfiguration() {}
 };
+CORE_API void* FN(avstack, new_AVConfiguration__SWIG_0)(int audio, int input) { auto* c = new AVConfiguration(); c->audioPipelineType = audio, c->inputPipelineType = input; return c; }
+CORE_API void* FN(avstack, new_AVConfiguration__SWIG_1)(int audio) { auto* c = new AVConfiguration(); c->audioPipelineType = audio; return c; }
 CORE_API void* FN(avstack, new_AVConfiguration__SWIG_2)() { return new AVConfiguration(); }
 CORE_API void FN(avstack, delete_AVConfiguration)(AVConfiguration* c) { delete c; }
+CORE_API void FN(avstack, AVConfiguration_audioPipelineType_set)(AVConfiguration* c, int v) { c->audioPipelineType = v; }
 CORE_API int FN(avstack, AVConfiguration_audioPipelineType_get)(AVConfiguration* c) { return c->audioPipelineType; }
+CORE_API void FN(avstack, AVConfiguration_inputPipelineType_set)(AVConfiguration* c, int v) { c->inputPipelineType = v; }
+CORE_API int FN(avstack, AVConfiguration_inputPipelineType_get)(AVConfiguration* c) { return c->inputPipelineType; }
 // The name of an enum member, as the binding's enums spell them.
+CORE_API char* FN(avstack, AVConfiguration_PipelineTypeToString__SWIG_0)(int type) {
+  static const char* names[] = {"INPUT_UNKNOWN", "INPUT_HID", "INPUT_GENERIC"};
+  return ret_str(type >= 0 && type < 3 ? names[type] : "");
+}
+CORE_API char* FN(avstack, AVConfiguration_PipelineTypeToString__SWIG_1)(int type) {
+  static const char* names[] = {"DEFAULT", "LOW_LATENCY", "MIC_INJECT", "SYNC_TO_VIDEO", "KARAOKE"};
+  return ret_str(type >= 0 && type < 5 ? names[type] : "");
+}
 
 // ---- AudioFormat, VideoFormat ----
 struct AudioFormat { unsigned samplingRate = 0, codec = 0, bps = 0, channels = 0; };
 static AudioFormat* audio_format(unsigned rate, int codec, unsigned bps, unsigned channels) {
   return new AudioFormat{rate, (unsigned)codec, bps, channels};
 }
+CORE_API void* FN(avstack, new_AudioFormat__SWIG_0)() { return new AudioFormat(); }
 CORE_API void* FN(avstack, new_AudioFormat__SWIG_1)(unsigned r, int c, unsigned b, unsigned ch) { return audio_format(r, c, b, ch); }
+CORE_API void* FN(avstack, new_AudioFormat__SWIG_2)(unsigned r, int c, unsigned b) { return audio_format(r, c, b, 0); }
+CORE_API void* FN(avstack, new_AudioFormat__SWIG_3)(unsigned r, int c) { return audio_format(r, c, 0, 0); }
 CORE_API void* FN(avstack, new_AudioFormat__SWIG_4)(AudioFormat* o) {
   if (!o) { raise_argument("audioFormat is null", "audioFormat"); return nullptr; }
   return new AudioFormat(*o);
@@ -110,14 +220,31 @@ CORE_API void FN(avstack, delete_AudioFormat)(AudioFormat* f) { delete f; }
 #define FIELD(ns, Class, T, field, ARG)                                                     \
   CORE_API void FN(ns, Class##_##field##_set)(Class* o, ARG v) { o->field = v; }            \
   CORE_API ARG FN(ns, Class##_##field##_get)(Class* o) { return o->field; }
+FIELD(avstack, AudioFormat, unsigned, samplingRate, unsigned)
+FIELD(avstack, AudioFormat, unsigned, codec, unsigned)
+FIELD(avstack, AudioFormat, unsigned, bps, unsigned)
 FIELD(avstack, AudioFormat, unsigned, channels, unsigned)
 
 struct VideoFormat { unsigned width = 0, height = 0, fps = 0, bps = 0, flags = 0, codec = 0; };
 static VideoFormat* video_format(unsigned w, unsigned h, unsigned fps, unsigned bps, unsigned flags, int codec) {
   return new VideoFormat{w, h, fps, bps, flags, (unsigned)codec};
 }
+CORE_API void* FN(avstack, new_VideoFormat__SWIG_0)() { return new VideoFormat(); }
+CORE_API void* FN(avstack, new_VideoFormat__SWIG_1)(unsigned w, unsigned h, unsigned f, unsigned b, unsigned fl, int c) { return video_format(w, h, f, b, fl, c); }
+CORE_API void* FN(avstack, new_VideoFormat__SWIG_2)(unsigned w, unsigned h, unsigned f, unsigned b, unsigned fl) { return video_format(w, h, f, b, fl, 0); }
 CORE_API void* FN(avstack, new_VideoFormat__SWIG_3)(unsigned w, unsigned h, unsigned f, unsigned b) { return video_format(w, h, f, b, 0, 0); }
+CORE_API void* FN(avstack, new_VideoFormat__SWIG_4)(unsigned w, unsigned h, unsigned f) { return video_format(w, h, f, 0, 0, 0); }
+CORE_API void* FN(avstack, new_VideoFormat__SWIG_5)(VideoFormat* o) {
+  if (!o) { raise_argument("videoFormat is null", "videoFormat"); return nullptr; }
+  return new VideoFormat(*o);
+}
 CORE_API void FN(avstack, delete_VideoFormat)(VideoFormat* f) { delete f; }
+FIELD(avstack, VideoFormat, unsigned, width, unsigned)
+FIELD(avstack, VideoFormat, unsigned, height, unsigned)
+FIELD(avstack, VideoFormat, unsigned, fps, unsigned)
+FIELD(avstack, VideoFormat, unsigned, bps, unsigned)
+FIELD(avstack, VideoFormat, unsigned, codec, unsigned)
+FIELD(avstack, VideoFormat, unsigned, flags, unsigned)
 // Two formats match when their picture (size, rate, codec and flags) is the same; the bit rate may differ.
 CORE_API BOOL FN(avstack, VideoFormat_compareFormat)(VideoFormat* a, VideoFormat* b) {
   if (!b) { raise_argument("other is null", "other"); return 0; }
@@ -130,8 +257,12 @@ CORE_API void FN(avstack, delete_VideoFormatVector)(VideoFormatVector_t* v) { de
 // ---- ParameterNegotiationCallback(Impl) and its signal: slots take the offered formats and answer yes or no ----
 CORE_API void* FN(avstack, new_ParameterNegotiationCallbackImpl)() { return new Director(); }
 CORE_API void FN(avstack, ParameterNegotiationCallbackImpl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); }
+CORE_API void FN(avstack, ParameterNegotiationCallbackImpl_pin)(Director*) {}
+CORE_API BOOL FN(avstack, ParameterNegotiationCallbackImpl_unpin)(Director*) { return 0; }
 CORE_API void FN(avstack, delete_ParameterNegotiationCallbackImpl)(Director* d) { delete d; }
+CORE_API void* FN(avstack, new_ParameterNegotiationCallback__SWIG_0)(Callback* c) { return new Callback(*c); }
 CORE_API void* FN(avstack, new_ParameterNegotiationCallback__SWIG_1)(Director* d) { return new Callback{d}; }
+CORE_API BOOL FN(avstack, ParameterNegotiationCallback_call)(Callback* c, VideoFormatVector_t* v) { return c->call<BOOL>(v); }
 CORE_API void FN(avstack, delete_ParameterNegotiationCallback)(Callback* c) { delete c; }
 // Every slot is asked; the formats are accepted when each slot accepts them.
 static BOOL negotiate(Signal* s, VideoFormatVector_t* v) {
@@ -141,6 +272,11 @@ static BOOL negotiate(Signal* s, VideoFormatVector_t* v) {
   return accepted;
 }
 CORE_API void* FN(avstack, SignalParameterNegotiationCallback_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
+CORE_API void* FN(avstack, SignalParameterNegotiationCallback_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); }
+CORE_API void FN(avstack, SignalParameterNegotiationCallback_disconnect_all_slots)(Signal* s) { s->slots.clear(); }
+CORE_API BOOL FN(avstack, SignalParameterNegotiationCallback_empty)(Signal* s) { return s->slots.empty(); }
+CORE_API unsigned FN(avstack, SignalParameterNegotiationCallback_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }
+CORE_API BOOL FN(avstack, SignalParameterNegotiationCallback_call)(Signal* s, VideoFormatVector_t* v) { return negotiate(s, v); }
 CORE_API void FN(avstack, delete_SignalParameterNegotiationCallback)(Signal* s) { delete s; }
 
 // ---- IBandwidthManager: keeps its mode, target rate and settings ----
@@ -161,7 +297,20 @@ struct FECConfig { short K = 0, N = 0; };
 
 // The core's margin constant is not known to the stand-in, which holds no margin: 0.
 CORE_API int FN(avstack, IBandwidthManager_BITRATE_MARGIN_ABOVE_CURRENT_DATARATE_get)() { return 0; }
+CORE_API void* FN(avstack, new_IBandwidthManager)() { return new BandwidthPtr(std::make_shared<BandwidthManager>()); }
 CORE_API void FN(avstack, delete_IBandwidthManager)(BandwidthPtr* h) { delete h; }
+CORE_API void FN(avstack, IBandwidthManager_director_connect)(BandwidthPtr* h, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5,
+    void* d6, void* d7, void* d8, void* d9, void* d10, void* d11, void* d12, void* d13, void* d14, void* d15, void* d16, void* d17,
+    void* d18, void* d19, void* d20, void* d21, void* d22, void* d23, void* d24, void* d25, void* d26, void* d27, void* d28,
+    void* d29, void* d30, void* d31, void* d32, void* d33, void* d34, void* d35) {
+  (*h)->director.connect({d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16, d17, d18, d19, d20, d21,
+                          d22, d23, d24, d25, d26, d27, d28, d29, d30, d31, d32, d33, d34, d35});
+}
+CORE_API void* FN(avstack, IBandwidthManager_onError_get)(void* h) { return &W(h)->onError; }
+CORE_API void FN(avstack, IBandwidthManager_start)(void* h) { W(h)->started = true; }
+CORE_API void FN(avstack, IBandwidthManager_stop)(void* h) { W(h)->started = false; }
+CORE_API void FN(avstack, IBandwidthManager_refresh)(void*, Callback* cb) { ErrorCode ok; if (cb) cb->call(&ok); }
+CORE_API void FN(avstack, IBandwidthManager_ping)(void*, Callback* cb) { ErrorCode ok; if (cb) cb->call(&ok); }
 // Setters and getters (the plain and SwigExplicit forms do the same: the stand-in has no managed base to skip).
 #define BW_ACCESS(Name, T, field)                                                                            \
   CORE_API void FN(avstack, IBandwidthManager_set##Name)(void* h, T v) { W(h)->field = v; }                  \
@@ -170,6 +319,23 @@ CORE_API void FN(avstack, delete_IBandwidthManager)(BandwidthPtr* h) { delete h;
   CORE_API T FN(avstack, IBandwidthManager_get##Name##SwigExplicitIBandwidthManager)(void* h) { return W(h)->field; }
 BW_ACCESS(Mode, int, mode)
 BW_ACCESS(TargetBps, unsigned, targetBps)
+BW_ACCESS(RegularBandwidthRecoveryFactor, float, regularRecovery)
+BW_ACCESS(PostScanBandwidthRecoveryFactor, float, postScanRecovery)
+BW_ACCESS(PostScanBandwidthRecoveryTime, int, postScanRecoveryTime)
+CORE_API void FN(avstack, IBandwidthManager_setAdaptiveBandwidthEnabled)(void* h, BOOL v) { W(h)->adaptive = v; }
+CORE_API void FN(avstack, IBandwidthManager_setAdaptiveBandwidthEnabledSwigExplicitIBandwidthManager)(void* h, BOOL v) { W(h)->adaptive = v; }
+CORE_API BOOL FN(avstack, IBandwidthManager_getAdaptiveBandwidthEnabled)(void* h) { return W(h)->adaptive; }
+CORE_API BOOL FN(avstack, IBandwidthManager_getAdaptiveBandwidthEnabledSwigExplicitIBandwidthManager)(void* h) { return W(h)->adaptive; }
+CORE_API void FN(avstack, IBandwidthManager_setVideoFormat)(void* h, VideoFormat* f) { if (f) W(h)->videoFormat = *f; }
+CORE_API void FN(avstack, IBandwidthManager_setVideoFormatSwigExplicitIBandwidthManager)(void* h, VideoFormat* f) { if (f) W(h)->videoFormat = *f; }
+CORE_API void FN(avstack, IBandwidthManager_setFECConfiguration)(void* h, FECConfig* c) { if (c) W(h)->fecK = c->K, W(h)->fecN = c->N; }
+CORE_API void* FN(avstack, IBandwidthManager_getFECConfiguration)(void* h) { return new FECConfig{W(h)->fecK, W(h)->fecN}; }
+CORE_API void* FN(avstack, new_IBandwidthManager_FECConfig__SWIG_0)() { return new FECConfig(); }
+CORE_API void* FN(avstack, new_IBandwidthManager_FECConfig__SWIG_1)(short k, short n) { return new FECConfig{k, n}; }
+CORE_API void FN(avstack, IBandwidthManager_FECConfig_K_set)(FECConfig* c, short v) { c->K = v; }
+CORE_API short FN(avstack, IBandwidthManager_FECConfig_K_get)(FECConfig* c) { return c->K; }
+CORE_API void FN(avstack, IBandwidthManager_FECConfig_N_set)(FECConfig* c, short v) { c->N = v; }
+CORE_API short FN(avstack, IBandwidthManager_FECConfig_N_get)(FECConfig* c) { return c->N; }
 CORE_API void FN(avstack, delete_IBandwidthManager_FECConfig)(FECConfig* c) { delete c; }
 
 // ---- AVSourceManager ----
@@ -204,8 +370,13 @@ static void answer(Callback* cb, int value, ErrorCategory* category) {
   if (cb) cb->call(&e);
 }
 
+CORE_API void* FN(avstack, AVSourceManager_getErrorCode)(int value) { return new_error(value, &source_category); }
 CORE_API void* FN(avstack, new_AVSourceManager)() { return new AVSourceManager(); }
 CORE_API void FN(avstack, delete_AVSourceManager)(AVSourceManager* m) { delete m; }
+CORE_API void* FN(avstack, AVSourceManager_onPeerConnected_get)(AVSourceManager* m) { return &m->onPeerConnected; }
+CORE_API void* FN(avstack, AVSourceManager_onPeerDisconnected_get)(AVSourceManager* m) { return &m->onPeerDisconnected; }
+CORE_API void* FN(avstack, AVSourceManager_onPeerPaused_get)(AVSourceManager* m) { return &m->onPeerPaused; }
+CORE_API void* FN(avstack, AVSourceManager_onPeerResumed_get)(AVSourceManager* m) { return &m->onPeerResumed; }
 CORE_API void* FN(avstack, AVSourceManager_onSessionParametersNegotiation_get)(AVSourceManager* m) { return &m->onSessionParametersNegotiation; }
 CORE_API void* FN(avstack, AVSourceManager_onVideoPipelinePopulated_get)(AVSourceManager* m) { return &m->onVideoPipelinePopulated; }
 
@@ -234,14 +405,24 @@ CORE_API void FN(avstack, AVSourceManager_stop)(AVSourceManager* m, Callback* cb
   m->started = false;
   answer(cb, 0, nullptr);
 }
+CORE_API void FN(avstack, AVSourceManager_disconnect)(AVSourceManager* m, Callback* cb) {
+  if (!m->started) { answer(cb, SOURCE_NOT_STARTED, &source_state_category); return; }
+  answer(cb, 0, nullptr);
+}
+CORE_API void FN(avstack, AVSourceManager_setAudioEnabled)(AVSourceManager* m, BOOL enabled) { m->audioEnabled = enabled; }
 // The format the source streams: offered at start and handed to its bandwidth manager.
 CORE_API void FN(avstack, AVSourceManager_setVideoFormat)(AVSourceManager* m, VideoFormat* f) {
   if (!f) { raise_argument("format is null", "format"); return; }
   m->videoFormats.assign(1, *f);
   m->bandwidth->videoFormat = *f;
 }
+CORE_API void FN(avstack, AVSourceManager_setInputFormat)(AVSourceManager* m, void* f) { m->inputFormat = f; }
+CORE_API void FN(avstack, AVSourceManager_setContext)(AVSourceManager* m, std::map<std::string, std::string>* kv) { if (kv) m->context = *kv; }
 CORE_API void* FN(avstack, AVSourceManager_getBandwidthManager)(AVSourceManager* m) { return new BandwidthPtr(m->bandwidth); }
+CORE_API void* FN(avstack, AVSourceManager_getNetworkPipeline)(AVSourceManager* m) { return element_handle(m->network); }
+CORE_API void* FN(avstack, AVSourceManager_getInputPipeline)(AVSourceManager* m) { return element_handle(m->input); }
 CORE_API void* FN(avstack, AVSourceManager_getVideoPipeline)(AVSourceManager* m) { return element_handle(m->video); }
+CORE_API void* FN(avstack, AVSourceManager_getAudioPipeline)(AVSourceManager* m) { return element_handle(m->audio); }
 
 // AVSourceManager.Configuration
 static SourceConfiguration* source_configuration(bool multicast, bool rsFec, unsigned short k, unsigned short n, const char* type, bool fubu) {
@@ -249,14 +430,37 @@ static SourceConfiguration* source_configuration(bool multicast, bool rsFec, uns
   c->multicast = multicast, c->rsFec = rsFec, c->rsK = k, c->rsN = n, c->videoPipelineType = str(type), c->fubu = fubu;
   return c;
 }
+CORE_API void* FN(avstack, new_AVSourceManager_Configuration__SWIG_0)() { return new SourceConfiguration(); }
 CORE_API void* FN(avstack, new_AVSourceManager_Configuration__SWIG_1)(BOOL mc, BOOL fec, unsigned short k, unsigned short n, const char* type, BOOL fubu) {
   return source_configuration(mc, fec, k, n, type, fubu);
+}
+CORE_API void* FN(avstack, new_AVSourceManager_Configuration__SWIG_2)(BOOL mc, BOOL fec, unsigned short k, unsigned short n, const char* type) {
+  return source_configuration(mc, fec, k, n, type, false);
 }
 CORE_API void FN(avstack, delete_AVSourceManager_Configuration)(SourceConfiguration* c) { delete c; }
 CORE_API void* FN(avstack, AVSourceManager_Configuration_SWIGUpcast)(SourceConfiguration* c) { return static_cast<AVConfiguration*>(c); }
 #define CONFIG_BOOL(field)                                                                                               \
   CORE_API void FN(avstack, AVSourceManager_Configuration_##field##_set)(SourceConfiguration* c, BOOL v) { c->field = v; } \
   CORE_API BOOL FN(avstack, AVSourceManager_Configuration_##field##_get)(SourceConfiguration* c) { return c->field; }
+CONFIG_BOOL(multicast)
+CONFIG_BOOL(multiunicast)
+CONFIG_BOOL(rsFec)
+CONFIG_BOOL(fubu)
+CONFIG_BOOL(uibc)
+CONFIG_BOOL(streamEncryptionEnabled)
+CORE_API void FN(avstack, AVSourceManager_Configuration_rsK_set)(SourceConfiguration* c, unsigned short v) { c->rsK = v; }
+CORE_API unsigned short FN(avstack, AVSourceManager_Configuration_rsK_get)(SourceConfiguration* c) { return c->rsK; }
+CORE_API void FN(avstack, AVSourceManager_Configuration_rsN_set)(SourceConfiguration* c, unsigned short v) { c->rsN = v; }
+CORE_API unsigned short FN(avstack, AVSourceManager_Configuration_rsN_get)(SourceConfiguration* c) { return c->rsN; }
+CORE_API void FN(avstack, AVSourceManager_Configuration_videoPipelineType_set)(SourceConfiguration* c, const char* v) { c->videoPipelineType = str(v); }
 CORE_API char* FN(avstack, AVSourceManager_Configuration_videoPipelineType_get)(SourceConfiguration* c) { return ret_str(c->videoPipelineType); }
+CORE_API void FN(avstack, AVSourceManager_Configuration_setEncryptionParams)(SourceConfiguration* c, std::vector<unsigned char>* key, std::vector<unsigned char>* iv) {
+  if (!key || !iv) { raise_argument("key and iv are required", key ? "iv" : "key"); return; }
+  c->streamEncryptionKey = *key, c->streamEncryptionIv = *iv;
+}
+CORE_API void FN(avstack, AVSourceManager_Configuration_streamEncryptionKey_set)(SourceConfiguration* c, std::vector<unsigned char>* v) { if (v) c->streamEncryptionKey = *v; }
+CORE_API void* FN(avstack, AVSourceManager_Configuration_streamEncryptionKey_get)(SourceConfiguration* c) { return &c->streamEncryptionKey; }
+CORE_API void FN(avstack, AVSourceManager_Configuration_streamEncryptionIv_set)(SourceConfiguration* c, std::vector<unsigned char>* v) { if (v) c->streamEncryptionIv = *v; }
+CORE_API void* FN(avstack, AVSourceManager_Configuration_streamEncryptionIv_get)(SourceConfiguration* c) { return &c->streamEncryptionIv; }
 
 }  // namespace avstack_stub

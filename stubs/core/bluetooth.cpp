@@ -35,10 +35,19 @@ CORE_API int FN(bluetooth, BluetoothPeer_deviceType)(Peer* p) {
   return p->deviceClass == 0 || major > 9 ? 0 : int(major) + 1;
 }
 CORE_API BOOL FN(bluetooth, BluetoothPeer_isPaired)(Peer* p) { return p->paired; }
+CORE_API void FN(bluetooth, BluetoothPeer_update)(Peer* p, const char* name, unsigned deviceClass, BOOL paired) {
+  p->name = str(name);
+  p->deviceClass = deviceClass;
+  p->paired = paired != 0;
+}
+CORE_API void FN(bluetooth, BluetoothPeer_touch)(Peer* p) { p->stale = false; }
+CORE_API void FN(bluetooth, BluetoothPeer_markStale)(Peer* p) { p->stale = true; }
+CORE_API BOOL FN(bluetooth, BluetoothPeer_isStale)(Peer* p) { return p->stale; }
 
 // ---- BluetoothPeerVector: peers by value; an item read is the element itself (not owned) ----
 CORE_API void* FN(bluetooth, new_BluetoothPeerVector__SWIG_0)() { return new PeerVector(); }
 CORE_API void FN(bluetooth, delete_BluetoothPeerVector)(PeerVector* v) { delete v; }
+CORE_API void FN(bluetooth, BluetoothPeerVector_Clear)(PeerVector* v) { v->clear(); }
 CORE_API void FN(bluetooth, BluetoothPeerVector_Add)(PeerVector* v, Peer* p) {
   if (!p) { raise_argument("peer is null", "x"); return; }
   v->push_back(*p);
@@ -48,14 +57,33 @@ CORE_API void* FN(bluetooth, BluetoothPeerVector_getitem)(PeerVector* v, int i) 
   if (i < 0 || i >= (int)v->size()) { raise_out_of_range("index"); return nullptr; }
   return &(*v)[i];
 }
+CORE_API void FN(bluetooth, BluetoothPeerVector_setitem)(PeerVector* v, int i, Peer* p) {
+  if (i < 0 || i >= (int)v->size()) { raise_out_of_range("index"); return; }
+  if (!p) { raise_argument("peer is null", "val"); return; }
+  (*v)[i] = *p;
+}
 
 // ---- callbacks and signals; a peer handed to a managed slot is a copy the slot owns ----
 CALLBACK_TYPE(bluetooth, PeerListUpdateCallback, (, BOOL a0, PeerVector* a1), (, a0, a1))
 
+CORE_API void* FN(bluetooth, new_PeerCallbackImpl)() { return new Director(); }
+CORE_API void FN(bluetooth, PeerCallbackImpl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); }
+CORE_API void FN(bluetooth, PeerCallbackImpl_pin)(Director*) {}
+CORE_API BOOL FN(bluetooth, PeerCallbackImpl_unpin)(Director*) { return 0; }
 CORE_API void FN(bluetooth, delete_PeerCallbackImpl)(Director* d) { delete d; }
+CORE_API void* FN(bluetooth, new_PeerCallback__SWIG_0)(Callback* c) { return new Callback(*c); }
+CORE_API void* FN(bluetooth, new_PeerCallback__SWIG_1)(Director* d) { return new Callback{d}; }
+CORE_API void FN(bluetooth, PeerCallback_call)(Callback* c, Peer* p) { c->call(p ? new Peer(*p) : nullptr); }
 CORE_API void FN(bluetooth, delete_PeerCallback)(Callback* c) { delete c; }
 
+CORE_API void* FN(bluetooth, new_PeerCallbackErrorImpl)() { return new Director(); }
+CORE_API void FN(bluetooth, PeerCallbackErrorImpl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); }
+CORE_API void FN(bluetooth, PeerCallbackErrorImpl_pin)(Director*) {}
+CORE_API BOOL FN(bluetooth, PeerCallbackErrorImpl_unpin)(Director*) { return 0; }
 CORE_API void FN(bluetooth, delete_PeerCallbackErrorImpl)(Director* d) { delete d; }
+CORE_API void* FN(bluetooth, new_PeerCallbackError__SWIG_0)(Callback* c) { return new Callback(*c); }
+CORE_API void* FN(bluetooth, new_PeerCallbackError__SWIG_1)(Director* d) { return new Callback{d}; }
+CORE_API void FN(bluetooth, PeerCallbackError_call)(Callback* c, Peer* p, ErrorCode* e) { c->call(p ? new Peer(*p) : nullptr, e); }
 CORE_API void FN(bluetooth, delete_PeerCallbackError)(Callback* c) { delete c; }
 
 struct PeerManager;
@@ -72,6 +100,10 @@ struct PeerManager {
 
 CORE_API void FN(bluetooth, delete_SignalPeerListUpdateCallback)(PeerListSignal*) {}  // a member of its manager
 CORE_API void* FN(bluetooth, SignalPeerListUpdateCallback_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
+CORE_API void* FN(bluetooth, SignalPeerListUpdateCallback_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); }
+CORE_API void FN(bluetooth, SignalPeerListUpdateCallback_disconnect_all_slots)(Signal* s) { s->slots.clear(); }
+CORE_API BOOL FN(bluetooth, SignalPeerListUpdateCallback_empty)(Signal* s) { return s->slots.empty(); }
+CORE_API unsigned FN(bluetooth, SignalPeerListUpdateCallback_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }
 CORE_API void FN(bluetooth, SignalPeerListUpdateCallback_call)(PeerListSignal* s, BOOL bluetoothOn, PeerVector* peers) {
   PeerVector none;
   if (!peers) peers = &none;  // no list is an empty one
@@ -85,6 +117,10 @@ CORE_API void FN(bluetooth, SignalPeerListUpdateCallback_call)(PeerListSignal* s
 #define PEER_SIGNAL(S, PARAMS, COPIED_ARGS)                                                                    \
   CORE_API void FN(bluetooth, delete_##S)(Signal*) {} /* a member of its manager */                             \
   CORE_API void* FN(bluetooth, S##_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }          \
+  CORE_API void* FN(bluetooth, S##_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); }     \
+  CORE_API void FN(bluetooth, S##_disconnect_all_slots)(Signal* s) { s->slots.clear(); }                        \
+  CORE_API BOOL FN(bluetooth, S##_empty)(Signal* s) { return s->slots.empty(); }                                \
+  CORE_API unsigned FN(bluetooth, S##_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }               \
   CORE_API void FN(bluetooth, S##_call)(Signal* s STRIP PARAMS) {                                               \
     auto copy = s->slots;                                                                                       \
     for (auto& slot : copy) slot->call(STRIP COPIED_ARGS);                                                      \
@@ -97,6 +133,10 @@ CORE_API void* FN(bluetooth, new_BluetoothPeerManager)() { return new PeerManage
 CORE_API void FN(bluetooth, delete_BluetoothPeerManager)(PeerManager* m) { delete m; }
 CORE_API void* FN(bluetooth, BluetoothPeerManager_onStarted_get)(PeerManager* m) { return &m->onStarted; }
 CORE_API void* FN(bluetooth, BluetoothPeerManager_onPeersUpdated_get)(PeerManager* m) { return &m->onPeersUpdated; }
+CORE_API void* FN(bluetooth, BluetoothPeerManager_onPairRequest_get)(PeerManager* m) { return &m->onPairRequest; }
+CORE_API void* FN(bluetooth, BluetoothPeerManager_onPairedByUser_get)(PeerManager* m) { return &m->onPairedByUser; }
+CORE_API void* FN(bluetooth, BluetoothPeerManager_onPairFinished_get)(PeerManager* m) { return &m->onPairFinished; }
+CORE_API void* FN(bluetooth, BluetoothPeerManager_onUnpairFinished_get)(PeerManager* m) { return &m->onUnpairFinished; }
 
 static void report_peers(PeerManager* m) { m->onPeersUpdated.call((BOOL)m->bluetoothOn, &m->peers); }
 
@@ -108,6 +148,9 @@ CORE_API void FN(bluetooth, BluetoothPeerManager_start)(PeerManager* m, BOOL) {
   m->onStarted.call(&success);
   report_peers(m);
 }
+CORE_API void FN(bluetooth, BluetoothPeerManager_stop)(PeerManager* m) { m->started = false; }
+CORE_API void FN(bluetooth, BluetoothPeerManager_refreshPeers)(PeerManager* m) { if (m->started) report_peers(m); }
+CORE_API BOOL FN(bluetooth, BluetoothPeerManager_isBluetoothOn)(PeerManager* m) { return m->started && m->bluetoothOn; }
 CORE_API void* FN(bluetooth, BluetoothPeerManager_getPeers)(PeerManager* m) { return new PeerVector(m->peers); }
 
 // ---- IBluetoothService: its signals, kept per service handle. The handle may come from any module's
@@ -125,4 +168,10 @@ CORE_API void FN(bluetooth, delete_IBluetoothService)(void* h) {
   auto release = it->second;
   service_releases().erase(it);
   release(h);
+}
+CORE_API void* FN(bluetooth, IBluetoothService_onDisconnected_get)(void* h) { return &service_signals()[h].onDisconnected; }
+CORE_API void* FN(bluetooth, IBluetoothService_onEventError_get)(void* h) { return &service_signals()[h].onEventError; }
+CORE_API void FN(bluetooth, IBluetoothService_dispatchOnDisconnected)(void* h, ErrorCode* e) {
+  if (!e) { raise_argument("error code is null", "ec"); return; }
+  service_signals()[h].onDisconnected.call(e);
 }

@@ -15,6 +15,7 @@ CORE_API void FN(common, delete_error_category)(ErrorCategory*) {}
 CORE_API void FN(common, delete_SwigErrorCategory)(ErrorCategory*) {}
 CORE_API void FN(common, delete_noncopyable)(void*) {}
 CORE_API char* FN(common, error_category_name)(ErrorCategory* c) { return ret_str(c->name); }
+CORE_API char* FN(common, error_category_message)(ErrorCategory* c, int value) { return ret_str(c->message(value)); }
 
 CORE_API void* FN(common, new_error_code__SWIG_0)() { return new_error(); }
 CORE_API void* FN(common, new_error_code__SWIG_1)(int value, ErrorCategory* c) {
@@ -54,12 +55,19 @@ VECTOR_OF_WSTRINGS(common, WStringVector)
 VECTOR_OF_VALUES(common, ByteVector, unsigned char)
 VECTOR_OF_VALUES(common, UintVector, unsigned)
 VECTOR_OF_VALUES(common, IntVector, int)
+MAP_TYPE(common, MapStringString, std::string, const char*, str, ret_str, std::string, const char*, str, ret_str)
 MAP_TYPE(common, MapStringWString, std::string, const char*, str, ret_str, std::u16string, const char16_t*, wstr, ret_wstr)
+MAP_TYPE(common, MapWstringWstring, std::u16string, const char16_t*, wstr, ret_wstr, std::u16string, const char16_t*, wstr, ret_wstr)
 MAP_TYPE(common, MapUintWString, unsigned, unsigned, AS_IS, AS_IS, std::u16string, const char16_t*, wstr, ret_wstr)
 
 // ---- CMacAddress: six bytes, written as XX:XX:XX:XX:XX:XX ----
 struct MacAddress { unsigned long long value = 0; };
 
+CORE_API void* FN(common, new_CMacAddress__SWIG_0)() { return new MacAddress(); }
+CORE_API void* FN(common, new_CMacAddress__SWIG_1)(MacAddress* o) {
+  if (!o) { raise_argument("macAddress is null", "macAddress"); return nullptr; }
+  return new MacAddress(*o);
+}
 CORE_API void* FN(common, new_CMacAddress__SWIG_2)(const char* text) {
   unsigned b[6];
   char end;
@@ -71,6 +79,7 @@ CORE_API void* FN(common, new_CMacAddress__SWIG_2)(const char* text) {
   for (unsigned x : b) m->value = m->value << 8 | x;
   return m;
 }
+CORE_API void* FN(common, new_CMacAddress__SWIG_3)(unsigned long long value) { return new MacAddress{value & 0xFFFFFFFFFFFFull}; }
 CORE_API char* FN(common, CMacAddress_getStdStringAddress)(MacAddress* m) {
   char text[18];
   std::snprintf(text, sizeof text, "%02X:%02X:%02X:%02X:%02X:%02X", unsigned(m->value >> 40 & 0xFF), unsigned(m->value >> 32 & 0xFF),
@@ -84,8 +93,10 @@ CORE_API void FN(common, delete_CMacAddress)(MacAddress* m) { delete m; }
 // ---- callbacks and signals ----
 CALLBACK_TYPE(common, ErrorCodeCallback, (, ErrorCode* a0), (, a0))
 SIGNAL_TYPE(common, SignalErrorCodeCallback, (, ErrorCode* a0), (, a0))
-CORE_API void FN(common, connection_disconnect)(Connection* c) { if (c->connected()) c->signal->disconnect(c); }
 
+CORE_API void* FN(common, new_connection)() { return new Connection{nullptr, {}}; }
+CORE_API void FN(common, connection_disconnect)(Connection* c) { if (c->connected()) c->signal->disconnect(c); }
+CORE_API BOOL FN(common, connection_connected)(Connection* c) { return c->connected(); }
 CORE_API void FN(common, delete_connection)(Connection* c) { delete c; }
 
 // ---- KVStore: text values by key; reading a key never set raises ----

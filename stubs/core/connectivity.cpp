@@ -41,6 +41,11 @@ static void complete(Callback* callback, int value, ErrorCategory* category = &s
   if (callback) callback->call(&ec);
 }
 
+CORE_API void* FN(connectivity, ConnectivityRmiClient_getErrorCode)(int v) { return new_error(v, &rmi_client_category); }
+CORE_API void* FN(connectivity, ConnectivityRmiServer_getErrorCode)(int v) { return new_error(v, &rmi_server_category); }
+CORE_API void* FN(connectivity, SinkClient_getErrorCode)(int v) { return new_error(v, &sink_category); }
+CORE_API void* FN(connectivity, LinkClient_getErrorCode)(int v) { return new_error(v, &link_client_category); }
+CORE_API void* FN(connectivity, LinkServer_getErrorCode)(int v) { return new_error(v, &link_server_category); }
 
 // ---- IConnectivityRmiService::AppInfo ----
 struct ConnAppInfo { std::string appVersion, osVersion, hardware, manufacturer, model; };
@@ -51,6 +56,8 @@ CORE_API void FN(connectivity, delete_IConnectivityRmiService_AppInfo)(ConnAppIn
   CORE_API char* FN(connectivity, IConnectivityRmiService_AppInfo_##f##_get)(ConnAppInfo* a) { return ret_str(a->f); }
 APPINFO_FIELD(appVersion)
 APPINFO_FIELD(osVersion)
+APPINFO_FIELD(hardware)
+APPINFO_FIELD(manufacturer)
 APPINFO_FIELD(model)
 
 // ---- callbacks and signals of this module ----
@@ -124,8 +131,15 @@ CORE_API void* FN(connectivity, new_ConnectivityRmiServer)(ConnAppInfo* info, un
 CORE_API void* FN(connectivity, ConnectivityRmiServer_SWIGSmartPtrUpcast)(Handle<ConnRmiServer>* h) { return upcast(h); }
 CORE_API void FN(connectivity, delete_ConnectivityRmiServer)(Handle<ConnRmiServer>* h) { delete h; }
 CORE_API void* FN(connectivity, ConnectivityRmiServer_onConnected_get)(Handle<ConnRmiServer>* h) { return &(*h)->onConnected; }
+CORE_API void* FN(connectivity, ConnectivityRmiServer_onServerStartOrProcessingError_get)(Handle<ConnRmiServer>* h) {
+  return &(*h)->onServerStartOrProcessingError;
+}
+CORE_API void FN(connectivity, ConnectivityRmiServer_sendKeepAlive)(Handle<ConnRmiServer>*) {}
 CORE_API void FN(connectivity, ConnectivityRmiServer_sendDisconnect)(Handle<ConnRmiServer>* h) {
   if (auto* c = (*h)->client) c->onDisconnect.call();
+}
+CORE_API void FN(connectivity, ConnectivityRmiServer_sendDisconnectBeaming)(Handle<ConnRmiServer>* h) {
+  if (auto* c = (*h)->client) c->onDisconnectBeaming.call();
 }
 
 CORE_API void* FN(connectivity, new_ConnectivityRmiClient)() { return new Handle<ConnRmiClient>(std::make_shared<ConnRmiClient>()); }
@@ -134,6 +148,9 @@ CORE_API void* FN(connectivity, ConnectivityRmiClient_SWIGSmartPtrUpcast)(Handle
 CORE_API void FN(connectivity, delete_ConnectivityRmiClient)(Handle<ConnRmiClient>* h) { delete h; }
 CORE_API void* FN(connectivity, ConnectivityRmiClient_onAppInfo_get)(Handle<ConnRmiClient>* h) { return &(*h)->onAppInfo; }
 CORE_API void* FN(connectivity, ConnectivityRmiClient_onDisconnect_get)(Handle<ConnRmiClient>* h) { return &(*h)->onDisconnect; }
+CORE_API void* FN(connectivity, ConnectivityRmiClient_onDisconnectBeaming_get)(Handle<ConnRmiClient>* h) { return &(*h)->onDisconnectBeaming; }
+CORE_API void FN(connectivity, ConnectivityRmiClient_teardown)(Handle<ConnRmiClient>* h) { rmi_disconnect(h->get(), nullptr); }
+CORE_API void FN(connectivity, ConnectivityRmiClient_setVersion)(Handle<ConnRmiClient>* h, const char* v) { (*h)->version = str(v); }
 CORE_API void FN(connectivity, ConnectivityRmiClient_connect)(Handle<ConnRmiClient>* h, void* peer, Callback* cb) { rmi_connect(h->get(), peer, cb); }
 CORE_API void FN(connectivity, ConnectivityRmiClient_disconnect)(Handle<ConnRmiClient>* h, Callback* cb) { rmi_disconnect(h->get(), cb); }
 CORE_API void* FN(connectivity, ConnectivityRmiClient_getAppInfo)(Handle<ConnRmiClient>* h) { return new ConnAppInfo((*h)->info); }
@@ -148,6 +165,9 @@ CORE_API void* FN(connectivity, ConnectivityRmiClientReconnectable_SWIGSmartPtrU
 CORE_API void FN(connectivity, delete_ConnectivityRmiClientReconnectable)(Handle<ConnRmiClient>* h) { delete h; }
 CORE_API void FN(connectivity, ConnectivityRmiClientReconnectable_connect)(Handle<ConnRmiClient>* h, void* peer, Callback* cb) {
   rmi_connect(h->get(), peer, cb);
+}
+CORE_API void FN(connectivity, ConnectivityRmiClientReconnectable_disconnect)(Handle<ConnRmiClient>* h, Callback* cb) {
+  rmi_disconnect(h->get(), cb);
 }
 
 // ---- LinkServer / LinkClient: a server started on a port takes the clients of its link type ----
@@ -192,6 +212,12 @@ static void link_connect(ConnLinkClient* c, void* peer, Callback* callback) {
   server->clients.push_back(c);
   complete(callback, 0);
 }
+static void link_disconnect(ConnLinkClient* c, Callback* callback) {
+  if (!c->connected()) return complete(callback, NotConnected);
+  c->detach();
+  c->mStarted = false;
+  complete(callback, 0);
+}
 
 static void* new_link_server(unsigned short port, int type) {
   auto s = std::make_shared<ConnLinkServer>();
@@ -228,18 +254,27 @@ CORE_API void* FN(connectivity, LocalHostLinkServer_SWIGSmartPtrUpcast)(Handle<C
 CORE_API void FN(connectivity, delete_LocalHostLinkServer)(Handle<ConnLinkServer>* h) { delete h; }
 CORE_API void FN(connectivity, LocalHostLinkServer_start)(Handle<ConnLinkServer>* h, Callback* cb) { link_server_start(h->get(), cb); }
 CORE_API void FN(connectivity, LocalHostLinkServer_stop)(Handle<ConnLinkServer>* h, Callback* cb) { link_server_stop(h->get(), cb); }
+CORE_API int FN(connectivity, LocalHostLinkServer_getLinkType)(Handle<ConnLinkServer>* h) { return (*h)->type; }
 
 static void* new_link_client(int type, bool lazy) {
   auto c = std::make_shared<ConnLinkClient>();
   c->type = type, c->lazy = lazy;
   return new Handle<ConnLinkClient>(c);
 }
+CORE_API void* FN(connectivity, new_BluetoothRmiServiceBaseLink)() { return new_link_client(LinkWiFiDirect, false); }
 CORE_API void* FN(connectivity, BluetoothRmiServiceBaseLink_SWIGSmartPtrUpcast)(Handle<ConnLinkClient>* h) { return service_upcast(h); }
 CORE_API void FN(connectivity, delete_BluetoothRmiServiceBaseLink)(Handle<ConnLinkClient>* h) { delete h; }
 CORE_API void* FN(connectivity, BluetoothRmiServiceBaseLink_onError_get)(Handle<ConnLinkClient>* h) { return &(*h)->onError; }
+CORE_API void FN(connectivity, BluetoothRmiServiceBaseLink_teardown)(Handle<ConnLinkClient>* h) { (*h)->detach(); }
+CORE_API void FN(connectivity, BluetoothRmiServiceBaseLink_connect)(Handle<ConnLinkClient>* h, void* peer, Callback* cb) { link_connect(h->get(), peer, cb); }
+CORE_API void FN(connectivity, BluetoothRmiServiceBaseLink_disconnect)(Handle<ConnLinkClient>* h, Callback* cb) { link_disconnect(h->get(), cb); }
 
+CORE_API void* FN(connectivity, new_LinkClient__SWIG_0)(BOOL lazy) { return new_link_client(LinkWiFiDirect, lazy != 0); }
+CORE_API void* FN(connectivity, new_LinkClient__SWIG_1)() { return new_link_client(LinkWiFiDirect, false); }
 CORE_API void* FN(connectivity, LinkClient_SWIGSmartPtrUpcast)(Handle<ConnLinkClient>* h) { return upcast(h); }
 CORE_API void FN(connectivity, delete_LinkClient)(Handle<ConnLinkClient>* h) { delete h; }
+CORE_API void FN(connectivity, LinkClient_connect)(Handle<ConnLinkClient>* h, void* peer, Callback* cb) { link_connect(h->get(), peer, cb); }
+CORE_API void FN(connectivity, LinkClient_disconnect)(Handle<ConnLinkClient>* h, Callback* cb) { link_disconnect(h->get(), cb); }
 CORE_API unsigned short FN(connectivity, LinkClient_getServerPort)(Handle<ConnLinkClient>* h) { return (*h)->connected() ? (*h)->serverPort : 0; }
 CORE_API int FN(connectivity, LinkClient_getLinkType)(Handle<ConnLinkClient>* h) { return (*h)->type; }
 
@@ -252,12 +287,17 @@ CORE_API void* FN(connectivity, new_LinkClientReconnectable)(std::vector<unsigne
 CORE_API void* FN(connectivity, LinkClientReconnectable_SWIGSmartPtrUpcast)(Handle<ConnLinkClient>* h) { return upcast(h); }
 CORE_API void FN(connectivity, delete_LinkClientReconnectable)(Handle<ConnLinkClient>* h) { delete h; }
 CORE_API void FN(connectivity, LinkClientReconnectable_connect)(Handle<ConnLinkClient>* h, void* peer, Callback* cb) { link_connect(h->get(), peer, cb); }
+CORE_API void FN(connectivity, LinkClientReconnectable_disconnect)(Handle<ConnLinkClient>* h, Callback* cb) { link_disconnect(h->get(), cb); }
 
 CORE_API void* FN(connectivity, new_LocalHostLinkClient)() { return new_link_client(LinkUSB, false); }
 CORE_API void* FN(connectivity, LocalHostLinkClient_SWIGSmartPtrUpcast)(Handle<ConnLinkClient>* h) { return upcast(h); }
 CORE_API void FN(connectivity, delete_LocalHostLinkClient)(Handle<ConnLinkClient>* h) { delete h; }
 CORE_API void FN(connectivity, LocalHostLinkClient_connect)(Handle<ConnLinkClient>* h, void* peer, Callback* cb) { link_connect(h->get(), peer, cb); }
+CORE_API void FN(connectivity, LocalHostLinkClient_disconnect)(Handle<ConnLinkClient>* h, Callback* cb) { link_disconnect(h->get(), cb); }
+CORE_API void FN(connectivity, LocalHostLinkClient_mStarted_set)(Handle<ConnLinkClient>* h, BOOL v) { (*h)->mStarted = v != 0; }
+CORE_API BOOL FN(connectivity, LocalHostLinkClient_mStarted_get)(Handle<ConnLinkClient>* h) { return (*h)->mStarted; }
 CORE_API unsigned short FN(connectivity, LocalHostLinkClient_getServerPort)(Handle<ConnLinkClient>* h) { return (*h)->connected() ? (*h)->serverPort : 0; }
+CORE_API int FN(connectivity, LocalHostLinkClient_getLinkType)(Handle<ConnLinkClient>* h) { return (*h)->type; }
 
 // ---- SinkClient: the mirroring sink; states as SinkClient::SinkState ----
 enum { STATE_IDLE, STATE_LAZY, STATE_READY, STATE_CONNECTED, STATE_LINK_UP, STATE_LINK_DOWN, STATE_HOST_WIFI_DISABLED,
@@ -297,6 +337,7 @@ static void* new_sink(bool lazy) {
   if (lazy) s->state = STATE_LAZY;
   return new Handle<ConnSink>(s);
 }
+CORE_API void* FN(connectivity, new_SinkClient__SWIG_0)(BOOL lazy) { return new_sink(lazy != 0); }
 CORE_API void* FN(connectivity, new_SinkClient__SWIG_1)() { return new_sink(false); }
 CORE_API void* FN(connectivity, SinkClient_SWIGSmartPtrUpcast)(Handle<ConnSink>* h) { return service_upcast(h); }
 CORE_API void FN(connectivity, delete_SinkClient)(Handle<ConnSink>* h) { delete h; }
@@ -311,6 +352,8 @@ CORE_API void FN(connectivity, delete_SinkClientReconnectable)(Handle<ConnSink>*
 
 #define SINK_SIGNAL(name) CORE_API void* FN(connectivity, SinkClient_##name##_get)(Handle<ConnSink>* h) { return &(*h)->name; }
 SINK_SIGNAL(onState) SINK_SIGNAL(onBeamingDisconnected) SINK_SIGNAL(onResize) SINK_SIGNAL(onChannelMismatch)
+SINK_SIGNAL(onBeamingPermissionGranted) SINK_SIGNAL(onBeamingError) SINK_SIGNAL(onHidSdpRefresh)
+SINK_SIGNAL(onSessionConnected) SINK_SIGNAL(onSessionDisconnected) SINK_SIGNAL(onHidWarning)
 
 static void sink_init(Handle<ConnSink>* h, Handle<ConnLinkClient>* link, bool fast, bool refresh) {
   if (!link) { raise_argument("linkClient is null", "linkClient"); return; }
@@ -318,7 +361,17 @@ static void sink_init(Handle<ConnSink>* h, Handle<ConnLinkClient>* link, bool fa
   (*h)->hasLink = true;
   (*h)->fastBeaming = fast, (*h)->refreshHidSdp = refresh;
 }
+CORE_API void FN(connectivity, SinkClient_init__SWIG_0)(Handle<ConnSink>* h, Handle<ConnLinkClient>* l, BOOL fast, BOOL refresh) { sink_init(h, l, fast, refresh); }
+CORE_API void FN(connectivity, SinkClient_init__SWIG_1)(Handle<ConnSink>* h, Handle<ConnLinkClient>* l, BOOL fast) { sink_init(h, l, fast, false); }
 CORE_API void FN(connectivity, SinkClient_init__SWIG_2)(Handle<ConnSink>* h, Handle<ConnLinkClient>* l) { sink_init(h, l, false, false); }
+CORE_API void FN(connectivity, SinkClient_setVideoContext)(Handle<ConnSink>* h, void* c) { (*h)->videoContext = c; }
+CORE_API void FN(connectivity, SinkClient_setInputContext)(Handle<ConnSink>* h, void* c) { (*h)->inputContext = c; }
+CORE_API void FN(connectivity, SinkClient_setOsVersion)(Handle<ConnSink>* h, const char* v) { (*h)->osVersion = str(v); }
+CORE_API void FN(connectivity, SinkClient_setHidRemoteSdpRefresh)(Handle<ConnSink>* h, BOOL v) { (*h)->refreshHidSdp = v != 0; }
+CORE_API void FN(connectivity, SinkClient_setInputMode)(Handle<ConnSink>* h, int mode) { (*h)->inputMode = mode; }
+CORE_API void FN(connectivity, SinkClient_setKey)(Handle<ConnSink>* h, unsigned char* key, unsigned length) {
+  (*h)->key.assign(key, key ? key + length : key);
+}
 CORE_API int FN(connectivity, SinkClient_getState)(Handle<ConnSink>* h) { return (*h)->state; }
 
 // Connecting needs a peer and, when init gave the sink a link client, that link up: the sink then
@@ -337,8 +390,17 @@ static void sink_connect(ConnSink* s, void* peer, Callback* cb) {
   s->setState(STATE_READY);
   complete(cb, 0);
 }
+static void sink_disconnect(ConnSink* s, Callback* cb) {
+  if (s->state != STATE_READY && s->state != STATE_CONNECTED) return complete(cb, NotConnected);
+  bool beaming = s->state == STATE_CONNECTED;
+  s->setState(s->lazy ? STATE_LAZY : STATE_IDLE);
+  if (beaming) s->onSessionDisconnected.call();
+  complete(cb, 0);
+}
 CORE_API void FN(connectivity, SinkClient_connect)(Handle<ConnSink>* h, void* peer, Callback* cb) { sink_connect(h->get(), peer, cb); }
+CORE_API void FN(connectivity, SinkClient_disconnect)(Handle<ConnSink>* h, Callback* cb) { sink_disconnect(h->get(), cb); }
 CORE_API void FN(connectivity, SinkClientReconnectable_connect)(Handle<ConnSink>* h, void* peer, Callback* cb) { sink_connect(h->get(), peer, cb); }
+CORE_API void FN(connectivity, SinkClientReconnectable_disconnect)(Handle<ConnSink>* h, Callback* cb) { sink_disconnect(h->get(), cb); }
 
 // Beaming starts from READY (state CONNECTED, session connected) and stops back to READY.
 CORE_API void FN(connectivity, SinkClient_startBeaming)(Handle<ConnSink>* h, Callback* cb) {

@@ -97,21 +97,31 @@ struct Object {
 };
 
 // Exports for a callback family X / XImpl with call(PARAMS): new_XImpl, XImpl_director_connect,
-// delete_XImpl, new_X__SWIG_1 (from XImpl), X_call, delete_X. PARAMS and ARGS start with a comma: CALLBACK_TYPE(common, ErrorCodeCallback, (, void* a0), (, a0)).
+// XImpl_pin, XImpl_unpin, delete_XImpl, new_X__SWIG_0 (copy), new_X__SWIG_1 (from XImpl), X_call,
+// delete_X. PARAMS and ARGS start with a comma: CALLBACK_TYPE(common, ErrorCodeCallback, (, void* a0), (, a0)).
 #define CALLBACK_TYPE(ns, X, PARAMS, ARGS)                                                          \
   CORE_API void* FN(ns, new_##X##Impl)() { return new Director(); }                                \
   CORE_API void FN(ns, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) {      \
     d->connect({d0, d1, d2});                                                                       \
   }                                                                                                 \
+  CORE_API void FN(ns, X##Impl_pin)(Director*) {}                                                   \
+  CORE_API BOOL FN(ns, X##Impl_unpin)(Director*) { return 0; }                                      \
   CORE_API void FN(ns, delete_##X##Impl)(Director* d) { delete d; }                                 \
+  CORE_API void* FN(ns, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }                \
   CORE_API void* FN(ns, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }                 \
   CORE_API void FN(ns, X##_call)(Callback* c STRIP PARAMS) { c->call(DROP1(_ STRIP ARGS)); }          \
   CORE_API void FN(ns, delete_##X)(Callback* c) { delete c; }
 
-// Exports for a signal S whose slots take PARAMS: delete_S, S_connect__SWIG_0, S_call.
+// Exports for a signal S whose slots take PARAMS: new_S, delete_S, S_connect__SWIG_0,
+// S_disconnect_all_slots, S_empty, S_num_slots, S_call.
 #define SIGNAL_TYPE(ns, S, PARAMS, ARGS)                                                            \
+  CORE_API void* FN(ns, new_##S)() { return new Signal(); }                                         \
   CORE_API void FN(ns, delete_##S)(Signal* s) { delete s; }                                         \
   CORE_API void* FN(ns, S##_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }      \
+  CORE_API void* FN(ns, S##_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); } \
+  CORE_API void FN(ns, S##_disconnect_all_slots)(Signal* s) { s->slots.clear(); }                   \
+  CORE_API BOOL FN(ns, S##_empty)(Signal* s) { return s->slots.empty(); }                           \
+  CORE_API unsigned FN(ns, S##_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }          \
   CORE_API void FN(ns, S##_call)(Signal* s STRIP PARAMS) { s->call(DROP1(_ STRIP ARGS)); }
 
 // Raises the managed ArgumentOutOfRangeException for this parameter, as a range check does.
@@ -119,14 +129,24 @@ void raise_out_of_range(const std::string& param);
 // Raises the managed ArgumentException (a duplicate key, a bad argument).
 void raise_argument(const std::string& message, const std::string& param);
 
-// Exports for a std::vector<T> wrapper V: new_V__SWIG_0, V_Add, V_size, V_getitem, V_setitem,
-// delete_V. ARG is the type an element crosses the boundary as; IN(x) turns it into a T, and REF(t)
-// gives an element back (a value, or a reference into the vector).
-#define VECTOR_TYPE(ns, V, T, ARG, IN, REF)                                                   \
+// Exports for a std::vector<T> wrapper V: new_V__SWIG_0/1/2, V_Clear, V_Add, V_size, V_capacity,
+// V_reserve, V_getitemcopy, V_getitem, V_setitem, delete_V. ARG is the type an element crosses
+// the boundary as; IN(x) turns it into a T, OUT(t) and REF(t) give an element back as a copy and as
+// a reference (for values both are the value).
+#define VECTOR_TYPE(ns, V, T, ARG, IN, OUT, REF)                                                   \
   typedef std::vector<T> V##_t;                                                                     \
   CORE_API void* FN(ns, new_##V##__SWIG_0)() { return new V##_t(); }                                \
+  CORE_API void* FN(ns, new_##V##__SWIG_1)(V##_t* o) { return new V##_t(*o); }                     \
+  CORE_API void* FN(ns, new_##V##__SWIG_2)(int n) { auto* v = new V##_t(); v->reserve(n); return v; } \
+  CORE_API void FN(ns, V##_Clear)(V##_t* v) { v->clear(); }                                         \
   CORE_API void FN(ns, V##_Add)(V##_t* v, ARG x) { v->push_back(IN(x)); }                           \
   CORE_API unsigned FN(ns, V##_size)(V##_t* v) { return (unsigned)v->size(); }                      \
+  CORE_API unsigned FN(ns, V##_capacity)(V##_t* v) { return (unsigned)v->capacity(); }              \
+  CORE_API void FN(ns, V##_reserve)(V##_t* v, unsigned n) { v->reserve(n); }                        \
+  CORE_API auto FN(ns, V##_getitemcopy)(V##_t* v, int i) -> std::decay_t<decltype(OUT((*v)[0]))> {                \
+    if (i < 0 || i >= (int)v->size()) { raise_out_of_range("index"); return std::decay_t<decltype(OUT((*v)[0]))>(); } \
+    return OUT((*v)[i]);                                                                            \
+  }                                                                                                 \
   CORE_API auto FN(ns, V##_getitem)(V##_t* v, int i) -> std::decay_t<decltype(REF((*v)[0]))> {                    \
     if (i < 0 || i >= (int)v->size()) { raise_out_of_range("index"); return std::decay_t<decltype(REF((*v)[0]))>(); } \
     return REF((*v)[i]);                                                                            \
@@ -146,29 +166,35 @@ void raise_argument(const std::string& message, const std::string& param);
 #define WSTR_IN(x) wstr(x)
 #define WSTR_OUT(t) ret_wstr(t)
 // Value vectors: VECTOR_OF_VALUES(common, UintVector, unsigned); objects: VECTOR_OF_OBJECTS(ns, V, T).
-#define VECTOR_OF_VALUES(ns, V, T) VECTOR_TYPE(ns, V, T, T, AS_IS, AS_IS)
-#define VECTOR_OF_OBJECTS(ns, V, T) VECTOR_TYPE(ns, V, T, T*, COPY_OF, ADDRESS)
-#define VECTOR_OF_STRINGS(ns, V) VECTOR_TYPE(ns, V, std::string, const char*, STR_IN, STR_OUT)
-#define VECTOR_OF_WSTRINGS(ns, V) VECTOR_TYPE(ns, V, std::u16string, const char16_t*, WSTR_IN, WSTR_OUT)
+#define VECTOR_OF_VALUES(ns, V, T) VECTOR_TYPE(ns, V, T, T, AS_IS, AS_IS, AS_IS)
+#define VECTOR_OF_OBJECTS(ns, V, T) VECTOR_TYPE(ns, V, T, T*, COPY_OF, NEW_COPY, ADDRESS)
+#define VECTOR_OF_STRINGS(ns, V) VECTOR_TYPE(ns, V, std::string, const char*, STR_IN, STR_OUT, STR_OUT)
+#define VECTOR_OF_WSTRINGS(ns, V) VECTOR_TYPE(ns, V, std::u16string, const char16_t*, WSTR_IN, WSTR_OUT, WSTR_OUT)
 
-// Exports for a std::map<K, T> wrapper M: new_M__SWIG_0, M_size, M_getitem, M_setitem, M_Add,
-// M_create_iterator_begin, M_get_next_key, M_destroy_iterator, delete_M. KARG/VARG are the boundary types; KIN/VIN and KOUT/VOUT convert.
+// Exports for a std::map<K, T> wrapper M: new_M__SWIG_0/1, M_size, M_empty, M_Clear, M_getitem,
+// M_setitem, M_ContainsKey, M_Add, M_Remove, M_create_iterator_begin, M_get_next_key,
+// M_destroy_iterator, delete_M. KARG/VARG are the boundary types; KIN/VIN and KOUT/VOUT convert.
 #define MAP_TYPE(ns, M, K, KARG, KIN, KOUT, T, VARG, VIN, VOUT)                                    \
   typedef std::map<K, T> M##_t;                                                                     \
   typedef M##_t::iterator M##_it;                                                                   \
   CORE_API void* FN(ns, new_##M##__SWIG_0)() { return new M##_t(); }                                \
+  CORE_API void* FN(ns, new_##M##__SWIG_1)(M##_t* o) { return new M##_t(*o); }                     \
   CORE_API unsigned FN(ns, M##_size)(M##_t* m) { return (unsigned)m->size(); }                      \
+  CORE_API BOOL FN(ns, M##_empty)(M##_t* m) { return m->empty(); }                                  \
+  CORE_API void FN(ns, M##_Clear)(M##_t* m) { m->clear(); }                                         \
   CORE_API auto FN(ns, M##_getitem)(M##_t* m, KARG k) -> decltype(VOUT(m->begin()->second)) {      \
     auto it = m->find(KIN(k));                                                                      \
     if (it == m->end()) { raise_out_of_range("key"); return decltype(VOUT(it->second))(); }         \
     return VOUT(it->second);                                                                        \
   }                                                                                                 \
   CORE_API void FN(ns, M##_setitem)(M##_t* m, KARG k, VARG x) { (*m)[KIN(k)] = VIN(x); }            \
+  CORE_API BOOL FN(ns, M##_ContainsKey)(M##_t* m, KARG k) { return m->count(KIN(k)) > 0; }          \
   CORE_API void FN(ns, M##_Add)(M##_t* m, KARG k, VARG x) {                                         \
     if (!m->emplace(KIN(k), VIN(x)).second) raise_argument("key already exists", "key");            \
   }                                                                                                 \
+  CORE_API BOOL FN(ns, M##_Remove)(M##_t* m, KARG k) { return m->erase(KIN(k)) > 0; }               \
   CORE_API void* FN(ns, M##_create_iterator_begin)(M##_t* m) { return new M##_it(m->begin()); }     \
-  CORE_API auto FN(ns, M##_get_next_key)(M##_t*, M##_it* it) -> decltype(KOUT((*it)->first)) {      \
+  CORE_API auto FN(ns, M##_get_next_key)(M##_t*, M##_it* it) -> std::decay_t<decltype(KOUT((*it)->first))> {\
     return KOUT(((*it)++)->first);                                                                  \
   }                                                                                                 \
   CORE_API void FN(ns, M##_destroy_iterator)(M##_t*, M##_it* it) { delete it; }                     \

@@ -128,6 +128,12 @@ CORE_API void* FAC(new_IpcServer__SWIG_2)(const unsigned char* key, unsigned len
   s->endpoint = str(endpoint);
   return s;
 }
+CORE_API void* FAC(new_IpcServer__SWIG_1)(const unsigned char* key, unsigned length, const char* endpoint, BOOL) {
+  return FAC(new_IpcServer__SWIG_2)(key, length, endpoint);
+}
+CORE_API void* FAC(new_IpcServer__SWIG_0)(const unsigned char* key, unsigned length, const char* endpoint, BOOL, const char*) {
+  return FAC(new_IpcServer__SWIG_2)(key, length, endpoint);
+}
 CORE_API void FAC(IpcServer_director_connect)(IpcServerState*) {}
 CORE_API void FAC(delete_IpcServer)(IpcServerState* s) {
   stop(s);
@@ -142,7 +148,10 @@ CORE_API void FAC(IpcServer_start)(IpcServerState* s, Callback* cb) {
   answer(cb, 0);
 }
 CORE_API void FAC(IpcServer_stop)(IpcServerState* s, Callback* cb) { stop(s); answer(cb, 0); }
+CORE_API void FAC(IpcServer_teardown)(IpcServerState* s) { stop(s); }
 CORE_API void* FAC(IpcServer_onConnected_get)(IpcServerState* s) { return &s->onConnected; }
+CORE_API void* FAC(IpcServer_onDisconnected_get)(IpcServerState* s) { return &s->onDisconnected; }
+CORE_API void* FAC(IpcServer_onProcessingError_get)(IpcServerState* s) { return &s->onProcessingError; }
 
 // ---- IpcClient ----
 CORE_API void* FAC(new_IpcClient)() { return new IpcClientState(); }
@@ -171,6 +180,10 @@ CORE_API void FAC(IpcClient_connect)(IpcClientState* c, const char* endpoint, Ca
   }
   answer(cb, 0);
 }
+CORE_API void FAC(IpcClient_disconnect)(IpcClientState* c, Callback* cb) { unlink(c, true); answer(cb, 0); }
+CORE_API void FAC(IpcClient_forceDisconnect)(IpcClientState* c) { unlink(c, true); }
+CORE_API void FAC(IpcClient_teardown)(IpcClientState* c) { unlink(c, false); }
+CORE_API void* FAC(IpcClient_onConnected_get)(IpcClientState* c) { return &c->onConnected; }
 CORE_API void* FAC(IpcClient_onDisconnected_get)(IpcClientState* c) { return &c->onDisconnected; }
 
 // ---- UiFacadeServerIpc: requests arrive on its signals, its events go to the connected clients ----
@@ -180,7 +193,9 @@ CORE_API void* FAC(new_UiFacadeServerIpc)(IpcServerState* ipc) {
   return u;
 }
 CORE_API void FAC(delete_UiFacadeServerIpc)(UiServer* u) { erase(ui_servers, u); delete u; }
+CORE_API void FAC(UiFacadeServerIpc_teardown)(UiServer* u) { u->ipc = nullptr; }
 CORE_API void* FAC(UiFacadeServerIpc_onHangup_get)(UiServer* u) { return &u->onHangup; }
+CORE_API void* FAC(UiFacadeServerIpc_onReject_get)(UiServer* u) { return &u->onReject; }
 CORE_API void* FAC(UiFacadeServerIpc_onAnswer_get)(UiServer* u) { return &u->onAnswer; }
 CORE_API void* FAC(UiFacadeServerIpc_onDialNumber_get)(UiServer* u) { return &u->onDialNumber; }
 CORE_API void* FAC(UiFacadeServerIpc_onGetCallState_get)(UiServer* u) { return &u->onGetCallState; }
@@ -211,7 +226,9 @@ CORE_API void* FAC(new_UiFacadeClientIpc)(IpcClientState* ipc) {
   return u;
 }
 CORE_API void FAC(delete_UiFacadeClientIpc)(UiClient* u) { erase(ui_clients, u); delete u; }
+CORE_API void FAC(UiFacadeClientIpc_teardown)(UiClient* u) { u->ipc = nullptr; }
 CORE_API void FAC(UiFacadeClientIpc_hangup)(UiClient* u) { for (auto* s : servers_of(u)) s->onHangup.call(); }
+CORE_API void FAC(UiFacadeClientIpc_reject)(UiClient* u) { for (auto* s : servers_of(u)) s->onReject.call(); }
 CORE_API void FAC(UiFacadeClientIpc_answer)(UiClient* u) { for (auto* s : servers_of(u)) s->onAnswer.call(); }
 // The server's slot answers with a bool; the client hears it with success.
 CORE_API void FAC(UiFacadeClientIpc_dialNumber)(UiClient* u, const char* number, Callback* cb) {
@@ -270,12 +287,20 @@ CALLBACK_TYPE(servicesffacade, AndroidNotificationDataFlatCallback, (, void* a0)
 #define CALLBACK_OWNING_REPLY(X, PARAMS, ARGS)                                                     \
   CORE_API void* FAC(new_##X##Impl)() { return new Director(); }                                    \
   CORE_API void FAC(X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
+  CORE_API void FAC(X##Impl_pin)(Director*) {}                                                     \
+  CORE_API BOOL FAC(X##Impl_unpin)(Director*) { return 0; }                                         \
   CORE_API void FAC(delete_##X##Impl)(Director* d) { delete d; }                                    \
+  CORE_API void* FAC(new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }                   \
   CORE_API void* FAC(new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }                    \
   CORE_API void FAC(X##_call)(Callback* c STRIP PARAMS, Callback* reply) { c->call(DROP1(_ STRIP ARGS, reply ? new Callback(*reply) : (Callback*)nullptr)); } \
   CORE_API void FAC(delete_##X)(Callback* c) { delete c; }                                          \
+  CORE_API void* FAC(new_Signal##X)() { return new Signal(); }                                      \
   CORE_API void FAC(delete_Signal##X)(Signal* s) { delete s; }                                      \
   CORE_API void* FAC(Signal##X##_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); } \
+  CORE_API void* FAC(Signal##X##_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); } \
+  CORE_API void FAC(Signal##X##_disconnect_all_slots)(Signal* s) { s->slots.clear(); }              \
+  CORE_API BOOL FAC(Signal##X##_empty)(Signal* s) { return s->slots.empty(); }                      \
+  CORE_API unsigned FAC(Signal##X##_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }     \
   CORE_API void FAC(Signal##X##_call)(Signal* s STRIP PARAMS, Callback* reply) {                    \
     auto slots = s->slots;                                                                          \
     for (auto& slot : slots) slot->call(DROP1(_ STRIP ARGS, reply ? new Callback(*reply) : (Callback*)nullptr)); \
@@ -287,6 +312,7 @@ CALLBACK_OWNING_REPLY(AndroidNotificationDataFlatVectorCallbackInternal2, (), ()
 // ---- UiResourceFacadeServerIpc and BeamingUiInputFacadeServerIpc: they keep what they are given ----
 CORE_API void* FAC(new_UiResourceFacadeServerIpc)(IpcServerState* ipc) { return new ResourceServer{ipc}; }
 CORE_API void FAC(delete_UiResourceFacadeServerIpc)(ResourceServer* r) { delete r; }
+CORE_API void FAC(UiResourceFacadeServerIpc_teardown)(ResourceServer* r) { r->ipc = nullptr; }
 CORE_API void* FAC(UiResourceFacadeServerIpc_onGetStringResources_get)(ResourceServer* r) { return &r->onGetStringResources; }
 CORE_API void FAC(UiResourceFacadeServerIpc_notifyStringResourcesChanged)(ResourceServer* r, std::map<unsigned, std::u16string>* m) {
   if (m) r->strings = *m;

@@ -74,6 +74,13 @@ static void connect_to(Handsfree* h, void* peer, Callback* callback) {
   complete(callback, 0);
 }
 
+static void disconnect_from(Handsfree* h, Callback* callback) {
+  if (!h->connected()) return complete(callback, NotConnected);
+  h->setCallState(CALLSTATE_NONE);
+  h->setConnectionState(CONNECTIONSTATE_NONE);
+  complete(callback, 0);
+}
+
 // ---- handles ----
 static void* upcast(HfHandle* h) { return new HfHandle(*h); }
 static void* service_upcast(HfHandle* h) {
@@ -112,12 +119,21 @@ HF_SIGNAL(onVolume)
 HF_SIGNAL(onMute)
 HF_SIGNAL(onRecording)
 HF_SIGNAL(onTranscribing)
+HF_SIGNAL(onInBandRingTone)
+HF_SIGNAL(onBtHeadsetPluggedIn)
+HF_SIGNAL(onResponsive)
+HF_SIGNAL(onUserHangup)
+HF_SIGNAL(onDialError)
 
 CALLBACK_TYPE(hflib, ConnectionStateCallback, (, int a0), (, a0))
 CALLBACK_TYPE(hflib, CallStateCallback, (, int a0), (, a0))
 #define STATE_SIGNAL(S)                                                                                    \
   CORE_API void FN(hflib, delete_##S)(StateSignal*) {} /* a member of its device */                        \
   CORE_API void* FN(hflib, S##_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }          \
+  CORE_API void* FN(hflib, S##_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); }     \
+  CORE_API void FN(hflib, S##_disconnect_all_slots)(Signal* s) { s->slots.clear(); }                        \
+  CORE_API BOOL FN(hflib, S##_empty)(Signal* s) { return s->slots.empty(); }                                \
+  CORE_API unsigned FN(hflib, S##_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }               \
   CORE_API void FN(hflib, S##_call)(StateSignal* s, int state) {                                            \
     if (s->state) *s->state = state;                                                                        \
     s->call(state);                                                                                         \
@@ -129,7 +145,11 @@ STATE_SIGNAL(SignalCallStateCallback)
 CORE_API void FN(hflib, HandsfreeDevicePublic_connect)(HfHandle* h, void* peer, Callback* callback) {
   connect_to(h->get(), peer, callback);
 }
+CORE_API void FN(hflib, HandsfreeDevicePublic_disconnect)(HfHandle* h, Callback* callback) {
+  disconnect_from(h->get(), callback);
+}
 CORE_API BOOL FN(hflib, HandsfreeDevicePublic_isConnected)(HfHandle* h) { return (*h)->connected(); }
+CORE_API int FN(hflib, HandsfreeDevicePublic_getConnectionState)(HfHandle* h) { return (*h)->connectionState; }
 CORE_API char* FN(hflib, HandsfreeDevicePublic_getAddress)(HfHandle* h) {
   unsigned long long a = (*h)->peer;
   if (!(*h)->hasPeer) return ret_str("");
@@ -143,6 +163,14 @@ CORE_API char* FN(hflib, HandsfreeDevicePublic_getAddress)(HfHandle* h) {
 // again on retryConnect.
 CORE_API void FN(hflib, HandsfreeDeviceReconnectable_connect)(HfHandle* h, void* peer, Callback* callback) {
   connect_to(h->get(), peer, callback);
+}
+CORE_API void FN(hflib, HandsfreeDeviceReconnectable_disconnect)(HfHandle* h, Callback* callback) {
+  disconnect_from(h->get(), callback);
+  (*h)->hasPeer = false;
+}
+CORE_API void FN(hflib, HandsfreeDeviceReconnectable_retryConnect)(HfHandle* h) {
+  Handsfree* d = h->get();
+  if (d->hasPeer && !d->connected()) d->setConnectionState(CONNECTIONSTATE_CONNECTED);
 }
 
 // ---- calls: dial needs a connected, idle device and a number; otherwise onDialError fires ----
@@ -205,10 +233,15 @@ struct CallsInfo {
   CORE_API ARG FN(hflib, T##_##field##_get)(Type* o) { return o->field; }
 
 CORE_API void* FN(hflib, new_CallInfo__SWIG_0)() { return new CallInfo(); }
+CORE_API void* FN(hflib, new_CallInfo__SWIG_1)(CallInfo* o) {
+  if (!o) { raise_argument("other is null", "other"); return nullptr; }
+  return new CallInfo(*o);
+}
 CORE_API void FN(hflib, delete_CallInfo)(CallInfo* c) { delete c; }
 FIELD(CallInfo, CallInfo, id, int)
 FIELD(CallInfo, CallInfo, status, int)
 FIELD(CallInfo, CallInfo, mode, int)
+FIELD(CallInfo, CallInfo, startTime, long long)
 CORE_API void FN(hflib, CallInfo_unknownAppCall_set)(CallInfo* c, BOOL v) { c->unknownAppCall = v != 0; }
 CORE_API BOOL FN(hflib, CallInfo_unknownAppCall_get)(CallInfo* c) { return c->unknownAppCall; }
 CORE_API void FN(hflib, CallInfo_contact_set)(CallInfo* c, ContactData* contact) {
@@ -218,8 +251,17 @@ CORE_API void FN(hflib, CallInfo_contact_set)(CallInfo* c, ContactData* contact)
 CORE_API void* FN(hflib, CallInfo_contact_get)(CallInfo* c) { return c->contact ? new ContactData(*c->contact) : nullptr; }
 
 MAP_TYPE(hflib, CallsInfoMap, int, int, AS_IS, AS_IS, CallInfo, CallInfo*, COPY_OF, NEW_COPY)
+CORE_API void* FN(hflib, CallsInfoMap_getKeys)(CallsInfoMap_t* m) {
+  auto* keys = new std::vector<int>();  // common IntVector
+  for (auto& e : *m) keys->push_back(e.first);
+  return keys;
+}
 
 CORE_API void* FN(hflib, new_CallsInfo__SWIG_0)() { return new CallsInfo(); }
+CORE_API void* FN(hflib, new_CallsInfo__SWIG_1)(CallsInfo* o) {
+  if (!o) { raise_argument("other is null", "other"); return nullptr; }
+  return new CallsInfo(*o);
+}
 CORE_API void FN(hflib, delete_CallsInfo)(CallsInfo* c) { delete c; }
 CORE_API void FN(hflib, CallsInfo_calls_set)(CallsInfo* c, CallsInfoMap_t* calls) {
   if (!calls) { raise_argument("calls is null", "calls"); return; }
@@ -227,4 +269,8 @@ CORE_API void FN(hflib, CallsInfo_calls_set)(CallsInfo* c, CallsInfoMap_t* calls
 }
 CORE_API void* FN(hflib, CallsInfo_calls_get)(CallsInfo* c) { return new CallsInfoMap_t(c->calls); }  // owned by the reader
 FIELD(CallsInfo, CallsInfo, mainCallId, int)
+FIELD(CallsInfo, CallsInfo, numActive, unsigned char)
+FIELD(CallsInfo, CallsInfo, numHeld, unsigned char)
+FIELD(CallsInfo, CallsInfo, numDialingOrAlerting, unsigned char)
 FIELD(CallsInfo, CallsInfo, numIncoming, unsigned char)
+FIELD(CallsInfo, CallsInfo, numWaiting, unsigned char)

@@ -64,10 +64,12 @@ static void* service_upcast(HidHandle* h) {
   register_service_handle(service, [](void* p) { delete static_cast<HidHandle*>(p); });
   return service;
 }
+CORE_API void* FN(input, HidInputClient_getErrorCode)(int v) { return new_error(v, &hid_category); }
 CORE_API void* FN(input, new_HidInputClient)() { return new HidHandle(std::make_shared<InHidClient>()); }
 CORE_API void* FN(input, HidInputClient_SWIGSmartPtrUpcast)(HidHandle* h) { return service_upcast(h); }
 CORE_API void FN(input, delete_HidInputClient)(HidHandle* h) { delete h; }
 CORE_API void* FN(input, HidInputClient_onState_get)(HidHandle* h) { return &(*h)->onState; }
+CORE_API void* FN(input, HidInputClient_onHidSdpRefresh_get)(HidHandle* h) { return &(*h)->onHidSdpRefresh; }
 CORE_API void FN(input, HidInputClient_connect)(HidHandle* h, void* peer, Callback* cb) { hid_connect(h->get(), peer, cb); }
 CORE_API void FN(input, HidInputClient_disconnect)(HidHandle* h, Callback* cb) { hid_disconnect(h->get(), cb); }
 CORE_API void FN(input, HidInputClient_sendKey)(HidHandle* h, unsigned char code, BOOL down, Callback* cb) {
@@ -83,10 +85,16 @@ CORE_API void FN(input, HidInputClient_sendStr)(HidHandle* h, const char* text, 
   for (char ch : s) hid_send(h->get(), (unsigned char)ch, true), hid_send(h->get(), (unsigned char)ch, false);
   complete(cb, 0);
 }
+CORE_API void FN(input, HidInputClient_setInputContext)(HidHandle* h, void* context, Callback* cb) {
+  (*h)->inputContext = context;
+  complete(cb, 0);
+}
+CORE_API void FN(input, HidInputClient_setHidRemoteSdpRefresh)(HidHandle* h, BOOL v) { (*h)->refreshSdp = v != 0; }
 CORE_API void* FN(input, HidInputClient_sendKeySync)(HidHandle* h, unsigned char code, BOOL down) {
   auto* ec = new_error();
   return fill(ec, hid_send(h->get(), code, down != 0), &hid_category);
 }
+CORE_API void FN(input, HidInputClient_enableAutoDisconnection)(HidHandle* h, BOOL v) { (*h)->autoDisconnect = v != 0; }
 
 CORE_API void* FN(input, new_HidInputReconnectable)(std::vector<unsigned>* retryIntervals) {
   if (!retryIntervals) { raise_argument("retryIntervals is null", "retryIntervals"); return nullptr; }
@@ -97,6 +105,10 @@ CORE_API void* FN(input, new_HidInputReconnectable)(std::vector<unsigned>* retry
 CORE_API void* FN(input, HidInputReconnectable_SWIGSmartPtrUpcast)(HidHandle* h) { return new HidHandle(*h); }
 CORE_API void FN(input, delete_HidInputReconnectable)(HidHandle* h) { delete h; }
 CORE_API void FN(input, HidInputReconnectable_connect)(HidHandle* h, void* peer, Callback* cb) { hid_connect(h->get(), peer, cb); }
+CORE_API void FN(input, HidInputReconnectable_disconnect)(HidHandle* h, Callback* cb) { hid_disconnect(h->get(), cb); }
+CORE_API void FN(input, HidInputReconnectable_retryConnect)(HidHandle* h) {
+  if ((*h)->state != HID_CONNECTED && (*h)->peer) (*h)->setState(HID_CONNECTED);
+}
 
 // ---- input media buffers: an input event as bytes (multi-byte values big-endian under network
 // conversion, else little-endian), the event type as the buffer type ----
@@ -128,9 +140,16 @@ static void* touch(unsigned char id, unsigned x, unsigned y, unsigned char type,
   return new_input_buffer(KIND_TOUCH, type, ts, d);
 }
 CORE_API void* FN(input, new_IInputMediaBufferKeyboard__SWIG_0)(unsigned char ch, unsigned char t, unsigned extra, BOOL net) { return keyboard(ch, t, extra, net); }
+CORE_API void* FN(input, new_IInputMediaBufferKeyboard__SWIG_1)(unsigned char ch, unsigned char t, unsigned extra) { return keyboard(ch, t, extra, true); }
 CORE_API void* FN(input, new_IInputMediaBufferKeyboard__SWIG_2)(unsigned char ch, unsigned char t) { return keyboard(ch, t, 0, true); }
+CORE_API void* FN(input, new_IInputMediaBufferMouse__SWIG_0)(unsigned x, unsigned y, unsigned char t, BOOL net, unsigned long long ts, unsigned maxX, unsigned maxY) { return mouse(x, y, t, net, ts, maxX, maxY); }
+CORE_API void* FN(input, new_IInputMediaBufferMouse__SWIG_1)(unsigned x, unsigned y, unsigned char t, BOOL net, unsigned long long ts, unsigned maxX) { return mouse(x, y, t, net, ts, maxX, 0); }
 CORE_API void* FN(input, new_IInputMediaBufferMouse__SWIG_2)(unsigned x, unsigned y, unsigned char t, BOOL net, unsigned long long ts) { return mouse(x, y, t, net, ts, 0, 0); }
+CORE_API void* FN(input, new_IInputMediaBufferMouse__SWIG_3)(unsigned x, unsigned y, unsigned char t, BOOL net) { return mouse(x, y, t, net, 0, 0, 0); }
+CORE_API void* FN(input, new_IInputMediaBufferMouse__SWIG_4)(unsigned x, unsigned y, unsigned char t) { return mouse(x, y, t, true, 0, 0, 0); }
 CORE_API void* FN(input, new_IInputMediaBufferTouch__SWIG_0)(unsigned char id, unsigned x, unsigned y, unsigned char t, BOOL net, unsigned long long ts) { return touch(id, x, y, t, net, ts); }
+CORE_API void* FN(input, new_IInputMediaBufferTouch__SWIG_1)(unsigned char id, unsigned x, unsigned y, unsigned char t, BOOL net) { return touch(id, x, y, t, net, 0); }
+CORE_API void* FN(input, new_IInputMediaBufferTouch__SWIG_2)(unsigned char id, unsigned x, unsigned y, unsigned char t) { return touch(id, x, y, t, true, 0); }
 
 #define INPUT_BUFFER(B)                                                                                            \
   CORE_API void* FN(input, B##_SWIGSmartPtrUpcast)(BufferPtr* h) { return new BufferPtr(*h); }                      \
@@ -178,6 +197,7 @@ static void* new_packer(std::map<std::string, std::string>* context, bool prepen
 }
 // The KVStore is common.cpp's std::map<std::string, std::string>; the InputFormat is opaque (null: the default).
 CORE_API void* FN(input, new_HIDEventsPacker__SWIG_0)(std::map<std::string, std::string>* c, void*, BOOL prepend) { return new_packer(c, prepend != 0); }
+CORE_API void* FN(input, new_HIDEventsPacker__SWIG_1)(std::map<std::string, std::string>* c, void*) { return new_packer(c, false); }
 CORE_API void* FN(input, HIDEventsPacker_SWIGSmartPtrUpcast)(ElementPtr* h) { return new ElementPtr(*h); }
 CORE_API void FN(input, delete_HIDEventsPacker)(ElementPtr* h) { delete h; }
 CORE_API void FN(input, HIDEventsPacker_director_connect)(ElementPtr* h, void* d0, void* d1, void* d2, void* d3, void* d4,

@@ -19,11 +19,17 @@ struct FileInfo {
 CORE_API void* FN(media_model, new_FileInfo)() { return new FileInfo(); }
 CORE_API void FN(media_model, delete_FileInfo)(FileInfo* f) { delete f; }
 INT_FIELD(FileInfo, id)
+INT_FIELD(FileInfo, lastModifiedTime)
+INT_FIELD(FileInfo, createdTime)
+INT_FIELD(FileInfo, size)
 CORE_API void FN(media_model, FileInfo_uniqueId_set)(FileInfo* o, const char* v) { o->uniqueId = str(v); }
+CORE_API char* FN(media_model, FileInfo_uniqueId_get)(FileInfo* o) { return ret_str(o->uniqueId); }
 WSTR_FIELD(FileInfo, name)
+WSTR_FIELD(FileInfo, bucket)
+WSTR_FIELD(FileInfo, thumbnailPath)
 WSTR_FIELD(FileInfo, path)
 // Elements are values; each read hands the managed side its own copy (its wrapper owns it).
-VECTOR_TYPE(media_model, FileInfoVector, FileInfo, FileInfo*, COPY_OF, NEW_COPY)
+VECTOR_TYPE(media_model, FileInfoVector, FileInfo, FileInfo*, COPY_OF, NEW_COPY, NEW_COPY)
 
 // ---- TransferInfo: a file transfer's state ----
 struct TransferInfo {
@@ -37,6 +43,9 @@ CORE_API void FN(media_model, delete_TransferInfo)(TransferInfo* t) { delete t; 
 WSTR_FIELD(TransferInfo, id)
 WSTR_FIELD(TransferInfo, path)
 CORE_API void FN(media_model, TransferInfo_incoming_set)(TransferInfo* t, BOOL v) { t->incoming = v; }
+CORE_API BOOL FN(media_model, TransferInfo_incoming_get)(TransferInfo* t) { return t->incoming; }
+CORE_API void FN(media_model, TransferInfo_share_set)(TransferInfo* t, BOOL v) { t->share = v; }
+CORE_API BOOL FN(media_model, TransferInfo_share_get)(TransferInfo* t) { return t->share; }
 CORE_API void FN(media_model, TransferInfo_progress_set)(TransferInfo* t, unsigned char v) { t->progress = v; }
 CORE_API unsigned char FN(media_model, TransferInfo_progress_get)(TransferInfo* t) { return t->progress; }
 CORE_API void FN(media_model, TransferInfo_status_set)(TransferInfo* t, ErrorCode* e) {
@@ -45,12 +54,15 @@ CORE_API void FN(media_model, TransferInfo_status_set)(TransferInfo* t, ErrorCod
 }
 // The status stays the record's own: the managed wrapper does not own it.
 CORE_API void* FN(media_model, TransferInfo_status_get)(TransferInfo* t) { return &t->status; }
-VECTOR_TYPE(media_model, TransferInfoVector, TransferInfo, TransferInfo*, COPY_OF, NEW_COPY)
+VECTOR_TYPE(media_model, TransferInfoVector, TransferInfo, TransferInfo*, COPY_OF, NEW_COPY, NEW_COPY)
 
 // ---- TransferChangedEvent(Impl): the handler owns the record it gets, so each call hands it a copy ----
 CORE_API void* FN(media_model, new_TransferChangedEventImpl)() { return new Director(); }
 CORE_API void FN(media_model, TransferChangedEventImpl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); }
+CORE_API void FN(media_model, TransferChangedEventImpl_pin)(Director*) {}
+CORE_API BOOL FN(media_model, TransferChangedEventImpl_unpin)(Director*) { return 0; }
 CORE_API void FN(media_model, delete_TransferChangedEventImpl)(Director* d) { delete d; }
+CORE_API void* FN(media_model, new_TransferChangedEvent__SWIG_0)(Callback* c) { return new Callback(*c); }
 CORE_API void* FN(media_model, new_TransferChangedEvent__SWIG_1)(Director* d) { return new Callback{d}; }
 CORE_API void FN(media_model, TransferChangedEvent_call)(Callback* c, TransferInfo* t) { c->call(t ? new TransferInfo(*t) : nullptr); }
 CORE_API void FN(media_model, delete_TransferChangedEvent)(Callback* c) { delete c; }

@@ -12,6 +12,8 @@ CORE_API void* FN(netcast, new_NetcastServer_NetcastServerCallback)() { return n
 CORE_API void FN(netcast, delete_NetcastServer_NetcastServerCallback)(NetcastCallback* c) { delete c; }
 CORE_API void FN(netcast, NetcastServer_NetcastServerCallback_director_connect)(NetcastCallback* c, void* d0, void* d1) { c->director.connect({d0, d1}); }
 // The base callbacks do nothing; a managed subclass overrides them.
+CORE_API void FN(netcast, NetcastServer_NetcastServerCallback_onClientDiscovered)(NetcastCallback*, void*, void*) {}
+CORE_API void FN(netcast, NetcastServer_NetcastServerCallback_onInviteFromClient)(NetcastCallback*, void*, void*) {}
 
 CORE_API void* FN(netcast, new_NetcastServer)(const char* name, const char* version) {
   auto* n = new Netcast();

@@ -99,22 +99,38 @@ CORE_API char* FN(obex, SmsUtils_joinNumbers)(std::vector<std::u16string>* numbe
   for (size_t i = 0; i < numbers->size(); ++i) out += (i ? std::string(1, NUMBERS_SEPARATOR) : "") + narrow((*numbers)[i]);
   return ret_str(out);
 }
+CORE_API BOOL FN(obex, SmsUtils_isSameMessage)(SmsMessageData* a, SmsMessageData* b) {
+  if (!a || !b) { raise_argument("message is null", a ? "msg2" : "msg1"); return 0; }
+  if (!a->handle.empty() && a->handle == b->handle) return 1;
+  return a->text == b->text && a->dateTime == b->dateTime && a->incoming == b->incoming &&
+         compare_numbers(a->incoming ? a->senderNumber : a->receiverNumber, b->incoming ? b->senderNumber : b->receiverNumber);
+}
 CORE_API void FN(obex, delete_SmsUtils)(void*) {}
 
 // ---- SmsMessage, SmsMessageVector (an item read is the vector's own), SmsConversation ----
+CORE_API void* FN(obex, new_SmsMessage__SWIG_0)(SmsMessageData* o) {
+  if (!o) { raise_argument("message is null", "arg0"); return nullptr; }
+  return new SmsMessageData(*o);
+}
 CORE_API void* FN(obex, new_SmsMessage__SWIG_1)() { return new SmsMessageData(); }
 CORE_API void FN(obex, delete_SmsMessage)(SmsMessageData* m) { delete m; }
 #define MESSAGE_FIELD(f, T, IN, OUT)                                                                   \
   CORE_API void FN(obex, SmsMessage_##f##_set)(SmsMessageData* m, T v) { m->f = IN(v); }            \
   CORE_API auto FN(obex, SmsMessage_##f##_get)(SmsMessageData* m) -> decltype(OUT(m->f)) { return OUT(m->f); }
 #define TEXT_FIELD(f) MESSAGE_FIELD(f, const char*, str, ret_str)
+TEXT_FIELD(senderName)
 TEXT_FIELD(senderNumber)
+TEXT_FIELD(receiverName)
 TEXT_FIELD(receiverNumber)
 TEXT_FIELD(text)
 TEXT_FIELD(dateTime)
 TEXT_FIELD(handle)
+TEXT_FIELD(handleAlias)
 TEXT_FIELD(conversationId)
 MESSAGE_FIELD(incoming, BOOL, 0 !=, (BOOL))
+MESSAGE_FIELD(status, int, AS_IS, AS_IS)
+MESSAGE_FIELD(millis, unsigned short, AS_IS, AS_IS)
+MESSAGE_FIELD(type, int, AS_IS, AS_IS)
 
 CORE_API void* FN(obex, new_SmsMessageVector__SWIG_0)() { return new SmsMessageList(); }
 CORE_API void FN(obex, delete_SmsMessageVector)(SmsMessageList* v) { delete v; }
@@ -128,21 +144,41 @@ CORE_API void* FN(obex, SmsMessageVector_getitem)(SmsMessageList* v, int i) {
   return &(*v)[i];
 }
 
+CORE_API void* FN(obex, new_SmsConversation__SWIG_0)(SmsConversationData* o) {
+  if (!o) { raise_argument("conversation is null", "arg0"); return nullptr; }
+  return new SmsConversationData(*o);
+}
+CORE_API void* FN(obex, new_SmsConversation__SWIG_1)() { return new SmsConversationData(); }
 CORE_API void FN(obex, delete_SmsConversation)(SmsConversationData* c) { delete c; }
 #define CONVERSATION_TEXT(f)                                                                                      \
   CORE_API void FN(obex, SmsConversation_##f##_set)(SmsConversationData* c, const char* v) { c->f = str(v); } \
   CORE_API char* FN(obex, SmsConversation_##f##_get)(SmsConversationData* c) { return ret_str(c->f); }
-VECTOR_TYPE(obex, SmsConversationVector, SmsConversationData, SmsConversationData*, COPY_OF, ADDRESS)
+CONVERSATION_TEXT(btUci)
+CONVERSATION_TEXT(displayName)
+CONVERSATION_TEXT(id)
+CONVERSATION_TEXT(lastActivity)
+CONVERSATION_TEXT(readStatus)
+CONVERSATION_TEXT(summary)
+VECTOR_TYPE(obex, SmsConversationVector, SmsConversationData, SmsConversationData*, COPY_OF, NEW_COPY, ADDRESS)
 
 // ---- obex callbacks (SmsMessagesCallback's director does not own the vector or the error code) ----
 #define OBEX_CALLBACK(X)                                                                                    \
   CORE_API void* FN(obex, new_##X##Impl)() { return new Director(); }                                        \
   CORE_API void FN(obex, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
+  CORE_API void FN(obex, X##Impl_pin)(Director*) {}                                                          \
+  CORE_API BOOL FN(obex, X##Impl_unpin)(Director*) { return 0; }                                             \
   CORE_API void FN(obex, delete_##X##Impl)(Director* d) { delete d; }                                        \
+  CORE_API void* FN(obex, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }                       \
   CORE_API void* FN(obex, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }                        \
   CORE_API void FN(obex, delete_##X)(Callback* c) { delete c; }
 OBEX_CALLBACK(SmsMessagesCallback)
+CORE_API void FN(obex, SmsMessagesCallback_call)(Callback* c, SmsMessageList* v, ErrorCode* e) {
+  c->call(kept(new SmsMessageList(v ? *v : SmsMessageList())), kept(new ErrorCode(e ? *e : ErrorCode())));
+}
 OBEX_CALLBACK(SmsConversationCallback)
+CORE_API void FN(obex, SmsConversationCallback_call)(Callback* c, SmsConversationList* v, ErrorCode* e) {
+  c->call(kept(new SmsConversationList(v ? *v : SmsConversationList())), kept(new ErrorCode(e ? *e : ErrorCode())));
+}
 
 // ---- SmsCache: conversation ids by numbers, conversations and their messages ----
 struct SmsCacheData {
@@ -194,15 +230,58 @@ template <class V> static V page(const V& all, unsigned idx, unsigned count) {
 
 CORE_API void* FN(obex, new_SmsCache)() { return new SmsCacheHandle(std::make_shared<SmsCacheData>()); }
 CORE_API void FN(obex, delete_SmsCache)(SmsCacheHandle* h) { delete h; }
+CORE_API char* FN(obex, SmsCache_getConversationId)(SmsCacheHandle* h, std::vector<std::u16string>* numbers) {
+  if (!numbers) { raise_argument("numbers is null", "numbers"); return nullptr; }
+  return ret_str((*h)->idFor(*numbers));
+}
+CORE_API void* FN(obex, SmsCache_getNumbersForConversationId)(SmsCacheHandle* h, const char* id) {
+  for (auto& entry : (*h)->ids)
+    if (entry.first == str(id)) return new std::vector<std::u16string>(entry.second);
+  return new std::vector<std::u16string>();
+}
 CORE_API void FN(obex, SmsCache_addOrUpdateConversationId)(SmsCacheHandle* h, const char* id, std::vector<std::u16string>* numbers) {
   if (!numbers) { raise_argument("numbers is null", "numbers"); return; }
   for (auto& entry : (*h)->ids)
     if (entry.first == str(id)) { entry.second = *numbers; return; }
   (*h)->ids.emplace_back(str(id), *numbers);
 }
+CORE_API void FN(obex, SmsCache_clearConversationIds)(SmsCacheHandle* h) { (*h)->ids.clear(); }
+CORE_API void FN(obex, SmsCache_addOrUpdateConversation)(SmsCacheHandle* h, SmsConversationData* c) {
+  if (!c) { raise_argument("conversation is null", "conversation"); return; }
+  for (auto& have : (*h)->conversations)
+    if (have.id == c->id) { have = *c; return; }
+  (*h)->conversations.push_back(*c);
+}
+CORE_API void FN(obex, SmsCache_addOrUpdateConversations)(SmsCacheHandle* h, SmsConversationList* v) {
+  if (!v) { raise_argument("conversations is null", "conversations"); return; }
+  for (auto& c : *v) FN(obex, SmsCache_addOrUpdateConversation)(h, &c);
+}
+CORE_API void* FN(obex, SmsCache_getConversationList)(SmsCacheHandle* h, unsigned short idx, unsigned short count) {
+  return new SmsConversationList(page((*h)->conversations, idx, count));
+}
+CORE_API unsigned FN(obex, SmsCache_getConversationsCount)(SmsCacheHandle* h) { return (unsigned)(*h)->conversations.size(); }
+CORE_API void FN(obex, SmsCache_deleteConversation)(SmsCacheHandle* h, const char* id) {
+  auto& cs = (*h)->conversations;
+  cs.erase(std::remove_if(cs.begin(), cs.end(), [&](const SmsConversationData& c) { return c.id == str(id); }), cs.end());
+  (*h)->messages.erase(str(id));
+}
+CORE_API void FN(obex, SmsCache_clearConversations)(SmsCacheHandle* h) { (*h)->conversations.clear(); }
 CORE_API void* FN(obex, SmsCache_addOrUpdateMessage)(SmsCacheHandle* h, SmsMessageData* m) {
   if (!m) { raise_argument("message is null", "msg"); return nullptr; }
   return new SmsMessageData((*h)->put(*m));
+}
+CORE_API void* FN(obex, SmsCache_deleteMessage)(SmsCacheHandle* h, const char* handle) {
+  std::string conversation;
+  SmsMessageData* m = (*h)->find(str(handle), &conversation);
+  if (!m) return nullptr;
+  auto* removed = new SmsMessageData(*m);
+  auto& list = (*h)->messages[conversation];
+  list.erase(list.begin() + (m - list.data()));
+  return removed;
+}
+CORE_API void* FN(obex, SmsCache_getMessagesFromConversation)(SmsCacheHandle* h, const char* id, unsigned short idx, unsigned short count) {
+  auto it = (*h)->messages.find(str(id));
+  return new SmsMessageList(it == (*h)->messages.end() ? SmsMessageList() : page(it->second, idx, count));
 }
 CORE_API unsigned FN(obex, SmsCache_getMessagesForConversationCount)(SmsCacheHandle* h, const char* id) {
   auto it = (*h)->messages.find(str(id));
@@ -212,6 +291,8 @@ CORE_API void* FN(obex, SmsCache_getMessageByHandle)(SmsCacheHandle* h, const ch
   SmsMessageData* m = (*h)->find(str(handle));
   return m ? new SmsMessageData(*m) : nullptr;
 }
+CORE_API void FN(obex, SmsCache_clearMessages)(SmsCacheHandle* h) { (*h)->messages.clear(); }
+CORE_API void FN(obex, SmsCache_setDeviceTime)(SmsCacheHandle* h, const char* t) { (*h)->deviceTime = str(t); }
 
 // ---- services: every handle the managed side holds is its own reference ----
 struct Service {
@@ -251,6 +332,9 @@ static void disconnect_from(Service* s, Callback* cb) {
   if (!s->connected) return complete(cb, error(NotConnected, &service_category));
   s->connected = false;
   complete(cb, error());
+}
+static void retry(Service* s) {
+  if (s->hasPeer && !s->connected) s->connected = true;  // the peer last connected to is there again
 }
 
 // ---- phone book: what the phone gave (the stand-in has no phone: nothing unless given) ----
@@ -321,6 +405,7 @@ static void by_name(PhoneBookData* p, const char* n, Callback* cb) {
   CORE_API void FN(obex, X##_getContactByNumber)(ServiceHandle* h, const char* k, BOOL, BOOL, Callback* cb) { by_number(as<PhoneBookData>(h), k, cb); } \
   CORE_API void FN(obex, X##_getContactByName)(ServiceHandle* h, const char* k, BOOL, BOOL, Callback* cb) { by_name(as<PhoneBookData>(h), k, cb); } \
   CORE_API void FN(obex, X##_cancelPendingActions)(ServiceHandle*) {} /* every call completes at once: nothing is pending */
+PHONEBOOK_CALLS(IPhoneBook)
 PHONEBOOK_CALLS(PhoneBook)
 PHONEBOOK_CALLS(PhoneBookCache)
 
@@ -331,11 +416,15 @@ static void pb_disconnect(ServiceHandle* h, Callback* cb) { disconnect_from(as<P
 
 CORE_API void* FN(obex, IPhoneBook_SWIGSmartPtrUpcast)(ServiceHandle* h) { return service_upcast(h); }
 CORE_API void FN(obex, delete_IPhoneBook)(ServiceHandle* h) { delete h; }
+CORE_API void* FN(obex, PhoneBook_getErrorCode)(int value) { return new_error(value, &phonebook_category); }
 
 CORE_API void* FN(obex, new_PhoneBook)() { return new ServiceHandle(std::make_shared<PhoneBookData>()); }
 CORE_API void* FN(obex, PhoneBook_SWIGSmartPtrUpcast)(ServiceHandle* h) { return upcast(h); }
 CORE_API void FN(obex, delete_PhoneBook)(ServiceHandle* h) { delete h; }
+CORE_API void FN(obex, PhoneBook_connect)(ServiceHandle* h, void* peer, Callback* cb) { pb_connect(h, peer, cb); }
+CORE_API void FN(obex, PhoneBook_disconnect)(ServiceHandle* h, Callback* cb) { pb_disconnect(h, cb); }
 
+CORE_API void* FN(obex, new_PhoneBookCache__SWIG_0)() { return new ServiceHandle(std::make_shared<PhoneBookData>()); }
 CORE_API void* FN(obex, new_PhoneBookCache__SWIG_1)(ServiceHandle* phoneBook) {
   auto cache = std::make_shared<PhoneBookData>();
   if (as<PhoneBookData>(phoneBook)) cache->source = *phoneBook;  // a null phone book: the cache stands alone
@@ -344,6 +433,8 @@ CORE_API void* FN(obex, new_PhoneBookCache__SWIG_1)(ServiceHandle* phoneBook) {
 CORE_API void* FN(obex, PhoneBookCache_SWIGSmartPtrUpcast)(ServiceHandle* h) { return upcast(h); }
 CORE_API void FN(obex, delete_PhoneBookCache)(ServiceHandle* h) { delete h; }
 CORE_API void FN(obex, PhoneBookCache_connect)(ServiceHandle* h, void* peer, Callback* cb) { pb_connect(h, peer, cb); }
+CORE_API void FN(obex, PhoneBookCache_disconnect)(ServiceHandle* h, Callback* cb) { pb_disconnect(h, cb); }
+CORE_API void FN(obex, PhoneBookCache_retryConnect)(ServiceHandle* h) { retry(as<PhoneBookData>(h)->from()); }
 
 CORE_API void* FN(obex, new_PhoneBookReconnectable)(std::vector<unsigned>* retryIntervals) {
   if (!retryIntervals) { raise_argument("retryIntervals is null", "retryIntervals"); return nullptr; }
@@ -353,7 +444,9 @@ CORE_API void* FN(obex, new_PhoneBookReconnectable)(std::vector<unsigned>* retry
 }
 CORE_API void* FN(obex, PhoneBookReconnectable_SWIGSmartPtrUpcast)(ServiceHandle* h) { return upcast(h); }
 CORE_API void FN(obex, delete_PhoneBookReconnectable)(ServiceHandle* h) { delete h; }
+CORE_API void FN(obex, PhoneBookReconnectable_connect)(ServiceHandle* h, void* peer, Callback* cb) { pb_connect(h, peer, cb); }
 CORE_API void FN(obex, PhoneBookReconnectable_disconnect)(ServiceHandle* h, Callback* cb) { pb_disconnect(h, cb); }
+CORE_API void FN(obex, PhoneBookReconnectable_retryConnect)(ServiceHandle* h) { retry(as<PhoneBookData>(h)); }
 
 // ---- messages ----
 struct SmsData : Service {
@@ -418,8 +511,23 @@ static void send_message(SmsData* s, int type, std::vector<std::string>* numbers
 CORE_API void* FN(obex, new_Sms)() { return new ServiceHandle(std::make_shared<SmsData>()); }
 CORE_API void* FN(obex, Sms_SWIGSmartPtrUpcast)(ServiceHandle* h) { return service_upcast(h); }
 CORE_API void FN(obex, delete_Sms)(ServiceHandle* h) { delete h; }
+CORE_API void FN(obex, Sms_forceDisconnect)(ServiceHandle* h) { sms(h)->connected = false; }
+CORE_API void FN(obex, Sms_setLegacyMode)(ServiceHandle* h, BOOL v) { sms(h)->legacy = v != 0; }
+CORE_API BOOL FN(obex, Sms_getLegacyMode)(ServiceHandle* h) { return sms(h)->legacy; }
+CORE_API BOOL FN(obex, Sms_isLegacyMode)(ServiceHandle* h) { return sms(h)->legacy; }
+CORE_API BOOL FN(obex, Sms_getSmsThroughAppDisabledFlag)(ServiceHandle* h) { return sms(h)->smsThroughAppDisabled; }
+CORE_API void FN(obex, Sms_setSmsThroughAppDisabledFlag)(ServiceHandle* h, BOOL v) { sms(h)->smsThroughAppDisabled = v != 0; }
+CORE_API BOOL FN(obex, Sms_isIos)(ServiceHandle* h) { return sms(h)->ios; }
+CORE_API BOOL FN(obex, Sms_comparePhoneNumbers)(ServiceHandle*, const char* a, const char* b) { return compare_numbers(str(a), str(b)); }
 CORE_API void FN(obex, Sms_sendSms)(ServiceHandle* h, const char* number, const char* text, const char* tmpHandle, Callback* cb) {
   send_sms(sms(h), number, text, tmpHandle, cb);
+}
+CORE_API void FN(obex, Sms_sendGroupSms)(ServiceHandle* h, std::vector<std::string>* numbers, const char* text, const char* tmpHandle, Callback* cb) {
+  send_group(sms(h), numbers, text, tmpHandle, cb);
+}
+CORE_API void FN(obex, Sms_sendMessage__SWIG_0)(ServiceHandle* h, int type, std::vector<std::string>* numbers, std::vector<unsigned char>* contents,
+                                                const char* tmpHandle, Callback* cb) {
+  send_message(sms(h), type, numbers, contents, tmpHandle, cb);
 }
 // The conversation of one number: the one the cache holds for it (without a cache nothing is held).
 CORE_API void FN(obex, Sms_getConversationId__SWIG_0)(ServiceHandle* h, const char* number, const char*, Callback* cb) {
@@ -438,6 +546,10 @@ static void messages_of(SmsData* s, const std::string& id, unsigned short idx, u
 CORE_API void FN(obex, Sms_getConversation)(ServiceHandle* h, const char* id, const char*, unsigned short idx, unsigned short count, Callback* cb) {
   messages_of(sms(h), str(id), idx, count, cb);
 }
+CORE_API void FN(obex, Sms_getConversationCache)(ServiceHandle* h, const char* number, unsigned short idx, unsigned short count, Callback* cb) {
+  SmsData* s = sms(h);
+  messages_of(s, s->cache ? s->cache->idFor({widen(str(number))}) : "", idx, count, cb);
+}
 
 // Sms, IosSms and IosSmsManager connect and disconnect through IBluetoothService's wrappers (the only
 // services of the binding that do not override them); a handle another module made cannot connect here.
@@ -445,6 +557,15 @@ CORE_API void FN(bluetooth, IBluetoothService_connect)(void* h, void* peer, Call
   if (!obex_services().count(h)) return complete(cb, error(2, &service_category));
   connect_to(static_cast<ServiceHandle*>(h)->get(), peer, cb, &service_category, 2, 1);
 }
+CORE_API void FN(bluetooth, IBluetoothService_disconnect)(void* h, Callback* cb) {
+  if (!obex_services().count(h)) return complete(cb, error(NotConnected, &service_category));
+  disconnect_from(static_cast<ServiceHandle*>(h)->get(), cb);
+}
+CORE_API void FN(obex, IosSmsReconnectable_connect)(ServiceHandle* h, void* peer, Callback* cb) {
+  connect_to(sms(h), peer, cb, &service_category, 2, 1);
+}
+CORE_API void FN(obex, IosSmsReconnectable_disconnect)(ServiceHandle* h, Callback* cb) { disconnect_from(sms(h), cb); }
+CORE_API void FN(obex, IosSmsReconnectable_retryConnect)(ServiceHandle* h) { retry(sms(h)); }
 
 CORE_API void* FN(obex, new_IosSms)() {
   auto s = std::make_shared<SmsData>();
@@ -463,6 +584,8 @@ CORE_API void FN(obex, IosSms_init)(ServiceHandle* h, ServiceHandle* phoneBook, 
   s->phoneBook = phoneBook ? *phoneBook : nullptr;
   s->cache = cache ? *cache : nullptr;
 }
+CORE_API BOOL FN(obex, IosSms_isIos)(ServiceHandle* h) { return sms(h)->ios; }
+CORE_API BOOL FN(obex, IosSms_isIosSwigExplicitIosSms)(ServiceHandle* h) { return sms(h)->ios; }
 
 CORE_API void* FN(obex, new_IosSmsManager)() {
   auto s = std::make_shared<SmsData>();
@@ -472,11 +595,13 @@ CORE_API void* FN(obex, new_IosSmsManager)() {
 }
 CORE_API void* FN(obex, IosSmsManager_SWIGSmartPtrUpcast)(ServiceHandle* h) { return upcast(h); }
 CORE_API void FN(obex, delete_IosSmsManager)(ServiceHandle* h) { delete h; }
+CORE_API void* FN(obex, IosSmsManager_getErrorCode)(int value) { return new_error(value, &ios_sms_category); }
 CORE_API void FN(obex, IosSmsManager_director_connect)(ServiceHandle* h, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7,
                                                        void* d8, void* d9, void* d10, void* d11, void* d12, void* d13, void* d14, void* d15,
                                                        void* d16, void* d17, void* d18, void* d19, void* d20, void* d21, void* d22) {
   sms(h)->director.connect({d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16, d17, d18, d19, d20, d21, d22});
 }
+CORE_API void FN(obex, IosSmsManager_init)(ServiceHandle* h, void*, ServiceHandle* phoneBook) { sms(h)->phoneBook = phoneBook ? *phoneBook : nullptr; }
 CORE_API void FN(obex, IosSmsManager_sendMessage)(ServiceHandle* h, int type, std::vector<std::string>* numbers, std::vector<unsigned char>* contents,
                                                   const char* tmpHandle, Callback* cb) {
   send_message(sms(h), type, numbers, contents, tmpHandle, cb);
@@ -484,6 +609,16 @@ CORE_API void FN(obex, IosSmsManager_sendMessage)(ServiceHandle* h, int type, st
 CORE_API void FN(obex, IosSmsManager_sendMessageSwigExplicitIosSmsManager)(ServiceHandle* h, int type, std::vector<std::string>* numbers,
                                                                            std::vector<unsigned char>* contents, const char* tmpHandle, Callback* cb) {
   send_message(sms(h), type, numbers, contents, tmpHandle, cb);
+}
+CORE_API BOOL FN(obex, IosSmsManager_isLegacyMode)(ServiceHandle* h) { return sms(h)->legacy; }
+CORE_API BOOL FN(obex, IosSmsManager_isLegacyModeSwigExplicitIosSmsManager)(ServiceHandle* h) { return sms(h)->legacy; }
+CORE_API void* FN(obex, new_IosSmsReconnectable)(std::vector<unsigned>* retryIntervals) {
+  if (!retryIntervals) { raise_argument("retryIntervals is null", "retryIntervals"); return nullptr; }
+  auto s = std::make_shared<SmsData>();
+  s->ios = true;
+  s->sendSmsSlot = 3, s->sendGroupSmsSlot = 4;
+  s->retryIntervals = *retryIntervals;
+  return new ServiceHandle(s);
 }
 CORE_API void* FN(obex, IosSmsReconnectable_SWIGSmartPtrUpcast)(ServiceHandle* h) { return upcast(h); }
 CORE_API void FN(obex, delete_IosSmsReconnectable)(ServiceHandle* h) { delete h; }

@@ -34,9 +34,28 @@ SIGNAL_TYPE(p2p, SignalDiscoveryCallback, (, P2pPeerVector* a0, ErrorCode* a1), 
 CALLBACK_TYPE(p2p, WifiDirectConnectedSignal, (, const char* a0, unsigned short a1, const char* a2), (, a0, a1, a2))
 SIGNAL_TYPE(p2p, SignalWifiDirectConnectedSignal, (, const char* a0, unsigned short a1, const char* a2), (, a0, a1, a2))
 // An authentication request is answered: the call returns whether the (last) slot accepted it.
+CORE_API void* FN(p2p, new_WifiDirectAuthenticationRequestImpl)() { return new Director(); }
+CORE_API void FN(p2p, WifiDirectAuthenticationRequestImpl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); }
+CORE_API void FN(p2p, WifiDirectAuthenticationRequestImpl_pin)(Director*) {}
+CORE_API BOOL FN(p2p, WifiDirectAuthenticationRequestImpl_unpin)(Director*) { return 0; }
 CORE_API void FN(p2p, delete_WifiDirectAuthenticationRequestImpl)(Director* d) { delete d; }
+CORE_API void* FN(p2p, new_WifiDirectAuthenticationRequest__SWIG_0)(Callback* c) { return new Callback(*c); }
+CORE_API void* FN(p2p, new_WifiDirectAuthenticationRequest__SWIG_1)(Director* d) { return new Callback{d}; }
+CORE_API BOOL FN(p2p, WifiDirectAuthenticationRequest_call)(Callback* c, const char* a0, int a1, const char* a2) { return c->call<BOOL>(a0, a1, a2); }
 CORE_API void FN(p2p, delete_WifiDirectAuthenticationRequest)(Callback* c) { delete c; }
+CORE_API void* FN(p2p, new_SignalWifiDirectAuthenticationRequest)() { return new Signal(); }
 CORE_API void FN(p2p, delete_SignalWifiDirectAuthenticationRequest)(Signal* s) { delete s; }
+CORE_API void* FN(p2p, SignalWifiDirectAuthenticationRequest_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
+CORE_API void* FN(p2p, SignalWifiDirectAuthenticationRequest_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); }
+CORE_API void FN(p2p, SignalWifiDirectAuthenticationRequest_disconnect_all_slots)(Signal* s) { s->slots.clear(); }
+CORE_API BOOL FN(p2p, SignalWifiDirectAuthenticationRequest_empty)(Signal* s) { return s->slots.empty(); }
+CORE_API unsigned FN(p2p, SignalWifiDirectAuthenticationRequest_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }
+CORE_API BOOL FN(p2p, SignalWifiDirectAuthenticationRequest_call)(Signal* s, const char* a0, int a1, const char* a2) {
+  BOOL accepted = 0;
+  auto copy = s->slots;
+  for (auto& slot : copy) accepted = slot->call<BOOL>(a0, a1, a2);
+  return accepted;
+}
 
 // ---- IWifiDirectClient: director slots as SwigDelegateIWifiDirectClient_0..9 ----
 enum { IS_ENABLED, START, STOP, DISCONNECT, CONNECT, START_DISCOVERY, STOP_DISCOVERY, DELETE_GROUP, PREPARE_LEGACY, MAC };
@@ -75,6 +94,8 @@ CORE_API void FN(p2p, IWifiDirectClient_director_connect)(WifiDirect* w, void* d
   w->director.connect({d0, d1, d2, d3, d4, d5, d6, d7, d8, d9});
 }
 CORE_API void* FN(p2p, IWifiDirectClient_onP2pEnabled_get)(WifiDirect* w) { return &w->onP2pEnabled; }
+CORE_API void* FN(p2p, IWifiDirectClient_onWifiDirectAuthenticationRequest_get)(WifiDirect* w) { return &w->onWifiDirectAuthenticationRequest; }
+CORE_API void* FN(p2p, IWifiDirectClient_onWifiDirectDisconnected_get)(WifiDirect* w) { return &w->onWifiDirectDisconnected; }
 CORE_API void* FN(p2p, IWifiDirectClient_onWifiDirectDiscoveryUpdate_get)(WifiDirect* w) { return &w->onWifiDirectDiscoveryUpdate; }
 
 // The pure virtual calls reach the program's implementation; without one there is no radio here.
@@ -84,6 +105,8 @@ CORE_API BOOL FN(p2p, IWifiDirectClient_isEnabled)(WifiDirect* w) { return w->ha
     if (w->has(SLOT)) w->director.call(SLOT, cb); else not_supported(cb);                           \
   }
 PURE_CB(start, START)
+PURE_CB(stop, STOP)
+PURE_CB(disconnect, DISCONNECT)
 // The calls with a base behaviour: the override when there is one, else that behaviour (not supported).
 CORE_API void FN(p2p, IWifiDirectClient_connectSwigExplicitIWifiDirectClient)(WifiDirect*, const char*, Callback* cb) { not_supported_addresses(cb); }
 CORE_API void FN(p2p, IWifiDirectClient_connect)(WifiDirect* w, const char* id, Callback* cb) {
@@ -95,3 +118,21 @@ CORE_API void FN(p2p, IWifiDirectClient_connect)(WifiDirect* w, const char* id, 
     if (w->has(SLOT)) w->director.call(SLOT, cb); else not_supported(cb);                           \
   }
 VIRTUAL_CB(startDiscovery, START_DISCOVERY)
+VIRTUAL_CB(stopDiscovery, STOP_DISCOVERY)
+CORE_API void FN(p2p, IWifiDirectClient_deletePersistentGroupSwigExplicitIWifiDirectClient)(WifiDirect*, const char*, Callback* cb) { not_supported(cb); }
+CORE_API void FN(p2p, IWifiDirectClient_deletePersistentGroup)(WifiDirect* w, const char* name, Callback* cb) {
+  if (w->has(DELETE_GROUP)) w->director.call(DELETE_GROUP, name, cb); else not_supported(cb);
+}
+CORE_API void FN(p2p, IWifiDirectClient_prepareLegacySwigExplicitIWifiDirectClient)(WifiDirect* w, const char* essid, const char* password) {
+  w->legacyEssid = str(essid), w->legacyPassword = str(password);
+}
+CORE_API void FN(p2p, IWifiDirectClient_prepareLegacy)(WifiDirect* w, const char* essid, const char* password) {
+  if (w->has(PREPARE_LEGACY)) w->director.call(PREPARE_LEGACY, essid, password);
+  else w->legacyEssid = str(essid), w->legacyPassword = str(password);
+}
+CORE_API char* FN(p2p, IWifiDirectClient_getMacAddressSwigExplicitIWifiDirectClient)(WifiDirect*) { return ret_str(""); }
+CORE_API char* FN(p2p, IWifiDirectClient_getMacAddress)(WifiDirect* w) {
+  if (!w->has(MAC)) return ret_str("");
+  const char* mac = w->director.call<const char*>(MAC);
+  return ret_str(str(mac));
+}

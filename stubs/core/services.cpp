@@ -83,11 +83,16 @@ static void forget_server(RmiServer* s) {
   for (auto& c : rmi_clients())
     if (c.second.server == s) c.second.server = nullptr;
 }
+CORE_API void FN(services, BluetoothRmiServer_teardown)(RmiServer* s) { forget_server(s); }
 CORE_API void FN(services, delete_BluetoothRmiServer)(RmiServer* s) {
   if (!nodes().count(s)) return;
   forget_server(s);
   release(s);
 }
+CORE_API void* FN(services, BluetoothRmiServer_getErrorCode)(int value) { return new_error(value, &rmi_category); }
+CORE_API void* FN(services, BluetoothRmiServer_onConnected_get)(RmiServer* s) { return &s->onConnected; }
+CORE_API void* FN(services, BluetoothRmiServer_onDisconnected_get)(RmiServer* s) { return &s->onDisconnected; }
+CORE_API void* FN(services, BluetoothRmiServer_onServerStartOrProcessingError_get)(RmiServer* s) { return &s->onError; }
 
 struct RmiClient : Node {};
 CORE_API void* FN(services, new_BluetoothRmiClient)(const char* uuid) {
@@ -103,6 +108,21 @@ CORE_API void FN(services, delete_BluetoothRmiClient)(void* c) {
 }
 CORE_API void FN(services, BluetoothRmiClient_setKey)(void* c, const unsigned char* key, unsigned length) {
   rmi_clients()[c].key.assign(reinterpret_cast<const char*>(key), key ? length : 0);
+}
+CORE_API void FN(services, BluetoothRmiClient_connect)(void* c, void*, Callback* cb) {
+  ErrorCode* e = nullptr;
+  auto& state = rmi_clients()[c];
+  state.server = find_server(state, &e);
+  if (cb) cb->call(e ? e : err());
+}
+CORE_API void FN(services, BluetoothRmiClient_disconnect)(void* c, Callback* cb) {
+  rmi_clients()[c].server = nullptr;
+  if (cb) cb->call(err());
+}
+CORE_API void FN(services, BluetoothRmiClient_teardown__SWIG_1)(void* c) { rmi_clients()[c].server = nullptr; }
+CORE_API void FN(services, BluetoothRmiClient_teardown__SWIG_0)(void* c, Callback* done) {
+  rmi_clients()[c].server = nullptr;
+  if (done) done->call();
 }
 
 // A service client on an RMI client: connecting reaches the server its RMI client reaches.
@@ -122,6 +142,12 @@ static void service_connect(ServiceClient* s, Callback* cb) {
     s->connected = s->server != nullptr;
   }
   if (cb) cb->call(e ? e : err());
+}
+static void service_disconnect(ServiceClient* s, Callback* cb) {
+  ErrorCode* e = s->connected ? err() : err(NotConnected, &service_category);
+  s->connected = false;
+  s->server = nullptr;
+  if (cb) cb->call(e);
 }
 
 // ---- Pairing: servers by key; a paired client's request reaches the server's onPairCallback,
@@ -145,6 +171,7 @@ CORE_API void FN(services, delete_PairingServer)(PairingServerObj* s) {
   release(s);
 }
 CORE_API void* FN(services, PairingServer_onPairCallback_get)(PairingServerObj* s) { return &s->onPair; }
+CORE_API void* FN(services, PairingServer_onServerStartOrProcessingFailCallback_get)(PairingServerObj* s) { return &s->onFail; }
 
 struct PairingClientObj : Node {
   bool connected = false;
@@ -156,6 +183,7 @@ static PairingServerObj* pairing_server_for(void* client) {
     if (s->key == key) return s;
   return nullptr;
 }
+CORE_API void* FN(services, new_PairingClient)() { return make(new PairingClientObj()); }
 CORE_API void* FN(services, new_PairingReconnectable)(std::vector<unsigned>* retryIntervals) {
   auto* c = make(new PairingClientObj());
   if (retryIntervals) c->retryIntervals = *retryIntervals;
@@ -172,12 +200,15 @@ static void pairing_connect(PairingClientObj* c, Callback* cb) {
   else c->connected = true;
   if (cb) cb->call(e ? e : err());
 }
+CORE_API void FN(services, PairingClient_connect)(PairingClientObj* c, void*, Callback* cb) { pairing_connect(c, cb); }
 CORE_API void FN(services, PairingReconnectable_connect)(PairingClientObj* c, void*, Callback* cb) { pairing_connect(c, cb); }
+CORE_API void FN(services, PairingReconnectable_retryConnect)(PairingClientObj* c) { if (!c->connected) pairing_connect(c, nullptr); }
 CORE_API void FN(services, PairingReconnectable_disconnect)(PairingClientObj* c, Callback* cb) {
   ErrorCode* e = c->connected ? err() : err(NotConnected, &service_category);
   c->connected = false;
   if (cb) cb->call(e);
 }
+CORE_API void FN(services, PairingClient_teardown)(PairingClientObj* c) { c->connected = false; }
 // The request carries nothing of the client's (the stand-in has no device data): the server's
 // slots hear an empty request and a callback whose answer reaches the client's pair callback.
 CORE_API void FN(services, PairingClient_pair)(PairingClientObj* c, Callback* cb) {
@@ -192,6 +223,7 @@ CORE_API void FN(services, PairingClient_pair)(PairingClientObj* c, Callback* cb
   });
   s->onPair.call("", answer);
 }
+CORE_API void FN(services, PairingClient_dispatchOnDisconnected)(PairingClientObj* c, ErrorCode*) { c->connected = false; }
 
 // PairingCallback2 (call(string, StringCallback)) and its signal
 CALLBACK_TYPE(services, PairingCallback2, (, const char* a0, Callback* a1), (, a0, a1))
@@ -216,6 +248,7 @@ CORE_API void FN(services, delete_AndroidExternalDialersServer)(DialersServer* s
   release(s);
 }
 CORE_API void FN(services, AndroidExternalDialersServer_init)(DialersServer* s, RmiServer* rmi) { s->rmi = rmi; }
+CORE_API void* FN(services, AndroidExternalDialersServer_onHasInternetRequest_get)(DialersServer* s) { return &s->onHasInternet; }
 CORE_API void* FN(services, AndroidExternalDialersServer_onGetLineIdRequest_get)(DialersServer* s) { return &s->onGetLineId; }
 CORE_API void* FN(services, AndroidExternalDialersServer_onDialLineRequest_get)(DialersServer* s) { return &s->onDialLine; }
 
@@ -226,12 +259,16 @@ static DialersServer* dialers_for(ServiceClient* c) {
   return nullptr;
 }
 CORE_API void* FN(services, new_AndroidExternalDialersClient)() { return make(new ServiceClient()); }
+CORE_API void* FN(services, new_BluetoothRmiServiceBaseDialers)() { return make(new ServiceClient()); }
 SAME_UPCAST(AndroidExternalDialersClient)
 SAME_UPCAST(BluetoothRmiServiceBaseDialers)
 CORE_API void FN(services, delete_AndroidExternalDialersClient)(void* c) { release(c); }
 CORE_API void FN(services, delete_BluetoothRmiServiceBaseDialers)(void* c) { release(c); }
 CORE_API void FN(services, BluetoothRmiServiceBaseDialers_init)(ServiceClient* c, void* rmi) { c->rmi = rmi; }
 CORE_API void FN(services, BluetoothRmiServiceBaseDialers_connect)(ServiceClient* c, void*, Callback* cb) { service_connect(c, cb); }
+CORE_API void FN(services, BluetoothRmiServiceBaseDialers_disconnect)(ServiceClient* c, Callback* cb) { service_disconnect(c, cb); }
+CORE_API void FN(services, BluetoothRmiServiceBaseDialers_teardown)(ServiceClient* c) { c->connected = false; }
+CORE_API void* FN(services, BluetoothRmiServiceBaseDialers_onError_get)(ServiceClient* c) { return &c->onError; }
 // The numbers cross the link as one text, joined by commas; the server's answer is the line id.
 CORE_API void FN(services, AndroidExternalDialersClient_getLineId)(ServiceClient* c, const char16_t* name, std::vector<std::string>* numbers, Callback* cb) {
   DialersServer* s = dialers_for(c);
@@ -246,6 +283,11 @@ CORE_API void FN(services, AndroidExternalDialersClient_dialLine)(ServiceClient*
   if (!s) { c->onError.call(err(NotConnected, &service_category)); return; }
   s->onDialLine.call(lineId);
 }
+CORE_API void FN(services, AndroidExternalDialersClient_hasInternetConnection)(ServiceClient* c, Callback* cb) {
+  DialersServer* s = dialers_for(c);
+  if (!s) { c->onError.call(err(NotConnected, &service_category)); return; }
+  s->onHasInternet.call(held(cb));
+}
 
 CALLBACK_TYPE(services, DialerIdRequestCallback, (, const char* a0, const char* a1, Callback* a2), (, a0, a1, a2))
 SIGNAL_TYPE(services, SignalDialerIdRequestCallback, (, const char* a0, const char* a1, Callback* a2), (, a0, a1, a2))
@@ -259,12 +301,18 @@ CORE_API void* FN(services, new_AndroidApp)() { return new App(); }
 CORE_API void FN(services, delete_AndroidApp)(App* a) { delete a; }
 CORE_API void FN(services, AndroidApp_intent_set)(App* a, const char* v) { a->intent = str(v); }
 CORE_API char* FN(services, AndroidApp_intent_get)(App* a) { return ret_str(a->intent); }
+CORE_API void FN(services, AndroidApp_name_set)(App* a, const char* v) { a->name = str(v); }
+CORE_API char* FN(services, AndroidApp_name_get)(App* a) { return ret_str(a->name); }
+CORE_API void FN(services, AndroidApp_icon_set)(App* a, const char* v) { a->icon = str(v); }
+CORE_API char* FN(services, AndroidApp_icon_get)(App* a) { return ret_str(a->icon); }
 CORE_API void* FN(services, new_AndroidAppW)() { return new App(); }
 CORE_API void FN(services, delete_AndroidAppW)(App* a) { delete a; }
 CORE_API void FN(services, AndroidAppW_intent_set)(App* a, const char* v) { a->intent = str(v); }
+CORE_API char* FN(services, AndroidAppW_intent_get)(App* a) { return ret_str(a->intent); }
 CORE_API void FN(services, AndroidAppW_name_set)(App* a, const char16_t* v) { a->wname = wstr(v); }
 CORE_API char16_t* FN(services, AndroidAppW_name_get)(App* a) { return ret_wstr(a->wname); }
 CORE_API void FN(services, AndroidAppW_icon_set)(App* a, const char* v) { a->icon = str(v); }
+CORE_API char* FN(services, AndroidAppW_icon_get)(App* a) { return ret_str(a->icon); }
 CORE_API void* FN(services, new_AndroidAppConfig)() { return new AppConfig(); }
 CORE_API void FN(services, delete_AndroidAppConfig)(AppConfig* a) { delete a; }
 CORE_API void FN(services, AndroidAppConfig_packageName_set)(AppConfig* a, const char* v) { a->packageName = str(v); }
@@ -297,11 +345,18 @@ struct Notification {
 NOTE_TEXT(NotificationEvent, key) NOTE_TEXT(NotificationEvent, extraText) NOTE_TEXT(NotificationEvent, extraSubText)
 NOTE_TEXT(NotificationEvent, extraTitle) NOTE_TEXT(NotificationEvent, lines) NOTE_TEXT(NotificationEvent, packageName)
 NOTE_TEXT(NotificationEvent, icon) NOTE_TEXT(NotificationEvent, appName) NOTE_TEXT(NotificationEvent, groupId)
+NOTE_TEXT(NotificationEvent, groupKey) NOTE_TEXT(NotificationEvent, appIcon) NOTE_TEXT(NotificationEvent, category)
+NOTE_TEXT(NotificationEvent, originalKey) NOTE_TEXT(NotificationEvent, summary) NOTE_TEXT(NotificationEvent, tickerText)
 NOTE_TEXT(NotificationEvent, tag) NOTE_VALUES(NotificationEvent)
 CORE_API void* FN(services, new_NotificationEvent)() { return new Notification(); }
 NOTE_TEXT(NotificationEventW, key) NOTE_WTEXT(NotificationEventW, extraText) NOTE_WTEXT(NotificationEventW, extraSubText)
 NOTE_WTEXT(NotificationEventW, extraTitle) NOTE_WTEXT(NotificationEventW, lines) NOTE_TEXT(NotificationEventW, packageName)
+NOTE_TEXT(NotificationEventW, icon) NOTE_WTEXT(NotificationEventW, appName) NOTE_WTEXT(NotificationEventW, groupId)
+NOTE_WTEXT(NotificationEventW, groupKey) NOTE_WTEXT(NotificationEventW, appIcon) NOTE_WTEXT(NotificationEventW, category)
+NOTE_WTEXT(NotificationEventW, originalKey) NOTE_WTEXT(NotificationEventW, summary) NOTE_WTEXT(NotificationEventW, tickerText)
 NOTE_WTEXT(NotificationEventW, tag) NOTE_VALUES(NotificationEventW)
+CORE_API void* FN(services, new_NotificationEventW__SWIG_0)() { return new Notification(); }
+CORE_API void* FN(services, new_NotificationEventW__SWIG_1)(Notification* n) { return new Notification(*n); }
 CORE_API void* FN(services, new_NotificationEventW__SWIG_2)(Notification* n) { return new Notification(*n); }
 VECTOR_OF_OBJECTS(services, AndroidNotificationVector, Notification)
 CALLBACK_TYPE(services, NotificationEventCallback, (, Notification* a0), (, a0))
@@ -330,8 +385,13 @@ static void keep_notification(NotificationClient* c, const Notification& n) {
   if (n.added) v.push_back(n);
 }
 
+CORE_API void* FN(services, new_SignalNotificationEventCallback)() { return new NotificationSignal(); }
 CORE_API void FN(services, delete_SignalNotificationEventCallback)(NotificationSignal* s) { if (!s->owner) delete s; }
 CORE_API void* FN(services, SignalNotificationEventCallback_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
+CORE_API void* FN(services, SignalNotificationEventCallback_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); }
+CORE_API void FN(services, SignalNotificationEventCallback_disconnect_all_slots)(Signal* s) { s->slots.clear(); }
+CORE_API BOOL FN(services, SignalNotificationEventCallback_empty)(Signal* s) { return s->slots.empty(); }
+CORE_API unsigned FN(services, SignalNotificationEventCallback_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }
 CORE_API void FN(services, SignalNotificationEventCallback_call)(NotificationSignal* s, Notification* n) {
   if (!n) { raise_argument("event is null", "arg0"); return; }
   if (s->owner) keep_notification(s->owner, *n);
@@ -339,13 +399,26 @@ CORE_API void FN(services, SignalNotificationEventCallback_call)(NotificationSig
 }
 
 CORE_API void* FN(services, new_AndroidNotificationClient)() { return make(new NotificationClient()); }
+CORE_API void* FN(services, new_BluetoothRmiServiceBaseNotifications)() { return make(new ServiceClient()); }
 SAME_UPCAST(AndroidNotificationClient)
 SAME_UPCAST(BluetoothRmiServiceBaseNotifications)
 CORE_API void FN(services, delete_AndroidNotificationClient)(void* c) { release(c); }
 CORE_API void FN(services, delete_BluetoothRmiServiceBaseNotifications)(void* c) { release(c); }
 CORE_API void FN(services, BluetoothRmiServiceBaseNotifications_init)(ServiceClient* c, void* rmi) { c->rmi = rmi; }
+CORE_API void FN(services, BluetoothRmiServiceBaseNotifications_connect)(ServiceClient* c, void*, Callback* cb) { service_connect(c, cb); }
+CORE_API void FN(services, BluetoothRmiServiceBaseNotifications_disconnect)(ServiceClient* c, Callback* cb) { service_disconnect(c, cb); }
+CORE_API void FN(services, BluetoothRmiServiceBaseNotifications_teardown)(ServiceClient* c) { c->connected = false; }
+CORE_API void* FN(services, BluetoothRmiServiceBaseNotifications_onError_get)(ServiceClient* c) { return &c->onError; }
+CORE_API void FN(services, AndroidNotificationClient_teardown)(NotificationClient* c) { c->connected = false; }
 CORE_API void FN(services, AndroidNotificationClient_connect)(NotificationClient* c, void*, Callback* cb) { service_connect(c, cb); }
 CORE_API void* FN(services, AndroidNotificationClient_onNotificationEvent_get)(NotificationClient* c) { return c->onNotificationEvent; }
+CORE_API void* FN(services, AndroidNotificationClient_onScreenStateChangeEvent_get)(NotificationClient* c) { return &c->onScreenState; }
+CORE_API void* FN(services, AndroidNotificationClient_onNewSmsNotificationThroughAppEvent_get)(NotificationClient* c) { return &c->onNewSms; }
+CORE_API void* FN(services, AndroidNotificationClient_onShareUrlEvent_get)(NotificationClient* c) { return &c->onShareUrl; }
+CORE_API void* FN(services, AndroidNotificationClient_onRequestPcStatusEvent_get)(NotificationClient* c) { return &c->onRequestPcStatus; }
+CORE_API void* FN(services, AndroidNotificationClient_onLockEvent_get)(NotificationClient* c) { return &c->onLock; }
+CORE_API void* FN(services, AndroidNotificationClient_onShutdownEvent_get)(NotificationClient* c) { return &c->onShutdown; }
+CORE_API void* FN(services, AndroidNotificationClient_onStartBeamingEvent_get)(NotificationClient* c) { return &c->onStartBeaming; }
 
 template <class T> static std::vector<T> page(const std::vector<T>& all, int offset, int pageSize) {
   std::vector<T> out;
@@ -412,8 +485,13 @@ CORE_API void FN(services, delete_IAndroidPhonebookRmiService)(PhonebookService*
   drop_phonebook(s);
   release(s);
 }
+CORE_API char* FN(services, IAndroidPhonebookRmiService_name)() { return ret_str("IAndroidPhonebookRmiService"); }
 // A request handed to the service: the managed override owns the callback copy it is given.
 static Callback* for_service(Callback* cb) { return cb ? held(cb) : nullptr; }
+CORE_API void FN(services, IAndroidPhonebookRmiService_getHeaders)(PhonebookService* s, Callback* cb) { s->director.call(0, for_service(cb)); }
+CORE_API void FN(services, IAndroidPhonebookRmiService_getContactByNumber)(PhonebookService* s, const char* n, Callback* cb) { s->director.call(1, n, for_service(cb)); }
+CORE_API void FN(services, IAndroidPhonebookRmiService_getContactByHandle)(PhonebookService* s, const char* h, Callback* cb) { s->director.call(2, h, for_service(cb)); }
+CORE_API void FN(services, IAndroidPhonebookRmiService_getOwnNumber)(PhonebookService* s, Callback* cb) { s->director.call(3, for_service(cb)); }
 
 struct PhonebookClient : ServiceClient {
   PhonebookService* service = nullptr;
@@ -434,6 +512,12 @@ static PhonebookClient* new_phonebook_client() {
   return c;
 }
 CORE_API void* FN(services, new_AndroidPhonebookClient)() { return new_phonebook_client(); }
+CORE_API void* FN(services, new_BluetoothRmiServiceBasePhonebook)() { return new_phonebook_client(); }
+CORE_API void* FN(services, new_AndroidPhonebookReconnectable)(std::vector<unsigned>* retryIntervals) {
+  auto* c = new_phonebook_client();
+  if (retryIntervals) c->retryIntervals = *retryIntervals;
+  return c;
+}
 SAME_UPCAST(AndroidPhonebookClient)
 SAME_UPCAST(AndroidPhonebookReconnectable)
 SAME_UPCAST(BluetoothRmiServiceBasePhonebook)
@@ -447,6 +531,9 @@ static void delete_phonebook_client(void* p) {
 CORE_API void FN(services, delete_AndroidPhonebookClient)(void* c) { delete_phonebook_client(c); }
 CORE_API void FN(services, delete_AndroidPhonebookReconnectable)(void* c) { delete_phonebook_client(c); }
 CORE_API void FN(services, delete_BluetoothRmiServiceBasePhonebook)(void* c) { delete_phonebook_client(c); }
+CORE_API void FN(services, BluetoothRmiServiceBasePhonebook_init)(PhonebookClient* c, void* rmi) { c->rmi = rmi; }
+CORE_API void* FN(services, BluetoothRmiServiceBasePhonebook_onError_get)(PhonebookClient* c) { return &c->onError; }
+CORE_API void* FN(services, AndroidPhonebookClient_onContactChanged_get)(PhonebookClient* c) { return &c->onContactChanged; }
 static void phonebook_connect(PhonebookClient* c, Callback* cb) {
   ErrorCode* e = nullptr;
   if (c->connected) e = err(AlreadyConnected, &service_category);
@@ -454,11 +541,33 @@ static void phonebook_connect(PhonebookClient* c, Callback* cb) {
   else { c->service = phonebook_services().back(); c->connected = true; }
   if (cb) cb->call(e ? e : err());
 }
+static void phonebook_disconnect(PhonebookClient* c, Callback* cb) {
+  ErrorCode* e = c->connected ? err() : err(NotConnected, &service_category);
+  c->connected = false;
+  c->service = nullptr;
+  if (cb) cb->call(e);
+}
 CORE_API void FN(services, AndroidPhonebookClient_connect)(PhonebookClient* c, void*, Callback* cb) { phonebook_connect(c, cb); }
+CORE_API void FN(services, BluetoothRmiServiceBasePhonebook_connect)(PhonebookClient* c, void*, Callback* cb) { phonebook_connect(c, cb); }
+CORE_API void FN(services, AndroidPhonebookReconnectable_connect)(PhonebookClient* c, void*, Callback* cb) { phonebook_connect(c, cb); }
+CORE_API void FN(services, BluetoothRmiServiceBasePhonebook_disconnect)(PhonebookClient* c, Callback* cb) { phonebook_disconnect(c, cb); }
+CORE_API void FN(services, AndroidPhonebookReconnectable_disconnect)(PhonebookClient* c, Callback* cb) { phonebook_disconnect(c, cb); }
+CORE_API void FN(services, AndroidPhonebookReconnectable_forceDisconnect)(PhonebookClient* c) { phonebook_disconnect(c, nullptr); }
+CORE_API void FN(services, AndroidPhonebookReconnectable_retryConnect)(PhonebookClient* c) { if (!c->connected) phonebook_connect(c, nullptr); }
+CORE_API void FN(services, BluetoothRmiServiceBasePhonebook_teardown)(PhonebookClient* c) { c->connected = false; }
 // Requests of a client not connected answer NotConnected through the client's onError.
 #define PHONEBOOK_REQUEST(body)                                                                      \
   if (!c->connected || !c->service) { c->onError.call(err(NotConnected, &service_category)); return; } \
   body;
+CORE_API void FN(services, AndroidPhonebookClient_getHeaders)(PhonebookClient* c, Callback* cb) {
+  PHONEBOOK_REQUEST(c->service->director.call(0, for_service(cb)))
+}
+CORE_API void FN(services, AndroidPhonebookClient_getContactByNumber)(PhonebookClient* c, const char* number, Callback* cb) {
+  PHONEBOOK_REQUEST(c->service->director.call(1, number, for_service(cb)))
+}
+CORE_API void FN(services, AndroidPhonebookClient_getContactByHandle)(PhonebookClient* c, const char* handle, Callback* cb) {
+  PHONEBOOK_REQUEST(c->service->director.call(2, handle, for_service(cb)))
+}
 CORE_API void FN(services, AndroidPhonebookClient_getOwnNumber)(PhonebookClient* c, Callback* cb) {
   PHONEBOOK_REQUEST(c->service->director.call(3, for_service(cb)))
 }

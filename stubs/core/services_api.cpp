@@ -95,6 +95,12 @@ void connect_client(const ClientPtr& c, const char* endpoint, Callback* cb) {
   if (cb) cb->call(&ec);
 }
 
+void disconnect(ClientState* c, Callback* cb) {
+  ErrorCode ec{0, &services_category};
+  disconnect_client(c, &ec);
+  if (cb) cb->call(&ec);
+}
+
 void stop_server(ServerState* s) {
   running.erase(std::remove(running.begin(), running.end(), s), running.end());
   s->started = false;
@@ -126,6 +132,7 @@ void events_set(Service* s, EventsPtr* e) { s->events = e ? *e : nullptr; }
 
 // ---- BluePhoneServer ----
 CORE_API void* API(new_BluePhoneServer__SWIG_0)() { return new ServerState(); }
+CORE_API void* API(new_BluePhoneServer__SWIG_1)(BOOL) { return new ServerState(); }
 CORE_API void API(delete_BluePhoneServer)(ServerState* s) { stop_server(s); delete s; }
 CORE_API void API(BluePhoneServer_init)(ServerState* s, Service* a0, Service* a1, Service* a2, Service* a3, Service* a4, Service* a5, Service* a6,
                                         Service* a7, Service* a8, Service* a9, Service* a10, Service* a11, Service* a12, Service* a13) {
@@ -145,6 +152,9 @@ CORE_API void* API(BluePhoneServer_stop)(ServerState* s) {
   s->onServerStopped.call(&ok);
   return new_error(0, &services_category);
 }
+CORE_API void API(BluePhoneServer_teardown)(ServerState* s) { stop_server(s); }
+CORE_API void* API(BluePhoneServer_onProcessingError_get)(ServerState* s) { return &s->onProcessingError; }
+CORE_API void* API(BluePhoneServer_onServerStopped_get)(ServerState* s) { return &s->onServerStopped; }
 
 // ---- BluePhoneClient ----
 CORE_API void* API(new_BluePhoneClient)() { return new ClientPtr(std::make_shared<ClientState>()); }
@@ -153,6 +163,8 @@ CORE_API void API(delete_BluePhoneClient)(ClientPtr* c) {
   delete c;
 }
 CORE_API void API(BluePhoneClient_connect)(ClientPtr* c, const char* endpoint, Callback* cb) { connect_client(*c, endpoint, cb); }
+CORE_API void API(BluePhoneClient_disconnect)(ClientPtr* c, Callback* cb) { disconnect(c->get(), cb); }
+CORE_API void API(BluePhoneClient_forceDisconnect)(ClientPtr* c) { disconnect(c->get(), nullptr); }
 CORE_API void* API(BluePhoneClient_onConnected_get)(ClientPtr* c) { return &(*c)->onConnected; }
 CORE_API void* API(BluePhoneClient_onDisconnected_get)(ClientPtr* c) { return &(*c)->onDisconnected; }
 CORE_API void* API(BluePhoneClient_getCallService)(ClientPtr* c) { return new_proxy(c, CALL); }
@@ -171,6 +183,8 @@ CORE_API void API(delete_BluePhoneClientReconnectable)(ReconnectablePtr* r) {
   delete r;
 }
 CORE_API void API(BluePhoneClientReconnectable_connect)(ReconnectablePtr* r, const char* endpoint, Callback* cb) { connect_client(*r, endpoint, cb); }
+CORE_API void API(BluePhoneClientReconnectable_disconnect)(ReconnectablePtr* r, Callback* cb) { disconnect(r->get(), cb); }
+CORE_API void API(BluePhoneClientReconnectable_forceDisconnect)(ReconnectablePtr* r) { disconnect(r->get(), nullptr); }
 CORE_API void API(BluePhoneClientReconnectable_retryConnect)(ReconnectablePtr* r) {
   if (!(*r)->server && !(*r)->endpoint.empty()) connect_client(*r, (*r)->endpoint.c_str(), nullptr);
 }
@@ -190,8 +204,17 @@ CORE_API void API(BluePhoneClientReconnectable_retryConnect)(ReconnectablePtr* r
 SERVICE_OBJECT(ICallService, CALL, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7, void* d8, void* d9,
                void* d10, void* d11, void* d12, void* d13, void* d14, void* d15, void* d16, void* d17, void* d18, void* d19)
 #undef SLOTS
+EVENT(ICallService, onCallsInfoChanged, 0)
+EVENT(ICallService, onIsPrivateChanged, 1)
 EVENT(ICallService, onIsMutedChanged, 2)
+EVENT(ICallService, onIsBtHeadsetConnectedChanged, 3)
+EVENT(ICallService, onIsTranscribingChanged, 4)
+EVENT(ICallService, onIsRecordingChanged, 5)
+EVENT(ICallService, onTextTranscribed, 6)
 CORE_API void API(ICallService_dial)(Service* s, const char* number, Callback* cb) { forward(s, 1, cb, fail_ec, number); }
+CORE_API void API(ICallService_redial)(Service* s, Callback* cb) { forward(s, 2, cb, fail_ec); }
+CORE_API void API(ICallService_answer)(Service* s, int callId, Callback* cb) { forward(s, 3, cb, fail_ec, callId); }
+CORE_API void API(ICallService_dropCall)(Service* s, int callId, Callback* cb) { forward(s, 4, cb, fail_ec, callId); }
 CORE_API void API(ICallService_isMuted)(Service* s, Callback* cb) { forward(s, 8, cb, fail_bool); }
 CORE_API void API(ICallService_toggleMute)(Service* s, Callback* cb) { forward(s, 9, cb, fail_ec); }
 
@@ -208,6 +231,9 @@ CORE_API void API(ISettingsService_saveSetting)(Service* s, const char* name, co
 SERVICE_OBJECT(ISmsService, SMS, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7, void* d8, void* d9,
                void* d10, void* d11, void* d12, void* d13, void* d14, void* d15)
 #undef SLOTS
+EVENT(ISmsService, onMessagesChanged, 0)
+EVENT(ISmsService, onConversationIdChanged, 1)
+EVENT(ISmsService, onSendError, 2)
 // The implementation takes the numbers as its own vector and the texts as UTF-16.
 CORE_API void API(ISmsService_sendMessage)(Service* s, int type, const char* conversationId, std::vector<std::string>* numbers,
                                            const char* text, const char* contactName, Callback* cb) {
@@ -217,3 +243,5 @@ CORE_API void API(ISmsService_sendMessage)(Service* s, int type, const char* con
   auto* copy = impl && impl->dir.slots[7] ? new std::vector<std::string>(numbers ? *numbers : std::vector<std::string>()) : nullptr;
   forward(s, 7, cb, fail_ec, type, conversationId, copy, wtext.c_str(), wname.c_str());
 }
+CORE_API void API(ISmsService_getDeliveryReportEnabled)(Service* s, Callback* cb) { forward(s, 9, cb, fail_bool); }
+CORE_API void API(ISmsService_setDeliveryReportEnabled)(Service* s, BOOL enabled, Callback* cb) { forward(s, 10, cb, fail_ec, enabled); }

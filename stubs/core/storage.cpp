@@ -24,6 +24,7 @@ static FileInfo* F(FilePtr* h) { return h->get(); }
   CORE_API void FN(services, Class##_##field##_set)(FilePtr* h, const char* v) { F(h)->field = str(v); } \
   CORE_API char* FN(services, Class##_##field##_get)(FilePtr* h) { return ret_str(F(h)->field); }
 
+CORE_API void* FN(services, new_FileInfo)() { return new FilePtr(std::make_shared<FileInfo>()); }
 CORE_API void* FN(services, new_PhotoFileInfo)() { return new FilePtr(std::make_shared<FileInfo>()); }
 CORE_API void* FN(services, new_VideoFileInfo)() { return new FilePtr(std::make_shared<FileInfo>()); }
 CORE_API void* FN(services, new_DocumentFileInfo)() { return new FilePtr(std::make_shared<FileInfo>()); }
@@ -37,17 +38,23 @@ UPCAST(services, VideoFileInfo, FilePtr)
 UPCAST(services, DocumentFileInfo, FilePtr)
 UPCAST(services, AudioFileInfo, FilePtr)
 FILE_INT(FileInfo, id)
+FILE_INT(FileInfo, lastModifiedTime)
+FILE_INT(FileInfo, createdTime)
+FILE_INT(FileInfo, size)
 FILE_STR(FileInfo, name)
+FILE_STR(FileInfo, bucket)
 FILE_INT(PhotoFileInfo, orientation)
 FILE_INT(VideoFileInfo, durationMs)
+FILE_INT(VideoFileInfo, width)
+FILE_INT(VideoFileInfo, height)
 FILE_STR(DocumentFileInfo, mimeType)
 
 // The lists: each element read is a new handle to the same file.
 #define FILE_PTR_IN(x) (*(x))
 #define FILE_PTR_OUT(t) (new FilePtr(t))
-VECTOR_TYPE(services, PhotoFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT)
-VECTOR_TYPE(services, VideoFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT)
-VECTOR_TYPE(services, DocumentFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT)
+VECTOR_TYPE(services, PhotoFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT, FILE_PTR_OUT)
+VECTOR_TYPE(services, VideoFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT, FILE_PTR_OUT)
+VECTOR_TYPE(services, DocumentFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT, FILE_PTR_OUT)
 typedef std::vector<FilePtr> FileList;
 CORE_API void FN(services, delete_AudioFileInfoVector)(FileList* v) { delete v; }
 
@@ -55,7 +62,10 @@ CORE_API void FN(services, delete_AudioFileInfoVector)(FileList* v) { delete v; 
 #define LIST_CALLBACK(X)                                                                               \
   CORE_API void* FN(services, new_##X##Impl)() { return new Director(); }                              \
   CORE_API void FN(services, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
+  CORE_API void FN(services, X##Impl_pin)(Director*) {}                                                \
+  CORE_API BOOL FN(services, X##Impl_unpin)(Director*) { return 0; }                                    \
   CORE_API void FN(services, delete_##X##Impl)(Director* d) { delete d; }                               \
+  CORE_API void* FN(services, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }              \
   CORE_API void* FN(services, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }               \
   CORE_API void FN(services, X##_call)(Callback* c, FileList* v, ErrorCode* e) {                        \
     c->call(v ? new FileList(*v) : new FileList(), e ? new ErrorCode(*e) : new_error());                \
@@ -82,6 +92,7 @@ static std::vector<StorageService*>& services() { static std::vector<StorageServ
 // Every phone-side Events object: what its onMediaStoreChanged carries reaches the connected clients.
 static std::vector<Events*>& phone_events() { static std::vector<Events*> e; return e; }
 
+CORE_API char* FN(services, IAndroidStorageRmiService_name)() { return ret_str("IAndroidStorageRmiService"); }
 CORE_API void* FN(services, new_IAndroidStorageRmiService)() {
   auto* s = new StorageService();
   phone_events().push_back(s->events.get());
@@ -97,6 +108,17 @@ CORE_API void FN(services, delete_IAndroidStorageRmiService)(StorageService* s) 
 }
 CORE_API void FN(services, IAndroidStorageRmiService_director_connect)(StorageService* s, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6) {
   s->director.connect({d0, d1, d2, d3, d4, d5, d6});
+}
+CORE_API void* FN(services, IAndroidStorageRmiService_events_get)(StorageService* s) {
+  s->eventsHandle = s->events;
+  return &s->eventsHandle;
+}
+CORE_API void FN(services, IAndroidStorageRmiService_events_set)(StorageService* s, std::shared_ptr<Events>* e) {
+  if (!e || !*e) { raise_argument("events is null", "events"); return; }
+  auto& ev = phone_events();
+  ev.erase(std::remove(ev.begin(), ev.end(), s->events.get()), ev.end());
+  s->events = *e;
+  if (std::find(ev.begin(), ev.end(), e->get()) == ev.end()) ev.push_back(e->get());
 }
 CORE_API void* FN(services, new_IAndroidStorageRmiService_Events)() {
   auto* e = new Events();
@@ -125,6 +147,16 @@ static void url_request(StorageService* s, int slot, int type, int id, Callback*
   if (s->director.slots[slot]) { s->director.call(slot, type, id, cb ? new Callback(*cb) : nullptr); return; }
   if (cb) cb->call("", 0, "", storage_error(NOT_ANSWERED));
 }
+CORE_API void FN(services, IAndroidStorageRmiService_getAudio)(StorageService* s, int o, int n, Callback* cb) { list_request(s, StorageService::GET_AUDIO, o, n, cb); }
+CORE_API void FN(services, IAndroidStorageRmiService_getVideos)(StorageService* s, int o, int n, Callback* cb) { list_request(s, StorageService::GET_VIDEOS, o, n, cb); }
+CORE_API void FN(services, IAndroidStorageRmiService_getDocuments)(StorageService* s, int o, int n, Callback* cb) { list_request(s, StorageService::GET_DOCUMENTS, o, n, cb); }
+CORE_API void FN(services, IAndroidStorageRmiService_getPhotos)(StorageService* s, int o, int n, Callback* cb) { list_request(s, StorageService::GET_PHOTOS, o, n, cb); }
+CORE_API void FN(services, IAndroidStorageRmiService_getFileUrl)(StorageService* s, int t, int id, Callback* cb) { url_request(s, StorageService::GET_FILE_URL, t, id, cb); }
+CORE_API void FN(services, IAndroidStorageRmiService_getFileThumbnailUrl)(StorageService* s, int t, int id, Callback* cb) { url_request(s, StorageService::GET_FILE_THUMBNAIL_URL, t, id, cb); }
+CORE_API void FN(services, IAndroidStorageRmiService_getServerCertThumbprint)(StorageService* s, Callback* cb) {
+  if (s->director.slots[StorageService::GET_CERT_THUMBPRINT]) { s->director.call(StorageService::GET_CERT_THUMBPRINT, cb ? new Callback(*cb) : nullptr); return; }
+  if (cb) cb->call("", storage_error(NOT_ANSWERED));
+}
 
 // ---- AndroidStorageClient(+Reconnectable): connected to a peer, it asks the phone's storage service ----
 struct StorageClient {
@@ -150,6 +182,10 @@ static void release_client(void* h) {
 
 // The media-store signals: a phone-side Events signal also reaches every connected client's signal.
 CORE_API void* FN(services, SignalMediaStoreChangedEvent_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
+CORE_API void* FN(services, SignalMediaStoreChangedEvent_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); }
+CORE_API void FN(services, SignalMediaStoreChangedEvent_disconnect_all_slots)(Signal* s) { s->slots.clear(); }
+CORE_API BOOL FN(services, SignalMediaStoreChangedEvent_empty)(Signal* s) { return s->slots.empty(); }
+CORE_API unsigned FN(services, SignalMediaStoreChangedEvent_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }
 CORE_API void FN(services, SignalMediaStoreChangedEvent_call)(Signal* s, int type, int a1, int a2) {
   s->call(type, a1, a2);
   for (auto* e : phone_events())
@@ -162,6 +198,12 @@ CORE_API void FN(services, SignalMediaStoreChangedEvent_call)(Signal* s, int typ
 CORE_API void FN(services, delete_SignalMediaStoreChangedEvent)(Signal* s) { delete s; }
 
 CORE_API void* FN(services, new_AndroidStorageClient)() { return new ClientPtr(std::make_shared<StorageClient>()); }
+CORE_API void* FN(services, new_AndroidStorageReconnectable)(std::vector<unsigned>* retryIntervals) {
+  auto c = std::make_shared<StorageClient>();
+  if (retryIntervals) c->retryIntervals = *retryIntervals;
+  return new ClientPtr(c);
+}
+CORE_API void* FN(services, new_BluetoothRmiServiceBaseStorage)() { return new ClientPtr(std::make_shared<StorageClient>()); }
 CORE_API void FN(services, delete_AndroidStorageClient)(void* h) { release_client(h); }
 CORE_API void FN(services, delete_AndroidStorageReconnectable)(void* h) { release_client(h); }
 CORE_API void FN(services, delete_BluetoothRmiServiceBaseStorage)(void* h) { release_client(h); }
@@ -174,6 +216,10 @@ CORE_API void* FN(services, BluetoothRmiServiceBaseStorage_SWIGSmartPtrUpcast)(C
   return up;
 }
 CORE_API void* FN(services, AndroidStorageClient_onMediaStoreChanged_get)(void* h) { return &C(h)->onMediaStoreChanged; }
+CORE_API void* FN(services, BluetoothRmiServiceBaseStorage_onError_get)(void* h) { return &C(h)->onError; }
+CORE_API void FN(services, AndroidStorageClient_teardown)(void* h) { set_connected(C(h), false); }
+CORE_API void FN(services, BluetoothRmiServiceBaseStorage_teardown)(void* h) { set_connected(C(h), false); }
+CORE_API void FN(services, BluetoothRmiServiceBaseStorage_init)(void*, void*) {}
 
 static void connect_client(void* h, void* peer, Callback* cb) {
   if (!peer) { raise_argument("peer is null", "peer"); return; }
@@ -181,7 +227,18 @@ static void connect_client(void* h, void* peer, Callback* cb) {
   ErrorCode ok;
   if (cb) cb->call(&ok);
 }
+static void disconnect_client(void* h, Callback* cb) {
+  set_connected(C(h), false);
+  ErrorCode ok;
+  if (cb) cb->call(&ok);
+}
 CORE_API void FN(services, AndroidStorageClient_connect)(void* h, void* peer, Callback* cb) { connect_client(h, peer, cb); }
+CORE_API void FN(services, AndroidStorageReconnectable_connect)(void* h, void* peer, Callback* cb) { connect_client(h, peer, cb); }
+CORE_API void FN(services, BluetoothRmiServiceBaseStorage_connect)(void* h, void* peer, Callback* cb) { connect_client(h, peer, cb); }
+CORE_API void FN(services, AndroidStorageReconnectable_disconnect)(void* h, Callback* cb) { disconnect_client(h, cb); }
+CORE_API void FN(services, BluetoothRmiServiceBaseStorage_disconnect)(void* h, Callback* cb) { disconnect_client(h, cb); }
+CORE_API void FN(services, AndroidStorageReconnectable_forceDisconnect)(void* h) { set_connected(C(h), false); }
+CORE_API void FN(services, AndroidStorageReconnectable_retryConnect)(void* h) { set_connected(C(h), true); }
 
 // The service a connected client reaches, or an error code when there is none.
 static StorageService* service_for(void* h, int* error) {
@@ -203,5 +260,11 @@ CORE_API void FN(services, AndroidStorageClient_getDocuments)(void* h, int o, in
 CORE_API void FN(services, AndroidStorageClient_getAudio)(void* h, int o, int n, Callback* cb) { client_list(h, StorageService::GET_AUDIO, o, n, cb); }
 CORE_API void FN(services, AndroidStorageClient_getVideos)(void* h, int o, int n, Callback* cb) { client_list(h, StorageService::GET_VIDEOS, o, n, cb); }
 CORE_API void FN(services, AndroidStorageClient_getFileUrl)(void* h, int t, int id, Callback* cb) { client_url(h, StorageService::GET_FILE_URL, t, id, cb); }
+CORE_API void FN(services, AndroidStorageClient_getFileThumbnailUrl)(void* h, int t, int id, Callback* cb) { client_url(h, StorageService::GET_FILE_THUMBNAIL_URL, t, id, cb); }
+CORE_API void FN(services, AndroidStorageClient_getServerCertThumbprint)(void* h, Callback* cb) {
+  int error;
+  if (auto* s = service_for(h, &error)) FN(services, IAndroidStorageRmiService_getServerCertThumbprint)(s, cb);
+  else if (cb) cb->call("", storage_error(error));
+}
 
 }  // namespace storage_stub
