@@ -2,6 +2,7 @@
 // This header holds what every module of the stand-in shares: the callbacks the managed PINVOKE
 // classes register, error codes, director objects (managed callbacks), signals and plain objects.
 #pragma once
+#include <algorithm>
 #include <cstdlib>
 #include <cstring>
 #include <functional>
@@ -129,8 +130,12 @@ void raise_out_of_range(const std::string& param);
 // Raises the managed ArgumentException (a duplicate key, a bad argument).
 void raise_argument(const std::string& message, const std::string& param);
 
+// Whether [i, i + n) lies in a vector of this size; raises the managed exception where it does not.
+bool range_ok(size_t size, int i, int n);
+
 // Exports for a std::vector<T> wrapper V: new_V__SWIG_0/1/2, V_Clear, V_Add, V_size, V_capacity,
-// V_reserve, V_getitemcopy, V_getitem, V_setitem, delete_V. ARG is the type an element crosses
+// V_reserve, V_getitemcopy, V_getitem, V_setitem, V_AddRange, V_GetRange, V_Insert, V_InsertRange,
+// V_RemoveAt, V_RemoveRange, V_Repeat, V_Reverse__SWIG_0/1, V_SetRange, delete_V. ARG is the type an element crosses
 // the boundary as; IN(x) turns it into a T, OUT(t) and REF(t) give an element back as a copy and as
 // a reference (for values both are the value).
 #define VECTOR_TYPE(ns, V, T, ARG, IN, OUT, REF)                                                   \
@@ -154,6 +159,38 @@ void raise_argument(const std::string& message, const std::string& param);
   CORE_API void FN(ns, V##_setitem)(V##_t* v, int i, ARG x) {                                       \
     if (i < 0 || i >= (int)v->size()) { raise_out_of_range("index"); return; }                      \
     (*v)[i] = IN(x);                                                                                \
+  }                                                                                                 \
+  CORE_API void FN(ns, V##_AddRange)(V##_t* v, V##_t* o) { v->insert(v->end(), o->begin(), o->end()); } \
+  CORE_API void* FN(ns, V##_GetRange)(V##_t* v, int i, int n) {                                     \
+    if (!range_ok(v->size(), i, n)) return nullptr;                                                 \
+    return new V##_t(v->begin() + i, v->begin() + i + n);                                           \
+  }                                                                                                 \
+  CORE_API void FN(ns, V##_Insert)(V##_t* v, int i, ARG x) {                                        \
+    if (i < 0 || i > (int)v->size()) { raise_out_of_range("index"); return; }                       \
+    v->insert(v->begin() + i, IN(x));                                                               \
+  }                                                                                                 \
+  CORE_API void FN(ns, V##_InsertRange)(V##_t* v, int i, V##_t* o) {                                \
+    if (i < 0 || i > (int)v->size()) { raise_out_of_range("index"); return; }                       \
+    v->insert(v->begin() + i, o->begin(), o->end());                                                \
+  }                                                                                                 \
+  CORE_API void FN(ns, V##_RemoveAt)(V##_t* v, int i) {                                             \
+    if (i < 0 || i >= (int)v->size()) { raise_out_of_range("index"); return; }                      \
+    v->erase(v->begin() + i);                                                                       \
+  }                                                                                                 \
+  CORE_API void FN(ns, V##_RemoveRange)(V##_t* v, int i, int n) {                                   \
+    if (range_ok(v->size(), i, n)) v->erase(v->begin() + i, v->begin() + i + n);                    \
+  }                                                                                                 \
+  CORE_API void* FN(ns, V##_Repeat)(ARG x, int n) {                                                 \
+    if (n < 0) { raise_out_of_range("count"); return nullptr; }                                     \
+    return new V##_t(n, IN(x));                                                                     \
+  }                                                                                                 \
+  CORE_API void FN(ns, V##_Reverse__SWIG_0)(V##_t* v) { std::reverse(v->begin(), v->end()); }       \
+  CORE_API void FN(ns, V##_Reverse__SWIG_1)(V##_t* v, int i, int n) {                               \
+    if (range_ok(v->size(), i, n)) std::reverse(v->begin() + i, v->begin() + i + n);                \
+  }                                                                                                 \
+  CORE_API void FN(ns, V##_SetRange)(V##_t* v, int i, V##_t* o) {                                   \
+    if (i < 0 || i + o->size() > v->size()) { raise_out_of_range("index"); return; }                \
+    std::copy(o->begin(), o->end(), v->begin() + i);                                                \
   }                                                                                                 \
   CORE_API void FN(ns, delete_##V)(V##_t* v) { delete v; }
 

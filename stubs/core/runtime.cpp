@@ -125,3 +125,11 @@ void raise_out_of_range(const std::string& param) {
 void raise_argument(const std::string& message, const std::string& param) {
   if (core_argument_exceptions[0]) core_argument_exceptions[0](message.c_str(), param.c_str());
 }
+
+bool range_ok(size_t size, int i, int n) {
+  if (i < 0) raise_out_of_range("index");
+  else if (n < 0) raise_out_of_range("count");
+  else if ((size_t)i + n > size) raise_argument("invalid range", "");
+  else return true;
+  return false;
+}
