@@ -40,7 +40,8 @@ namespace Brimerix.Tests
             Assert.True(format.compareFormat(new VideoFormat(1280, 720, 30, 2000000)));
             manager.setVideoFormat(format);
             int negotiations = 0, populated = 0;
-            manager.onSessionParametersNegotiation.connect(formats => { negotiations++; return true; });
+            string offered = null;
+            manager.onSessionParametersNegotiation.connect(formats => { negotiations++; offered = formats.Count + " " + formats[0].width + "x" + formats[0].height; return true; });
             manager.onVideoPipelinePopulated.connect(() => populated++);
             var bandwidth = manager.getBandwidthManager();
             bandwidth.setMode(IBandwidthManager.Mode.MODE_MOVIE);
@@ -50,6 +51,7 @@ namespace Brimerix.Tests
             manager.start("192.0.2.1", "192.0.2.2", 7236, config, e => started = e.value());
             Assert.Equal(0, started);
             Assert.Equal(1, negotiations);
+            Assert.Equal("1 1280x720", offered);
             Assert.Equal(1, populated);
             Assert.Equal(IBandwidthManager.Mode.MODE_MOVIE, manager.getBandwidthManager().getMode());
             Assert.Equal(3000000u, manager.getBandwidthManager().getTargetBps());

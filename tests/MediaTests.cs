@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Threading;
 using Brimerix.Swig.bluetooth;
 using Brimerix.Swig.common;
@@ -25,10 +26,11 @@ namespace Brimerix.Tests
             public PhotoFileInfoVector Photos = new PhotoFileInfoVector();
             public DocumentFileInfoVector Documents = new DocumentFileInfoVector();
             public VideoFileInfoVector Videos = new VideoFileInfoVector();
+            public AudioFileInfoVector Audio = new AudioFileInfoVector();
             public override void getPhotos(int offset, int pageSize, Action<PhotoFileInfoVector, error_code> callback) => callback(Photos, new error_code());
             public override void getDocuments(int offset, int pageSize, Action<DocumentFileInfoVector, error_code> callback) => callback(Documents, new error_code());
             public override void getVideos(int offset, int pageSize, Action<VideoFileInfoVector, error_code> callback) => callback(Videos, new error_code());
-            public override void getAudio(int offset, int pageSize, Action<AudioFileInfoVector, error_code> callback) => callback(null, new error_code());
+            public override void getAudio(int offset, int pageSize, Action<AudioFileInfoVector, error_code> callback) => callback(Audio, new error_code());
             public override void getFileUrl(MediaType type, int id, Action<string, int, string, error_code> callback) =>
                 callback("https://phone/" + type + "/" + id, id, "file" + id, new error_code());
         }
@@ -40,13 +42,15 @@ namespace Brimerix.Tests
             phone.Photos.Add(new PhotoFileInfo { id = 7, name = "beach.jpg", orientation = 90 });
             phone.Documents.Add(new DocumentFileInfo { id = 8, name = "notes.pdf", mimeType = "application/pdf" });
             phone.Videos.Add(new VideoFileInfo { id = 9, durationMs = 1500 });
+            phone.Audio.Add(new AudioFileInfo { id = 10, name = "song.mp3" });
+            phone.Audio.Add(new AudioFileInfo { id = 11, name = "talk.ogg" });
             var phoneEvents = new IAndroidStorageRmiService.Events();
 
             var client = new AndroidStorageClient();
             int connected = -1;
             client.connect(Phone, e => connected = e.value());
             Assert.Equal(0, connected);
-            string photo = null, document = null, url = null;
+            string photo = null, document = null, audio = null, url = null;
             int videoMs = 0, answers = 0;
             MediaType changed = MediaType.AUDIO;
             int changedCount = 0;
@@ -54,7 +58,7 @@ namespace Brimerix.Tests
             client.getPhotos(0, 20, (files, e) => { photo = files[0].name + "@" + files[0].orientation; answers++; });
             client.getDocuments(0, 20, (files, e) => { document = files[0].mimeType; answers++; });
             client.getVideos(0, 20, (files, e) => { videoMs = files[0].durationMs; answers++; });
-            client.getAudio(0, 20, (files, e) => { Assert.Equal(0, e.value()); answers++; });
+            client.getAudio(0, 20, (files, e) => { audio = string.Join(",", files.Select(f => f.name)); answers++; });
             client.getFileUrl(MediaType.IMAGE, 7, (link, id, name, e) => { url = link + " " + name; answers++; });
             phoneEvents.onMediaStoreChanged.call(MediaType.IMAGE, 3, 0);
             TestDispatcher.RunUntil(() => answers == 6);
@@ -62,6 +66,7 @@ namespace Brimerix.Tests
             Assert.Equal("beach.jpg@90", photo);
             Assert.Equal("application/pdf", document);
             Assert.Equal(1500, videoMs);
+            Assert.Equal("song.mp3,talk.ogg", audio);
             Assert.Equal("https://phone/IMAGE/7 file7", url);
             Assert.Equal(MediaType.IMAGE, changed);
             Assert.Equal(3, changedCount);

@@ -250,9 +250,8 @@ CORE_API BOOL FN(avstack, VideoFormat_compareFormat)(VideoFormat* a, VideoFormat
   if (!b) { raise_argument("other is null", "other"); return 0; }
   return a->width == b->width && a->height == b->height && a->fps == b->fps && a->codec == b->codec && a->flags == b->flags;
 }
-// The formats a negotiation offers; the binding's wrapper of it is opaque.
-typedef std::vector<VideoFormat> VideoFormatVector_t;
-CORE_API void FN(avstack, delete_VideoFormatVector)(VideoFormatVector_t* v) { delete v; }
+// The formats a negotiation offers: an item read is the element itself (not owned).
+VECTOR_OF_OBJECTS(avstack, VideoFormatVector, VideoFormat)
 
 // ---- ParameterNegotiationCallback(Impl) and its signal: slots take the offered formats and answer yes or no ----
 CORE_API void* FN(avstack, new_ParameterNegotiationCallbackImpl)() { return new Director(); }
@@ -360,9 +359,6 @@ struct AVSourceManager {
   ElementPtr network, input, video, audio;
 };
 static ErrorCategory source_category{"AVSourceManager", {{1, "PeerDisconnected"}, {2, "KeepAlive"}, {3, "Pipeline"}}};
-enum { SOURCE_NOT_STARTED = 100, SOURCE_ALREADY_STARTED = 101 };
-static ErrorCategory source_state_category{"AVSourceManager", {{SOURCE_NOT_STARTED, "AVSourceManager is not started"},
-                                                                {SOURCE_ALREADY_STARTED, "AVSourceManager is already started"}}};
 static void answer(Callback* cb, int value, ErrorCategory* category) {
   ErrorCode e;
   e.value = value;
@@ -384,7 +380,7 @@ CORE_API void* FN(avstack, AVSourceManager_onVideoPipelinePopulated_get)(AVSourc
 // builds and starts its pipelines (network, input, video, audio when enabled) and reports them populated.
 CORE_API void FN(avstack, AVSourceManager_start)(AVSourceManager* m, const char* serverIp, const char* clientIp, int port,
                                                  SourceConfiguration* config, Callback* cb) {
-  if (m->started) { answer(cb, SOURCE_ALREADY_STARTED, &source_state_category); return; }
+  if (m->started) { answer(cb, 0, nullptr); return; }  // ErrorCode has no "already started": a started source stays as it is
   m->serverIp = str(serverIp), m->clientIp = str(clientIp), m->port = port;
   if (config) m->config = *config;
   VideoFormatVector_t offered(m->videoFormats);
@@ -398,17 +394,14 @@ CORE_API void FN(avstack, AVSourceManager_start)(AVSourceManager* m, const char*
   m->onVideoPipelinePopulated.call();
   answer(cb, 0, nullptr);
 }
+// stop and disconnect before start have nothing to end (ErrorCode has no "not started"): they answer success.
 CORE_API void FN(avstack, AVSourceManager_stop)(AVSourceManager* m, Callback* cb) {
-  if (!m->started) { answer(cb, SOURCE_NOT_STARTED, &source_state_category); return; }
   for (auto* p : {&m->network, &m->input, &m->video, &m->audio}) if (*p) { (*p)->ownStop(); p->reset(); }
   m->bandwidth->started = false;
   m->started = false;
   answer(cb, 0, nullptr);
 }
-CORE_API void FN(avstack, AVSourceManager_disconnect)(AVSourceManager* m, Callback* cb) {
-  if (!m->started) { answer(cb, SOURCE_NOT_STARTED, &source_state_category); return; }
-  answer(cb, 0, nullptr);
-}
+CORE_API void FN(avstack, AVSourceManager_disconnect)(AVSourceManager*, Callback* cb) { answer(cb, 0, nullptr); }
 CORE_API void FN(avstack, AVSourceManager_setAudioEnabled)(AVSourceManager* m, BOOL enabled) { m->audioEnabled = enabled; }
 // The format the source streams: offered at start and handed to its bandwidth manager.
 CORE_API void FN(avstack, AVSourceManager_setVideoFormat)(AVSourceManager* m, VideoFormat* f) {

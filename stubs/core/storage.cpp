@@ -11,7 +11,7 @@ struct FileInfo {
   int id = 0, lastModifiedTime = 0, createdTime = 0, size = 0;
   std::string name, bucket;
   int orientation = 0;                     // photos
-  int durationMs = 0, width = 0, height = 0;  // videos
+  int durationMs = 0, width = 0, height = 0;  // videos (audio: durationMs)
   std::string mimeType;                    // documents
 };
 typedef std::shared_ptr<FileInfo> FilePtr;
@@ -28,6 +28,7 @@ CORE_API void* FN(services, new_FileInfo)() { return new FilePtr(std::make_share
 CORE_API void* FN(services, new_PhotoFileInfo)() { return new FilePtr(std::make_shared<FileInfo>()); }
 CORE_API void* FN(services, new_VideoFileInfo)() { return new FilePtr(std::make_shared<FileInfo>()); }
 CORE_API void* FN(services, new_DocumentFileInfo)() { return new FilePtr(std::make_shared<FileInfo>()); }
+CORE_API void* FN(services, new_AudioFileInfo)() { return new FilePtr(std::make_shared<FileInfo>()); }
 CORE_API void FN(services, delete_FileInfo)(FilePtr* h) { delete h; }
 CORE_API void FN(services, delete_PhotoFileInfo)(FilePtr* h) { delete h; }
 CORE_API void FN(services, delete_VideoFileInfo)(FilePtr* h) { delete h; }
@@ -47,6 +48,7 @@ FILE_INT(PhotoFileInfo, orientation)
 FILE_INT(VideoFileInfo, durationMs)
 FILE_INT(VideoFileInfo, width)
 FILE_INT(VideoFileInfo, height)
+FILE_INT(AudioFileInfo, durationMs)
 FILE_STR(DocumentFileInfo, mimeType)
 
 // The lists: each element read is a new handle to the same file.
@@ -55,8 +57,8 @@ FILE_STR(DocumentFileInfo, mimeType)
 VECTOR_TYPE(services, PhotoFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT, FILE_PTR_OUT)
 VECTOR_TYPE(services, VideoFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT, FILE_PTR_OUT)
 VECTOR_TYPE(services, DocumentFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT, FILE_PTR_OUT)
+VECTOR_TYPE(services, AudioFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_PTR_OUT, FILE_PTR_OUT)
 typedef std::vector<FilePtr> FileList;
-CORE_API void FN(services, delete_AudioFileInfoVector)(FileList* v) { delete v; }
 
 // ---- the list callbacks: the handler owns the list and the error_code it gets, so each call hands it copies ----
 #define LIST_CALLBACK(X)                                                                               \

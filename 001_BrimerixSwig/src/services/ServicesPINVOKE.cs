@@ -2601,6 +2601,69 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AudioFileInfoVector___")]
   public static extern void delete_AudioFileInfoVector(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_Clear___")]
+  public static extern void AudioFileInfoVector_Clear(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_Add___")]
+  public static extern void AudioFileInfoVector_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_size___")]
+  public static extern uint AudioFileInfoVector_size(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_capacity___")]
+  public static extern uint AudioFileInfoVector_capacity(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_reserve___")]
+  public static extern void AudioFileInfoVector_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AudioFileInfoVector__SWIG_0___")]
+  public static extern IntPtr new_AudioFileInfoVector__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AudioFileInfoVector__SWIG_1___")]
+  public static extern IntPtr new_AudioFileInfoVector__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AudioFileInfoVector__SWIG_2___")]
+  public static extern IntPtr new_AudioFileInfoVector__SWIG_2(int jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_getitemcopy___")]
+  public static extern IntPtr AudioFileInfoVector_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_getitem___")]
+  public static extern IntPtr AudioFileInfoVector_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_setitem___")]
+  public static extern void AudioFileInfoVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_AddRange___")]
+  public static extern void AudioFileInfoVector_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_GetRange___")]
+  public static extern IntPtr AudioFileInfoVector_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_Insert___")]
+  public static extern void AudioFileInfoVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_InsertRange___")]
+  public static extern void AudioFileInfoVector_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_RemoveAt___")]
+  public static extern void AudioFileInfoVector_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_RemoveRange___")]
+  public static extern void AudioFileInfoVector_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_Repeat___")]
+  public static extern IntPtr AudioFileInfoVector_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_Reverse__SWIG_0___")]
+  public static extern void AudioFileInfoVector_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_Reverse__SWIG_1___")]
+  public static extern void AudioFileInfoVector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfoVector_SetRange___")]
+  public static extern void AudioFileInfoVector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_HotspotStartCallbackInternalImpl___")]
   public static extern void delete_HotspotStartCallbackInternalImpl(HandleRef jarg1);
 
@@ -4523,5 +4586,14 @@ partial class ServicesPINVOKE {
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_delete_AudioFileInfo___")]
   public static extern void delete_AudioFileInfo(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfo_durationMs_set___")]
+  public static extern void AudioFileInfo_durationMs_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AudioFileInfo_durationMs_get___")]
+  public static extern int AudioFileInfo_durationMs_get(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AudioFileInfo___")]
+  public static extern IntPtr new_AudioFileInfo();
 }
 }
