@@ -87,6 +87,11 @@ namespace Brimerix.Tests
                 hf.connect(paired, e => error = e.value());
                 Assert.Equal(0, error);
                 Assert.Equal("Operator", hf.getMobileOperatorName());
+                int volume = -1;
+                hf.onVolume.connect(v => volume = v);
+                hf.userVolume(9);
+                Assert.True(TestDispatcher.RunUntil(() => volume == 9));
+                Assert.Equal(9, hf.getVolume());
 
                 // Dialing, then off-hook on the call's 2-second DispatcherTimer, then hung up.
                 hf.dial("+15550100");

@@ -107,6 +107,12 @@ namespace Brimerix.Tests
                     Assert.Equal(new[] { document }, await opener.Opened(1));
                     Assert.True(await FileUtils.OpenFileFromPath(document));
                     Assert.Equal(new[] { document, document }, await opener.Opened(2));
+
+                    // With it present, the document in the asked language is opened.
+                    string german = Path.Combine(resources, "flavor_terms_de.pdf");
+                    File.WriteAllText(german, "%PDF-1.4");
+                    LegalDocs.OpenDocument("", "flavor", "terms", "de", "pdf", true);
+                    Assert.Equal(new[] { document, document, german }, await opener.Opened(3));
                 }
             }
             finally

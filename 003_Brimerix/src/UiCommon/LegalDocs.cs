@@ -73,7 +73,7 @@ namespace Brimerix.UiCommon
             // Example: prefix "x", doc "terms", language "fr", extension "pdf" gives "<exe
             // dir>\Resources\x_terms_fr.pdf".
             return (hybrid ? "app" : Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName))
-                   + @"\Resources\"
+                   + Path.DirectorySeparatorChar + @"Resources" + Path.DirectorySeparatorChar
                    + flavorPrefix
                    + @"_"
                    + docName

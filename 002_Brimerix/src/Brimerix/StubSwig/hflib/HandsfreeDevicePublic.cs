@@ -475,6 +475,7 @@ namespace Brimerix.StubSwig.hflib
 
         public override void userVolume(int volume)
         {
+            setVolume(volume);
         }
 
         #endregion
