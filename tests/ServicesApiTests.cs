@@ -57,14 +57,75 @@ namespace Brimerix.Tests
             }
         }
 
+        // One implementation per other service; each keeps what a call brings it and answers from it.
+        class PhonebookService : IPhonebookService
+        {
+            public string Number;
+            public override void getContactByNumber(string number, bool priority, bool cancelable, bool allowCached, Action<Brimerix.Swig.utils.Contact, error_code> callback) { Number = number; }
+        }
+        class ReportingService : IReportingService
+        {
+            public string Reported;
+            public override void reportError(string message, string module) { Reported = module + ": " + message; }
+        }
+        class MainService : IMainService
+        {
+            public string Args;
+            public override void fromDialProtocol(string args, Action<error_code> callback) { Args = args; callback(new error_code()); }
+            public override void enableBt(Action<bool, error_code> callback) { base.enableBt(callback); }
+        }
+        class FeedbackService : IFeedbackService
+        {
+            public override void sendFeedback(string feedback, bool includelogs, Action<bool, error_code> callback) { callback(feedback.Length > 0 && includelogs, new error_code()); }
+        }
+        class MediaService : IMediaService
+        {
+            public override void getThumbnailByExtension(string extension, Action<string, error_code> callback) { callback(extension + ".png", new error_code()); }
+        }
+        class NotificationService : INotificationService
+        {
+            public string Replied;
+            public override void reply(NotificationItemFlat notif, string replyText) { Replied = notif.title + "/" + notif.counter + " <- " + replyText; }
+        }
+        class ConnectivityService : IConnectivityService
+        {
+            public override void getServiceAvailability(ServiceType type, Action<ServiceAvailability, error_code> callback)
+            {
+                callback(type == ServiceType.SERVICE_CALLS ? ServiceAvailability.AVAILABLE : ServiceAvailability.UNAVAILABLE, new error_code());
+            }
+        }
+        class PairingService : IPairingService
+        {
+            public override void parsePairingCode(string code, Action<string, int, error_code> callback) { callback(code.Split('-')[0], code.Length, new error_code()); }
+        }
+        class BeamingManagerService : IBeamingManagerService
+        {
+            public Navigation? Navigated;
+            public override void navigate(Navigation n, Action<error_code> callback) { Navigated = n; callback(new error_code()); }
+        }
+        class BeamingVideoService : IBeamingVideoService
+        {
+            public readonly Events Fired = new Events();
+            public BeamingVideoService() { events = Fired; }
+            public override void releaseTexture(ulong texture) { Fired.onTextureReady.call(texture); }
+        }
+
         [Fact]
         public void ClientProxiesReachTheServersImplementationsAndTheirEventsComeBack()
         {
             var call = new CallService();
             var settings = new SettingsService();
             var sms = new SmsService();
+            var phonebook = new PhonebookService();
+            var reporting = new ReportingService();
+            var main = new MainService();
+            var notifications = new NotificationService();
+            var beaming = new BeamingManagerService();
+            var others = new object[] { new FeedbackService(), new MediaService(), new ConnectivityService(), new PairingService(), new BeamingVideoService() };
             using var server = new BluePhoneServer();
-            server.init(null, null, call, null, null, settings, sms, null, null, null, null, null, null, null);
+            // IBeamingInputService has no director in the binding: no managed implementation can serve it.
+            server.init(phonebook, reporting, call, main, (FeedbackService)others[0], settings, sms, (MediaService)others[1], notifications,
+                        (ConnectivityService)others[2], (PairingService)others[3], beaming, (BeamingVideoService)others[4], null);
             Assert.Equal(0, server.start().value());
 
             var client = new Brimerix.Swig.services.api.BluePhoneClient();
@@ -107,12 +168,49 @@ namespace Brimerix.Tests
             Assert.Equal("héllo", sms.Text);
             Assert.Equal("Ann", sms.Contact);
 
+            client.getPhonebookService().getContactByNumber("+15550103", true, false, true, (c, ec) => { });
+            Assert.Equal("+15550103", phonebook.Number);
+            client.getReportingService().reportError("disketté full", "storage");
+            Assert.Equal("storage: disketté full", reporting.Reported);
+            int dialed = -1, enabled = -1;
+            client.getMainService().fromDialProtocol("tel:+15550104", ec => dialed = ec.value());
+            client.getMainService().enableBt((on, ec) => enabled = ec.value());
+            bool? sentFeedback = null;
+            client.getFeedbackService().sendFeedback("works", true, (ok, ec) => sentFeedback = ok);
+            string thumbnail = null;
+            client.getMediaService().getThumbnailByExtension("pdf", (path, ec) => thumbnail = path);
+            client.getNotificationsService().reply(new NotificationItemFlat { title = "Lunch?", counter = 2 }, "yes");
+            Assert.Equal("Lunch?/2 <- yes", notifications.Replied);
+            ServiceAvailability? availability = null;
+            client.getConnectivityService().getServiceAvailability(ServiceType.SERVICE_CALLS, (a, ec) => availability = a);
+            string parsed = null;
+            client.getPairingService().parsePairingCode("4711-9", (code, length, ec) => parsed = code + "," + length);
+            TestDispatcher.RunUntil(() => enabled != -1 && sentFeedback != null && thumbnail != null && availability != null && parsed != null);
+            Assert.Equal("tel:+15550104", main.Args);
+            Assert.Equal(0, dialed);
+            Assert.NotEqual(0, enabled);  // the override's base call: the service does not implement it
+            Assert.True(sentFeedback);
+            Assert.Equal("pdf.png", thumbnail);
+            Assert.Equal(ServiceAvailability.AVAILABLE, availability);
+            Assert.Equal("4711,6", parsed);
+            int navigated = -1;
+            client.getBeamingManagerService().navigate(IBeamingManagerService.Navigation.NavigationBack, ec => navigated = ec.value());
+            Assert.Equal(IBeamingManagerService.Navigation.NavigationBack, beaming.Navigated);
+            Assert.Equal(0, navigated);
+            var video = client.getBeamingVideoService();
+            ulong? ready = null;
+            video.events.onTextureReady.connect(t => ready = t);
+            video.releaseTexture(42);
+            TestDispatcher.RunUntil(() => ready != null);
+            Assert.Equal(42UL, ready);
+
             int disconnected = -1;
             client.onDisconnected.connect(ec => disconnected = ec.value());
             Assert.Equal(0, server.stop().value());
             Assert.NotEqual(-1, disconnected);
             Assert.NotEqual(0, disconnected);
             GC.KeepAlive(call); GC.KeepAlive(settings); GC.KeepAlive(sms);
+            GC.KeepAlive(phonebook); GC.KeepAlive(reporting); GC.KeepAlive(main); GC.KeepAlive(notifications); GC.KeepAlive(beaming); GC.KeepAlive(others);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 // Plain stand-in for the native core's services API: BluePhoneServer hosting the service implementations, BluePhoneClient(+Reconnectable) and its service proxies, routed in-process.
 #include "core.h"
+#include "obex_types.h"
 #include <algorithm>
 
 namespace {
@@ -14,10 +15,11 @@ enum { NOT_CONNECTED = 1, NO_SERVER, NO_SERVICE, NOT_IMPLEMENTED, ALREADY_STARTE
 
 // The init order of BluePhoneServer: phonebook, reporting, call, main, feedback, settings, sms, media,
 // notification, connectivity, pairing, beamingManager, beamingVideo, beamingInput.
-enum Kind { CALL = 2, SETTINGS = 5, SMS = 6, KINDS = 14 };
+enum Kind { PHONEBOOK, REPORTING, CALL, MAIN, FEEDBACK, SETTINGS, SMS, MEDIA, NOTIFICATION, CONNECTIVITY, PAIRING, BEAMING_MANAGER,
+            BEAMING_VIDEO, BEAMING_INPUT, KINDS };
 
 // A service's events: its signals by position (handles are shared_ptr<Events>*, as the getter owns them).
-struct Events { Signal signals[8]; };
+struct Events { Signal signals[9]; };
 typedef std::shared_ptr<Events> EventsPtr;
 
 struct ClientState;
@@ -61,6 +63,18 @@ Service* target(Service* s, int& error) {
 void fail_ec(Callback* cb, int e) { ErrorCode ec{e, &services_category}; cb->call(&ec); }
 void fail_bool(Callback* cb, int e) { cb->call(BOOL(0), new_error(e, &services_category)); }
 void fail_str(Callback* cb, int e) { cb->call((const char*)"", new_error(e, &services_category)); }
+// The other callbacks get empty values (0, null) before the code they own.
+template <class... D> void fail_of(Callback* cb, int e) { cb->call(D()..., new_error(e, &services_category)); }
+void fail_wstr(Callback* cb, int e) { ErrorCode ec{e, &services_category}; cb->call((const char*)"", &ec); }
+
+// An argument the implementation's wrapper owns: it gets its own copy, made only when the call reaches it.
+template <class T> struct Own { T* p; };
+template <class T> T* pass(Own<T> o) { return o.p ? new T(*o.p) : nullptr; }
+// A text the implementation reads as UTF-16.
+struct Wide { std::u16string w; };
+inline const char16_t* pass(const Wide& w) { return w.w.c_str(); }
+template <class A> A pass(A a) { return a; }
+Wide wide(const char* s) { return {widen(str(s))}; }
 
 // Calls slot of the implementation that s reaches with args and a copy of cb (kept alive meanwhile).
 template <class... A>
@@ -70,7 +84,13 @@ void forward(Service* s, int slot, Callback* cb, void (*fail)(Callback*, int), A
   if (impl && !impl->dir.slots[slot]) impl = nullptr, error = NOT_IMPLEMENTED;
   if (!impl) { if (cb) fail(cb, error); return; }
   auto kept = cb ? keep(cb) : nullptr;
-  impl->dir.call(slot, a..., cb ? new Callback(*cb) : (Callback*)nullptr);
+  impl->dir.call(slot, pass(a)..., cb ? new Callback(*cb) : (Callback*)nullptr);
+}
+// Calls slot of the implementation that s reaches with args, for a call that has no answer.
+template <class... A> void notify(Service* s, int slot, A... a) {
+  int error = 0;
+  Service* impl = target(s, error);
+  if (impl && impl->dir.slots[slot]) impl->dir.call(slot, pass(a)...);
 }
 
 void disconnect_client(ClientState* c, ErrorCode* why) {
@@ -126,6 +146,12 @@ void* events_get(Service* s) {
 }
 void events_set(Service* s, EventsPtr* e) { s->events = e ? *e : nullptr; }
 
+// A notification item: its texts and numbers by name, its contact entry and its actions.
+struct NotificationItem : Object {
+  ContactEntryData entry;
+  std::vector<Object> actions;
+};
+
 }  // namespace
 
 #define API(name) FN(servicesfapi, name)
@@ -170,6 +196,17 @@ CORE_API void* API(BluePhoneClient_onDisconnected_get)(ClientPtr* c) { return &(
 CORE_API void* API(BluePhoneClient_getCallService)(ClientPtr* c) { return new_proxy(c, CALL); }
 CORE_API void* API(BluePhoneClient_getSettingsService)(ClientPtr* c) { return new_proxy(c, SETTINGS); }
 CORE_API void* API(BluePhoneClient_getSmsService)(ClientPtr* c) { return new_proxy(c, SMS); }
+CORE_API void* API(BluePhoneClient_getPhonebookService)(ClientPtr* c) { return new_proxy(c, PHONEBOOK); }
+CORE_API void* API(BluePhoneClient_getReportingService)(ClientPtr* c) { return new_proxy(c, REPORTING); }
+CORE_API void* API(BluePhoneClient_getMainService)(ClientPtr* c) { return new_proxy(c, MAIN); }
+CORE_API void* API(BluePhoneClient_getFeedbackService)(ClientPtr* c) { return new_proxy(c, FEEDBACK); }
+CORE_API void* API(BluePhoneClient_getMediaService)(ClientPtr* c) { return new_proxy(c, MEDIA); }
+CORE_API void* API(BluePhoneClient_getNotificationsService)(ClientPtr* c) { return new_proxy(c, NOTIFICATION); }
+CORE_API void* API(BluePhoneClient_getConnectivityService)(ClientPtr* c) { return new_proxy(c, CONNECTIVITY); }
+CORE_API void* API(BluePhoneClient_getPairingService)(ClientPtr* c) { return new_proxy(c, PAIRING); }
+CORE_API void* API(BluePhoneClient_getBeamingManagerService)(ClientPtr* c) { return new_proxy(c, BEAMING_MANAGER); }
+CORE_API void* API(BluePhoneClient_getBeamingVideoService)(ClientPtr* c) { return new_proxy(c, BEAMING_VIDEO); }
+CORE_API void* API(BluePhoneClient_getBeamingInputService)(ClientPtr* c) { return new_proxy(c, BEAMING_INPUT); }
 
 // ---- BluePhoneClientReconnectable: the same client, keeping its retry intervals ----
 CORE_API void* API(new_BluePhoneClientReconnectable)(std::vector<unsigned>* retry) {
@@ -189,21 +226,57 @@ CORE_API void API(BluePhoneClientReconnectable_retryConnect)(ReconnectablePtr* r
   if (!(*r)->server && !(*r)->endpoint.empty()) connect_client(*r, (*r)->endpoint.c_str(), nullptr);
 }
 
+// ---- NotificationItemFlat: keeps its fields ----
+CORE_API void* API(new_NotificationItemFlat)() { return new NotificationItem(); }
+CORE_API void API(delete_NotificationItemFlat)(NotificationItem* n) { delete n; }
+CORE_API void API(NotificationItemFlat_entry_set)(NotificationItem* n, ContactEntryData* e) { n->entry = e ? *e : ContactEntryData(); }
+CORE_API void* API(NotificationItemFlat_entry_get)(NotificationItem* n) { return new ContactEntryData(n->entry); }
+CORE_API void API(NotificationItemFlat_actions_set)(NotificationItem* n, std::vector<Object>* a) { n->actions = a ? *a : std::vector<Object>(); }
+CORE_API void* API(NotificationItemFlat_actions_get)(NotificationItem* n) { return &n->actions; }
+#define ITEM_TEXT(f)                                                                                \
+  CORE_API void API(NotificationItemFlat_##f##_set)(NotificationItem* n, const char* v) { n->text[#f] = str(v); } \
+  CORE_API char* API(NotificationItemFlat_##f##_get)(NotificationItem* n) { return ret_str(n->text[#f]); }
+#define ITEM_NUMBER(T, f)                                                                           \
+  CORE_API void API(NotificationItemFlat_##f##_set)(NotificationItem* n, T v) { n->number[#f] = v; } \
+  CORE_API T API(NotificationItemFlat_##f##_get)(NotificationItem* n) { return (T)n->number[#f]; }
+ITEM_TEXT(id) ITEM_TEXT(name) ITEM_TEXT(title) ITEM_TEXT(subtitle) ITEM_TEXT(phoneTimestamp) ITEM_TEXT(profilePhotoBase64)
+ITEM_TEXT(phoneNumber) ITEM_TEXT(callerName) ITEM_TEXT(time) ITEM_TEXT(timeOfNotification) ITEM_TEXT(conversationId) ITEM_TEXT(handle)
+ITEM_TEXT(extraSubText) ITEM_TEXT(lines) ITEM_TEXT(packageName) ITEM_TEXT(iconBase64) ITEM_TEXT(appIconBase64) ITEM_TEXT(appName)
+ITEM_TEXT(category) ITEM_TEXT(tickerText) ITEM_TEXT(bigText) ITEM_TEXT(tag) ITEM_TEXT(style) ITEM_TEXT(summaryText) ITEM_TEXT(groupKey)
+ITEM_TEXT(groupId) ITEM_TEXT(senderName)
+ITEM_NUMBER(int, type) ITEM_NUMBER(int, counter) ITEM_NUMBER(BOOL, notified) ITEM_NUMBER(BOOL, generatedSummary)
+ITEM_NUMBER(BOOL, privateCaller) ITEM_NUMBER(BOOL, groupSummary) ITEM_NUMBER(BOOL, noisy) ITEM_NUMBER(BOOL, toastRequired)
+ITEM_NUMBER(BOOL, groupMms)
+
 // ---- service objects: a managed implementation (director) or a client's proxy ----
 #define SERVICE_OBJECT(X, KIND, ...)                                                                \
   CORE_API void* API(new_##X)() { return new Service{KIND}; }                                       \
   CORE_API void API(delete_##X)(Service* s) { delete s; }                                           \
-  CORE_API void API(X##_director_connect)(Service* s, __VA_ARGS__) { s->dir.connect(SLOTS); }        \
+  CORE_API void API(X##_director_connect)(Service* s, __VA_ARGS__) { s->dir.connect(SLOTS); }
+// The events a service has: events_get, events_set, new_X_Events, delete_X_Events.
+#define SERVICE_EVENTS(X)                                                                           \
   CORE_API void* API(X##_events_get)(Service* s) { return events_get(s); }                          \
   CORE_API void API(X##_events_set)(Service* s, EventsPtr* e) { events_set(s, e); }                 \
   CORE_API void* API(new_##X##_Events)() { return new EventsPtr(std::make_shared<Events>()); }      \
   CORE_API void API(delete_##X##_Events)(EventsPtr* e) { delete e; }
 #define EVENT(X, NAME, I) CORE_API void* API(X##_Events_##NAME##_get)(EventsPtr* e) { return &(*e)->signals[I]; }
+// The base implementation (SwigExplicit, reached from an override's base call): it answers that the call is not implemented.
+#define EXPLICIT(X, NAME, FAIL, PARAMS)                                                             \
+  CORE_API void API(X##_##NAME##SwigExplicit##X)(Service* STRIP PARAMS, Callback* cb) { if (cb) FAIL(cb, NOT_IMPLEMENTED); }
+// A method answering through its callback: a proxy's call reaches the implementation's slot. PARAMS and ARGS start with a comma.
+#define METHOD(X, NAME, SLOT, FAIL, PARAMS, ARGS)                                                  \
+  CORE_API void API(X##_##NAME)(Service* s STRIP PARAMS, Callback* cb) { forward(s, SLOT, cb, FAIL STRIP ARGS); } \
+  EXPLICIT(X, NAME, FAIL, PARAMS)
+// A method with no answer; its base implementation does nothing.
+#define NOTICE(X, NAME, SLOT, PARAMS, ARGS)                                                        \
+  CORE_API void API(X##_##NAME)(Service* s STRIP PARAMS) { notify(s, SLOT STRIP ARGS); }          \
+  CORE_API void API(X##_##NAME##SwigExplicit##X)(Service* STRIP PARAMS) {}
 
 #define SLOTS {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16, d17, d18, d19}
 SERVICE_OBJECT(ICallService, CALL, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7, void* d8, void* d9,
                void* d10, void* d11, void* d12, void* d13, void* d14, void* d15, void* d16, void* d17, void* d18, void* d19)
 #undef SLOTS
+SERVICE_EVENTS(ICallService)
 EVENT(ICallService, onCallsInfoChanged, 0)
 EVENT(ICallService, onIsPrivateChanged, 1)
 EVENT(ICallService, onIsMutedChanged, 2)
@@ -217,20 +290,47 @@ CORE_API void API(ICallService_answer)(Service* s, int callId, Callback* cb) { f
 CORE_API void API(ICallService_dropCall)(Service* s, int callId, Callback* cb) { forward(s, 4, cb, fail_ec, callId); }
 CORE_API void API(ICallService_isMuted)(Service* s, Callback* cb) { forward(s, 8, cb, fail_bool); }
 CORE_API void API(ICallService_toggleMute)(Service* s, Callback* cb) { forward(s, 9, cb, fail_ec); }
+EXPLICIT(ICallService, dial, fail_ec, (, const char*))
+EXPLICIT(ICallService, redial, fail_ec, ())
+EXPLICIT(ICallService, answer, fail_ec, (, int))
+EXPLICIT(ICallService, dropCall, fail_ec, (, int))
+EXPLICIT(ICallService, isMuted, fail_bool, ())
+EXPLICIT(ICallService, toggleMute, fail_ec, ())
+METHOD(ICallService, getCallsInfo, 0, fail_of<void*>, (), ())
+METHOD(ICallService, sendDigit, 5, fail_ec, (, const char* digit), (, digit))
+METHOD(ICallService, conferenceCall, 6, fail_ec, (), ())
+METHOD(ICallService, toggleHold, 7, fail_ec, (, int callId), (, callId))
+METHOD(ICallService, isPrivate, 10, fail_bool, (), ())
+METHOD(ICallService, setPrivate, 11, fail_ec, (, BOOL isPrivate), (, isPrivate))
+METHOD(ICallService, isBtHeadsetConnected, 12, fail_bool, (), ())
+METHOD(ICallService, isRecording, 13, fail_bool, (), ())
+METHOD(ICallService, startRecording, 14, fail_ec, (, const char* recordName), (, wide(recordName)))
+METHOD(ICallService, stopRecording, 15, fail_ec, (), ())
+METHOD(ICallService, isTranscribing, 16, fail_bool, (), ())
+METHOD(ICallService, startTranscribing, 17, fail_ec, (), ())
+METHOD(ICallService, stopTranscribing, 18, fail_ec, (), ())
+METHOD(ICallService, enableVoiceRecognition, 19, fail_ec, (, BOOL enable), (, enable))
 
 #define SLOTS {d0, d1, d2, d3}
 SERVICE_OBJECT(ISettingsService, SETTINGS, void* d0, void* d1, void* d2, void* d3)
 #undef SLOTS
+SERVICE_EVENTS(ISettingsService)
 EVENT(ISettingsService, onSettingsChanged, 0)
 CORE_API void API(ISettingsService_loadSetting)(Service* s, const char* name, BOOL secure, Callback* cb) { forward(s, 0, cb, fail_str, name, secure); }
 CORE_API void API(ISettingsService_saveSetting)(Service* s, const char* name, const char* value, BOOL secure, Callback* cb) {
   forward(s, 2, cb, fail_ec, name, value, secure);
 }
+EXPLICIT(ISettingsService, loadSetting, fail_str, (, const char*, BOOL))
+EXPLICIT(ISettingsService, saveSetting, fail_ec, (, const char*, const char*, BOOL))
+METHOD(ISettingsService, loadSettings, 1, fail_of<void*>, (, std::vector<std::string>* names), (, Own<std::vector<std::string>>{names}))
+METHOD(ISettingsService, saveSettings, 3, fail_ec, (, std::map<std::string, std::string>* settings),
+       (, Own<std::map<std::string, std::string>>{settings}))
 
 #define SLOTS {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15}
 SERVICE_OBJECT(ISmsService, SMS, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7, void* d8, void* d9,
                void* d10, void* d11, void* d12, void* d13, void* d14, void* d15)
 #undef SLOTS
+SERVICE_EVENTS(ISmsService)
 EVENT(ISmsService, onMessagesChanged, 0)
 EVENT(ISmsService, onConversationIdChanged, 1)
 EVENT(ISmsService, onSendError, 2)
@@ -245,3 +345,280 @@ CORE_API void API(ISmsService_sendMessage)(Service* s, int type, const char* con
 }
 CORE_API void API(ISmsService_getDeliveryReportEnabled)(Service* s, Callback* cb) { forward(s, 9, cb, fail_bool); }
 CORE_API void API(ISmsService_setDeliveryReportEnabled)(Service* s, BOOL enabled, Callback* cb) { forward(s, 10, cb, fail_ec, enabled); }
+EXPLICIT(ISmsService, sendMessage, fail_ec, (, int, const char*, std::vector<std::string>*, const char*, const char*))
+EXPLICIT(ISmsService, getDeliveryReportEnabled, fail_bool, ())
+EXPLICIT(ISmsService, setDeliveryReportEnabled, fail_ec, (, BOOL))
+METHOD(ISmsService, saveDraft, 0, fail_ec, (, const char* id, const char* draft), (, id, wide(draft)))
+METHOD(ISmsService, getDraft, 1, fail_wstr, (, const char* id), (, id))
+METHOD(ISmsService, getConversationId, 2, fail_str, (, std::vector<std::string>* numbers, const char* name),
+       (, Own<std::vector<std::string>>{numbers}, wide(name)))
+METHOD(ISmsService, getConversations, 3, fail_of<void*>, (, unsigned short index, unsigned short minCount), (, index, minCount))
+METHOD(ISmsService, getConversationById, 4, fail_of<void*>, (, const char* id), (, id))
+METHOD(ISmsService, getMessagesForConversation, 5, fail_of<void*>, (, const char* id, unsigned short index, unsigned short minCount),
+       (, id, index, minCount))
+METHOD(ISmsService, markMessageAsRead, 6, fail_ec, (, const char* handle), (, handle))
+METHOD(ISmsService, retrySendingMessage, 8, fail_ec, (, const char* handle), (, handle))
+METHOD(ISmsService, setPreferredNumber, 11, fail_ec, (, const char* name, const char* number, const char* id), (, name, number, id))
+METHOD(ISmsService, getSendingMessage, 12, fail_of<void*>, (), ())
+METHOD(ISmsService, getPendingMessagesCount, 13, fail_of<unsigned>, (), ())
+METHOD(ISmsService, getUsingAppOnly, 14, fail_bool, (), ())
+METHOD(ISmsService, getMmsGroupEnabled, 15, fail_bool, (), ())
+
+#define SLOTS {d0, d1, d2, d3, d4}
+SERVICE_OBJECT(IPhonebookService, PHONEBOOK, void* d0, void* d1, void* d2, void* d3, void* d4)
+SERVICE_OBJECT(IReportingService, REPORTING, void* d0, void* d1, void* d2, void* d3, void* d4)
+#undef SLOTS
+SERVICE_EVENTS(IPhonebookService)
+EVENT(IPhonebookService, onContactChanged, 0)
+METHOD(IPhonebookService, getHeaders, 0, fail_of<void*>, (, BOOL allowCached), (, allowCached))
+METHOD(IPhonebookService, getContactByNumber, 1, fail_of<void*>, (, const char* number, BOOL priority, BOOL cancelable, BOOL allowCached),
+       (, wide(number), priority, cancelable, allowCached))
+METHOD(IPhonebookService, getContactByHandle, 2, fail_of<void*>, (, const char* handle, BOOL priority, BOOL cancelable, BOOL allowCached),
+       (, handle, priority, cancelable, allowCached))
+METHOD(IPhonebookService, getOwnNumber, 3, fail_wstr, (), ())
+NOTICE(IPhonebookService, cancelPendingRequests, 4, (), ())
+
+// The implementation borrows the event's parameters; it reads the message as UTF-16.
+NOTICE(IReportingService, reportEvent, 0, (, const char* name, std::map<std::string, std::string>* params), (, name, params))
+NOTICE(IReportingService, reportException, 1, (, const char* message, const char* stackTrace), (, wide(message), stackTrace))
+NOTICE(IReportingService, reportError, 2, (, const char* message, const char* module), (, wide(message), module))
+METHOD(IReportingService, getReportingEnabled, 3, fail_bool, (), ())
+NOTICE(IReportingService, setReportingEnabled, 4, (, BOOL enabled), (, enabled))
+
+#define SLOTS {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9}
+SERVICE_OBJECT(IMainService, MAIN, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7, void* d8, void* d9)
+SERVICE_OBJECT(IFeedbackService, FEEDBACK, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7, void* d8, void* d9)
+#undef SLOTS
+SERVICE_EVENTS(IMainService)
+EVENT(IMainService, onWeChatAvailbilityChanged, 0)
+NOTICE(IMainService, sendKey, 0, (, unsigned char key, BOOL down), (, key, down))
+METHOD(IMainService, getWeChatAvailability, 1, fail_bool, (), ())
+NOTICE(IMainService, onMirroringStopped, 2, (), ())
+NOTICE(IMainService, updateDrivers, 3, (, BOOL useLocalPackage, int issue), (, useLocalPackage, issue))
+METHOD(IMainService, enableBt, 4, fail_bool, (), ())
+NOTICE(IMainService, showLearnMore, 5, (, int issue), (, issue))
+NOTICE(IMainService, startExternalProcess, 6, (, int process), (, process))
+METHOD(IMainService, fromDialProtocol, 7, fail_ec, (, const char* args), (, wide(args)))
+NOTICE(IMainService, setCurrentPage, 8, (, int page, std::map<std::u16string, std::u16string>* params),
+       (, page, Own<std::map<std::u16string, std::u16string>>{params}))
+NOTICE(IMainService, setUiVisibility, 9, (, BOOL visible, BOOL activated), (, visible, activated))
+
+// The feedback and reporting services' Events hold no signals.
+CORE_API void* API(new_IFeedbackService_Events)() { return new EventsPtr(std::make_shared<Events>()); }
+CORE_API void API(delete_IFeedbackService_Events)(EventsPtr* e) { delete e; }
+CORE_API void* API(new_IReportingService_Events)() { return new EventsPtr(std::make_shared<Events>()); }
+CORE_API void API(delete_IReportingService_Events)(EventsPtr* e) { delete e; }
+METHOD(IFeedbackService, isFeedbackRequired, 0, fail_bool, (), ())
+METHOD(IFeedbackService, wasFeedbackShown, 1, fail_bool, (), ())
+METHOD(IFeedbackService, setFeedbackShown, 2, fail_ec, (), ())
+METHOD(IFeedbackService, setFeedbackVoted, 3, fail_ec, (), ())
+METHOD(IFeedbackService, sendFeedback, 4, fail_bool, (, const char* feedback, BOOL includeLogs), (, wide(feedback), includeLogs))
+METHOD(IFeedbackService, selectFeedbackAction, 5, fail_of<int>, (, int rating), (, rating))
+METHOD(IFeedbackService, startFeedbackOnMobile, 6, fail_ec, (), ())
+METHOD(IFeedbackService, startPlayStoreWeb, 7, fail_ec, (), ())
+METHOD(IFeedbackService, startMsStoreWeb, 8, fail_ec, (), ())
+NOTICE(IFeedbackService, setUwpLogFilePath, 9, (, const char* path), (, wide(path)))
+
+#define SLOTS {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11}
+SERVICE_OBJECT(IMediaService, MEDIA, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7, void* d8, void* d9,
+               void* d10, void* d11)
+#undef SLOTS
+SERVICE_EVENTS(IMediaService)
+EVENT(IMediaService, onListReloaded, 0)
+EVENT(IMediaService, onStoreChanged, 1)
+EVENT(IMediaService, onLinkRequiredChanged, 2)
+EVENT(IMediaService, onDocumentAdded, 3)
+EVENT(IMediaService, onVideoAdded, 4)
+EVENT(IMediaService, onAudioAdded, 5)
+EVENT(IMediaService, onPhotoAdded, 6)
+METHOD(IMediaService, getDocuments, 0, fail_of<void*>, (), ())
+METHOD(IMediaService, getVideos, 1, fail_of<void*>, (), ())
+METHOD(IMediaService, getAudio, 2, fail_of<void*>, (), ())
+METHOD(IMediaService, getPhotos, 3, fail_of<void*>, (), ())
+METHOD(IMediaService, getThumbnail, 4, fail_wstr, (, int type, int id), (, type, id))
+METHOD(IMediaService, getThumbnailByExtension, 5, fail_wstr, (, const char* extension), (, wide(extension)))
+METHOD(IMediaService, reloadList, 6, fail_ec, (, int type), (, type))
+METHOD(IMediaService, getSyncState, 7, fail_bool, (, int type), (, type))
+METHOD(IMediaService, downloadFile, 8, fail_wstr, (, int type, int id), (, type, id))
+METHOD(IMediaService, sendFileToPhone, 9, fail_ec, (, const char* fileName, BOOL savePicture), (, wide(fileName), savePicture))
+METHOD(IMediaService, waitProgressSendFile, 10, (fail_of<const char16_t*, int>), (), ())
+METHOD(IMediaService, cancelSend, 11, fail_ec, (), ())
+
+#define SLOTS {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13}
+SERVICE_OBJECT(INotificationService, NOTIFICATION, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7, void* d8,
+               void* d9, void* d10, void* d11, void* d12, void* d13)
+#undef SLOTS
+SERVICE_EVENTS(INotificationService)
+EVENT(INotificationService, onNotificationsChanged, 0)
+EVENT(INotificationService, onNotificationsLoaded, 1)
+EVENT(INotificationService, onAppChanged, 2)
+// The implementation owns the notification it gets: a copy.
+NOTICE(INotificationService, launchApp, 0, (, const char* packageName), (, packageName))
+NOTICE(INotificationService, activateById, 1, (, const char* id), (, id))
+NOTICE(INotificationService, activate, 2, (, NotificationItem* n), (, Own<NotificationItem>{n}))
+NOTICE(INotificationService, dismiss, 3, (, NotificationItem* n), (, Own<NotificationItem>{n}))
+NOTICE(INotificationService, dismissAll, 4, (), ())
+METHOD(INotificationService, getNotifications, 5, fail_of<void*>, (), ())
+METHOD(INotificationService, getNotificationCount, 6, (fail_of<int, int>), (), ())
+METHOD(INotificationService, getAppList, 7, fail_of<void*>, (), ())
+NOTICE(INotificationService, muteApp, 8, (, const char* packageName), (, packageName))
+METHOD(INotificationService, isNotificationToastsAllowed, 9, fail_bool, (), ())
+NOTICE(INotificationService, markAsNotified, 10, (, NotificationItem* n), (, Own<NotificationItem>{n}))
+NOTICE(INotificationService, reply, 11, (, NotificationItem* n, const char* text), (, Own<NotificationItem>{n}, wide(text)))
+METHOD(INotificationService, isLoading, 12, fail_bool, (), ())
+METHOD(INotificationService, getActualMode, 13, fail_of<int>, (, int mode), (, mode))
+
+#define SLOTS {d0, d1, d2, d3, d4, d5, d6, d7}
+SERVICE_OBJECT(IConnectivityService, CONNECTIVITY, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7)
+#undef SLOTS
+SERVICE_EVENTS(IConnectivityService)
+EVENT(IConnectivityService, onToubleshootingStateChanged, 0)
+EVENT(IConnectivityService, onConnectivityStateChanged, 1)
+EVENT(IConnectivityService, onServiceAvailabilityChanged, 2)
+EVENT(IConnectivityService, onActivePeerChanged, 3)
+EVENT(IConnectivityService, onPeersUpdated, 4)
+// The implementation borrows the service types; it owns the peer it gets (a copy).
+METHOD(IConnectivityService, isConnected, 0, fail_bool, (), ())
+METHOD(IConnectivityService, getTroubleshootingInfo, 1, fail_of<void*>, (, void* types, BOOL pairing), (, types, pairing))
+METHOD(IConnectivityService, retryConnectingServices, 2, fail_ec, (, void* types), (, types))
+METHOD(IConnectivityService, setActivePeer, 3, fail_ec, (, Object* peer), (, Own<Object>{peer}))
+METHOD(IConnectivityService, getActivePeer, 4, fail_of<void*>, (), ())
+METHOD(IConnectivityService, getPeers, 5, fail_of<void*>, (), ())
+METHOD(IConnectivityService, getServiceAvailability, 6, fail_of<int>, (, int type), (, type))
+METHOD(IConnectivityService, hasAppPairedPeers, 7, fail_bool, (), ())
+
+#define SLOTS {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16, d17, d18, d19, d20, d21, d22}
+SERVICE_OBJECT(IPairingService, PAIRING, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7, void* d8, void* d9,
+               void* d10, void* d11, void* d12, void* d13, void* d14, void* d15, void* d16, void* d17, void* d18, void* d19, void* d20,
+               void* d21, void* d22)
+#undef SLOTS
+SERVICE_EVENTS(IPairingService)
+EVENT(IPairingService, onBtPairingRequested, 0)
+EVENT(IPairingService, onBtPeersChanged, 1)
+EVENT(IPairingService, onBtEnumerationCompleted, 2)
+EVENT(IPairingService, onAndroidAppPairingStateChanged, 3)
+EVENT(IPairingService, onIosAppPairingStateChanged, 4)
+EVENT(IPairingService, onPairingConnectionCheckStateChanged, 5)
+EVENT(IPairingService, onIosProfileConnectionStateChanged, 6)
+EVENT(IPairingService, onIosProfileConnectionsChanged, 7)
+EVENT(IPairingService, onIosAppPairingError, 8)
+// The implementation owns each device info it gets (a copy).
+METHOD(IPairingService, getBtDevices, 0, fail_of<void*>, (), ())
+METHOD(IPairingService, startBtWatching, 1, fail_of<void*>, (, const char* code), (, code))
+NOTICE(IPairingService, stopBtWatching, 2, (), ())
+NOTICE(IPairingService, startBtPairingSession, 3, (), ())
+NOTICE(IPairingService, stopBtPairingSession, 4, (), ())
+METHOD(IPairingService, parsePairingCode, 5, (fail_of<const char*, int>), (, const char* code), (, code))
+METHOD(IPairingService, populateBtAddress, 6, fail_of<void*>, (, Object* device), (, Own<Object>{device}))
+METHOD(IPairingService, unpairBt, 7, fail_ec, (, Object* device), (, Own<Object>{device}))
+METHOD(IPairingService, initiateBtPairing, 8, (fail_of<void*, const char*>), (, Object* device), (, Own<Object>{device}))
+NOTICE(IPairingService, acceptBtPairing, 9, (, const char* pin), (, pin))
+NOTICE(IPairingService, startAndroidAppPairing, 10, (, Object* device, int key), (, Own<Object>{device}, key))
+NOTICE(IPairingService, stopAndroidAppPairing, 11, (), ())
+NOTICE(IPairingService, startFinalizePairing, 12, (, BOOL android, Object* device), (, android, Own<Object>{device}))
+NOTICE(IPairingService, stopFinalizePairing, 13, (), ())
+NOTICE(IPairingService, initIosAppPairing, 14, (, Object* device, BOOL ble), (, Own<Object>{device}, ble))
+NOTICE(IPairingService, teardownIosAppPairing, 15, (), ())
+NOTICE(IPairingService, startIosAppPairing, 16, (), ())
+NOTICE(IPairingService, initiateIosAppPairingSkip, 17, (), ())
+NOTICE(IPairingService, abortIosAppPairingSkip, 18, (), ())
+NOTICE(IPairingService, finalizeIosAppPairingSkip, 19, (), ())
+NOTICE(IPairingService, startMonitoringIosProfileConnection, 20, (, Object* device), (, Own<Object>{device}))
+NOTICE(IPairingService, stopMonitoringIosProfileConnection, 21, (), ())
+NOTICE(IPairingService, unpairBleDevice, 22, (), ())
+
+#define SLOTS {d0, d1, d2, d3, d4, d5}
+SERVICE_OBJECT(IBeamingManagerService, BEAMING_MANAGER, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5)
+#undef SLOTS
+SERVICE_EVENTS(IBeamingManagerService)
+EVENT(IBeamingManagerService, suggestSmartLock, 0)
+EVENT(IBeamingManagerService, physicalNavigationPresent, 1)
+METHOD(IBeamingManagerService, lazyInit, 0, fail_ec, (), ())
+METHOD(IBeamingManagerService, startBeaming, 1, fail_ec, (), ())
+METHOD(IBeamingManagerService, stopBeaming, 2, fail_ec, (), ())
+METHOD(IBeamingManagerService, changeOrientation, 3, fail_ec, (, int orientation), (, orientation))
+METHOD(IBeamingManagerService, navigate, 4, fail_ec, (, int navigation), (, navigation))
+METHOD(IBeamingManagerService, launchLanguageSelectionMenu, 5, fail_ec, (), ())
+
+#define SLOTS {d0}
+SERVICE_OBJECT(IBeamingVideoService, BEAMING_VIDEO, void* d0)
+#undef SLOTS
+SERVICE_EVENTS(IBeamingVideoService)
+EVENT(IBeamingVideoService, onTextureReady, 0)
+EVENT(IBeamingVideoService, onGpuAdapterChanged, 1)
+NOTICE(IBeamingVideoService, releaseTexture, 0, (, unsigned long long texture), (, texture))
+
+// IBeamingInputService has no director in the binding: a proxy's calls reach an implementation's slots, which none fills.
+CORE_API void API(delete_IBeamingInputService)(Service* s) { delete s; }
+#define INPUT(NAME, SLOT, PARAMS, ARGS) CORE_API void API(IBeamingInputService_##NAME)(Service* s STRIP PARAMS) { notify(s, SLOT STRIP ARGS); }
+INPUT(keyDown, 0, (, unsigned vk, unsigned scan, int repeat), (, vk, scan, repeat))
+INPUT(keyUp, 1, (, unsigned vk, unsigned scan), (, vk, scan))
+INPUT(mouseClickDown, 2, (, int button, int x, int y), (, button, x, y))
+INPUT(mouseClickUp, 3, (, int button, int x, int y), (, button, x, y))
+INPUT(absoluteMouseMove, 4, (, int x, int y), (, x, y))
+INPUT(relativeMouseWheel, 5, (, int dz, int x, int y), (, dz, x, y))
+INPUT(relativeMouseMove, 6, (, int dx, int dy), (, dx, dy))
+INPUT(pointerDown, 7, (, unsigned id, int x, int y, BOOL primary), (, id, x, y, primary))
+INPUT(pointerUp, 8, (, unsigned id, int x, int y, BOOL primary), (, id, x, y, primary))
+INPUT(pointerUpdate, 9, (, unsigned id, int x, int y, BOOL primary), (, id, x, y, primary))
+INPUT(inputSurfaceLostFocus, 10, (), ())
+INPUT(inputSurfaceDestroyed, 11, (), ())
+INPUT(inputSurfaceRectChanged, 12, (, int left, int top, int right, int bottom), (, left, top, right, bottom))
+INPUT(textComposed, 13, (, const char* text), (, text))
+
+// ---- the callbacks and signals of the services' methods and events (reached only through them) ----
+// A director that owns the error code it gets is handed a copy of the caller's.
+#define OWN_EC(e) ((e) ? new ErrorCode(*(ErrorCode*)(e)) : new_error())
+CALLBACK_TYPE(servicesfapi, NotificationsCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(servicesfapi, AppListItemErrorCodeCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(servicesfapi, NotificationModeCallback, (, int a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(servicesfapi, TroubleshootingCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(servicesfapi, ActivePeerCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(servicesfapi, PeersCallbackErrorCode, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(servicesfapi, SingleServiceAvailabilityCallback, (, int a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(servicesfapi, PairingDeviceInfosCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(servicesfapi, PairingDeviceSearchCompletedCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(servicesfapi, InitiateBtPairingCallback, (, void* a0, const char* a1, void* a2), (, a0, a1, OWN_EC(a2)))
+CALLBACK_TYPE(servicesfapi, SelectFeedbackActionCallback, (, int a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(servicesfapi, MediaTypeCallback, (, int a0), (, a0))
+SIGNAL_TYPE(servicesfapi, SignalMediaTypeCallback, (, int a0), (, a0))
+CALLBACK_TYPE(servicesfapi, DocumentInfoCallback, (, void* a0), (, a0))
+SIGNAL_TYPE(servicesfapi, SignalDocumentInfoCallback, (, void* a0), (, a0))
+CALLBACK_TYPE(servicesfapi, VideoInfoCallback, (, void* a0), (, a0))
+SIGNAL_TYPE(servicesfapi, SignalVideoInfoCallback, (, void* a0), (, a0))
+CALLBACK_TYPE(servicesfapi, AudioInfoCallback, (, void* a0), (, a0))
+SIGNAL_TYPE(servicesfapi, SignalAudioInfoCallback, (, void* a0), (, a0))
+CALLBACK_TYPE(servicesfapi, PhotoInfoCallback, (, void* a0), (, a0))
+SIGNAL_TYPE(servicesfapi, SignalPhotoInfoCallback, (, void* a0), (, a0))
+CALLBACK_TYPE(servicesfapi, AppListItemCallback, (, void* a0), (, a0))
+SIGNAL_TYPE(servicesfapi, SignalAppListItemCallback, (, void* a0), (, a0))
+CALLBACK_TYPE(servicesfapi, ServiceAvailabilityCallback, (, int a0, int a1), (, a0, a1))
+SIGNAL_TYPE(servicesfapi, SignalServiceAvailabilityCallback, (, int a0, int a1), (, a0, a1))
+CALLBACK_TYPE(servicesfapi, PeersCallback, (, void* a0), (, a0))
+SIGNAL_TYPE(servicesfapi, SignalPeersCallback, (, void* a0), (, a0))
+CALLBACK_TYPE(servicesfapi, AndroidAppPairingStateCallback, (, int a0), (, a0))
+SIGNAL_TYPE(servicesfapi, SignalAndroidAppPairingStateCallback, (, int a0), (, a0))
+CALLBACK_TYPE(servicesfapi, IosAppPairingStateCallback, (, int a0), (, a0))
+SIGNAL_TYPE(servicesfapi, SignalIosAppPairingStateCallback, (, int a0), (, a0))
+CALLBACK_TYPE(servicesfapi, PairingFinalizeStateCallback, (, int a0), (, a0))
+SIGNAL_TYPE(servicesfapi, SignalPairingFinalizeStateCallback, (, int a0), (, a0))
+CALLBACK_TYPE(servicesfapi, ProfileConnectionPairingStateCallback, (, int a0), (, a0))
+SIGNAL_TYPE(servicesfapi, SignalProfileConnectionPairingStateCallback, (, int a0), (, a0))
+CALLBACK_TYPE(servicesfapi, IosAppPairingErrorCallback, (, int a0, BOOL a1, BOOL a2), (, a0, a1, a2))
+SIGNAL_TYPE(servicesfapi, SignalIosAppPairingErrorCallback, (, int a0, BOOL a1, BOOL a2), (, a0, a1, a2))
+// WstringWithErrorCallback's director reads its text as UTF-8 and borrows the code; the others own theirs.
+CALLBACK_TYPE(common, WstringWithErrorCallback, (, const char16_t* a0, void* a1), (, narrow(wstr(a0)).c_str(), a1))
+CALLBACK_TYPE(common, WStringIntWithErrorCallback, (, const char16_t* a0, int a1, void* a2), (, a0, a1, OWN_EC(a2)))
+CALLBACK_TYPE(common, TwoIntErrorCodeCallback, (, int a0, int a1, void* a2), (, a0, a1, OWN_EC(a2)))
+CALLBACK_TYPE(common, StringIntWithErrorCallback, (, const char* a0, int a1, void* a2), (, a0, a1, OWN_EC(a2)))
+CALLBACK_TYPE(common, UintErrorCodeCallback, (, unsigned a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(common, StringStringMapErrorCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(common, UlongCallback, (, unsigned long long a0), (, a0))
+SIGNAL_TYPE(common, SignalUlongCallback, (, unsigned long long a0), (, a0))
+CALLBACK_TYPE(common, StringIntCallback, (, const char* a0, int a1), (, a0, a1))
+SIGNAL_TYPE(common, SignalStringIntCallback, (, const char* a0, int a1), (, a0, a1))
+CALLBACK_TYPE(common, TwoBoolCallback, (, BOOL a0, BOOL a1), (, a0, a1))
+CALLBACK_TYPE(hflib, CallsInfoWithErrorCodeCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
+// ContactChangedCallback's director owns the entry it gets: a copy.
+CALLBACK_TYPE(utils, ContactChangedCallback, (, ContactEntryData* a0, int a1), (, a0 ? new ContactEntryData(*a0) : nullptr, a1))
+SIGNAL_TYPE(utils, SignalContactChangedCallback, (, ContactEntryData* a0, int a1), (, a0, a1))
