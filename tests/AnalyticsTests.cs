@@ -29,6 +29,11 @@ namespace Brimerix.Tests
             var adapter = new BtHfLibAnalyticsAdapter(bpa);
             adapter.onPairing(true, false);
             adapter.onUIEvent(BtHfLibAnalyticsAdapter.ui_event_t.PHONEBOOK_OPENED);
+            // Neither wrapper checks for a raised error, so the stand-in ignores this input: the next
+            // (checked) report does not throw it.
+            new BtHfLibAnalyticsAdapter(null).onPairing(true, true);
+            adapter.onUIEvent((BtHfLibAnalyticsAdapter.ui_event_t)12);
+            adapter.reportScreen("Dialer", "1.0");
             // AnalyticsReporter is the reporting face of BluePhoneAnalytics; nothing public hands
             // one out, so it is made over the same native object through its internal constructor.
             var reporter = (AnalyticsReporter)Activator.CreateInstance(typeof(AnalyticsReporter),
@@ -42,12 +47,13 @@ namespace Brimerix.Tests
             bpa.reportGenericEvent("ui", "click", "dial", new StringVector { "a=1" });
 
             string[] lines = File.ReadAllLines(Path.Combine(dir, "core_analytics.log")).Where(l => l.Contains("[analytics]")).ToArray();
-            Assert.Equal(5, lines.Length);
+            Assert.Equal(6, lines.Length);
             Assert.EndsWith("reportScreen title=Calls appVersion=1.0", lines[0]);
             Assert.EndsWith("reportPairing isSuccess=true isAndroid=false", lines[1]);
             Assert.EndsWith("reportPhoneBookOpened", lines[2]);
-            Assert.EndsWith("reportCallComplete durationSeconds=42", lines[3]);
-            Assert.EndsWith("reportGenericEvent category=ui action=click label=dial extraParams=[a=1]", lines[4]);
+            Assert.EndsWith("reportScreen title=Dialer appVersion=1.0", lines[3]);
+            Assert.EndsWith("reportCallComplete durationSeconds=42", lines[4]);
+            Assert.EndsWith("reportGenericEvent category=ui action=click label=dial extraParams=[a=1]", lines[5]);
             Common.set_log_directory("");
         }
     }

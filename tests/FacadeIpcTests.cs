@@ -47,6 +47,30 @@ namespace Brimerix.Tests
             Assert.True(dialed);
             Assert.Equal(0, dialError);
 
+            // One request of each kind reaches its server signal with the client's values; answers come back.
+            var asked = new List<string>();
+            facadeServer.onStartBeamingExternal.connect(() => asked.Add("beamExternal"));
+            facadeServer.onDismissAllNotificationsByType.connect(type => asked.Add("dismissAll " + type));
+            facadeServer.onActivateNotification.connect(n => asked.Add("activate " + n.phoneNumber));
+            facadeServer.onReportErrorWithTag.connect((module, report) => asked.Add(module + ": " + report));
+            facadeServer.onReportGenericEvent.connect((name, extra) => asked.Add(name + " " + extra["screen"]));
+            facadeServer.onGetContactDetails.connect((number, reply) => asked.Add("contact " + number));
+            facadeServer.onStartBeaming.connect(reply => reply(new error_code()));
+            facadeServer.onGetTroubleshootingState.connect((type, reply) => reply(type * 10));
+            facadeClient.startBeamingExternal();
+            facadeClient.dismissAllNotificationsByType(2);
+            facadeClient.activateNotification(new NotificationDataFlat { phoneNumber = "+15550101" });
+            facadeClient.reportErrorWithTag("dialer", "no line");
+            facadeClient.reportGenericEvent("tap", new MapWstringWstring { { "screen", "calls" } });
+            facadeClient.getContactDetails("+15550102", null);
+            int beaming = -1, troubleshootingStatus = -1;
+            facadeClient.startBeaming(ec => beaming = ec.value());
+            facadeClient.getTroubleshootingState(4, (status, ec) => troubleshootingStatus = status);
+            TestDispatcher.RunUntil(() => troubleshootingStatus != -1);
+            Assert.Equal(new[] { "beamExternal", "dismissAll 2", "activate +15550101", "dialer: no line", "tap calls", "contact +15550102" }, asked);
+            Assert.Equal(0, beaming);
+            Assert.Equal(40, troubleshootingStatus);
+
             bool? peer = null;
             string callerId = null;
             int[] troubleshooting = null;

@@ -110,10 +110,12 @@ REPORT(reportPhoneCall, (, int durationSeconds, BOOL incoming, BOOL outgoing, BO
 }
 
 // ---- BtHfLibAnalyticsAdapter: forwards what it hears to its BluePhoneAnalytics ----
+// The wrapper of the constructor, like that of onUIEvent, never checks for a raised error: a null
+// BluePhoneAnalytics is ignored, and the adapter then reports to a disabled one, that is nowhere.
 struct Adapter { Analytics* analytics; };
 CORE_API void* FN(analytics, new_BtHfLibAnalyticsAdapter)(Analytics* a) {
-  if (!a) { raise_argument("bpa is null", "bpa"); return nullptr; }
-  return new Adapter{a};
+  static Analytics nowhere{{}, 0, false};
+  return new Adapter{a ? a : &nowhere};
 }
 CORE_API void FN(analytics, delete_BtHfLibAnalyticsAdapter)(Adapter* d) { delete d; }
 CORE_API void FN(analytics, BtHfLibAnalyticsAdapter_reportScreen)(Adapter* d, const char* title, const char* appVersion) { reportScreen_impl(d->analytics, title, appVersion); }
@@ -130,6 +132,6 @@ CORE_API void FN(analytics, BtHfLibAnalyticsAdapter_onUIEvent)(Adapter* d, int e
                                                 reportPhoneBookOpened_impl, reportPhoneBookCall_impl, reportPhoneBookSendSMS_impl,
                                                 reportBeamingStarted_impl, reportBeamingStopped_impl, reportApplicationQuit_impl,
                                                 reportOutgoingTextMessage_impl};
-  if (e < 0 || e >= (int)(sizeof reports / sizeof *reports)) { raise_out_of_range("arg0"); return; }
+  if (e < 0 || e >= (int)(sizeof reports / sizeof *reports)) return;  // an event outside ui_event_t is ignored
   reports[e](d->analytics);
 }

@@ -55,6 +55,10 @@ std::map<std::string, IpcServerState*> listening;  // started servers by endpoin
 struct UiServer {
   IpcServerState* ipc;
   Signal onHangup, onReject, onAnswer, onDialNumber, onGetCallState, onGetNotifications;
+  Signal onTriggerBeamingSetup, onStartBeamingExternal, onStartBeaming, onStopBeaming, onBeamingNavigateBack, onBeamingNavigateHome,
+      onBeamingNavigateToRecents, onBeamingChangeOrientation, onGetCallerId, onGetContactDetails, onGetTroubleshootingState,
+      onDismissAllNotificationsByType, onGetCallLog, onGetPeerConnectionState, onDismissNotification, onActivateNotification,
+      onReportGenericEvent, onReportErrorWithTag, onShowBeamingTroubleshooting, onHideBeamingTroubleshooting;
 };
 struct UiClient {
   IpcClientState* ipc;
@@ -115,6 +119,38 @@ void call_each(Signal& signal, const char* text, const Callback& reply) {
 void call_each(Signal& signal, const Callback& reply) {
   auto slots = signal.slots;
   for (auto& s : slots) s->call(new Callback(reply));
+}
+void call_each(Signal& signal, int value, const Callback& reply) {
+  auto slots = signal.slots;
+  for (auto& s : slots) s->call(value, new Callback(reply));
+}
+
+// The error a request hears when no facade server is at the other end of its client.
+int no_server(UiClient* u) { return u->ipc && u->ipc->server ? NO_FACADE : NOT_CONNECTED; }
+// A request whose server slots answer through an ErrorCodeCallback they borrow: the client hears that error_code.
+template <class... A> void request(UiClient* u, Signal UiServer::*signal, Callback* cb, A... a) {
+  auto servers = servers_of(u);
+  if (servers.empty()) return answer(cb, no_server(u));
+  std::shared_ptr<Callback> kept = cb ? keep(cb) : nullptr;
+  Callback reply = Relay<ErrorCode*>::make([kept](ErrorCode* ec) { if (kept) kept->call(ec); });
+  for (auto* s : servers) (s->*signal).call(a..., &reply);
+}
+// A request whose server slots answer with a T through their own copy of the reply: the client hears it with
+// success (its director owns the error_code), or at once a T() and the error when no facade server answers.
+template <class T, class... A> void ask(UiClient* u, Signal UiServer::*signal, Callback* cb, A... a) {
+  auto servers = servers_of(u);
+  if (servers.empty()) {
+    if (cb) cb->call(T(), new_error(no_server(u), &ipc_category));
+    return;
+  }
+  std::shared_ptr<Callback> kept = cb ? keep(cb) : nullptr;
+  Callback reply = Relay<T>::make([kept](T v) { if (kept) kept->call(v, new_error(0, &ipc_category)); });
+  for (auto* s : servers) call_each(s->*signal, a..., reply);
+}
+// The answer function of a request whose reply is one record or list (or none): the server's slot answers through it.
+Callback relay(Callback* fn) {
+  std::shared_ptr<Callback> kept = fn ? keep(fn) : nullptr;
+  return Relay<void*>::make([kept](void* v) { if (kept) kept->call(v); });
 }
 
 }  // namespace
@@ -185,6 +221,15 @@ CORE_API void FAC(IpcClient_forceDisconnect)(IpcClientState* c) { unlink(c, true
 CORE_API void FAC(IpcClient_teardown)(IpcClientState* c) { unlink(c, false); }
 CORE_API void* FAC(IpcClient_onConnected_get)(IpcClientState* c) { return &c->onConnected; }
 CORE_API void* FAC(IpcClient_onDisconnected_get)(IpcClientState* c) { return &c->onDisconnected; }
+// The stand-in's server signs nothing, so a client has no signature to validate.
+CORE_API void FAC(IpcClient_setServerValidationSignature)(IpcClientState*, BOOL, const char*) {}
+CORE_API void FAC(IpcClient_dispatchOnDisconnected)(IpcClientState* c, ErrorCode*) { c->onDisconnected.call(); }
+// A subclass's override reaches the base implementation through these.
+CORE_API void FAC(IpcClient_connectSwigExplicitIpcClient)(IpcClientState* c, const char* e, Callback* cb) { FAC(IpcClient_connect)(c, e, cb); }
+CORE_API void FAC(IpcClient_disconnectSwigExplicitIpcClient)(IpcClientState* c, Callback* cb) { FAC(IpcClient_disconnect)(c, cb); }
+CORE_API void FAC(IpcClient_forceDisconnectSwigExplicitIpcClient)(IpcClientState* c) { FAC(IpcClient_forceDisconnect)(c); }
+CORE_API void FAC(IpcClient_teardownSwigExplicitIpcClient)(IpcClientState* c) { FAC(IpcClient_teardown)(c); }
+CORE_API void FAC(IpcClient_dispatchOnDisconnectedSwigExplicitIpcClient)(IpcClientState* c, ErrorCode* ec) { FAC(IpcClient_dispatchOnDisconnected)(c, ec); }
 
 // ---- UiFacadeServerIpc: requests arrive on its signals, its events go to the connected clients ----
 CORE_API void* FAC(new_UiFacadeServerIpc)(IpcServerState* ipc) {
@@ -212,6 +257,14 @@ CORE_API void FAC(UiFacadeServerIpc_onNewSingleNotification)(UiServer* u, void* 
   for (auto* c : clients_of(u)) c->onNewSingleNotification.call(notification);
 }
 CORE_API void* FAC(UiFacadeServerIpc_onGetNotifications_get)(UiServer* u) { return &u->onGetNotifications; }
+#define SERVER_SIGNAL(name) CORE_API void* FAC(UiFacadeServerIpc_##name##_get)(UiServer* u) { return &u->name; }
+SERVER_SIGNAL(onTriggerBeamingSetup) SERVER_SIGNAL(onStartBeamingExternal) SERVER_SIGNAL(onStartBeaming) SERVER_SIGNAL(onStopBeaming)
+SERVER_SIGNAL(onBeamingNavigateBack) SERVER_SIGNAL(onBeamingNavigateHome) SERVER_SIGNAL(onBeamingNavigateToRecents)
+SERVER_SIGNAL(onBeamingChangeOrientation) SERVER_SIGNAL(onGetCallerId) SERVER_SIGNAL(onGetContactDetails)
+SERVER_SIGNAL(onGetTroubleshootingState) SERVER_SIGNAL(onDismissAllNotificationsByType) SERVER_SIGNAL(onGetCallLog)
+SERVER_SIGNAL(onGetPeerConnectionState) SERVER_SIGNAL(onDismissNotification) SERVER_SIGNAL(onActivateNotification)
+SERVER_SIGNAL(onReportGenericEvent) SERVER_SIGNAL(onReportErrorWithTag) SERVER_SIGNAL(onShowBeamingTroubleshooting)
+SERVER_SIGNAL(onHideBeamingTroubleshooting)
 CORE_API void FAC(UiFacadeServerIpc_onPeerConnectionChanged)(UiServer* u, BOOL connected) {
   for (auto* c : clients_of(u)) c->onPeerConnectionChanged.call(connected);
 }
@@ -253,6 +306,45 @@ CORE_API void FAC(UiFacadeClientIpc_getNotifications)(UiClient* u, Callback* fn)
   Callback reply = Relay<void*>::make([kept](void* list) { if (kept) kept->call(list); });
   for (auto* s : servers_of(u)) call_each(s->onGetNotifications, reply);
 }
+// Requests the server's slots hear with the client's arguments; the beaming ones answer with an error_code.
+CORE_API void FAC(UiFacadeClientIpc_startBeamingExternal)(UiClient* u) { for (auto* s : servers_of(u)) s->onStartBeamingExternal.call(); }
+CORE_API void FAC(UiFacadeClientIpc_showBeamingTroubleshooting)(UiClient* u) { for (auto* s : servers_of(u)) s->onShowBeamingTroubleshooting.call(); }
+CORE_API void FAC(UiFacadeClientIpc_hideBeamingTroubleshooting)(UiClient* u) { for (auto* s : servers_of(u)) s->onHideBeamingTroubleshooting.call(); }
+CORE_API void FAC(UiFacadeClientIpc_dismissAllNotificationsByType)(UiClient* u, int type) {
+  for (auto* s : servers_of(u)) s->onDismissAllNotificationsByType.call(type);
+}
+CORE_API void FAC(UiFacadeClientIpc_dismissNotification)(UiClient* u, void* n) { for (auto* s : servers_of(u)) s->onDismissNotification.call(n); }
+CORE_API void FAC(UiFacadeClientIpc_activateNotification)(UiClient* u, void* n) { for (auto* s : servers_of(u)) s->onActivateNotification.call(n); }
+CORE_API void FAC(UiFacadeClientIpc_reportGenericEvent)(UiClient* u, const char* name, void* extra) {
+  for (auto* s : servers_of(u)) s->onReportGenericEvent.call(name, extra);
+}
+CORE_API void FAC(UiFacadeClientIpc_reportErrorWithTag)(UiClient* u, const char* module, const char* report) {
+  for (auto* s : servers_of(u)) s->onReportErrorWithTag.call(module, report);
+}
+CORE_API void FAC(UiFacadeClientIpc_triggerBeamingSetup)(UiClient* u, Callback* cb) { request(u, &UiServer::onTriggerBeamingSetup, cb); }
+CORE_API void FAC(UiFacadeClientIpc_startBeaming)(UiClient* u, Callback* cb) { request(u, &UiServer::onStartBeaming, cb); }
+CORE_API void FAC(UiFacadeClientIpc_stopBeaming)(UiClient* u, Callback* cb) { request(u, &UiServer::onStopBeaming, cb); }
+CORE_API void FAC(UiFacadeClientIpc_beamingNavigateBack)(UiClient* u, Callback* cb) { request(u, &UiServer::onBeamingNavigateBack, cb); }
+CORE_API void FAC(UiFacadeClientIpc_beamingNavigateHome)(UiClient* u, Callback* cb) { request(u, &UiServer::onBeamingNavigateHome, cb); }
+CORE_API void FAC(UiFacadeClientIpc_beamingNavigateToRecents)(UiClient* u, Callback* cb) { request(u, &UiServer::onBeamingNavigateToRecents, cb); }
+CORE_API void FAC(UiFacadeClientIpc_beamingChangeOrientation)(UiClient* u, int orientation, Callback* cb) {
+  request(u, &UiServer::onBeamingChangeOrientation, cb, orientation);
+}
+// The server's slot answers with a value (its own reply copy); the client hears it with an error_code.
+CORE_API void FAC(UiFacadeClientIpc_getCallerId)(UiClient* u, Callback* cb) { ask<const char*>(u, &UiServer::onGetCallerId, cb); }
+CORE_API void FAC(UiFacadeClientIpc_getPeerConnectionState)(UiClient* u, Callback* cb) { ask<BOOL>(u, &UiServer::onGetPeerConnectionState, cb); }
+CORE_API void FAC(UiFacadeClientIpc_getTroubleshootingState)(UiClient* u, int type, Callback* cb) {
+  ask<int>(u, &UiServer::onGetTroubleshootingState, cb, type);
+}
+// Like getCallState, the answer functions of these are a record's or list's callback (or none).
+CORE_API void FAC(UiFacadeClientIpc_getContactDetails)(UiClient* u, const char* number, Callback* fn) {
+  Callback reply = relay(fn);
+  for (auto* s : servers_of(u)) call_each(s->onGetContactDetails, number, reply);
+}
+CORE_API void FAC(UiFacadeClientIpc_getCallLog)(UiClient* u, Callback* fn) {
+  Callback reply = relay(fn);
+  for (auto* s : servers_of(u)) call_each(s->onGetCallLog, reply);
+}
 CORE_API void* FAC(UiFacadeClientIpc_onCallerIdChanged_get)(UiClient* u) { return &u->onCallerIdChanged; }
 CORE_API void* FAC(UiFacadeClientIpc_onCallStateChanged_get)(UiClient* u) { return &u->onCallStateChanged; }
 CORE_API void* FAC(UiFacadeClientIpc_onNotificationsChanged_get)(UiClient* u) { return &u->onNotificationsChanged; }
@@ -267,6 +359,9 @@ CORE_API void* FAC(SignalAndroidNotificationDataFlatCallback_connect__SWIG_0)(Si
 // ---- the facade's records: CallState is opaque to the binding; NotificationDataFlat keeps its fields ----
 CORE_API void* FAC(new_CallState)() { return new Object(); }
 CORE_API void FAC(delete_CallState)(Object* o) { delete o; }
+// A contact's details and a call-log entry are records the server's slots hand back.
+CORE_API void FAC(delete_ContactDetailsFlat)(Object* o) { delete o; }
+CORE_API void FAC(delete_CallLogEntryDataFlat)(Object* o) { delete o; }
 namespace { struct NotificationDataFlat : Object {}; }
 CORE_API void* FAC(new_NotificationDataFlat__SWIG_0)() { return new NotificationDataFlat(); }
 CORE_API void FAC(delete_NotificationDataFlat)(NotificationDataFlat* n) { delete n; }
@@ -274,6 +369,17 @@ CORE_API void FAC(NotificationDataFlat_key_set)(NotificationDataFlat* n, const c
 CORE_API char* FAC(NotificationDataFlat_key_get)(NotificationDataFlat* n) { return ret_str(n->text["key"]); }
 CORE_API void FAC(NotificationDataFlat_title_set)(NotificationDataFlat* n, const char* v) { n->text["title"] = str(v); }
 CORE_API char* FAC(NotificationDataFlat_title_get)(NotificationDataFlat* n) { return ret_str(n->text["title"]); }
+CORE_API void* FAC(new_NotificationDataFlat__SWIG_1)(NotificationDataFlat* n) { return new NotificationDataFlat(*n); }
+#define NOTE_TEXT(f)                                                                                                 \
+  CORE_API void FAC(NotificationDataFlat_##f##_set)(NotificationDataFlat* n, const char* v) { n->text[#f] = str(v); } \
+  CORE_API char* FAC(NotificationDataFlat_##f##_get)(NotificationDataFlat* n) { return ret_str(n->text[#f]); }
+#define NOTE_NUMBER(T, f)                                                                                      \
+  CORE_API void FAC(NotificationDataFlat_##f##_set)(NotificationDataFlat* n, T v) { n->number[#f] = v; }    \
+  CORE_API T FAC(NotificationDataFlat_##f##_get)(NotificationDataFlat* n) { return (T)n->number[#f]; }
+NOTE_TEXT(packageName) NOTE_TEXT(id) NOTE_TEXT(name) NOTE_TEXT(subtitle) NOTE_TEXT(smsHandle) NOTE_TEXT(phoneNumber) NOTE_TEXT(time)
+NOTE_TEXT(icon) NOTE_TEXT(appIcon)
+NOTE_NUMBER(int, type) NOTE_NUMBER(BOOL, duplicate) NOTE_NUMBER(int, iconWidth) NOTE_NUMBER(int, iconHeight)
+NOTE_NUMBER(int, appIconWidth) NOTE_NUMBER(int, appIconHeight)
 // Elements are values; an item read is a reference into the vector (its wrapper does not own it).
 VECTOR_OF_OBJECTS(servicesffacade, NotificationDataFlatVector, NotificationDataFlat)
 
@@ -284,30 +390,42 @@ CALLBACK_TYPE(servicesffacade, AndroidNotificationDataFlatVectorCallbackInternal
 CALLBACK_TYPE(servicesffacade, AndroidNotificationDataFlatCallback, (, void* a0), (, a0))
 // DialNumber's, GetCallState's and AndroidNotificationDataFlatVectorCallbackInternal2's directors own the answer
 // callback they get: each call hands a copy.
-#define CALLBACK_OWNING_REPLY(X, PARAMS, ARGS)                                                     \
-  CORE_API void* FAC(new_##X##Impl)() { return new Director(); }                                    \
-  CORE_API void FAC(X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
-  CORE_API void FAC(X##Impl_pin)(Director*) {}                                                     \
-  CORE_API BOOL FAC(X##Impl_unpin)(Director*) { return 0; }                                         \
-  CORE_API void FAC(delete_##X##Impl)(Director* d) { delete d; }                                    \
-  CORE_API void* FAC(new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }                   \
-  CORE_API void* FAC(new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }                    \
-  CORE_API void FAC(X##_call)(Callback* c STRIP PARAMS, Callback* reply) { c->call(DROP1(_ STRIP ARGS, reply ? new Callback(*reply) : (Callback*)nullptr)); } \
-  CORE_API void FAC(delete_##X)(Callback* c) { delete c; }                                          \
-  CORE_API void* FAC(new_Signal##X)() { return new Signal(); }                                      \
-  CORE_API void FAC(delete_Signal##X)(Signal* s) { delete s; }                                      \
-  CORE_API void* FAC(Signal##X##_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); } \
-  CORE_API void* FAC(Signal##X##_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); } \
-  CORE_API void FAC(Signal##X##_disconnect_all_slots)(Signal* s) { s->slots.clear(); }              \
-  CORE_API BOOL FAC(Signal##X##_empty)(Signal* s) { return s->slots.empty(); }                      \
-  CORE_API unsigned FAC(Signal##X##_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }     \
-  CORE_API void FAC(Signal##X##_call)(Signal* s STRIP PARAMS, Callback* reply) {                    \
+#define CALLBACK_OWNING_REPLY(ns, X, PARAMS, ARGS)                                                 \
+  CORE_API void* FN(ns, new_##X##Impl)() { return new Director(); }                                 \
+  CORE_API void FN(ns, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
+  CORE_API void FN(ns, X##Impl_pin)(Director*) {}                                                  \
+  CORE_API BOOL FN(ns, X##Impl_unpin)(Director*) { return 0; }                                      \
+  CORE_API void FN(ns, delete_##X##Impl)(Director* d) { delete d; }                                 \
+  CORE_API void* FN(ns, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }                \
+  CORE_API void* FN(ns, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }                 \
+  CORE_API void FN(ns, X##_call)(Callback* c STRIP PARAMS, Callback* reply) { c->call(DROP1(_ STRIP ARGS, reply ? new Callback(*reply) : (Callback*)nullptr)); } \
+  CORE_API void FN(ns, delete_##X)(Callback* c) { delete c; }                                       \
+  CORE_API void* FN(ns, new_Signal##X)() { return new Signal(); }                                   \
+  CORE_API void FN(ns, delete_Signal##X)(Signal* s) { delete s; }                                   \
+  CORE_API void* FN(ns, Signal##X##_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); } \
+  CORE_API void* FN(ns, Signal##X##_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); } \
+  CORE_API void FN(ns, Signal##X##_disconnect_all_slots)(Signal* s) { s->slots.clear(); }           \
+  CORE_API BOOL FN(ns, Signal##X##_empty)(Signal* s) { return s->slots.empty(); }                   \
+  CORE_API unsigned FN(ns, Signal##X##_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }  \
+  CORE_API void FN(ns, Signal##X##_call)(Signal* s STRIP PARAMS, Callback* reply) {                 \
     auto slots = s->slots;                                                                          \
     for (auto& slot : slots) slot->call(DROP1(_ STRIP ARGS, reply ? new Callback(*reply) : (Callback*)nullptr)); \
   }
-CALLBACK_OWNING_REPLY(DialNumber, (, const char* a0), (, a0))
-CALLBACK_OWNING_REPLY(GetCallState, (), ())
-CALLBACK_OWNING_REPLY(AndroidNotificationDataFlatVectorCallbackInternal2, (), ())
+CALLBACK_OWNING_REPLY(servicesffacade, DialNumber, (, const char* a0), (, a0))
+CALLBACK_OWNING_REPLY(servicesffacade, GetCallState, (), ())
+CALLBACK_OWNING_REPLY(servicesffacade, AndroidNotificationDataFlatVectorCallbackInternal2, (), ())
+// So do the directors of the request signals the beaming, contact, troubleshooting and peer requests reach, except
+// AndroidErrorCallback's, which borrows its ErrorCodeCallback. ContactDetailsFlatUpdated's and ReportGenericEventCallback's
+// directors borrow the record and map they get; IntErrorCodeCallback's owns its error_code.
+CALLBACK_OWNING_REPLY(servicesffacade, GetContactDetailsFlat, (, const char* a0), (, a0))
+CALLBACK_OWNING_REPLY(common, IntWithIntCallback, (, int a0), (, a0))
+CALLBACK_OWNING_REPLY(services, onPeerConnectionChanged2, (), ())
+CALLBACK_TYPE(services, AndroidErrorCallback, (, Callback* a0), (, a0))
+SIGNAL_TYPE(services, SignalAndroidErrorCallback, (, Callback* a0), (, a0))
+CALLBACK_TYPE(servicesffacade, ContactDetailsFlatUpdated, (, void* a0), (, a0))
+CALLBACK_TYPE(servicesffacade, ReportGenericEventCallback, (, const char* a0, void* a1), (, a0, a1))
+SIGNAL_TYPE(servicesffacade, SignalReportGenericEventCallback, (, const char* a0, void* a1), (, a0, a1))
+CALLBACK_TYPE(common, IntErrorCodeCallback, (, int a0, ErrorCode* a1), (, a0, a1 ? new ErrorCode(*a1) : new_error()))
 
 // ---- UiResourceFacadeServerIpc and BeamingUiInputFacadeServerIpc: they keep what they are given ----
 CORE_API void* FAC(new_UiResourceFacadeServerIpc)(IpcServerState* ipc) { return new ResourceServer{ipc}; }
@@ -317,9 +435,9 @@ CORE_API void* FAC(UiResourceFacadeServerIpc_onGetStringResources_get)(ResourceS
 CORE_API void FAC(UiResourceFacadeServerIpc_notifyStringResourcesChanged)(ResourceServer* r, std::map<unsigned, std::u16string>* m) {
   if (m) r->strings = *m;
 }
-CALLBACK_TYPE(servicesffacade, StringResourceCallback, (, void* a0), (, a0))
-CORE_API void FAC(delete_SignalStringResourceCallback)(Signal*) {}
-CORE_API void* FAC(SignalStringResourceCallback_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
+// StringResourceCallback's director owns the UintWStringMapCallback it answers through; that one borrows its map.
+CALLBACK_OWNING_REPLY(servicesffacade, StringResourceCallback, (), ())
+CALLBACK_TYPE(common, UintWStringMapCallback, (, void* a0), (, a0))
 CORE_API void* FAC(new_BeamingUiInputFacadeServerIpc)(IpcServerState* ipc) { return new InputServer{ipc}; }
 CORE_API void FAC(delete_BeamingUiInputFacadeServerIpc)(InputServer* i) { delete i; }
 CORE_API void FAC(BeamingUiInputFacadeServerIpc_onKeyboardInputStateChanged)(InputServer* i, BOOL enabled) { i->keyboardInput = enabled; }
