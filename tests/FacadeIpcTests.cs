@@ -57,17 +57,28 @@ namespace Brimerix.Tests
             facadeServer.onGetContactDetails.connect((number, reply) => asked.Add("contact " + number));
             facadeServer.onStartBeaming.connect(reply => reply(new error_code()));
             facadeServer.onGetTroubleshootingState.connect((type, reply) => reply(type * 10));
+            facadeServer.onGetCallerId.connect(reply => reply("+15550103", new error_code()));
+            facadeServer.onBeamingChangeOrientation.connect((orientation, reply) => { asked.Add("orientation " + orientation); reply(new error_code()); });
+            facadeServer.onGetCallLog.connect(reply => asked.Add("callLog"));
             facadeClient.startBeamingExternal();
             facadeClient.dismissAllNotificationsByType(2);
             facadeClient.activateNotification(new NotificationDataFlat { phoneNumber = "+15550101" });
             facadeClient.reportErrorWithTag("dialer", "no line");
             facadeClient.reportGenericEvent("tap", new MapWstringWstring { { "screen", "calls" } });
             facadeClient.getContactDetails("+15550102", null);
-            int beaming = -1, troubleshootingStatus = -1;
+            facadeClient.getCallLog(null);
+            int beaming = -1, troubleshootingStatus = -1, orientationError = -1;
+            string askedCallerId = null;
             facadeClient.startBeaming(ec => beaming = ec.value());
             facadeClient.getTroubleshootingState(4, (status, ec) => troubleshootingStatus = status);
-            TestDispatcher.RunUntil(() => troubleshootingStatus != -1);
-            Assert.Equal(new[] { "beamExternal", "dismissAll 2", "activate +15550101", "dialer: no line", "tap calls", "contact +15550102" }, asked);
+            facadeClient.getCallerId((id, ec) => askedCallerId = id + " " + ec.value());
+            facadeClient.beamingChangeOrientation(PhoneOrientation.PHONE_ORIENTATION_LANDSCAPE, ec => orientationError = ec.value());
+            TestDispatcher.RunUntil(() => troubleshootingStatus != -1 && askedCallerId != null && orientationError != -1 && asked.Count == 8);
+            // Some slots run on the UI thread, so the order they are heard in may vary.
+            Assert.Equivalent(new[] { "beamExternal", "dismissAll 2", "activate +15550101", "dialer: no line", "tap calls", "contact +15550102", "callLog",
+                "orientation PHONE_ORIENTATION_LANDSCAPE" }, asked, strict: true);
+            Assert.Equal("+15550103 0", askedCallerId);
+            Assert.Equal(0, orientationError);
             Assert.Equal(0, beaming);
             Assert.Equal(40, troubleshootingStatus);
 

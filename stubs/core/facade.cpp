@@ -327,11 +327,26 @@ CORE_API void FAC(UiFacadeClientIpc_stopBeaming)(UiClient* u, Callback* cb) { re
 CORE_API void FAC(UiFacadeClientIpc_beamingNavigateBack)(UiClient* u, Callback* cb) { request(u, &UiServer::onBeamingNavigateBack, cb); }
 CORE_API void FAC(UiFacadeClientIpc_beamingNavigateHome)(UiClient* u, Callback* cb) { request(u, &UiServer::onBeamingNavigateHome, cb); }
 CORE_API void FAC(UiFacadeClientIpc_beamingNavigateToRecents)(UiClient* u, Callback* cb) { request(u, &UiServer::onBeamingNavigateToRecents, cb); }
+// The server's slots hear the orientation with their own copy of the reply; the client hears the error_code they answer.
 CORE_API void FAC(UiFacadeClientIpc_beamingChangeOrientation)(UiClient* u, int orientation, Callback* cb) {
-  request(u, &UiServer::onBeamingChangeOrientation, cb, orientation);
+  auto servers = servers_of(u);
+  if (servers.empty()) return answer(cb, no_server(u));
+  std::shared_ptr<Callback> kept = cb ? keep(cb) : nullptr;
+  Callback reply = Relay<ErrorCode*>::make([kept](ErrorCode* ec) { if (kept) kept->call(ec); });
+  for (auto* s : servers) call_each(s->onBeamingChangeOrientation, orientation, reply);
+}
+// The server's slot answers with the caller id and an error_code (its own copy), which the client hears.
+CORE_API void FAC(UiFacadeClientIpc_getCallerId)(UiClient* u, Callback* cb) {
+  auto servers = servers_of(u);
+  if (servers.empty()) {
+    if (cb) cb->call((const char*)nullptr, new_error(no_server(u), &ipc_category));
+    return;
+  }
+  std::shared_ptr<Callback> kept = cb ? keep(cb) : nullptr;
+  Callback reply = Relay<const char*, ErrorCode*>::make([kept](const char* id, ErrorCode* ec) { if (kept) kept->call(id, ec); else delete ec; });
+  for (auto* s : servers) call_each(s->onGetCallerId, reply);
 }
 // The server's slot answers with a value (its own reply copy); the client hears it with an error_code.
-CORE_API void FAC(UiFacadeClientIpc_getCallerId)(UiClient* u, Callback* cb) { ask<const char*>(u, &UiServer::onGetCallerId, cb); }
 CORE_API void FAC(UiFacadeClientIpc_getPeerConnectionState)(UiClient* u, Callback* cb) { ask<BOOL>(u, &UiServer::onGetPeerConnectionState, cb); }
 CORE_API void FAC(UiFacadeClientIpc_getTroubleshootingState)(UiClient* u, int type, Callback* cb) {
   ask<int>(u, &UiServer::onGetTroubleshootingState, cb, type);
@@ -414,6 +429,12 @@ CALLBACK_TYPE(servicesffacade, AndroidNotificationDataFlatCallback, (, void* a0)
 CALLBACK_OWNING_REPLY(servicesffacade, DialNumber, (, const char* a0), (, a0))
 CALLBACK_OWNING_REPLY(servicesffacade, GetCallState, (), ())
 CALLBACK_OWNING_REPLY(servicesffacade, AndroidNotificationDataFlatVectorCallbackInternal2, (), ())
+CALLBACK_OWNING_REPLY(servicesffacade, CallLogDataFlatVectorCallbackInternal2, (), ())
+CALLBACK_TYPE(servicesffacade, CallLogDataFlatVectorCallbackInternal, (, void* a0), (, a0))
+VECTOR_OF_OBJECTS(servicesffacade, CallLogEntryDataFlatVector, Object)
+// The directors of beamingChangeOrientation's and getCallerId's request signals own their reply too.
+CALLBACK_OWNING_REPLY(servicesffacade, ChangeBeamingOrientation, (, int a0), (, a0))
+CALLBACK_OWNING_REPLY(common, StringWithErrorCallbackEvent, (), ())
 // So do the directors of the request signals the beaming, contact, troubleshooting and peer requests reach, except
 // AndroidErrorCallback's, which borrows its ErrorCodeCallback. ContactDetailsFlatUpdated's and ReportGenericEventCallback's
 // directors borrow the record and map they get; IntErrorCodeCallback's owns its error_code.

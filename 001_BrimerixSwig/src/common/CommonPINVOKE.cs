@@ -1642,6 +1642,24 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_delete_SignalStringWithErrorCallbackEvent___")]
   public static extern void delete_SignalStringWithErrorCallbackEvent(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_SignalStringWithErrorCallbackEvent_connect__SWIG_0___")]
+  public static extern IntPtr SignalStringWithErrorCallbackEvent_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_SignalStringWithErrorCallbackEvent_connect__SWIG_1___")]
+  public static extern IntPtr SignalStringWithErrorCallbackEvent_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_SignalStringWithErrorCallbackEvent_disconnect_all_slots___")]
+  public static extern void SignalStringWithErrorCallbackEvent_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_SignalStringWithErrorCallbackEvent_empty___")]
+  public static extern bool SignalStringWithErrorCallbackEvent_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_SignalStringWithErrorCallbackEvent_num_slots___")]
+  public static extern uint SignalStringWithErrorCallbackEvent_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_SignalStringWithErrorCallbackEvent_call___")]
+  public static extern void SignalStringWithErrorCallbackEvent_call(HandleRef jarg1, HandleRef jarg2);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_delete_StringStringMapCallbackImpl___")]
   public static extern void delete_StringStringMapCallbackImpl(HandleRef jarg1);
 

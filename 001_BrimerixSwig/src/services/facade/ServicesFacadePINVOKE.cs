@@ -260,6 +260,78 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_delete_SignalCallLogDataFlatVectorCallbackInternal2___")]
   public static extern void delete_SignalCallLogDataFlatVectorCallbackInternal2(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_delete_CallLogEntryDataFlatVector___")]
+  public static extern void delete_CallLogEntryDataFlatVector(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_delete_CallLogDataFlatVectorCallbackInternalImpl___")]
+  public static extern void delete_CallLogDataFlatVectorCallbackInternalImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternalImpl_pin___")]
+  public static extern void CallLogDataFlatVectorCallbackInternalImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternalImpl_unpin___")]
+  public static extern bool CallLogDataFlatVectorCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_CallLogDataFlatVectorCallbackInternalImpl___")]
+  public static extern IntPtr new_CallLogDataFlatVectorCallbackInternalImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternalImpl_director_connect___")]
+  public static extern void CallLogDataFlatVectorCallbackInternalImpl_director_connect(HandleRef jarg1, global::Brimerix.Swig.services.facade.CallLogDataFlatVectorCallbackInternalImpl.SwigDelegateCallLogDataFlatVectorCallbackInternalImpl_0 jarg2, global::Brimerix.Swig.services.facade.CallLogDataFlatVectorCallbackInternalImpl.SwigDelegateCallLogDataFlatVectorCallbackInternalImpl_1 jarg3, global::Brimerix.Swig.services.facade.CallLogDataFlatVectorCallbackInternalImpl.SwigDelegateCallLogDataFlatVectorCallbackInternalImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_delete_CallLogDataFlatVectorCallbackInternal___")]
+  public static extern void delete_CallLogDataFlatVectorCallbackInternal(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_CallLogDataFlatVectorCallbackInternal__SWIG_0___")]
+  public static extern IntPtr new_CallLogDataFlatVectorCallbackInternal__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_CallLogDataFlatVectorCallbackInternal__SWIG_1___")]
+  public static extern IntPtr new_CallLogDataFlatVectorCallbackInternal__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternal_call___")]
+  public static extern void CallLogDataFlatVectorCallbackInternal_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_delete_CallLogDataFlatVectorCallbackInternal2Impl___")]
+  public static extern void delete_CallLogDataFlatVectorCallbackInternal2Impl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternal2Impl_pin___")]
+  public static extern void CallLogDataFlatVectorCallbackInternal2Impl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternal2Impl_unpin___")]
+  public static extern bool CallLogDataFlatVectorCallbackInternal2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_CallLogDataFlatVectorCallbackInternal2Impl___")]
+  public static extern IntPtr new_CallLogDataFlatVectorCallbackInternal2Impl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternal2Impl_director_connect___")]
+  public static extern void CallLogDataFlatVectorCallbackInternal2Impl_director_connect(HandleRef jarg1, global::Brimerix.Swig.services.facade.CallLogDataFlatVectorCallbackInternal2Impl.SwigDelegateCallLogDataFlatVectorCallbackInternal2Impl_0 jarg2, global::Brimerix.Swig.services.facade.CallLogDataFlatVectorCallbackInternal2Impl.SwigDelegateCallLogDataFlatVectorCallbackInternal2Impl_1 jarg3, global::Brimerix.Swig.services.facade.CallLogDataFlatVectorCallbackInternal2Impl.SwigDelegateCallLogDataFlatVectorCallbackInternal2Impl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_delete_CallLogDataFlatVectorCallbackInternal2___")]
+  public static extern void delete_CallLogDataFlatVectorCallbackInternal2(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_CallLogDataFlatVectorCallbackInternal2__SWIG_0___")]
+  public static extern IntPtr new_CallLogDataFlatVectorCallbackInternal2__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_CallLogDataFlatVectorCallbackInternal2__SWIG_1___")]
+  public static extern IntPtr new_CallLogDataFlatVectorCallbackInternal2__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternal2_call___")]
+  public static extern void CallLogDataFlatVectorCallbackInternal2_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_SignalCallLogDataFlatVectorCallbackInternal2_connect__SWIG_0___")]
+  public static extern IntPtr SignalCallLogDataFlatVectorCallbackInternal2_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogEntryDataFlatVector_Add___")]
+  public static extern void CallLogEntryDataFlatVector_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogEntryDataFlatVector_size___")]
+  public static extern uint CallLogEntryDataFlatVector_size(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_CallLogEntryDataFlatVector__SWIG_0___")]
+  public static extern IntPtr new_CallLogEntryDataFlatVector__SWIG_0();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogEntryDataFlatVector_getitem___")]
+  public static extern IntPtr CallLogEntryDataFlatVector_getitem(HandleRef jarg1, int jarg2);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_delete_SignalAndroidNotificationDataFlatVectorCallbackInternal2___")]
   public static extern void delete_SignalAndroidNotificationDataFlatVectorCallbackInternal2(HandleRef jarg1);
 
@@ -439,6 +511,51 @@ partial class ServicesFacadePINVOKE {
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_delete_SignalChangeBeamingOrientation___")]
   public static extern void delete_SignalChangeBeamingOrientation(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_SignalChangeBeamingOrientation_connect__SWIG_0___")]
+  public static extern IntPtr SignalChangeBeamingOrientation_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_SignalChangeBeamingOrientation_connect__SWIG_1___")]
+  public static extern IntPtr SignalChangeBeamingOrientation_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_SignalChangeBeamingOrientation_disconnect_all_slots___")]
+  public static extern void SignalChangeBeamingOrientation_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_SignalChangeBeamingOrientation_empty___")]
+  public static extern bool SignalChangeBeamingOrientation_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_SignalChangeBeamingOrientation_num_slots___")]
+  public static extern uint SignalChangeBeamingOrientation_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_SignalChangeBeamingOrientation_call___")]
+  public static extern void SignalChangeBeamingOrientation_call(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_delete_ChangeBeamingOrientation___")]
+  public static extern void delete_ChangeBeamingOrientation(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_ChangeBeamingOrientation__SWIG_0___")]
+  public static extern IntPtr new_ChangeBeamingOrientation__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_ChangeBeamingOrientation__SWIG_1___")]
+  public static extern IntPtr new_ChangeBeamingOrientation__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ChangeBeamingOrientation_call___")]
+  public static extern void ChangeBeamingOrientation_call(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_delete_ChangeBeamingOrientationImpl___")]
+  public static extern void delete_ChangeBeamingOrientationImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ChangeBeamingOrientationImpl_pin___")]
+  public static extern void ChangeBeamingOrientationImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ChangeBeamingOrientationImpl_unpin___")]
+  public static extern bool ChangeBeamingOrientationImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_ChangeBeamingOrientationImpl___")]
+  public static extern IntPtr new_ChangeBeamingOrientationImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ChangeBeamingOrientationImpl_director_connect___")]
+  public static extern void ChangeBeamingOrientationImpl_director_connect(HandleRef jarg1, global::Brimerix.Swig.services.facade.ChangeBeamingOrientationImpl.SwigDelegateChangeBeamingOrientationImpl_0 jarg2, global::Brimerix.Swig.services.facade.ChangeBeamingOrientationImpl.SwigDelegateChangeBeamingOrientationImpl_1 jarg3, global::Brimerix.Swig.services.facade.ChangeBeamingOrientationImpl.SwigDelegateChangeBeamingOrientationImpl_2 jarg4);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_delete_AndroidNotificationDataFlatVectorCallbackInternal2Impl___")]
   public static extern void delete_AndroidNotificationDataFlatVectorCallbackInternal2Impl(HandleRef jarg1);

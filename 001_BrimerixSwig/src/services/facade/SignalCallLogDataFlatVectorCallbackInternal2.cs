@@ -35,6 +35,10 @@ public class SignalCallLogDataFlatVectorCallbackInternal2 : IDisposable {
       GC.SuppressFinalize(this);
     }
   }
+
+  public Brimerix.Swig.common.connection connect(System.Action<System.Action<CallLogEntryDataFlatVector>> callback) {
+    return new Brimerix.Swig.common.connection(ServicesFacadePINVOKE.SignalCallLogDataFlatVectorCallbackInternal2_connect__SWIG_0(swigCPtr, callback != null ? CallLogDataFlatVectorCallbackInternal2.getCPtr(CallLogDataFlatVectorCallbackInternal2.makeNative(new CallLogDataFlatVectorCallbackInternal2(callback))) : new HandleRef(null, IntPtr.Zero)), true);
+  }
 }
 
 }

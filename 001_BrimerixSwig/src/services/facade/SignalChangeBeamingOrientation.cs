@@ -35,6 +35,29 @@ public class SignalChangeBeamingOrientation : IDisposable {
       GC.SuppressFinalize(this);
     }
   }
+  public Brimerix.Swig.common.connection connect(System.Action<PhoneOrientation, System.Action<Brimerix.Swig.common.error_code>> callback) {
+    return new Brimerix.Swig.common.connection(ServicesFacadePINVOKE.SignalChangeBeamingOrientation_connect__SWIG_0(swigCPtr, callback != null ? ChangeBeamingOrientation.getCPtr(ChangeBeamingOrientation.makeNative(new ChangeBeamingOrientation(callback))) : new HandleRef(null, IntPtr.Zero)), true);
+  }
+
+  public Brimerix.Swig.common.connection connect(int arg0, System.Action<PhoneOrientation, System.Action<Brimerix.Swig.common.error_code>> callback) {
+    return new Brimerix.Swig.common.connection(ServicesFacadePINVOKE.SignalChangeBeamingOrientation_connect__SWIG_1(swigCPtr, arg0, callback != null ? ChangeBeamingOrientation.getCPtr(ChangeBeamingOrientation.makeNative(new ChangeBeamingOrientation(callback))) : new HandleRef(null, IntPtr.Zero)), true);
+  }
+
+  public void disconnect_all_slots() {
+    ServicesFacadePINVOKE.SignalChangeBeamingOrientation_disconnect_all_slots(swigCPtr);
+  }
+
+  public bool empty() {
+    return ServicesFacadePINVOKE.SignalChangeBeamingOrientation_empty(swigCPtr);
+  }
+
+  public uint num_slots() {
+    return ServicesFacadePINVOKE.SignalChangeBeamingOrientation_num_slots(swigCPtr);
+  }
+
+  public void call(PhoneOrientation arg0, System.Action<Brimerix.Swig.common.error_code> arg1) {
+    ServicesFacadePINVOKE.SignalChangeBeamingOrientation_call(swigCPtr, (int)arg0, arg1 != null ? Brimerix.Swig.common.ErrorCodeCallback.getCPtr(Brimerix.Swig.common.ErrorCodeCallback.makeNative(new Brimerix.Swig.common.ErrorCodeCallback(arg1))) : new HandleRef(null, IntPtr.Zero));
+  }
 }
 
 }

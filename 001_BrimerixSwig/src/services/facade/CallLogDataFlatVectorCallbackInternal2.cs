@@ -1,0 +1,138 @@
+namespace Brimerix.Swig.services.facade {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Callback whose argument is itself a callback taking a CallLogEntryDataFlatVector. Only the inner
+/// callback's native form crosses to native code.
+/// </summary>
+public class CallLogDataFlatVectorCallbackInternal2 : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public new delegate void Delegate(System.Action<global::Brimerix.Swig.services.facade.CallLogEntryDataFlatVector> arg0);
+  public Delegate del;
+
+  /// <summary>
+  /// The returned action goes through call, so each invocation wraps its argument as a fresh native
+  /// callback.
+  /// </summary>
+  public System.Action<System.Action<global::Brimerix.Swig.services.facade.CallLogEntryDataFlatVector>> AsDelegate() {
+      return delegate(System.Action<global::Brimerix.Swig.services.facade.CallLogEntryDataFlatVector> arg0) {
+        call(arg0);
+      };
+  }
+  private CallLogDataFlatVectorCallbackInternal2ImplPrivate wrapper;
+
+  public CallLogDataFlatVectorCallbackInternal2() {
+    this.wrapper = new CallLogDataFlatVectorCallbackInternal2ImplPrivate(this);
+  }
+
+  public CallLogDataFlatVectorCallbackInternal2(Delegate d) {
+    this.del = d;
+    this.wrapper = new CallLogDataFlatVectorCallbackInternal2ImplPrivate(this);
+  }
+
+  public CallLogDataFlatVectorCallbackInternal2(System.Action<System.Action<global::Brimerix.Swig.services.facade.CallLogEntryDataFlatVector>> a) : this(new Delegate(a)) {}
+
+  /// <summary>
+  /// Shares tgt's wrapper rather than creating a new one, so a pin that native code makes on that
+  /// wrapper roots tgt.
+  /// </summary>
+  public static CallLogDataFlatVectorCallbackInternal2 makeNative(CallLogDataFlatVectorCallbackInternal2 tgt) {
+    if (tgt.wrapper == null) {
+      return tgt;
+    } else {
+      return new CallLogDataFlatVectorCallbackInternal2(((CallLogDataFlatVectorCallbackInternal2Impl)tgt.wrapper));
+    }
+  }
+
+  internal CallLogDataFlatVectorCallbackInternal2(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(CallLogDataFlatVectorCallbackInternal2 obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~CallLogDataFlatVectorCallbackInternal2() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          ServicesFacadePINVOKE.delete_CallLogDataFlatVectorCallbackInternal2(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public CallLogDataFlatVectorCallbackInternal2(CallLogDataFlatVectorCallbackInternal2 arg0) : this(ServicesFacadePINVOKE.new_CallLogDataFlatVectorCallbackInternal2__SWIG_0(CallLogDataFlatVectorCallbackInternal2.getCPtr(arg0)), true) {
+    if (ServicesFacadePINVOKE.SWIGPendingException.Pending) throw ServicesFacadePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public CallLogDataFlatVectorCallbackInternal2(CallLogDataFlatVectorCallbackInternal2Impl arg0) : this(ServicesFacadePINVOKE.new_CallLogDataFlatVectorCallbackInternal2__SWIG_1(CallLogDataFlatVectorCallbackInternal2Impl.getCPtr(arg0)), true) {
+  }
+
+  public void call(System.Action<global::Brimerix.Swig.services.facade.CallLogEntryDataFlatVector> arg0) {
+    // A null action becomes a zero handle. Otherwise the action is wrapped in an
+    // CallLogDataFlatVectorCallbackInternal, and makeNative turns that wrapper into a
+    // native-backed callback whose pointer is passed on. Neither wrapper is stored in a field
+    // here.
+    ServicesFacadePINVOKE.CallLogDataFlatVectorCallbackInternal2_call(swigCPtr, (arg0 == null) ? new HandleRef(null, IntPtr.Zero) : CallLogDataFlatVectorCallbackInternal.getCPtr(CallLogDataFlatVectorCallbackInternal.makeNative(new CallLogDataFlatVectorCallbackInternal(arg0))));
+  }
+
+  public class CallLogDataFlatVectorCallbackInternal2ImplPrivate : CallLogDataFlatVectorCallbackInternal2Impl {
+    private CallLogDataFlatVectorCallbackInternal2 parent;
+    private System.Runtime.InteropServices.GCHandle handle;
+    public CallLogDataFlatVectorCallbackInternal2ImplPrivate(CallLogDataFlatVectorCallbackInternal2 p) {
+      parent = p;
+    }
+
+    /// <summary>
+    /// One GCHandle per wrapper: repeated pins do not stack, so a single unpin releases the root.
+    /// </summary>
+    public override void pin() {
+      if(!handle.IsAllocated) {
+        handle = System.Runtime.InteropServices.GCHandle.Alloc(parent);
+        swigCMemOwn = false;
+      }
+    }
+
+    /// <summary>
+    /// Returns false when nothing is pinned. Otherwise it frees the root and reports whether the
+    /// managed wrapper has already let go of its native pointer.
+    /// </summary>
+    public override bool unpin() {
+      if(handle.IsAllocated) {
+        handle.Free();
+        if(getCPtr(this).Handle == System.IntPtr.Zero) {
+          return true;
+        } else {
+          swigCMemOwn = true;
+          return false;
+        }
+      }
+    return false;
+    }
+
+    /// <summary>
+    /// del receives the action itself. Without del, parent.call wraps it again as in call above,
+    /// building a new native callback on every invocation.
+    /// </summary>
+    protected override void call(System.Action<global::Brimerix.Swig.services.facade.CallLogEntryDataFlatVector> arg0) {
+      if (parent.del != null) parent.del(arg0);
+      else parent.call(arg0);
+    }
+
+  }
+
+}
+
+}
