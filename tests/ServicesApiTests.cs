@@ -109,6 +109,11 @@ namespace Brimerix.Tests
             public BeamingVideoService() { events = Fired; }
             public override void releaseTexture(ulong texture) { Fired.onTextureReady.call(texture); }
         }
+        class BeamingInputService : IBeamingInputService
+        {
+            public string Typed;
+            public override void textComposed(string text) { Typed = text; }
+        }
 
         [Fact]
         public void ClientProxiesReachTheServersImplementationsAndTheirEventsComeBack()
@@ -121,11 +126,10 @@ namespace Brimerix.Tests
             var main = new MainService();
             var notifications = new NotificationService();
             var beaming = new BeamingManagerService();
-            var others = new object[] { new FeedbackService(), new MediaService(), new ConnectivityService(), new PairingService(), new BeamingVideoService() };
+            var others = new object[] { new FeedbackService(), new MediaService(), new ConnectivityService(), new PairingService(), new BeamingVideoService(), new BeamingInputService() };
             using var server = new BluePhoneServer();
-            // IBeamingInputService has no director in the binding: no managed implementation can serve it.
             server.init(phonebook, reporting, call, main, (FeedbackService)others[0], settings, sms, (MediaService)others[1], notifications,
-                        (ConnectivityService)others[2], (PairingService)others[3], beaming, (BeamingVideoService)others[4], null);
+                        (ConnectivityService)others[2], (PairingService)others[3], beaming, (BeamingVideoService)others[4], (BeamingInputService)others[5]);
             Assert.Equal(0, server.start().value());
 
             var client = new Brimerix.Swig.services.api.BluePhoneClient();
@@ -203,6 +207,8 @@ namespace Brimerix.Tests
             video.releaseTexture(42);
             TestDispatcher.RunUntil(() => ready != null);
             Assert.Equal(42UL, ready);
+            client.getBeamingInputService().textComposed("grüß");
+            Assert.Equal("grüß", ((BeamingInputService)others[5]).Typed);
 
             int disconnected = -1;
             client.onDisconnected.connect(ec => disconnected = ec.value());

@@ -248,8 +248,9 @@ ITEM_NUMBER(int, type) ITEM_NUMBER(int, counter) ITEM_NUMBER(BOOL, notified) ITE
 ITEM_NUMBER(BOOL, privateCaller) ITEM_NUMBER(BOOL, groupSummary) ITEM_NUMBER(BOOL, noisy) ITEM_NUMBER(BOOL, toastRequired)
 ITEM_NUMBER(BOOL, groupMms)
 
-// ---- service objects: a managed implementation (director) or a client's proxy ----
+// ---- service objects: a managed implementation (director) or a client's proxy; name() is the service's type name ----
 #define SERVICE_OBJECT(X, KIND, ...)                                                                \
+  CORE_API char* API(X##_name)() { return ret_str(#X); }                                            \
   CORE_API void* API(new_##X)() { return new Service{KIND}; }                                       \
   CORE_API void API(delete_##X)(Service* s) { delete s; }                                           \
   CORE_API void API(X##_director_connect)(Service* s, __VA_ARGS__) { s->dir.connect(SLOTS); }
@@ -548,23 +549,24 @@ EVENT(IBeamingVideoService, onTextureReady, 0)
 EVENT(IBeamingVideoService, onGpuAdapterChanged, 1)
 NOTICE(IBeamingVideoService, releaseTexture, 0, (, unsigned long long texture), (, texture))
 
-// IBeamingInputService has no director in the binding: a proxy's calls reach an implementation's slots, which none fills.
-CORE_API void API(delete_IBeamingInputService)(Service* s) { delete s; }
-#define INPUT(NAME, SLOT, PARAMS, ARGS) CORE_API void API(IBeamingInputService_##NAME)(Service* s STRIP PARAMS) { notify(s, SLOT STRIP ARGS); }
-INPUT(keyDown, 0, (, unsigned vk, unsigned scan, int repeat), (, vk, scan, repeat))
-INPUT(keyUp, 1, (, unsigned vk, unsigned scan), (, vk, scan))
-INPUT(mouseClickDown, 2, (, int button, int x, int y), (, button, x, y))
-INPUT(mouseClickUp, 3, (, int button, int x, int y), (, button, x, y))
-INPUT(absoluteMouseMove, 4, (, int x, int y), (, x, y))
-INPUT(relativeMouseWheel, 5, (, int dz, int x, int y), (, dz, x, y))
-INPUT(relativeMouseMove, 6, (, int dx, int dy), (, dx, dy))
-INPUT(pointerDown, 7, (, unsigned id, int x, int y, BOOL primary), (, id, x, y, primary))
-INPUT(pointerUp, 8, (, unsigned id, int x, int y, BOOL primary), (, id, x, y, primary))
-INPUT(pointerUpdate, 9, (, unsigned id, int x, int y, BOOL primary), (, id, x, y, primary))
-INPUT(inputSurfaceLostFocus, 10, (), ())
-INPUT(inputSurfaceDestroyed, 11, (), ())
-INPUT(inputSurfaceRectChanged, 12, (, int left, int top, int right, int bottom), (, left, top, right, bottom))
-INPUT(textComposed, 13, (, const char* text), (, text))
+#define SLOTS {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13}
+SERVICE_OBJECT(IBeamingInputService, BEAMING_INPUT, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7, void* d8,
+               void* d9, void* d10, void* d11, void* d12, void* d13)
+#undef SLOTS
+NOTICE(IBeamingInputService, keyDown, 0, (, unsigned vk, unsigned scan, int repeat), (, vk, scan, repeat))
+NOTICE(IBeamingInputService, keyUp, 1, (, unsigned vk, unsigned scan), (, vk, scan))
+NOTICE(IBeamingInputService, mouseClickDown, 2, (, int button, int x, int y), (, button, x, y))
+NOTICE(IBeamingInputService, mouseClickUp, 3, (, int button, int x, int y), (, button, x, y))
+NOTICE(IBeamingInputService, absoluteMouseMove, 4, (, int x, int y), (, x, y))
+NOTICE(IBeamingInputService, relativeMouseWheel, 5, (, int dz, int x, int y), (, dz, x, y))
+NOTICE(IBeamingInputService, relativeMouseMove, 6, (, int dx, int dy), (, dx, dy))
+NOTICE(IBeamingInputService, pointerDown, 7, (, unsigned id, int x, int y, BOOL primary), (, id, x, y, primary))
+NOTICE(IBeamingInputService, pointerUp, 8, (, unsigned id, int x, int y, BOOL primary), (, id, x, y, primary))
+NOTICE(IBeamingInputService, pointerUpdate, 9, (, unsigned id, int x, int y, BOOL primary), (, id, x, y, primary))
+NOTICE(IBeamingInputService, inputSurfaceLostFocus, 10, (), ())
+NOTICE(IBeamingInputService, inputSurfaceDestroyed, 11, (), ())
+NOTICE(IBeamingInputService, inputSurfaceRectChanged, 12, (, int left, int top, int right, int bottom), (, left, top, right, bottom))
+NOTICE(IBeamingInputService, textComposed, 13, (, const char* text), (, text))
 
 // ---- the callbacks and signals of the services' methods and events (reached only through them) ----
 // A director that owns the error code it gets is handed a copy of the caller's.

@@ -1127,6 +1127,57 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_textComposed___")]
   public static extern void IBeamingInputService_textComposed(HandleRef jarg1, string jarg2);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_keyDownSwigExplicitIBeamingInputService___")]
+  public static extern void IBeamingInputService_keyDownSwigExplicitIBeamingInputService(HandleRef jarg1, uint jarg2, uint jarg3, int jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_keyUpSwigExplicitIBeamingInputService___")]
+  public static extern void IBeamingInputService_keyUpSwigExplicitIBeamingInputService(HandleRef jarg1, uint jarg2, uint jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_mouseClickDownSwigExplicitIBeamingInputService___")]
+  public static extern void IBeamingInputService_mouseClickDownSwigExplicitIBeamingInputService(HandleRef jarg1, int jarg2, int jarg3, int jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_mouseClickUpSwigExplicitIBeamingInputService___")]
+  public static extern void IBeamingInputService_mouseClickUpSwigExplicitIBeamingInputService(HandleRef jarg1, int jarg2, int jarg3, int jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_absoluteMouseMoveSwigExplicitIBeamingInputService___")]
+  public static extern void IBeamingInputService_absoluteMouseMoveSwigExplicitIBeamingInputService(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_relativeMouseWheelSwigExplicitIBeamingInputService___")]
+  public static extern void IBeamingInputService_relativeMouseWheelSwigExplicitIBeamingInputService(HandleRef jarg1, int jarg2, int jarg3, int jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_relativeMouseMoveSwigExplicitIBeamingInputService___")]
+  public static extern void IBeamingInputService_relativeMouseMoveSwigExplicitIBeamingInputService(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_pointerDownSwigExplicitIBeamingInputService___")]
+  public static extern void IBeamingInputService_pointerDownSwigExplicitIBeamingInputService(HandleRef jarg1, uint jarg2, int jarg3, int jarg4, bool jarg5);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_pointerUpSwigExplicitIBeamingInputService___")]
+  public static extern void IBeamingInputService_pointerUpSwigExplicitIBeamingInputService(HandleRef jarg1, uint jarg2, int jarg3, int jarg4, bool jarg5);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_pointerUpdateSwigExplicitIBeamingInputService___")]
+  public static extern void IBeamingInputService_pointerUpdateSwigExplicitIBeamingInputService(HandleRef jarg1, uint jarg2, int jarg3, int jarg4, bool jarg5);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_inputSurfaceLostFocusSwigExplicitIBeamingInputService___")]
+  public static extern void IBeamingInputService_inputSurfaceLostFocusSwigExplicitIBeamingInputService(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_inputSurfaceDestroyedSwigExplicitIBeamingInputService___")]
+  public static extern void IBeamingInputService_inputSurfaceDestroyedSwigExplicitIBeamingInputService(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_inputSurfaceRectChangedSwigExplicitIBeamingInputService___")]
+  public static extern void IBeamingInputService_inputSurfaceRectChangedSwigExplicitIBeamingInputService(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_textComposedSwigExplicitIBeamingInputService___")]
+  public static extern void IBeamingInputService_textComposedSwigExplicitIBeamingInputService(HandleRef jarg1, string jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_name___")]
+  public static extern string IBeamingInputService_name();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_IBeamingInputService___")]
+  public static extern IntPtr new_IBeamingInputService();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_director_connect___")]
+  public static extern void IBeamingInputService_director_connect(HandleRef jarg1, IBeamingInputService.SwigDelegateIBeamingInputService_0 jarg2, IBeamingInputService.SwigDelegateIBeamingInputService_1 jarg3, IBeamingInputService.SwigDelegateIBeamingInputService_2 jarg4, IBeamingInputService.SwigDelegateIBeamingInputService_3 jarg5, IBeamingInputService.SwigDelegateIBeamingInputService_4 jarg6, IBeamingInputService.SwigDelegateIBeamingInputService_5 jarg7, IBeamingInputService.SwigDelegateIBeamingInputService_6 jarg8, IBeamingInputService.SwigDelegateIBeamingInputService_7 jarg9, IBeamingInputService.SwigDelegateIBeamingInputService_8 jarg10, IBeamingInputService.SwigDelegateIBeamingInputService_9 jarg11, IBeamingInputService.SwigDelegateIBeamingInputService_10 jarg12, IBeamingInputService.SwigDelegateIBeamingInputService_11 jarg13, IBeamingInputService.SwigDelegateIBeamingInputService_12 jarg14, IBeamingInputService.SwigDelegateIBeamingInputService_13 jarg15);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_delete_MediaTypeCallback___")]
   public static extern void delete_MediaTypeCallback(HandleRef jarg1);
 
