@@ -48,11 +48,14 @@ namespace Brimerix.Tests
         {
             public List<string> Numbers;
             public string Text, Contact;
+            public readonly Events Fired = new Events();
+            public SmsService() { events = Fired; }
             public override void sendMessage(int type, string conversationId, StringVector numbers, string text, string contactName, Action<error_code> callback)
             {
                 Numbers = numbers.ToList();
                 Text = text;
                 Contact = contactName;
+                Fired.onMessagesChanged.call(new Brimerix.Swig.obex.SmsMessage { text = text }, null, null);
                 callback(new error_code());
             }
         }
@@ -86,6 +89,10 @@ namespace Brimerix.Tests
         {
             public string Replied;
             public override void reply(NotificationItemFlat notif, string replyText) { Replied = notif.title + "/" + notif.counter + " <- " + replyText; }
+            public override void getAppList(Action<AppListItemVector, error_code> callback)
+            {
+                callback(new AppListItemVector { new AppListItem { name = "Maps", packageName = "org.example.maps", muted = true } }, new error_code());
+            }
         }
         class ConnectivityService : IConnectivityService
         {
@@ -166,11 +173,15 @@ namespace Brimerix.Tests
             numbers.Add("+15550101");
             numbers.Add("+15550102");
             int sent = -1;
+            string changedText = null;
+            client.getSmsService().events.onMessagesChanged.connect((added, updated, removed) => changedText = added.text);
             client.getSmsService().sendMessage(0, "conversation", numbers, "héllo", "Ann", ec => sent = ec.value());
             Assert.Equal(0, sent);
             Assert.Equal(new[] { "+15550101", "+15550102" }, sms.Numbers);
             Assert.Equal("héllo", sms.Text);
             Assert.Equal("Ann", sms.Contact);
+            TestDispatcher.RunUntil(() => changedText != null);
+            Assert.Equal("héllo", changedText);
 
             client.getPhonebookService().getContactByNumber("+15550103", true, false, true, (c, ec) => { });
             Assert.Equal("+15550103", phonebook.Number);
@@ -185,11 +196,13 @@ namespace Brimerix.Tests
             client.getMediaService().getThumbnailByExtension("pdf", (path, ec) => thumbnail = path);
             client.getNotificationsService().reply(new NotificationItemFlat { title = "Lunch?", counter = 2 }, "yes");
             Assert.Equal("Lunch?/2 <- yes", notifications.Replied);
+            string app = null;
+            client.getNotificationsService().getAppList((apps, ec) => app = apps[0].name + "," + apps[0].packageName + "," + apps[0].muted);
             ServiceAvailability? availability = null;
             client.getConnectivityService().getServiceAvailability(ServiceType.SERVICE_CALLS, (a, ec) => availability = a);
             string parsed = null;
             client.getPairingService().parsePairingCode("4711-9", (code, length, ec) => parsed = code + "," + length);
-            TestDispatcher.RunUntil(() => enabled != -1 && sentFeedback != null && thumbnail != null && availability != null && parsed != null);
+            TestDispatcher.RunUntil(() => enabled != -1 && sentFeedback != null && thumbnail != null && availability != null && parsed != null && app != null);
             Assert.Equal("tel:+15550104", main.Args);
             Assert.Equal(0, dialed);
             Assert.NotEqual(0, enabled);  // the override's base call: the service does not implement it
@@ -197,6 +210,7 @@ namespace Brimerix.Tests
             Assert.Equal("pdf.png", thumbnail);
             Assert.Equal(ServiceAvailability.AVAILABLE, availability);
             Assert.Equal("4711,6", parsed);
+            Assert.Equal("Maps,org.example.maps,True", app);
             int navigated = -1;
             client.getBeamingManagerService().navigate(IBeamingManagerService.Navigation.NavigationBack, ec => navigated = ec.value());
             Assert.Equal(IBeamingManagerService.Navigation.NavigationBack, beaming.Navigated);

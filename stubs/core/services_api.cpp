@@ -3,6 +3,9 @@
 #include "obex_types.h"
 #include <algorithm>
 
+struct CallsInfo;  // hflib's (hflib.cpp): copied through its copy constructor's export
+CORE_API void* FN(hflib, new_CallsInfo__SWIG_1)(CallsInfo* o);
+
 namespace {
 
 ErrorCategory services_category{"services", {{1, "not connected to a BluePhone server"},
@@ -67,9 +70,12 @@ void fail_str(Callback* cb, int e) { cb->call((const char*)"", new_error(e, &ser
 template <class... D> void fail_of(Callback* cb, int e) { cb->call(D()..., new_error(e, &services_category)); }
 void fail_wstr(Callback* cb, int e) { ErrorCode ec{e, &services_category}; cb->call((const char*)"", &ec); }
 
+// A copy for a receiver that owns what it gets (null stays null).
+template <class T> T* copy_of(const T* p) { return p ? new T(*p) : nullptr; }
+CallsInfo* copy_of(CallsInfo* p) { return p ? (CallsInfo*)FN(hflib, new_CallsInfo__SWIG_1)(p) : nullptr; }
 // An argument the implementation's wrapper owns: it gets its own copy, made only when the call reaches it.
 template <class T> struct Own { T* p; };
-template <class T> T* pass(Own<T> o) { return o.p ? new T(*o.p) : nullptr; }
+template <class T> T* pass(Own<T> o) { return copy_of(o.p); }
 // A text the implementation reads as UTF-16.
 struct Wide { std::u16string w; };
 inline const char16_t* pass(const Wide& w) { return w.w.c_str(); }
@@ -151,8 +157,26 @@ struct NotificationItem : Object {
   ContactEntryData entry;
   std::vector<Object> actions;
 };
+typedef std::vector<std::vector<NotificationItem>> NotifGroups;  // the notifications by group
+// Troubleshooting info: its error code and readiness by name, its resolution actions and its peer.
+struct TroubleshootingInfo : Object {
+  std::vector<int> actions;
+  std::shared_ptr<const Object> peer;
+};
+
+// Calls each slot of s with args, Own<T> ones as a copy of their own (the slot's wrapper owns it).
+template <class... A> void call_each(Signal* s, A... a) {
+  auto slots = s->slots;
+  for (auto& c : slots) c->call(pass(a)...);
+}
 
 }  // namespace
+
+// The signals whose slots own what they get: SIGNAL_TYPE's call with Own<T> arguments gives each slot its own copy.
+template <> void Signal::call(Own<ContactEntryData> a0, int a1) { call_each(this, a0, a1); }
+template <> void Signal::call(Own<SmsMessageData> a0, Own<SmsMessageData> a1, Own<SmsMessageData> a2) { call_each(this, a0, a1, a2); }
+template <> void Signal::call(Own<Object> a0) { call_each(this, a0); }
+template <> void Signal::call(Own<CallsInfo> a0) { call_each(this, a0); }
 
 #define API(name) FN(servicesfapi, name)
 
@@ -247,6 +271,49 @@ ITEM_TEXT(groupId) ITEM_TEXT(senderName)
 ITEM_NUMBER(int, type) ITEM_NUMBER(int, counter) ITEM_NUMBER(BOOL, notified) ITEM_NUMBER(BOOL, generatedSummary)
 ITEM_NUMBER(BOOL, privateCaller) ITEM_NUMBER(BOOL, groupSummary) ITEM_NUMBER(BOOL, noisy) ITEM_NUMBER(BOOL, toastRequired)
 ITEM_NUMBER(BOOL, groupMms)
+
+// ---- the data objects the services' calls, answers and events carry: each keeps what it is given ----
+#define DATA_OBJECT(X, T)                                                                           \
+  CORE_API void* API(new_##X)() { return new T(); }                                                 \
+  CORE_API void API(delete_##X)(T* o) { delete o; }
+#define DATA_TEXT(X, f)                                                                             \
+  CORE_API void API(X##_##f##_set)(Object* o, const char* v) { o->text[#f] = str(v); }              \
+  CORE_API char* API(X##_##f##_get)(Object* o) { return ret_str(o->text[#f]); }
+#define DATA_NUMBER(X, T, f)                                                                        \
+  CORE_API void API(X##_##f##_set)(Object* o, T v) { o->number[#f] = (long long)v; }                \
+  CORE_API T API(X##_##f##_get)(Object* o) { return (T)o->number[#f]; }
+CORE_API void API(delete_Peer)(Object* p) { delete p; }
+DATA_OBJECT(PairingDeviceInfo, Object)
+DATA_TEXT(PairingDeviceInfo, name) DATA_NUMBER(PairingDeviceInfo, unsigned long long, btAddress) DATA_NUMBER(PairingDeviceInfo, BOOL, btPaired)
+DATA_TEXT(PairingDeviceInfo, id) DATA_NUMBER(PairingDeviceInfo, BOOL, bleDevice)
+DATA_OBJECT(AppListItem, Object)
+DATA_TEXT(AppListItem, name) DATA_TEXT(AppListItem, packageName) DATA_TEXT(AppListItem, iconBase64) DATA_NUMBER(AppListItem, BOOL, muted)
+DATA_NUMBER(AppListItem, int, rotationLock)
+DATA_OBJECT(LinkInfo, Object)
+DATA_NUMBER(LinkInfo, unsigned long long, id) DATA_TEXT(LinkInfo, name) DATA_NUMBER(LinkInfo, BOOL, active) DATA_NUMBER(LinkInfo, BOOL, preferred)
+DATA_OBJECT(ActionData, Object)
+DATA_NUMBER(ActionData, BOOL, wearable) DATA_NUMBER(ActionData, int, id) DATA_TEXT(ActionData, name) DATA_NUMBER(ActionData, BOOL, freeform)
+CORE_API void* API(new_ActionInput__SWIG_0)() { return new Object(); }
+CORE_API void* API(new_ActionInput__SWIG_1)(Object* o) { return new Object(o ? *o : Object()); }
+CORE_API void* API(new_ActionInput__SWIG_2)(int id, const char* text) { auto* o = new Object(); o->number["id"] = id; o->text["text"] = str(text); return o; }
+CORE_API void API(delete_ActionInput)(Object* o) { delete o; }
+DATA_NUMBER(ActionInput, int, id) DATA_TEXT(ActionInput, text)
+DATA_OBJECT(TroubleshootingInfo, TroubleshootingInfo)
+DATA_NUMBER(TroubleshootingInfo, int, errorCode) DATA_NUMBER(TroubleshootingInfo, BOOL, isReady)
+CORE_API void API(TroubleshootingInfo_resolutionActions_set)(TroubleshootingInfo* t, std::vector<int>* a) { t->actions = a ? *a : std::vector<int>(); }
+CORE_API void* API(TroubleshootingInfo_resolutionActions_get)(TroubleshootingInfo* t) { return &t->actions; }
+CORE_API void API(TroubleshootingInfo_peer_set)(TroubleshootingInfo* t, Object* p) { t->peer = p ? std::make_shared<const Object>(*p) : nullptr; }
+CORE_API void* API(TroubleshootingInfo_peer_get)(TroubleshootingInfo* t) { return t->peer ? new Object(*t->peer) : nullptr; }  // the reader's own
+// Each item read is the reader's own copy; the vectors the binding only disposes are deleted.
+VECTOR_TYPE(servicesfapi, AppListItemVector, Object, Object*, COPY_OF, NEW_COPY, NEW_COPY)
+VECTOR_TYPE(servicesfapi, NotifItemFlatVector, NotificationItem, NotificationItem*, COPY_OF, NEW_COPY, NEW_COPY)
+VECTOR_OF_VALUES(servicesfapi, TroubleshootingActionVector, int)
+CORE_API void API(delete_PeerVector)(std::vector<Object>* v) { delete v; }
+CORE_API void API(delete_PairingDeviceInfoVector)(std::vector<Object>* v) { delete v; }
+CORE_API void API(delete_ActionDataVector)(std::vector<Object>* v) { delete v; }
+CORE_API void API(delete_LinkInfoVector)(std::vector<Object>* v) { delete v; }
+CORE_API void API(delete_ServiceTypeVector)(std::vector<int>* v) { delete v; }
+CORE_API void FN(services, delete_NotifGroupVector)(NotifGroups* v) { delete v; }
 
 // ---- service objects: a managed implementation (director) or a client's proxy; name() is the service's type name ----
 #define SERVICE_OBJECT(X, KIND, ...)                                                                \
@@ -569,18 +636,18 @@ NOTICE(IBeamingInputService, inputSurfaceRectChanged, 12, (, int left, int top, 
 NOTICE(IBeamingInputService, textComposed, 13, (, const char* text), (, text))
 
 // ---- the callbacks and signals of the services' methods and events (reached only through them) ----
-// A director that owns the error code it gets is handed a copy of the caller's.
+// A director that owns the error code or object it gets is handed a copy of the caller's.
 #define OWN_EC(e) ((e) ? new ErrorCode(*(ErrorCode*)(e)) : new_error())
-CALLBACK_TYPE(servicesfapi, NotificationsCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
-CALLBACK_TYPE(servicesfapi, AppListItemErrorCodeCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(servicesfapi, NotificationsCallback, (, NotifGroups* a0, void* a1), (, copy_of(a0), OWN_EC(a1)))
+CALLBACK_TYPE(servicesfapi, AppListItemErrorCodeCallback, (, AppListItemVector_t* a0, void* a1), (, copy_of(a0), OWN_EC(a1)))
 CALLBACK_TYPE(servicesfapi, NotificationModeCallback, (, int a0, void* a1), (, a0, OWN_EC(a1)))
-CALLBACK_TYPE(servicesfapi, TroubleshootingCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(servicesfapi, TroubleshootingCallback, (, TroubleshootingInfo* a0, void* a1), (, copy_of(a0), OWN_EC(a1)))
 CALLBACK_TYPE(servicesfapi, ActivePeerCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
 CALLBACK_TYPE(servicesfapi, PeersCallbackErrorCode, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
 CALLBACK_TYPE(servicesfapi, SingleServiceAvailabilityCallback, (, int a0, void* a1), (, a0, OWN_EC(a1)))
 CALLBACK_TYPE(servicesfapi, PairingDeviceInfosCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
 CALLBACK_TYPE(servicesfapi, PairingDeviceSearchCompletedCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
-CALLBACK_TYPE(servicesfapi, InitiateBtPairingCallback, (, void* a0, const char* a1, void* a2), (, a0, a1, OWN_EC(a2)))
+CALLBACK_TYPE(servicesfapi, InitiateBtPairingCallback, (, Object* a0, const char* a1, void* a2), (, copy_of(a0), a1, OWN_EC(a2)))
 CALLBACK_TYPE(servicesfapi, SelectFeedbackActionCallback, (, int a0, void* a1), (, a0, OWN_EC(a1)))
 CALLBACK_TYPE(servicesfapi, MediaTypeCallback, (, int a0), (, a0))
 SIGNAL_TYPE(servicesfapi, SignalMediaTypeCallback, (, int a0), (, a0))
@@ -592,12 +659,18 @@ CALLBACK_TYPE(servicesfapi, AudioInfoCallback, (, void* a0), (, a0))
 SIGNAL_TYPE(servicesfapi, SignalAudioInfoCallback, (, void* a0), (, a0))
 CALLBACK_TYPE(servicesfapi, PhotoInfoCallback, (, void* a0), (, a0))
 SIGNAL_TYPE(servicesfapi, SignalPhotoInfoCallback, (, void* a0), (, a0))
-CALLBACK_TYPE(servicesfapi, AppListItemCallback, (, void* a0), (, a0))
-SIGNAL_TYPE(servicesfapi, SignalAppListItemCallback, (, void* a0), (, a0))
+CALLBACK_TYPE(servicesfapi, AppListItemCallback, (, Object* a0), (, copy_of(a0)))
+SIGNAL_TYPE(servicesfapi, SignalAppListItemCallback, (, Object* a0), (, Own<Object>{a0}))
 CALLBACK_TYPE(servicesfapi, ServiceAvailabilityCallback, (, int a0, int a1), (, a0, a1))
 SIGNAL_TYPE(servicesfapi, SignalServiceAvailabilityCallback, (, int a0, int a1), (, a0, a1))
 CALLBACK_TYPE(servicesfapi, PeersCallback, (, void* a0), (, a0))
 SIGNAL_TYPE(servicesfapi, SignalPeersCallback, (, void* a0), (, a0))
+CALLBACK_TYPE(servicesfapi, ActivePeerEvent, (, void* a0), (, a0))
+SIGNAL_TYPE(servicesfapi, SignalActivePeerEvent, (, void* a0), (, a0))
+// MessageChangedEvent's director owns the three messages it gets: copies.
+CALLBACK_TYPE(services, MessageChangedEvent, (, SmsMessageData* a0, SmsMessageData* a1, SmsMessageData* a2), (, copy_of(a0), copy_of(a1), copy_of(a2)))
+SIGNAL_TYPE(servicesfapi, SignalMessageChangedEvent, (, SmsMessageData* a0, SmsMessageData* a1, SmsMessageData* a2),
+            (, Own<SmsMessageData>{a0}, Own<SmsMessageData>{a1}, Own<SmsMessageData>{a2}))
 CALLBACK_TYPE(servicesfapi, AndroidAppPairingStateCallback, (, int a0), (, a0))
 SIGNAL_TYPE(servicesfapi, SignalAndroidAppPairingStateCallback, (, int a0), (, a0))
 CALLBACK_TYPE(servicesfapi, IosAppPairingStateCallback, (, int a0), (, a0))
@@ -620,7 +693,10 @@ SIGNAL_TYPE(common, SignalUlongCallback, (, unsigned long long a0), (, a0))
 CALLBACK_TYPE(common, StringIntCallback, (, const char* a0, int a1), (, a0, a1))
 SIGNAL_TYPE(common, SignalStringIntCallback, (, const char* a0, int a1), (, a0, a1))
 CALLBACK_TYPE(common, TwoBoolCallback, (, BOOL a0, BOOL a1), (, a0, a1))
-CALLBACK_TYPE(hflib, CallsInfoWithErrorCodeCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
-// ContactChangedCallback's director owns the entry it gets: a copy.
-CALLBACK_TYPE(utils, ContactChangedCallback, (, ContactEntryData* a0, int a1), (, a0 ? new ContactEntryData(*a0) : nullptr, a1))
-SIGNAL_TYPE(utils, SignalContactChangedCallback, (, ContactEntryData* a0, int a1), (, a0, a1))
+SIGNAL_TYPE(common, SignalTwoBoolCallback, (, BOOL a0, BOOL a1), (, a0, a1))
+// The CallsInfo and ContactChanged directors own the calls info and entry they get: copies.
+CALLBACK_TYPE(hflib, CallsInfoWithErrorCodeCallback, (, CallsInfo* a0, void* a1), (, copy_of(a0), OWN_EC(a1)))
+CALLBACK_TYPE(hflib, CallsInfoCallback, (, CallsInfo* a0), (, copy_of(a0)))
+SIGNAL_TYPE(hflib, SignalCallsInfoCallback, (, CallsInfo* a0), (, Own<CallsInfo>{a0}))
+CALLBACK_TYPE(utils, ContactChangedCallback, (, ContactEntryData* a0, int a1), (, copy_of(a0), a1))
+SIGNAL_TYPE(utils, SignalContactChangedCallback, (, ContactEntryData* a0, int a1), (, Own<ContactEntryData>{a0}, a1))

@@ -1900,6 +1900,24 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_delete_SignalTwoBoolCallback___")]
   public static extern void delete_SignalTwoBoolCallback(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_SignalTwoBoolCallback_connect__SWIG_0___")]
+  public static extern IntPtr SignalTwoBoolCallback_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_SignalTwoBoolCallback_connect__SWIG_1___")]
+  public static extern IntPtr SignalTwoBoolCallback_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_SignalTwoBoolCallback_disconnect_all_slots___")]
+  public static extern void SignalTwoBoolCallback_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_SignalTwoBoolCallback_empty___")]
+  public static extern bool SignalTwoBoolCallback_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_SignalTwoBoolCallback_num_slots___")]
+  public static extern uint SignalTwoBoolCallback_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_SignalTwoBoolCallback_call___")]
+  public static extern void SignalTwoBoolCallback_call(HandleRef jarg1, bool jarg2, bool jarg3);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_delete_DoubleAddressCallbackErrorCodeCallback___")]
   public static extern void delete_DoubleAddressCallbackErrorCodeCallback(HandleRef jarg1);
 

@@ -36,6 +36,31 @@ public class SignalTwoBoolCallback : IDisposable {
     }
   }
 
+  public connection connect(Action<bool, bool> callback) {
+    // A null delegate attaches a zero handle, and no wrapper is made for it.
+    return new connection(CommonPINVOKE.SignalTwoBoolCallback_connect__SWIG_0(swigCPtr, (callback == null) ? new HandleRef(null, IntPtr.Zero) : TwoBoolCallback.getCPtr(TwoBoolCallback.makeNative(new TwoBoolCallback(callback)))), true);
+  }
+
+  public connection connect(int arg0, Action<bool, bool> callback) {
+    return new connection(CommonPINVOKE.SignalTwoBoolCallback_connect__SWIG_1(swigCPtr, arg0, (callback == null) ? new HandleRef(null, IntPtr.Zero) : TwoBoolCallback.getCPtr(TwoBoolCallback.makeNative(new TwoBoolCallback(callback)))), true);
+  }
+
+  public void disconnect_all_slots() {
+    CommonPINVOKE.SignalTwoBoolCallback_disconnect_all_slots(swigCPtr);
+  }
+
+  public bool empty() {
+    return CommonPINVOKE.SignalTwoBoolCallback_empty(swigCPtr);
+  }
+
+  public uint num_slots() {
+    return CommonPINVOKE.SignalTwoBoolCallback_num_slots(swigCPtr);
+  }
+
+  public void call(bool arg0, bool arg1) {
+    CommonPINVOKE.SignalTwoBoolCallback_call(swigCPtr, arg0, arg1);
+  }
+
 }
 
 }

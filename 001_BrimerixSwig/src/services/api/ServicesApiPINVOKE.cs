@@ -896,6 +896,51 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_delete_SignalActivePeerEvent___")]
   public static extern void delete_SignalActivePeerEvent(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_delete_ActivePeerEvent___")]
+  public static extern void delete_ActivePeerEvent(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_ActivePeerEvent__SWIG_0___")]
+  public static extern IntPtr new_ActivePeerEvent__SWIG_0(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_ActivePeerEvent__SWIG_1___")]
+  public static extern IntPtr new_ActivePeerEvent__SWIG_1(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ActivePeerEvent_call___")]
+  public static extern void ActivePeerEvent_call(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_delete_ActivePeerEventImpl___")]
+  public static extern void delete_ActivePeerEventImpl(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ActivePeerEventImpl_pin___")]
+  public static extern void ActivePeerEventImpl_pin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ActivePeerEventImpl_unpin___")]
+  public static extern bool ActivePeerEventImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_ActivePeerEventImpl___")]
+  public static extern IntPtr new_ActivePeerEventImpl();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ActivePeerEventImpl_director_connect___")]
+  public static extern void ActivePeerEventImpl_director_connect(HandleRef jarg1, ActivePeerEventImpl.SwigDelegateActivePeerEventImpl_0 jarg2, ActivePeerEventImpl.SwigDelegateActivePeerEventImpl_1 jarg3, ActivePeerEventImpl.SwigDelegateActivePeerEventImpl_2 jarg4);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_SignalActivePeerEvent_connect__SWIG_0___")]
+  public static extern IntPtr SignalActivePeerEvent_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_SignalActivePeerEvent_connect__SWIG_1___")]
+  public static extern IntPtr SignalActivePeerEvent_connect__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_SignalActivePeerEvent_disconnect_all_slots___")]
+  public static extern void SignalActivePeerEvent_disconnect_all_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_SignalActivePeerEvent_empty___")]
+  public static extern bool SignalActivePeerEvent_empty(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_SignalActivePeerEvent_num_slots___")]
+  public static extern uint SignalActivePeerEvent_num_slots(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_SignalActivePeerEvent_call___")]
+  public static extern void SignalActivePeerEvent_call(HandleRef jarg1, HandleRef jarg2);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_delete_TroubleshootingCallbackImpl___")]
   public static extern void delete_TroubleshootingCallbackImpl(HandleRef jarg1);
 

@@ -35,6 +35,35 @@ public class SignalActivePeerEvent : IDisposable {
       GC.SuppressFinalize(this);
     }
   }
+
+  /// <summary>
+  /// A null callback connects a zero handle; a non-null one is wrapped in ActivePeerEvent and made
+  /// native.
+  /// </summary>
+  public Brimerix.Swig.common.connection connect(System.Action<Peer> callback) {
+    return new Brimerix.Swig.common.connection(ServicesApiPINVOKE.SignalActivePeerEvent_connect__SWIG_0(swigCPtr, callback != null ? ActivePeerEvent.getCPtr(ActivePeerEvent.makeNative(new ActivePeerEvent(callback))) : new HandleRef(null, IntPtr.Zero)), true);
+  }
+
+  public Brimerix.Swig.common.connection connect(int arg0,System.Action<Peer> callback) {
+    return new Brimerix.Swig.common.connection(ServicesApiPINVOKE.SignalActivePeerEvent_connect__SWIG_1(swigCPtr, arg0, callback != null ? ActivePeerEvent.getCPtr(ActivePeerEvent.makeNative(new ActivePeerEvent(callback))) : new HandleRef(null, IntPtr.Zero)), true);
+  }
+
+  public void disconnect_all_slots() {
+    ServicesApiPINVOKE.SignalActivePeerEvent_disconnect_all_slots(swigCPtr);
+  }
+
+  public bool empty() {
+    return ServicesApiPINVOKE.SignalActivePeerEvent_empty(swigCPtr);
+  }
+
+  public uint num_slots() {
+    return ServicesApiPINVOKE.SignalActivePeerEvent_num_slots(swigCPtr);
+  }
+
+  public void call(Peer arg0) {
+    ServicesApiPINVOKE.SignalActivePeerEvent_call(swigCPtr, Peer.getCPtr(arg0));
+  }
+
 }
 
 }
