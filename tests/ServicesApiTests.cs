@@ -48,11 +48,14 @@ namespace Brimerix.Tests
         {
             public List<string> Numbers;
             public string Text, Contact;
+            public readonly Events Fired = new Events();
+            public SmsService() { events = Fired; }
             public override void sendMessage(int type, string conversationId, StringVector numbers, string text, string contactName, Action<error_code> callback)
             {
                 Numbers = numbers.ToList();
                 Text = text;
                 Contact = contactName;
+                Fired.onMessagesChanged.call(new Brimerix.Swig.obex.SmsMessage { text = text }, null, null);
                 callback(new error_code());
             }
         }
@@ -86,6 +89,10 @@ namespace Brimerix.Tests
         {
             public string Replied;
             public override void reply(NotificationItemFlat notif, string replyText) { Replied = notif.title + "/" + notif.counter + " <- " + replyText; }
+            public override void getAppList(Action<AppListItemVector, error_code> callback)
+            {
+                callback(new AppListItemVector { new AppListItem { name = "Maps", packageName = "org.example.maps", muted = true } }, new error_code());
+            }
         }
         class ConnectivityService : IConnectivityService
         {
@@ -109,6 +116,11 @@ namespace Brimerix.Tests
             public BeamingVideoService() { events = Fired; }
             public override void releaseTexture(ulong texture) { Fired.onTextureReady.call(texture); }
         }
+        class BeamingInputService : IBeamingInputService
+        {
+            public string Typed;
+            public override void textComposed(string text) { Typed = text; }
+        }
 
         [Fact]
         public void ClientProxiesReachTheServersImplementationsAndTheirEventsComeBack()
@@ -121,11 +133,10 @@ namespace Brimerix.Tests
             var main = new MainService();
             var notifications = new NotificationService();
             var beaming = new BeamingManagerService();
-            var others = new object[] { new FeedbackService(), new MediaService(), new ConnectivityService(), new PairingService(), new BeamingVideoService() };
+            var others = new object[] { new FeedbackService(), new MediaService(), new ConnectivityService(), new PairingService(), new BeamingVideoService(), new BeamingInputService() };
             using var server = new BluePhoneServer();
-            // IBeamingInputService has no director in the binding: no managed implementation can serve it.
             server.init(phonebook, reporting, call, main, (FeedbackService)others[0], settings, sms, (MediaService)others[1], notifications,
-                        (ConnectivityService)others[2], (PairingService)others[3], beaming, (BeamingVideoService)others[4], null);
+                        (ConnectivityService)others[2], (PairingService)others[3], beaming, (BeamingVideoService)others[4], (BeamingInputService)others[5]);
             Assert.Equal(0, server.start().value());
 
             var client = new Brimerix.Swig.services.api.BluePhoneClient();
@@ -162,11 +173,15 @@ namespace Brimerix.Tests
             numbers.Add("+15550101");
             numbers.Add("+15550102");
             int sent = -1;
+            string changedText = null;
+            client.getSmsService().events.onMessagesChanged.connect((added, updated, removed) => changedText = added.text);
             client.getSmsService().sendMessage(0, "conversation", numbers, "héllo", "Ann", ec => sent = ec.value());
             Assert.Equal(0, sent);
             Assert.Equal(new[] { "+15550101", "+15550102" }, sms.Numbers);
             Assert.Equal("héllo", sms.Text);
             Assert.Equal("Ann", sms.Contact);
+            TestDispatcher.RunUntil(() => changedText != null);
+            Assert.Equal("héllo", changedText);
 
             client.getPhonebookService().getContactByNumber("+15550103", true, false, true, (c, ec) => { });
             Assert.Equal("+15550103", phonebook.Number);
@@ -181,11 +196,13 @@ namespace Brimerix.Tests
             client.getMediaService().getThumbnailByExtension("pdf", (path, ec) => thumbnail = path);
             client.getNotificationsService().reply(new NotificationItemFlat { title = "Lunch?", counter = 2 }, "yes");
             Assert.Equal("Lunch?/2 <- yes", notifications.Replied);
+            string app = null;
+            client.getNotificationsService().getAppList((apps, ec) => app = apps[0].name + "," + apps[0].packageName + "," + apps[0].muted);
             ServiceAvailability? availability = null;
             client.getConnectivityService().getServiceAvailability(ServiceType.SERVICE_CALLS, (a, ec) => availability = a);
             string parsed = null;
             client.getPairingService().parsePairingCode("4711-9", (code, length, ec) => parsed = code + "," + length);
-            TestDispatcher.RunUntil(() => enabled != -1 && sentFeedback != null && thumbnail != null && availability != null && parsed != null);
+            TestDispatcher.RunUntil(() => enabled != -1 && sentFeedback != null && thumbnail != null && availability != null && parsed != null && app != null);
             Assert.Equal("tel:+15550104", main.Args);
             Assert.Equal(0, dialed);
             Assert.NotEqual(0, enabled);  // the override's base call: the service does not implement it
@@ -193,6 +210,7 @@ namespace Brimerix.Tests
             Assert.Equal("pdf.png", thumbnail);
             Assert.Equal(ServiceAvailability.AVAILABLE, availability);
             Assert.Equal("4711,6", parsed);
+            Assert.Equal("Maps,org.example.maps,True", app);
             int navigated = -1;
             client.getBeamingManagerService().navigate(IBeamingManagerService.Navigation.NavigationBack, ec => navigated = ec.value());
             Assert.Equal(IBeamingManagerService.Navigation.NavigationBack, beaming.Navigated);
@@ -203,6 +221,8 @@ namespace Brimerix.Tests
             video.releaseTexture(42);
             TestDispatcher.RunUntil(() => ready != null);
             Assert.Equal(42UL, ready);
+            client.getBeamingInputService().textComposed("grüß");
+            Assert.Equal("grüß", ((BeamingInputService)others[5]).Typed);
 
             int disconnected = -1;
             client.onDisconnected.connect(ec => disconnected = ec.value());
