@@ -42,16 +42,6 @@ CORE_API void FN(avstack, IMediaBuffer_director_connect)(BufferPtr* h, void* d0,
   (*h)->director.connect({d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16, d17, d18});
 }
 
-// copy / soft_copy: a managed override answers with its own buffer's handle, which the caller gets as a new handle.
-static void* copy_of(MediaBuffer* b, MediaBuffer::Slot slot, bool explicitly, int argc, unsigned char t, unsigned long long ts) {
-  if (!explicitly && b->overridden(slot)) {
-    void* h = argc == 2 ? b->director.call<void*>(slot, t, ts) : argc == 1 ? b->director.call<void*>(slot, t) : b->director.call<void*>(slot);
-    return h ? buffer_handle(buffer_of(h)) : nullptr;
-  }
-  if (argc < 2) ts = b->getTimestamp();
-  if (argc < 1) t = b->getType();
-  return buffer_handle(b->ownCopy(t, ts));
-}
 #define BUFFER_COPY(name, slot, explicitly)                                                                             \
   CORE_API void* FN(avstack, IMediaBuffer_##name##__SWIG_0)(void* h, unsigned char t, unsigned long long ts) {          \
     return copy_of(B(h), MediaBuffer::slot##_TT, explicitly, 2, t, ts);                                                 \
@@ -65,12 +55,6 @@ BUFFER_COPY(copySwigExplicitIMediaBuffer, COPY, true)
 BUFFER_COPY(soft_copy, SOFT_COPY, false)
 BUFFER_COPY(soft_copySwigExplicitIMediaBuffer, SOFT_COPY, true)
 
-// map / getRawBuffer return the bytes as a managed byte[]: handed over in malloc'd memory.
-static unsigned char* bytes_out(const std::vector<unsigned char>& v) {
-  auto* p = static_cast<unsigned char*>(std::malloc(v.size() ? v.size() : 1));
-  if (!v.empty()) std::memcpy(p, v.data(), v.size());
-  return p;
-}
 CORE_API unsigned char* FN(avstack, IMediaBuffer_map__SWIG_0)(void* h) { return bytes_out(B(h)->bytes()); }
 CORE_API unsigned char* FN(avstack, IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_0)(void* h) { return bytes_out(B(h)->ownBytes()); }
 CORE_API unsigned char* FN(avstack, IMediaBuffer_map__SWIG_1)(void* h, int) { return bytes_out(B(h)->bytes()); }
@@ -203,6 +187,51 @@ CORE_API char* FN(avstack, AVConfiguration_PipelineTypeToString__SWIG_1)(int typ
   return ret_str(type >= 0 && type < 5 ? names[type] : "");
 }
 
+// The process-wide settings (names, keys and values as text): each keeps what was last set; "" until then,
+// as the core's own values are not known to the stand-in. The three that name vendors are not exported.
+#define AV_SETTING(NAME)                                                                                 \
+  static std::string setting_##NAME;                                                                     \
+  CORE_API void FN(avstack, AVConfiguration_##NAME##_set)(const char* v) { setting_##NAME = str(v); }   \
+  CORE_API char* FN(avstack, AVConfiguration_##NAME##_get)() { return ret_str(setting_##NAME); }
+AV_SETTING(VIDEO_FORMATS) AV_SETTING(AUDIO_FORMAT) AV_SETTING(INPUT_FORMAT)
+AV_SETTING(NEGOTIATED_VIDEO_FORMAT) AV_SETTING(NEGOTIATED_AUDIO_FORMAT) AV_SETTING(NEGOTIATED_INPUT_FORMAT)
+AV_SETTING(FORCE_HIGH_VIDEO_QUALITY) AV_SETTING(MULTICAST_ENABLED) AV_SETTING(RS_FEC) AV_SETTING(SYNCHRONIZE_VIDEO)
+AV_SETTING(CONTENT_PROTECTION) AV_SETTING(AUDIO_CONTENT_PROTECTION) AV_SETTING(EDID) AV_SETTING(RSK) AV_SETTING(RSN)
+AV_SETTING(AUDIO_PIPELINE_TYPE) AV_SETTING(IHDCP_RECEIVER) AV_SETTING(IGNORE_I_FRAMES) AV_SETTING(PIPELINE_QUIRKS_NO_NAL_PREPEND)
+AV_SETTING(BANDWIDTH_MANAGER) AV_SETTING(AUTO_HW_CURSOR_ENABLED) AV_SETTING(LIMIT_HID_UIBC_TO_WINDOWS)
+AV_SETTING(AUDIO_SYSTEM_NATIVE_OUTPUT_SAMPLIG_RATE) AV_SETTING(AUDIO_SYSTEM_NATIVE_OUTPUT_FRAMES) AV_SETTING(GRACEFUL_EXCEPTION_HANDLING)
+AV_SETTING(RAW_AUDIO_DEPACKETIZER_ENABLED) AV_SETTING(RAW_VIDEO_DEPACKETIZER_ENABLED) AV_SETTING(PEER_ADDRESS)
+AV_SETTING(PACKETIZER_REPLACE_PTS_WITH_SEND_TS) AV_SETTING(INDUCED_VIDEO_LATENCY_OFFSET)
+AV_SETTING(SOURCE_NETWORK_SIMULATION_ENABLED) AV_SETTING(SOURCE_NETWORK_SIMULATION_SCENARIO)
+AV_SETTING(STREAM_ENCRYPTION_ENABLED) AV_SETTING(STREAM_ENCRYPTION_KEY) AV_SETTING(STREAM_ENCRYPTION_KEY_LEN) AV_SETTING(STREAM_ENCRYPTION_IV)
+AV_SETTING(VIDEO_PIPELINE_TYPE) AV_SETTING(DX1_COMPRESSION_LOAD_KERNEL_FROM_FILE) AV_SETTING(DX1_DECOMPRESSION_LOAD_KERNEL_FROM_FILE)
+AV_SETTING(DX1_KERNEL_PATH) AV_SETTING(FUBU_CLIENT_INITIAL_WORK_MODE) AV_SETTING(AVSOURCE_LAZY_START_PIPELINE)
+AV_SETTING(TCP_TRANSPORT_INTERFACE) AV_SETTING(BW_MANAGER_INTERFACE) AV_SETTING(VIDEO_PIPELINE_TYPE_GENERIC)
+AV_SETTING(VIDEO_PIPELINE_TYPE_GENERIC_TCP) AV_SETTING(VIDEO_PIPELINE_TYPE_DEFAULT) AV_SETTING(VIDEO_PIPELINE_TYPE_DXT1)
+AV_SETTING(VIDEO_PIPELINE_TYPE_FFMPEG) AV_SETTING(VIDEO_PIPELINE_RESIZE_INPUT_IMAGE) AV_SETTING(VIDEO_PIPELINE_ENCODER_BEGIN_PROMISE)
+AV_SETTING(VIDEO_PIPELINE_RENDER_FLIPPED_IMAGE) AV_SETTING(VIDEO_PIPELINE_ADDITIONAL_LZ4_COMPRESS) AV_SETTING(VIDEO_PIPELINE_FORCE_SOURCE_RGBA)
+AV_SETTING(RTP_PORT) AV_SETTING(USE_RELIABLE_QOS_TRANSPORT) AV_SETTING(SERIAL_COM_PORT) AV_SETTING(VIDEO_WINDOW_DESTROYED_REGISTRAR)
+
+// A format as a KVStore (common.cpp's): each field under its binding name, as decimal text. Building a
+// format from one needs a number under every name, as reading a KVStore key never set raises.
+typedef std::map<std::string, std::string> KVStore;
+typedef std::vector<std::pair<const char*, unsigned*>> KVFields;
+static void* kv_out(const KVFields& fields) {
+  auto* kv = new KVStore();
+  for (auto& f : fields) (*kv)[f.first] = std::to_string(*f.second);
+  return kv;
+}
+static bool kv_in(KVStore* kv, const KVFields& fields) {
+  if (!kv) { raise_argument("kvstore is null", "kvstore"); return false; }
+  for (auto& f : fields) {
+    auto it = kv->find(f.first);
+    char* end = nullptr;
+    if (it != kv->end() && !it->second.empty()) *f.second = (unsigned)std::strtoul(it->second.c_str(), &end, 10);
+    if (!end || *end) { raise_argument(std::string("no number under ") + f.first, "kvstore"); return false; }
+  }
+  return true;
+}
+
 // ---- AudioFormat, VideoFormat ----
 struct AudioFormat { unsigned samplingRate = 0, codec = 0, bps = 0, channels = 0; };
 static AudioFormat* audio_format(unsigned rate, int codec, unsigned bps, unsigned channels) {
@@ -224,8 +253,17 @@ FIELD(avstack, AudioFormat, unsigned, samplingRate, unsigned)
 FIELD(avstack, AudioFormat, unsigned, codec, unsigned)
 FIELD(avstack, AudioFormat, unsigned, bps, unsigned)
 FIELD(avstack, AudioFormat, unsigned, channels, unsigned)
+static KVFields fields_of(AudioFormat& f) { return {{"samplingRate", &f.samplingRate}, {"codec", &f.codec}, {"bps", &f.bps}, {"channels", &f.channels}}; }
+CORE_API void* FN(avstack, new_AudioFormat__SWIG_5)(KVStore* kv) { AudioFormat f; return kv_in(kv, fields_of(f)) ? new AudioFormat(f) : nullptr; }
+CORE_API void* FN(avstack, AudioFormat_getAsKVStore)(AudioFormat* f) { return kv_out(fields_of(*f)); }
 
-struct VideoFormat { unsigned width = 0, height = 0, fps = 0, bps = 0, flags = 0, codec = 0; };
+struct VideoFormat_CodecH264 { unsigned profile = 0, level = 0, minSliceSize = 0, sliceEncParams = 0, frameRateControlSupport = 0; };
+struct VideoFormat_CodecVP8 { unsigned rtt = 0; };
+struct VideoFormat {
+  unsigned width = 0, height = 0, fps = 0, bps = 0, flags = 0, codec = 0;
+  VideoFormat_CodecH264 h264;  // the codec configurations setCodecConfiguration gave it
+  VideoFormat_CodecVP8 vp8;
+};
 static VideoFormat* video_format(unsigned w, unsigned h, unsigned fps, unsigned bps, unsigned flags, int codec) {
   return new VideoFormat{w, h, fps, bps, flags, (unsigned)codec};
 }
@@ -245,6 +283,40 @@ FIELD(avstack, VideoFormat, unsigned, fps, unsigned)
 FIELD(avstack, VideoFormat, unsigned, bps, unsigned)
 FIELD(avstack, VideoFormat, unsigned, codec, unsigned)
 FIELD(avstack, VideoFormat, unsigned, flags, unsigned)
+static KVFields fields_of(VideoFormat& f) {
+  return {{"width", &f.width}, {"height", &f.height}, {"fps", &f.fps}, {"bps", &f.bps}, {"codec", &f.codec}, {"flags", &f.flags}};
+}
+CORE_API void* FN(avstack, new_VideoFormat__SWIG_6)(KVStore* kv) { VideoFormat f; return kv_in(kv, fields_of(f)) ? new VideoFormat(f) : nullptr; }
+CORE_API void* FN(avstack, VideoFormat_getAsKVStore)(VideoFormat* f) { return kv_out(fields_of(*f)); }
+// VideoFormat.CodecH264 / CodecVP8; setCodecConfiguration keeps a copy and gives back the format itself.
+static void* h264(int profile, int level, unsigned minSlice, unsigned sliceParams, unsigned frameRateControl) {
+  return new VideoFormat_CodecH264{(unsigned)profile, (unsigned)level, minSlice, sliceParams, frameRateControl};
+}
+CORE_API void* FN(avstack, new_VideoFormat_CodecH264__SWIG_0)(int p, int l, unsigned m, unsigned s, unsigned f) { return h264(p, l, m, s, f); }
+CORE_API void* FN(avstack, new_VideoFormat_CodecH264__SWIG_1)(int p, int l, unsigned m, unsigned s) { return h264(p, l, m, s, 0); }
+CORE_API void* FN(avstack, new_VideoFormat_CodecH264__SWIG_2)(int p, int l, unsigned m) { return h264(p, l, m, 0, 0); }
+CORE_API void* FN(avstack, new_VideoFormat_CodecH264__SWIG_3)(int p, int l) { return h264(p, l, 0, 0, 0); }
+CORE_API void* FN(avstack, new_VideoFormat_CodecH264__SWIG_4)(int p) { return h264(p, 0, 0, 0, 0); }
+CORE_API void* FN(avstack, new_VideoFormat_CodecH264__SWIG_5)() { return h264(0, 0, 0, 0, 0); }
+CORE_API void FN(avstack, delete_VideoFormat_CodecH264)(VideoFormat_CodecH264* c) { delete c; }
+FIELD(avstack, VideoFormat_CodecH264, unsigned, profile, unsigned)
+FIELD(avstack, VideoFormat_CodecH264, unsigned, level, unsigned)
+FIELD(avstack, VideoFormat_CodecH264, unsigned, minSliceSize, unsigned)
+FIELD(avstack, VideoFormat_CodecH264, unsigned, sliceEncParams, unsigned)
+FIELD(avstack, VideoFormat_CodecH264, unsigned, frameRateControlSupport, unsigned)
+CORE_API void* FN(avstack, new_VideoFormat_CodecVP8)() { return new VideoFormat_CodecVP8(); }
+CORE_API void FN(avstack, delete_VideoFormat_CodecVP8)(VideoFormat_CodecVP8* c) { delete c; }
+FIELD(avstack, VideoFormat_CodecVP8, unsigned, rtt, unsigned)
+CORE_API void* FN(avstack, VideoFormat_setCodecConfiguration__SWIG_0)(VideoFormat* f, VideoFormat_CodecH264* c) {
+  if (!c) { raise_argument("h264 is null", "h264"); return nullptr; }
+  f->h264 = *c;
+  return f;
+}
+CORE_API void* FN(avstack, VideoFormat_setCodecConfiguration__SWIG_1)(VideoFormat* f, VideoFormat_CodecVP8* c) {
+  if (!c) { raise_argument("vp8 is null", "vp8"); return nullptr; }
+  f->vp8 = *c;
+  return f;
+}
 // Two formats match when their picture (size, rate, codec and flags) is the same; the bit rate may differ.
 CORE_API BOOL FN(avstack, VideoFormat_compareFormat)(VideoFormat* a, VideoFormat* b) {
   if (!b) { raise_argument("other is null", "other"); return 0; }
@@ -289,6 +361,7 @@ struct BandwidthManager {
   int postScanRecoveryTime = 0;
   short fecK = 0, fecN = 0;
   VideoFormat videoFormat;
+  std::vector<void*> clients, parts;  // the client addresses and the stages it steers, as given
 };
 typedef std::shared_ptr<BandwidthManager> BandwidthPtr;
 static BandwidthManager* W(void* h) { return static_cast<BandwidthPtr*>(h)->get(); }
@@ -329,6 +402,39 @@ CORE_API void FN(avstack, IBandwidthManager_setVideoFormat)(void* h, VideoFormat
 CORE_API void FN(avstack, IBandwidthManager_setVideoFormatSwigExplicitIBandwidthManager)(void* h, VideoFormat* f) { if (f) W(h)->videoFormat = *f; }
 CORE_API void FN(avstack, IBandwidthManager_setFECConfiguration)(void* h, FECConfig* c) { if (c) W(h)->fecK = c->K, W(h)->fecN = c->N; }
 CORE_API void* FN(avstack, IBandwidthManager_getFECConfiguration)(void* h) { return new FECConfig{W(h)->fecK, W(h)->fecN}; }
+CORE_API void FN(avstack, IBandwidthManager_setFECConfigurationSwigExplicitIBandwidthManager)(void* h, FECConfig* c) { if (c) W(h)->fecK = c->K, W(h)->fecN = c->N; }
+CORE_API void* FN(avstack, IBandwidthManager_getFECConfigurationSwigExplicitIBandwidthManager)(void* h) { return new FECConfig{W(h)->fecK, W(h)->fecN}; }
+// addClient / delClient (the no-address forms: the null address) keep the clients it shares the rate among.
+static void del_client(void* h, void* a) {
+  auto& c = W(h)->clients;
+  auto it = std::find(c.begin(), c.end(), a);
+  if (it != c.end()) c.erase(it);
+}
+CORE_API void FN(avstack, IBandwidthManager_addClient__SWIG_0)(void* h, void* a) { W(h)->clients.push_back(a); }
+CORE_API void FN(avstack, IBandwidthManager_addClientSwigExplicitIBandwidthManager__SWIG_0)(void* h, void* a) { W(h)->clients.push_back(a); }
+CORE_API void FN(avstack, IBandwidthManager_addClient__SWIG_1)(void* h) { W(h)->clients.push_back(nullptr); }
+CORE_API void FN(avstack, IBandwidthManager_addClientSwigExplicitIBandwidthManager__SWIG_1)(void* h) { W(h)->clients.push_back(nullptr); }
+CORE_API void FN(avstack, IBandwidthManager_delClient__SWIG_0)(void* h, void* a) { del_client(h, a); }
+CORE_API void FN(avstack, IBandwidthManager_delClientSwigExplicitIBandwidthManager__SWIG_0)(void* h, void* a) { del_client(h, a); }
+CORE_API void FN(avstack, IBandwidthManager_delClient__SWIG_1)(void* h) { del_client(h, nullptr); }
+CORE_API void FN(avstack, IBandwidthManager_delClientSwigExplicitIBandwidthManager__SWIG_1)(void* h) { del_client(h, nullptr); }
+// add(stage), for each kind of stage it steers: keeps it and gives back itself (a new handle), for chained adds.
+static void* add_part(void* h, void* part) {
+  W(h)->parts.push_back(part);
+  return new BandwidthPtr(*static_cast<BandwidthPtr*>(h));
+}
+#define BW_ADD(n)                                                                                                  \
+  CORE_API void* FN(avstack, IBandwidthManager_add__SWIG_##n)(void* h, void* part) { return add_part(h, part); }   \
+  CORE_API void* FN(avstack, IBandwidthManager_addSwigExplicitIBandwidthManager__SWIG_##n)(void* h, void* part) { return add_part(h, part); }
+BW_ADD(0) BW_ADD(1) BW_ADD(2) BW_ADD(3) BW_ADD(4) BW_ADD(5) BW_ADD(6) BW_ADD(7) BW_ADD(8) BW_ADD(9)
+// With no network under it the stand-in measures nothing: the encoder runs at the target rate, nothing goes
+// out and there is no overhead.
+CORE_API unsigned FN(avstack, IBandwidthManager_getVideoEncoderBps)(void* h) { return W(h)->targetBps; }
+CORE_API unsigned FN(avstack, IBandwidthManager_getVideoEncoderBpsSwigExplicitIBandwidthManager)(void* h) { return W(h)->targetBps; }
+CORE_API unsigned FN(avstack, IBandwidthManager_getOutgoingBps)(void*) { return 0; }
+CORE_API unsigned FN(avstack, IBandwidthManager_getOutgoingBpsSwigExplicitIBandwidthManager)(void*) { return 0; }
+CORE_API float FN(avstack, IBandwidthManager_getBitrateOverhead)(void*) { return 0; }
+CORE_API float FN(avstack, IBandwidthManager_getBitrateOverheadSwigExplicitIBandwidthManager)(void*) { return 0; }
 CORE_API void* FN(avstack, new_IBandwidthManager_FECConfig__SWIG_0)() { return new FECConfig(); }
 CORE_API void* FN(avstack, new_IBandwidthManager_FECConfig__SWIG_1)(short k, short n) { return new FECConfig{k, n}; }
 CORE_API void FN(avstack, IBandwidthManager_FECConfig_K_set)(FECConfig* c, short v) { c->K = v; }
@@ -345,6 +451,12 @@ struct SourceConfiguration : AVConfiguration {
   std::vector<unsigned char> streamEncryptionKey, streamEncryptionIv;
 };
 struct SessionParameters { VideoFormat videoFormat; int keyboardType = 0; };
+CORE_API void* FN(avstack, new_AVSourceManager_SessionParameters)() { return new SessionParameters(); }
+CORE_API void FN(avstack, delete_AVSourceManager_SessionParameters)(SessionParameters* p) { delete p; }
+CORE_API void FN(avstack, AVSourceManager_SessionParameters_videoFormat_set)(SessionParameters* p, VideoFormat* f) { if (f) p->videoFormat = *f; }
+CORE_API void* FN(avstack, AVSourceManager_SessionParameters_videoFormat_get)(SessionParameters* p) { return &p->videoFormat; }
+CORE_API void FN(avstack, AVSourceManager_SessionParameters_keyboardType_set)(SessionParameters* p, int v) { p->keyboardType = v; }
+CORE_API int FN(avstack, AVSourceManager_SessionParameters_keyboardType_get)(SessionParameters* p) { return p->keyboardType; }
 
 struct AVSourceManager {
   std::string serverIp, clientIp;

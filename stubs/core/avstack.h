@@ -56,6 +56,23 @@ typedef std::shared_ptr<MediaBuffer> BufferPtr;
 inline void* buffer_handle(const BufferPtr& b) { return b ? new BufferPtr(b) : nullptr; }
 inline BufferPtr buffer_of(void* h) { return h ? *static_cast<BufferPtr*>(h) : BufferPtr(); }
 
+// copy / soft_copy: a managed override answers with its own buffer's handle, which the caller gets as a new handle.
+inline void* copy_of(MediaBuffer* b, MediaBuffer::Slot slot, bool explicitly, int argc, unsigned char t, unsigned long long ts) {
+  if (!explicitly && b->overridden(slot)) {
+    void* h = argc == 2 ? b->director.call<void*>(slot, t, ts) : argc == 1 ? b->director.call<void*>(slot, t) : b->director.call<void*>(slot);
+    return h ? buffer_handle(buffer_of(h)) : nullptr;
+  }
+  if (argc < 2) ts = b->getTimestamp();
+  if (argc < 1) t = b->getType();
+  return buffer_handle(b->ownCopy(t, ts));
+}
+// map / getRawBuffer return the bytes as a managed byte[]: handed over in malloc'd memory.
+inline unsigned char* bytes_out(const std::vector<unsigned char>& v) {
+  auto* p = static_cast<unsigned char*>(std::malloc(v.size() ? v.size() : 1));
+  if (!v.empty()) std::memcpy(p, v.data(), v.size());
+  return p;
+}
+
 // ---- IMediaElement: a stage that takes frames and hands them to its registered target ----
 struct MediaElement {
   enum Slot { START_CB, START, STOP, PAUSE, RESUME, REGISTER_TARGET, ON_FRAME, REFRESH, FLUSH, GET_NAME };

@@ -118,6 +118,13 @@ static void put(std::vector<unsigned char>& out, unsigned v, bool net) {
 enum InputKind { KIND_KEYBOARD = 1, KIND_MOUSE = 2, KIND_TOUCH = 3 };
 struct InInputBuffer : MediaBuffer {
   int kind = 0;
+  // A copy of an input event is still that input event (the packer packs it).
+  BufferPtr ownCopy(unsigned char t, unsigned long long ts) override {
+    auto c = std::make_shared<InInputBuffer>();
+    c->kind = kind, c->type = t, c->timestamp = ts, c->width = ownWidth(), c->height = ownHeight(), c->stride = ownStride(0);
+    c->data = ownBytes();
+    return c;
+  }
 };
 static void* new_input_buffer(int kind, unsigned char type, unsigned long long timestamp, std::vector<unsigned char> data) {
   auto b = std::make_shared<InInputBuffer>();
@@ -151,6 +158,15 @@ CORE_API void* FN(input, new_IInputMediaBufferTouch__SWIG_0)(unsigned char id, u
 CORE_API void* FN(input, new_IInputMediaBufferTouch__SWIG_1)(unsigned char id, unsigned x, unsigned y, unsigned char t, BOOL net) { return touch(id, x, y, t, net, 0); }
 CORE_API void* FN(input, new_IInputMediaBufferTouch__SWIG_2)(unsigned char id, unsigned x, unsigned y, unsigned char t) { return touch(id, x, y, t, true, 0); }
 
+// copy and soft_copy with (type, timestamp), (type) and (): as IMediaBuffer's (avstack.h's copy_of).
+#define INPUT_BUFFER_COPY(B, name, slot, explicitly)                                                                \
+  CORE_API void* FN(input, B##_##name##__SWIG_0)(BufferPtr* h, unsigned char t, unsigned long long ts) {            \
+    return copy_of(h->get(), MediaBuffer::slot##_TT, explicitly, 2, t, ts);                                         \
+  }                                                                                                                 \
+  CORE_API void* FN(input, B##_##name##__SWIG_1)(BufferPtr* h, unsigned char t) {                                   \
+    return copy_of(h->get(), MediaBuffer::slot##_T, explicitly, 1, t, 0);                                           \
+  }                                                                                                                 \
+  CORE_API void* FN(input, B##_##name##__SWIG_2)(BufferPtr* h) { return copy_of(h->get(), MediaBuffer::slot, explicitly, 0, 0, 0); }
 #define INPUT_BUFFER(B)                                                                                            \
   CORE_API void* FN(input, B##_SWIGSmartPtrUpcast)(BufferPtr* h) { return new BufferPtr(*h); }                      \
   CORE_API void FN(input, delete_##B)(BufferPtr* h) { delete h; }                                                   \
@@ -165,10 +181,52 @@ CORE_API void* FN(input, new_IInputMediaBufferTouch__SWIG_2)(unsigned char id, u
   CORE_API unsigned FN(input, B##_getSize)(BufferPtr* h) { return (*h)->getSize(); }                                \
   CORE_API unsigned FN(input, B##_getSizeSwigExplicit##B)(BufferPtr* h) { return (*h)->ownSize(); }                 \
   CORE_API unsigned long long FN(input, B##_getTimestamp)(BufferPtr* h) { return (*h)->getTimestamp(); }            \
-  CORE_API unsigned long long FN(input, B##_getTimestampSwigExplicit##B)(BufferPtr* h) { return (*h)->ownTimestamp(); }
+  CORE_API unsigned long long FN(input, B##_getTimestampSwigExplicit##B)(BufferPtr* h) { return (*h)->ownTimestamp(); } \
+  INPUT_BUFFER_COPY(B, copy, COPY, false)                                                                           \
+  INPUT_BUFFER_COPY(B, copySwigExplicit##B, COPY, true)                                                             \
+  INPUT_BUFFER_COPY(B, soft_copy, SOFT_COPY, false)                                                                 \
+  INPUT_BUFFER_COPY(B, soft_copySwigExplicit##B, SOFT_COPY, true)                                                   \
+  CORE_API unsigned char* FN(input, B##_map)(BufferPtr* h) { return bytes_out((*h)->bytes()); }                     \
+  CORE_API unsigned char* FN(input, B##_mapSwigExplicit##B)(BufferPtr* h) { return bytes_out((*h)->ownBytes()); }   \
+  CORE_API void FN(input, B##_unmap)(BufferPtr* h) {                                                                \
+    if ((*h)->overridden(MediaBuffer::UNMAP)) (*h)->director.call(MediaBuffer::UNMAP);                              \
+  }                                                                                                                 \
+  CORE_API void FN(input, B##_unmapSwigExplicit##B)(BufferPtr*) {}                                                  \
+  CORE_API unsigned char* FN(input, B##_getRawBuffer)(BufferPtr* h) { return bytes_out((*h)->bytes()); }            \
+  CORE_API unsigned char* FN(input, B##_getRawBufferSwigExplicit##B)(BufferPtr* h) { return bytes_out((*h)->ownBytes()); } \
+  CORE_API void* FN(input, B##_getRawMediaContext)(BufferPtr* h) {                                                  \
+    return (*h)->overridden(MediaBuffer::RAW_CONTEXT) ? (*h)->director.call<void*>(MediaBuffer::RAW_CONTEXT) : nullptr; \
+  }                                                                                                                 \
+  CORE_API void* FN(input, B##_getRawMediaContextSwigExplicit##B)(BufferPtr*) { return nullptr; }
 INPUT_BUFFER(IInputMediaBufferKeyboard)
 INPUT_BUFFER(IInputMediaBufferMouse)
 INPUT_BUFFER(IInputMediaBufferTouch)
+
+// ---- the buffers' EventData records: plain structs that keep their fields ----
+struct InKeyboardEventData { unsigned char ch = 0, type = 0; unsigned extra = 0; };
+struct InMouseEventData { unsigned x = 0, y = 0; unsigned char type = 0; unsigned maxX = 0, maxY = 0; };
+struct InTouchEventData { unsigned char id = 0; unsigned x = 0, y = 0; unsigned char type = 0; };
+#define EVENT_DATA(B, D)                                                                                           \
+  CORE_API void* FN(input, new_##B##_EventData)() { return new D(); }                                               \
+  CORE_API void FN(input, delete_##B##_EventData)(D* d) { delete d; }
+#define EVENT_FIELD(B, D, T, field)                                                                                \
+  CORE_API void FN(input, B##_EventData_##field##_set)(D* d, T v) { d->field = v; }                                 \
+  CORE_API T FN(input, B##_EventData_##field##_get)(D* d) { return d->field; }
+EVENT_DATA(IInputMediaBufferKeyboard, InKeyboardEventData)
+EVENT_FIELD(IInputMediaBufferKeyboard, InKeyboardEventData, unsigned char, ch)
+EVENT_FIELD(IInputMediaBufferKeyboard, InKeyboardEventData, unsigned char, type)
+EVENT_FIELD(IInputMediaBufferKeyboard, InKeyboardEventData, unsigned, extra)
+EVENT_DATA(IInputMediaBufferMouse, InMouseEventData)
+EVENT_FIELD(IInputMediaBufferMouse, InMouseEventData, unsigned, x)
+EVENT_FIELD(IInputMediaBufferMouse, InMouseEventData, unsigned, y)
+EVENT_FIELD(IInputMediaBufferMouse, InMouseEventData, unsigned char, type)
+EVENT_FIELD(IInputMediaBufferMouse, InMouseEventData, unsigned, maxX)
+EVENT_FIELD(IInputMediaBufferMouse, InMouseEventData, unsigned, maxY)
+EVENT_DATA(IInputMediaBufferTouch, InTouchEventData)
+EVENT_FIELD(IInputMediaBufferTouch, InTouchEventData, unsigned char, id)
+EVENT_FIELD(IInputMediaBufferTouch, InTouchEventData, unsigned, x)
+EVENT_FIELD(IInputMediaBufferTouch, InTouchEventData, unsigned, y)
+EVENT_FIELD(IInputMediaBufferTouch, InTouchEventData, unsigned char, type)
 
 // ---- HIDEventsPacker: each input event becomes one packed frame for the target: [path code when
 // asked for] [kind: 1 keyboard, 2 mouse, 3 touch] [the event's bytes], typed by its kind, same timestamp ----
