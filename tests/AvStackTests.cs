@@ -34,10 +34,12 @@ namespace Brimerix.Tests
             Assert.Equal(AVConfiguration.AudioPipelineType.DEFAULT, new AVConfiguration().audioPipelineType);
             var audio = new AudioFormat(48000, AudioFormat.Codec.kCodecLPCM, 16, 2);
             Assert.Equal(2u, new AudioFormat(audio).channels);
+            Assert.Equal(48000u, new AudioFormat(audio.getAsKVStore()).samplingRate);
 
             var manager = new AVSourceManager();
             var format = new VideoFormat(1280, 720, 30, 4000000);
             Assert.True(format.compareFormat(new VideoFormat(1280, 720, 30, 2000000)));
+            Assert.True(new VideoFormat(format.getAsKVStore()).compareFormat(format));
             manager.setVideoFormat(format);
             int negotiations = 0, populated = 0;
             string offered = null;

@@ -62,12 +62,13 @@ namespace Brimerix.Tests
             packer.onFrame(new IInputMediaBufferKeyboard((byte)ScanCodes.WIN_SCAN_A, (byte)IInputMediaBufferKeyboard.KeyboardEventType.TYPE_KEY_DOWN, 0, true));
             packer.onFrame(new IInputMediaBufferMouse(10, 20, 1, true, 5));
             packer.onFrame(new IInputMediaBufferTouch(1, 30, 40, (byte)IInputMediaBufferTouch.TouchEventType.TYPE_TOUCH_DOWN, true, 7));
+            packer.onFrame(new IInputMediaBufferMouse(10, 20, 1).copy(1, 9));  // a copy of an event is still that event
             // [path code][kind][event]: keyboard ch, type, extra; mouse type, x, y, maxX, maxY; touch id, type, x, y.
-            Assert.Equal(new[] { "1:8@0", "2:19@5", "3:12@7" }, target.Frames);
+            Assert.Equal(new[] { "1:8@0", "2:19@5", "3:12@7", "2:19@9" }, target.Frames);
 
             packer.stop();
             packer.onFrame(new IInputMediaBufferKeyboard((byte)ScanCodes.WIN_SCAN_B, 0));
-            Assert.Equal(3, target.Frames.Count);
+            Assert.Equal(4, target.Frames.Count);
         }
     }
 }

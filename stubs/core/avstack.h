@@ -66,12 +66,10 @@ inline void* copy_of(MediaBuffer* b, MediaBuffer::Slot slot, bool explicitly, in
   if (argc < 1) t = b->getType();
   return buffer_handle(b->ownCopy(t, ts));
 }
-// map / getRawBuffer return the bytes as a managed byte[]: handed over in malloc'd memory.
-inline unsigned char* bytes_out(const std::vector<unsigned char>& v) {
-  auto* p = static_cast<unsigned char*>(std::malloc(v.size() ? v.size() : 1));
-  if (!v.empty()) std::memcpy(p, v.data(), v.size());
-  return p;
-}
+// map / getRawBuffer: the binding declares a byte[] return, which Mono does not marshal (it takes the
+// returned pointer as the managed array object itself), so no native memory can cross there: the
+// managed caller gets null. The bytes still reach native readers (the packer, copies) through bytes().
+inline unsigned char* bytes_out(const std::vector<unsigned char>&) { return nullptr; }
 
 // ---- IMediaElement: a stage that takes frames and hands them to its registered target ----
 struct MediaElement {
