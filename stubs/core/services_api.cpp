@@ -289,15 +289,6 @@ DATA_TEXT(PairingDeviceInfo, id) DATA_NUMBER(PairingDeviceInfo, BOOL, bleDevice)
 DATA_OBJECT(AppListItem, Object)
 DATA_TEXT(AppListItem, name) DATA_TEXT(AppListItem, packageName) DATA_TEXT(AppListItem, iconBase64) DATA_NUMBER(AppListItem, BOOL, muted)
 DATA_NUMBER(AppListItem, int, rotationLock)
-DATA_OBJECT(LinkInfo, Object)
-DATA_NUMBER(LinkInfo, unsigned long long, id) DATA_TEXT(LinkInfo, name) DATA_NUMBER(LinkInfo, BOOL, active) DATA_NUMBER(LinkInfo, BOOL, preferred)
-DATA_OBJECT(ActionData, Object)
-DATA_NUMBER(ActionData, BOOL, wearable) DATA_NUMBER(ActionData, int, id) DATA_TEXT(ActionData, name) DATA_NUMBER(ActionData, BOOL, freeform)
-CORE_API void* API(new_ActionInput__SWIG_0)() { return new Object(); }
-CORE_API void* API(new_ActionInput__SWIG_1)(Object* o) { return new Object(o ? *o : Object()); }
-CORE_API void* API(new_ActionInput__SWIG_2)(int id, const char* text) { auto* o = new Object(); o->number["id"] = id; o->text["text"] = str(text); return o; }
-CORE_API void API(delete_ActionInput)(Object* o) { delete o; }
-DATA_NUMBER(ActionInput, int, id) DATA_TEXT(ActionInput, text)
 DATA_OBJECT(TroubleshootingInfo, TroubleshootingInfo)
 DATA_NUMBER(TroubleshootingInfo, int, errorCode) DATA_NUMBER(TroubleshootingInfo, BOOL, isReady)
 CORE_API void API(TroubleshootingInfo_resolutionActions_set)(TroubleshootingInfo* t, std::vector<int>* a) { t->actions = a ? *a : std::vector<int>(); }
@@ -306,7 +297,6 @@ CORE_API void API(TroubleshootingInfo_peer_set)(TroubleshootingInfo* t, Object* 
 CORE_API void* API(TroubleshootingInfo_peer_get)(TroubleshootingInfo* t) { return t->peer ? new Object(*t->peer) : nullptr; }  // the reader's own
 // Each item read is the reader's own copy; the vectors the binding only disposes are deleted.
 VECTOR_TYPE(servicesfapi, AppListItemVector, Object, Object*, COPY_OF, NEW_COPY, NEW_COPY)
-VECTOR_TYPE(servicesfapi, NotifItemFlatVector, NotificationItem, NotificationItem*, COPY_OF, NEW_COPY, NEW_COPY)
 VECTOR_OF_VALUES(servicesfapi, TroubleshootingActionVector, int)
 CORE_API void API(delete_PeerVector)(std::vector<Object>* v) { delete v; }
 CORE_API void API(delete_PairingDeviceInfoVector)(std::vector<Object>* v) { delete v; }
