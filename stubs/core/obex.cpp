@@ -106,6 +106,30 @@ CORE_API BOOL FN(obex, SmsUtils_isSameMessage)(SmsMessageData* a, SmsMessageData
          compare_numbers(a->incoming ? a->senderNumber : a->receiverNumber, b->incoming ? b->senderNumber : b->receiverNumber);
 }
 CORE_API void FN(obex, delete_SmsUtils)(void*) {}
+// An OBEX time is "yyyyMMddTHHmmss" (the form DateTimeUtils.ObexString2DateTime reads). Cleaning one turns the
+// Arabic-Indic digits some phones send (U+0660..U+0669) into Latin ones and drops what follows the seconds.
+static std::string cleanup_obex_time(const std::string& t) {
+  std::string out;
+  for (size_t i = 0; i < t.size(); ++i)
+    if ((unsigned char)t[i] == 0xD9 && i + 1 < t.size() && (unsigned char)t[i + 1] >= 0xA0 && (unsigned char)t[i + 1] <= 0xA9) out += char('0' + (unsigned char)t[++i] - 0xA0);
+    else out += t[i];
+  if (out.size() > 15 && out[8] == 'T') out.resize(15);
+  return out;
+}
+static PosixTime obex_to_posix(const std::string& obexTime) {
+  std::string t = cleanup_obex_time(obexTime);
+  PosixTime p;
+  if (t.size() != 15 || t[8] != 'T') return p;
+  for (size_t i = 0; i < 15; ++i) if (i != 8 && !std::isdigit((unsigned char)t[i])) return p;
+  auto num = [&](size_t at, size_t n) { return std::atoi(t.substr(at, n).c_str()); };
+  std::tm tm{};
+  tm.tm_year = num(0, 4) - 1900, tm.tm_mon = num(4, 2) - 1, tm.tm_mday = num(6, 2), tm.tm_hour = num(9, 2), tm.tm_min = num(11, 2), tm.tm_sec = num(13, 2);
+  if (tm.tm_mon > 11 || tm.tm_mday < 1 || tm.tm_mday > 31 || tm.tm_hour > 23 || tm.tm_min > 59 || tm.tm_sec > 59) return p;
+  p.valid = true, p.seconds = (long long)timegm(&tm);
+  return p;
+}
+CORE_API char* FN(obex, SmsUtils_cleanupObexTimeString)(const char* t) { return ret_str(cleanup_obex_time(str(t))); }
+CORE_API void* FN(obex, SmsUtils_obexTimeToPosixTime)(const char* t) { return new PosixTime(obex_to_posix(str(t))); }
 
 // ---- SmsMessage, SmsMessageVector (an item read is the vector's own), SmsConversation ----
 CORE_API void* FN(obex, new_SmsMessage__SWIG_0)(SmsMessageData* o) {
@@ -131,6 +155,17 @@ MESSAGE_FIELD(incoming, BOOL, 0 !=, (BOOL))
 MESSAGE_FIELD(status, int, AS_IS, AS_IS)
 MESSAGE_FIELD(millis, unsigned short, AS_IS, AS_IS)
 MESSAGE_FIELD(type, int, AS_IS, AS_IS)
+// The content vector stays the message's own; a time is handed out as a copy.
+CORE_API void FN(obex, SmsMessage_mimeEntity_set)(SmsMessageData* m, std::vector<unsigned char>* v) { m->mimeEntity = v ? *v : std::vector<unsigned char>(); }
+CORE_API void* FN(obex, SmsMessage_mimeEntity_get)(SmsMessageData* m) { return &m->mimeEntity; }
+#define TIME_FIELD(f)                                                                                                   \
+  CORE_API void FN(obex, SmsMessage_##f##_set)(SmsMessageData* m, PosixTime* t) {                                      \
+    if (!t) { raise_argument("time is null", "value"); return; }                                                      \
+    m->f = *t;                                                                                                         \
+  }                                                                                                                    \
+  CORE_API void* FN(obex, SmsMessage_##f##_get)(SmsMessageData* m) { return new PosixTime(m->f); }
+TIME_FIELD(posixTime)
+TIME_FIELD(posixTimeSendStarted)
 
 CORE_API void* FN(obex, new_SmsMessageVector__SWIG_0)() { return new SmsMessageList(); }
 CORE_API void FN(obex, delete_SmsMessageVector)(SmsMessageList* v) { delete v; }
@@ -159,6 +194,15 @@ CONVERSATION_TEXT(id)
 CONVERSATION_TEXT(lastActivity)
 CONVERSATION_TEXT(readStatus)
 CONVERSATION_TEXT(summary)
+// The group's numbers and names: the conversation's own vectors (std::vector<std::wstring>).
+#define CONVERSATION_LIST(f)                                                                                             \
+  CORE_API void FN(obex, SmsConversation_##f##_set)(SmsConversationData* c, std::vector<std::u16string>* v) {          \
+    if (!v) { raise_argument(#f " is null", "value"); return; }                                                       \
+    c->f = *v;                                                                                                         \
+  }                                                                                                                    \
+  CORE_API void* FN(obex, SmsConversation_##f##_get)(SmsConversationData* c) { return &c->f; }
+CONVERSATION_LIST(groupNumbers)
+CONVERSATION_LIST(groupNames)
 VECTOR_TYPE(obex, SmsConversationVector, SmsConversationData, SmsConversationData*, COPY_OF, NEW_COPY, ADDRESS)
 
 // ---- obex callbacks (SmsMessagesCallback's director does not own the vector or the error code) ----
@@ -178,6 +222,10 @@ CORE_API void FN(obex, SmsMessagesCallback_call)(Callback* c, SmsMessageList* v,
 OBEX_CALLBACK(SmsConversationCallback)
 CORE_API void FN(obex, SmsConversationCallback_call)(Callback* c, SmsConversationList* v, ErrorCode* e) {
   c->call(kept(new SmsConversationList(v ? *v : SmsConversationList())), kept(new ErrorCode(e ? *e : ErrorCode())));
+}
+OBEX_CALLBACK(SmsConversationsCallback)  // its director owns the vector and the error code it is handed
+CORE_API void FN(obex, SmsConversationsCallback_call)(Callback* c, SmsConversationList* v, ErrorCode* e) {
+  c->call(new SmsConversationList(v ? *v : SmsConversationList()), new ErrorCode(e ? *e : ErrorCode()));
 }
 
 // ---- SmsCache: conversation ids by numbers, conversations and their messages ----
@@ -293,6 +341,20 @@ CORE_API void* FN(obex, SmsCache_getMessageByHandle)(SmsCacheHandle* h, const ch
 }
 CORE_API void FN(obex, SmsCache_clearMessages)(SmsCacheHandle* h) { (*h)->messages.clear(); }
 CORE_API void FN(obex, SmsCache_setDeviceTime)(SmsCacheHandle* h, const char* t) { (*h)->deviceTime = str(t); }
+// The device holds what has a phone's id; what has an internal id exists only here. An item's index on the device
+// is the number of items with a phone's id before it.
+template <class V, class Id> static unsigned device_index(const V& all, unsigned index, Id id) {
+  unsigned n = 0;
+  for (unsigned i = 0; i < index && i < all.size(); ++i) n += !is_internal_id(id(all[i]));
+  return n;
+}
+CORE_API unsigned FN(obex, SmsCache_getDeviceConversationIndex)(SmsCacheHandle* h, unsigned index) {
+  return device_index((*h)->conversations, index, [](const SmsConversationData& c) { return c.id; });
+}
+CORE_API unsigned FN(obex, SmsCache_getDeviceMessageIndex)(SmsCacheHandle* h, const char* id, unsigned index) {
+  auto it = (*h)->messages.find(str(id));
+  return it == (*h)->messages.end() ? 0 : device_index(it->second, index, [](const SmsMessageData& m) { return m.handle; });
+}
 
 // ---- services: every handle the managed side holds is its own reference ----
 struct Service {
@@ -455,6 +517,7 @@ struct SmsData : Service {
   ServiceHandle phoneBook;    // IosSms, IosSmsManager: the phone book init gave it
   Director director;          // IosSms, IosSmsManager: the managed overrides
   int sendSmsSlot = -1, sendGroupSmsSlot = -1;
+  std::map<std::string, std::string> preferred;  // IosSms: a sender name -> the number setPreferredNumber chose
 };
 static SmsData* sms(ServiceHandle* h) { return as<SmsData>(h); }
 
@@ -467,23 +530,32 @@ static std::string now_obex_time() {
   return buf;
 }
 
+// The conversation of these numbers in the cache (a new one when they have none yet).
+static std::string conversation_for(SmsCacheData* c, const std::vector<std::u16string>& numbers) {
+  static int next = 0;
+  std::string id = c->idFor(numbers);
+  if (id.empty()) c->ids.emplace_back(id = internal_id('c', ++next), numbers);
+  return id;
+}
+static std::string joined(const std::vector<std::u16string>& numbers) {
+  std::string out;
+  for (size_t i = 0; i < numbers.size(); ++i) out += (i ? std::string(1, NUMBERS_SEPARATOR) : "") + narrow(numbers[i]);
+  return out;
+}
 // Sends at once: the sent message gets the given handle (or a new internal one) and, when there is a
-// cache, is kept in the conversation of its numbers (a new one when they have none yet).
-static void send_to(SmsData* s, const std::vector<std::u16string>& numbers, const std::string& text, const std::string& tmpHandle, Callback* cb) {
+// cache, is kept as sent in its conversation (the one given, or that of its numbers).
+static void send_to(SmsData* s, std::vector<std::u16string> numbers, const std::string& text, const std::string& tmpHandle, Callback* cb,
+                    SmsMessageData m = SmsMessageData()) {
   if (!s->connected) return answer(cb, "", error(NotConnected, &service_category));
+  if (numbers.empty() && s->cache && !m.conversationId.empty())
+    for (auto& entry : s->cache->ids) if (entry.first == m.conversationId) numbers = entry.second;
   if (numbers.empty()) return answer(cb, "", error(IosSmsInvalidMsg, &ios_sms_category));
   static int next = 0;
   std::string handle = tmpHandle.empty() ? internal_id('s', ++next) : tmpHandle;
   if (s->cache) {
-    std::string id = s->cache->idFor(numbers);
-    if (id.empty()) {
-      id = internal_id('c', ++next);
-      s->cache->ids.emplace_back(id, numbers);
-    }
-    SmsMessageData m;
-    std::string joined;
-    for (size_t i = 0; i < numbers.size(); ++i) joined += (i ? std::string(1, NUMBERS_SEPARATOR) : "") + narrow(numbers[i]);
-    m.receiverNumber = joined, m.text = text, m.handle = handle, m.conversationId = id, m.dateTime = now_obex_time();
+    if (m.conversationId.empty()) m.conversationId = conversation_for(s->cache.get(), numbers);
+    else if (s->cache->idFor(numbers) != m.conversationId) s->cache->ids.emplace_back(m.conversationId, numbers);
+    m.receiverNumber = joined(numbers), m.text = text, m.handle = handle, m.dateTime = now_obex_time(), m.status = 4;  // SENT
     s->cache->put(m);
   }
   answer(cb, handle, error());
@@ -550,6 +622,97 @@ CORE_API void FN(obex, Sms_getConversationCache)(ServiceHandle* h, const char* n
   SmsData* s = sms(h);
   messages_of(s, s->cache ? s->cache->idFor({widen(str(number))}) : "", idx, count, cb);
 }
+static std::vector<std::u16string> wide(std::vector<std::string>* numbers) {
+  std::vector<std::u16string> out;
+  for (auto& n : numbers ? *numbers : std::vector<std::string>()) out.push_back(widen(n));
+  return out;
+}
+// An MMS is kept with its MIME body; sendMessage with a conversation id sends into that conversation.
+CORE_API void FN(obex, Sms_sendMms)(ServiceHandle* h, std::vector<std::string>* numbers, std::vector<unsigned char>* body, const char* tmpHandle, Callback* cb) {
+  SmsMessageData m;
+  m.type = 1, m.mimeEntity = body ? *body : std::vector<unsigned char>();  // MMS
+  send_to(sms(h), wide(numbers), "", str(tmpHandle), cb, m);
+}
+CORE_API void FN(obex, Sms_sendMessage__SWIG_1)(ServiceHandle* h, int type, const char* conversationId, std::vector<std::string>* numbers,
+                                                std::vector<unsigned char>* contents, const char* handleInternal, Callback* cb) {
+  SmsMessageData m;
+  m.type = type, m.conversationId = str(conversationId);
+  send_to(sms(h), wide(numbers), contents ? std::string(contents->begin(), contents->end()) : "", str(handleInternal), cb, m);
+}
+// The conversations are those the cache holds (through the phone's app or over Bluetooth alike).
+static SmsConversationList conversations(SmsData* s, unsigned idx, unsigned count) {
+  return s->cache ? page(s->cache->conversations, idx, count) : SmsConversationList();
+}
+CORE_API void FN(obex, Sms_getConversationList__SWIG_0)(ServiceHandle* h, Callback* cb) { cb->call(kept(new SmsConversationList(conversations(sms(h), 0, ~0u))), kept(error())); }
+CORE_API void FN(obex, Sms_getConversationList__SWIG_1)(ServiceHandle* h, unsigned short idx, unsigned short count, Callback* cb) {
+  cb->call(kept(new SmsConversationList(conversations(sms(h), idx, count))), kept(error()));
+}
+CORE_API void FN(obex, Sms_getConvoListThroughApp)(ServiceHandle* h, unsigned short idx, unsigned short count, Callback* cb) {
+  FN(obex, Sms_getConversationList__SWIG_1)(h, idx, count, cb);
+}
+CORE_API void FN(obex, Sms_getConvoListThroughBt)(ServiceHandle* h, unsigned short idx, unsigned short count, Callback* cb) {
+  cb->call(new SmsConversationList(conversations(sms(h), idx, count)), error());  // SmsConversationsCallback owns them
+}
+CORE_API void FN(obex, Sms_getConversationId__SWIG_1)(ServiceHandle* h, std::vector<std::u16string>* numbers, const char*, Callback* cb) {
+  SmsData* s = sms(h);
+  std::string id = s->cache && numbers ? s->cache->idFor(*numbers) : "";
+  answer(cb, id, id.empty() ? error(IosSmsInvalidMsg, &ios_sms_category) : error());
+}
+CORE_API void FN(obex, Sms_getConversationThroughBt)(ServiceHandle* h, const char* id, const char*, unsigned short idx, unsigned short count, Callback* cb) {
+  messages_of(sms(h), str(id), idx, count, cb);
+}
+static SmsMessageData* cached(SmsData* s, const char* handle) { return s->cache ? s->cache->find(str(handle)) : nullptr; }
+CORE_API void FN(obex, Sms_getMsg)(ServiceHandle* h, const char* handle, Callback* cb) {
+  SmsMessageData* m = cached(sms(h), handle);
+  answer(cb, m ? m->text : "", m ? error() : error(IosSmsInvalidMsg, &ios_sms_category));
+}
+CORE_API void FN(obex, Sms_setMsgReadStatus)(ServiceHandle* h, const char* handle, BOOL read, Callback* cb) {
+  SmsMessageData* m = cached(sms(h), handle);
+  if (m) m->status = read ? 1 : 0;  // READ, UNREAD
+  complete(cb, m ? error() : error(IosSmsInvalidMsg, &ios_sms_category));
+}
+CORE_API void FN(obex, Sms_deleteMsg)(ServiceHandle* h, const char* handle, Callback* cb) {
+  SmsData* s = sms(h);
+  void* removed = s->cache ? FN(obex, SmsCache_deleteMessage)(&s->cache, handle) : nullptr;
+  delete static_cast<SmsMessageData*>(removed);
+  complete(cb, removed ? error() : error(IosSmsInvalidMsg, &ios_sms_category));
+}
+CORE_API unsigned FN(obex, Sms_getMapSupportedFeatures)(ServiceHandle*) { return 0; }  // the phone reports them: none here
+
+// ---- what the phone raises: messages are kept in the cache, IBluetoothService's onDisconnected fires ----
+extern "C" void FN(bluetooth, IBluetoothService_dispatchOnDisconnected)(void* h, ErrorCode* e);  // bluetooth.cpp
+CORE_API void FN(obex, Sms_dispatchOnDisconnected)(ServiceHandle* h, ErrorCode* e) {
+  if (!e) { raise_argument("error code is null", "ec"); return; }
+  sms(h)->connected = false;
+  std::vector<void*> bases;  // the IBluetoothService handles of this service
+  for (auto& kv : obex_services()) if (static_cast<ServiceHandle*>(kv.first)->get() == h->get()) bases.push_back(kv.first);
+  for (void* b : bases) FN(bluetooth, IBluetoothService_dispatchOnDisconnected)(b, e);
+}
+static void keep_message(SmsData* s, SmsMessageData* msg) {
+  if (!msg) { raise_argument("message is null", "msg"); return; }
+  if (!s->cache) return;
+  SmsMessageData m = *msg;
+  if (m.conversationId.empty()) m.conversationId = conversation_for(s->cache.get(), split_numbers(m.incoming ? m.senderNumber : m.receiverNumber));
+  s->cache->put(m);
+}
+CORE_API void FN(obex, Sms_dispatchOnIncomingMessage)(ServiceHandle* h, SmsMessageData* m) { keep_message(sms(h), m); }
+CORE_API void FN(obex, Sms_dispatchOnOutgoingMessage)(ServiceHandle* h, SmsMessageData* m) { keep_message(sms(h), m); }
+// A message sent gets its conversation and time.
+CORE_API void FN(obex, Sms_dispatchOnNewOutgoingMessage)(ServiceHandle* h, const char* handle, const char* conversationId, const char* dateTime) {
+  SmsData* s = sms(h);
+  SmsMessageData* m = cached(s, handle);
+  if (!m) return;
+  SmsMessageData updated = *m;
+  if (!str(conversationId).empty()) updated.conversationId = str(conversationId);
+  updated.dateTime = str(dateTime);
+  s->cache->put(updated);
+}
+CORE_API void FN(obex, Sms_dispatchOnSendStatusChanged)(ServiceHandle* h, const char* handle, BOOL success) {
+  if (SmsMessageData* m = cached(sms(h), handle)) m->status = success ? 4 : 5;  // SENT, FAILED
+}
+CORE_API void FN(obex, Sms_dispatchOnDeliveryStatusChanged)(ServiceHandle*, const char*, BOOL) {}  // a message here has no delivery state
+// The stand-in knows no system message: every message is an ordinary one.
+CORE_API BOOL FN(obex, Sms_processIncomingSystemMessage)(ServiceHandle*, SmsMessageData*) { return 0; }
 
 // Sms, IosSms and IosSmsManager connect and disconnect through IBluetoothService's wrappers (the only
 // services of the binding that do not override them); a handle another module made cannot connect here.
@@ -586,6 +749,46 @@ CORE_API void FN(obex, IosSms_init)(ServiceHandle* h, ServiceHandle* phoneBook, 
 }
 CORE_API BOOL FN(obex, IosSms_isIos)(ServiceHandle* h) { return sms(h)->ios; }
 CORE_API BOOL FN(obex, IosSms_isIosSwigExplicitIosSms)(ServiceHandle* h) { return sms(h)->ios; }
+// The number a conversation with this sender name used; possible numbers limit it to theirs (a null map: any).
+CORE_API void FN(obex, IosSms_setPreferredNumber)(ServiceHandle* h, const char* name, const char* number, const char*) { sms(h)->preferred[str(name)] = str(number); }
+static std::string preferred_number(SmsData* s, const std::string& name, const PhoneNumbers* possible) {
+  auto it = s->preferred.find(name);
+  if (it == s->preferred.end()) return "";
+  if (!possible) return it->second;
+  for (auto& kv : *possible) if (compare_numbers(kv.first, it->second)) return kv.first;
+  return "";
+}
+CORE_API char* FN(obex, IosSms_getPreferredNumber)(ServiceHandle* h, const char* name, PhoneNumbers* possible) {
+  return ret_str(preferred_number(sms(h), str(name), possible));
+}
+// A sender known by name only: the preferred one of the numbers of the contact of that name in the phone book
+// (its main number when none is preferred), else the preferred number.
+static std::string sender_number(SmsData* s, const std::string& name) {
+  auto* pb = as<PhoneBookData>(&s->phoneBook);
+  if (pb)
+    for (auto& c : pb->from()->contacts)
+      if (c.name == name) {
+        PhoneNumbers all = c.numbers;
+        if (!c.mainNumber.empty()) all[c.mainNumber];
+        std::string p = preferred_number(s, name, &all);
+        return p.empty() ? (c.mainNumber.empty() && !all.empty() ? all.begin()->first : c.mainNumber) : p;
+      }
+  return preferred_number(s, name, nullptr);
+}
+CALLBACK_TYPE(common, WStringCallback, (, const char16_t* a0), (, a0))  // common's; only getSenderNumberFromName takes one
+CORE_API void FN(obex, IosSms_getSenderNumberFromName)(ServiceHandle* h, const char* name, Callback* cb) {
+  std::u16string number = widen(sender_number(sms(h), str(name)));
+  if (cb) cb->call(number.c_str());
+}
+// A message from a sender known by name only gets the sender's number, then is kept as Sms keeps it.
+static void ios_incoming(SmsData* s, SmsMessageData* m) {
+  if (m && m->senderNumber.empty() && !m->senderName.empty()) m->senderNumber = sender_number(s, m->senderName);
+  keep_message(s, m);
+}
+CORE_API void FN(obex, IosSms_dispatchOnIncomingMessage)(ServiceHandle* h, SmsMessageData* m) { ios_incoming(sms(h), m); }
+CORE_API void FN(obex, IosSms_dispatchOnIncomingMessageSwigExplicitIosSms)(ServiceHandle* h, SmsMessageData* m) { ios_incoming(sms(h), m); }
+CORE_API BOOL FN(obex, IosSms_processIncomingSystemMessage)(ServiceHandle*, SmsMessageData*) { return 0; }
+CORE_API BOOL FN(obex, IosSms_processIncomingSystemMessageSwigExplicitIosSms)(ServiceHandle*, SmsMessageData*) { return 0; }
 
 CORE_API void* FN(obex, new_IosSmsManager)() {
   auto s = std::make_shared<SmsData>();
@@ -612,6 +815,10 @@ CORE_API void FN(obex, IosSmsManager_sendMessageSwigExplicitIosSmsManager)(Servi
 }
 CORE_API BOOL FN(obex, IosSmsManager_isLegacyMode)(ServiceHandle* h) { return sms(h)->legacy; }
 CORE_API BOOL FN(obex, IosSmsManager_isLegacyModeSwigExplicitIosSmsManager)(ServiceHandle* h) { return sms(h)->legacy; }
+CORE_API void FN(obex, IosSmsManager_dispatchOnIncomingMessage)(ServiceHandle* h, SmsMessageData* m) { keep_message(sms(h), m); }
+CORE_API void FN(obex, IosSmsManager_dispatchOnIncomingMessageSwigExplicitIosSmsManager)(ServiceHandle* h, SmsMessageData* m) { keep_message(sms(h), m); }
+CORE_API BOOL FN(obex, IosSmsManager_processIncomingSystemMessage)(ServiceHandle*, SmsMessageData*) { return 0; }
+CORE_API BOOL FN(obex, IosSmsManager_processIncomingSystemMessageSwigExplicitIosSmsManager)(ServiceHandle*, SmsMessageData*) { return 0; }
 CORE_API void* FN(obex, new_IosSmsReconnectable)(std::vector<unsigned>* retryIntervals) {
   if (!retryIntervals) { raise_argument("retryIntervals is null", "retryIntervals"); return nullptr; }
   auto s = std::make_shared<SmsData>();

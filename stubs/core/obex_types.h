@@ -28,8 +28,13 @@ struct CallHistoryData {
 typedef std::vector<ContactData> ContactList;
 typedef std::vector<CallHistoryData> CallHistoryList;
 
+// A point in time (boost::posix_time::ptime): seconds since 1970-01-01 00:00:00, or not a date-time.
+struct PosixTime { bool valid = false; long long seconds = 0; };
+
 struct SmsMessageData {
   std::string senderName, senderNumber, receiverName, receiverNumber, text, dateTime, handle, handleAlias, conversationId;
+  std::vector<unsigned char> mimeEntity;
+  PosixTime posixTime, posixTimeSendStarted;
   bool incoming = false;
   int status = 0;
   unsigned short millis = 0;

@@ -463,6 +463,20 @@ CORE_API void FN(services, AndroidNotificationClient_setAppConfig)(NotificationC
   if (!config) { raise_argument("config is null", "config"); return; }
   c->appConfig = *config;
 }
+// Requests the phone carries out: done at once when connected (a message sent through the app has no handle here).
+static ErrorCode* request(NotificationClient* c) { return c->connected ? err() : err(NotConnected, &service_category); }
+CORE_API void FN(services, AndroidNotificationClient_LaunchApp)(NotificationClient* c, const char*, Callback* cb) { if (cb) cb->call(request(c)); }
+CORE_API void FN(services, AndroidNotificationClient_launchMessagingApp)(NotificationClient* c, const char*, const char16_t*, Callback* cb) { if (cb) cb->call(request(c)); }
+CORE_API void FN(services, AndroidNotificationClient_sendSmsThroughApp)(NotificationClient* c, const char*, const char16_t*, Callback* cb) { if (cb) cb->call("", request(c)); }
+// The PC's state sent to the phone: kept; a client not connected reports NotConnected through onError.
+CORE_API void FN(services, AndroidNotificationClient_updatePcThumbnail)(NotificationClient* c, const char* thumbnail) {
+  if (!c->connected) return c->onError.call(err(NotConnected, &service_category));
+  c->text["pcThumbnail"] = str(thumbnail);
+}
+CORE_API void FN(services, AndroidNotificationClient_updatePcBatteryLevel)(NotificationClient* c, int level) {
+  if (!c->connected) return c->onError.call(err(NotConnected, &service_category));
+  c->number["pcBatteryLevel"] = level;
+}
 
 // ---- Android phonebook: the phone's phonebook service is the IAndroidPhonebookRmiService the
 // caller made (its managed overrides answer); a client connects to the one alive ----
