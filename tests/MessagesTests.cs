@@ -37,6 +37,8 @@ namespace Brimerix.Tests
             Assert.Equal(new[] { "hi", "hello back" }, messages.Select(m => m.text).ToArray());
             Assert.Equal(2u, cache.getMessagesForConversationCount("7"));
             Assert.False(cache.getMessageByHandle("tmp1").incoming);
+            Assert.Equal(SmsMessage.Status.SENT, cache.getMessageByHandle("tmp1").status);
+            Assert.Equal("20160906T153834", SmsUtils.cleanupObexTimeString("20160906T153834+0100"));
         }
 
         [Fact]

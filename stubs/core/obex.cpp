@@ -140,7 +140,7 @@ CORE_API void* FN(obex, new_SmsMessage__SWIG_1)() { return new SmsMessageData();
 CORE_API void FN(obex, delete_SmsMessage)(SmsMessageData* m) { delete m; }
 #define MESSAGE_FIELD(f, T, IN, OUT)                                                                   \
   CORE_API void FN(obex, SmsMessage_##f##_set)(SmsMessageData* m, T v) { m->f = IN(v); }            \
-  CORE_API auto FN(obex, SmsMessage_##f##_get)(SmsMessageData* m) -> decltype(OUT(m->f)) { return OUT(m->f); }
+  CORE_API auto FN(obex, SmsMessage_##f##_get)(SmsMessageData* m) -> std::decay_t<decltype(OUT(m->f))> { return OUT(m->f); }
 #define TEXT_FIELD(f) MESSAGE_FIELD(f, const char*, str, ret_str)
 TEXT_FIELD(senderName)
 TEXT_FIELD(senderNumber)
