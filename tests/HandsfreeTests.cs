@@ -48,6 +48,8 @@ namespace Brimerix.Tests
             device.answer();
             Assert.Equal(CallState.CALLSTATE_ACTIVE, device.getCallState());
             Assert.Equal(new List<CallState> { CallState.CALLSTATE_OUTGOINGRING, CallState.CALLSTATE_NONE, CallState.CALLSTATE_INCOMINGRING, CallState.CALLSTATE_ACTIVE }, states);
+            device.cwSwap();  // the only call is put on hold
+            Assert.Equal(CallState.CALLSTATE_HOLD, device.getCallState());
 
             bool? muted = null;
             int volume = -1;

@@ -112,7 +112,12 @@ REPORT(reportPhoneCall, (, int durationSeconds, BOOL incoming, BOOL outgoing, BO
 // ---- BtHfLibAnalyticsAdapter: forwards what it hears to its BluePhoneAnalytics ----
 // The wrapper of the constructor, like that of onUIEvent, never checks for a raised error: a null
 // BluePhoneAnalytics is ignored, and the adapter then reports to a disabled one, that is nowhere.
-struct Adapter { Analytics* analytics; };
+// It keeps the handles it is given (not owned: their wrappers own them) and the device OS.
+struct Adapter {
+  Analytics* analytics;
+  void *connectivityManager = nullptr, *handsFree = nullptr, *sms = nullptr, *sinkClient = nullptr, *connectivityClient = nullptr;
+  int deviceOs = 0;
+};
 CORE_API void* FN(analytics, new_BtHfLibAnalyticsAdapter)(Analytics* a) {
   static Analytics nowhere{{}, 0, false};
   return new Adapter{a ? a : &nowhere};
@@ -135,3 +140,8 @@ CORE_API void FN(analytics, BtHfLibAnalyticsAdapter_onUIEvent)(Adapter* d, int e
   if (e < 0 || e >= (int)(sizeof reports / sizeof *reports)) return;  // an event outside ui_event_t is ignored
   reports[e](d->analytics);
 }
+CORE_API void FN(analytics, BtHfLibAnalyticsAdapter_setConnectivityManager)(Adapter* d, void* cm, int deviceOs) { d->connectivityManager = cm, d->deviceOs = deviceOs; }
+CORE_API void FN(analytics, BtHfLibAnalyticsAdapter_setActiveHandsFree)(Adapter* d, void* hfd) { d->handsFree = hfd; }
+CORE_API void FN(analytics, BtHfLibAnalyticsAdapter_setActiveSms)(Adapter* d, void* sms) { d->sms = sms; }
+CORE_API void FN(analytics, BtHfLibAnalyticsAdapter_setActiveSinkClient)(Adapter* d, void* sc) { d->sinkClient = sc; }
+CORE_API void FN(analytics, BtHfLibAnalyticsAdapter_setActiveConnectivityClient)(Adapter* d, void* cc) { d->connectivityClient = cc; }

@@ -94,7 +94,7 @@ struct PeerManager {
   Signal onStarted, onPairRequest, onPairedByUser, onPairFinished, onUnpairFinished;
   PeerListSignal onPeersUpdated;
   PeerVector peers;
-  bool started = false, bluetoothOn = true;
+  bool started = false, bluetoothOn = true, discoverable = false, peerScans = false, discovering = false;
   PeerManager() { onPeersUpdated.owner = this; }
 };
 
@@ -152,6 +152,38 @@ CORE_API void FN(bluetooth, BluetoothPeerManager_stop)(PeerManager* m) { m->star
 CORE_API void FN(bluetooth, BluetoothPeerManager_refreshPeers)(PeerManager* m) { if (m->started) report_peers(m); }
 CORE_API BOOL FN(bluetooth, BluetoothPeerManager_isBluetoothOn)(PeerManager* m) { return m->started && m->bluetoothOn; }
 CORE_API void* FN(bluetooth, BluetoothPeerManager_getPeers)(PeerManager* m) { return new PeerVector(m->peers); }
+// BluetoothPeerManager::ErrorCode: Success (and BeforeStart) 0, then 1 to 5.
+static ErrorCategory manager_category{"BluetoothPeerManager",
+                                      {{1, "open device failure"}, {2, "device not installed"}, {3, "version old"},
+                                       {4, "version old but compatible"}, {5, "version new"}}};
+CORE_API void* FN(bluetooth, BluetoothPeerManager_getErrorCode)(int v) { return new_error(v, &manager_category); }
+// No radio: the local adapter has no name or address the stand-in was given.
+CORE_API char* FN(bluetooth, BluetoothPeerManager_getLocalName)(PeerManager*) { return ret_str(""); }
+CORE_API void* FN(bluetooth, BluetoothPeerManager_getLocalAddress)(PeerManager*) { return new MacAddress(); }
+CORE_API void* FN(bluetooth, BluetoothPeerManager_enableDiscoverable)(PeerManager* m) { m->discoverable = true; return new_error(); }
+CORE_API void* FN(bluetooth, BluetoothPeerManager_disableDiscoverable)(PeerManager* m) { m->discoverable = false; return new_error(); }
+CORE_API void FN(bluetooth, BluetoothPeerManager_enablePeerScans)(PeerManager* m, BOOL enable) { m->peerScans = enable != 0; }
+CORE_API void FN(bluetooth, BluetoothPeerManager_startDiscovery)(PeerManager* m) { m->discovering = true; }
+CORE_API void FN(bluetooth, BluetoothPeerManager_stopDiscovery)(PeerManager* m) { m->discovering = false; }
+
+// Pairing and unpairing complete at once: the peer (added to the list when pairing a new one) takes
+// its paired state, onPairFinished or onUnpairFinished hears it with success, then a started manager
+// reports its list on onPeersUpdated. Nothing stays pending, so there is nothing to cancel.
+static void set_paired(PeerManager* m, Peer* p, bool paired, Signal& finished) {
+  if (!p) { raise_argument("peer is null", "peer"); return; }
+  auto it = std::find_if(m->peers.begin(), m->peers.end(), [&](const Peer& q) { return q.address.value == p->address.value; });
+  if (it != m->peers.end()) it->paired = paired;
+  else if (paired) m->peers.push_back(*p), m->peers.back().paired = true;
+  Peer peer = *p;
+  peer.paired = paired;
+  ErrorCode success;
+  FN(bluetooth, SignalPeerCallbackError_call)(&finished, &peer, &success);
+  if (m->started) report_peers(m);
+}
+CORE_API void FN(bluetooth, BluetoothPeerManager_pairPeer)(PeerManager* m, Peer* p) { set_paired(m, p, true, m->onPairFinished); }
+CORE_API void FN(bluetooth, BluetoothPeerManager_authPair)(PeerManager* m, Peer* p) { set_paired(m, p, true, m->onPairFinished); }
+CORE_API void FN(bluetooth, BluetoothPeerManager_cancelPair)(PeerManager*) {}
+CORE_API void FN(bluetooth, BluetoothPeerManager_unpair)(PeerManager* m, Peer* p) { set_paired(m, p, false, m->onUnpairFinished); }
 
 // ---- IBluetoothService: its signals, kept per service handle. The handle may come from any module's
 // upcast, so this module never frees it unless the module that made it registered a release.
@@ -171,6 +203,10 @@ CORE_API void FN(bluetooth, delete_IBluetoothService)(void* h) {
 }
 CORE_API void* FN(bluetooth, IBluetoothService_onDisconnected_get)(void* h) { return &service_signals()[h].onDisconnected; }
 CORE_API void* FN(bluetooth, IBluetoothService_onEventError_get)(void* h) { return &service_signals()[h].onEventError; }
+static ErrorCategory service_category{"bluetooth service",
+                                      {{1, "already connected"}, {2, "connection failure"}, {3, "disconnection exception"},
+                                       {4, "not connected"}, {5, "connection aborted"}, {6, "already disconnecting"}}};
+CORE_API void* FN(bluetooth, IBluetoothService_getErrorCode)(int v) { return new_error(v, &service_category); }
 CORE_API void FN(bluetooth, IBluetoothService_dispatchOnDisconnected)(void* h, ErrorCode* e) {
   if (!e) { raise_argument("error code is null", "ec"); return; }
   service_signals()[h].onDisconnected.call(e);

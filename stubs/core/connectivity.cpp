@@ -65,6 +65,8 @@ CALLBACK_TYPE(connectivity, AppInfoCallback, (, ConnAppInfo* a0), (, a0))
 SIGNAL_TYPE(connectivity, SignalAppInfoCallback, (, ConnAppInfo* a0), (, a0))
 CALLBACK_TYPE(connectivity, DimensionCallback, (, unsigned a0, unsigned a1), (, a0, a1))
 SIGNAL_TYPE(connectivity, SignalDimensionCallback, (, unsigned a0, unsigned a1), (, a0, a1))
+// common's UintCallback: only SinkClient (getSourceProperties, getDeviceLockState) reaches it.
+CALLBACK_TYPE(common, UintCallback, (, unsigned a0), (, a0))
 
 // ---- ConnectivityRmiServer (the phone's side) and ConnectivityRmiClient: a client connects to the
 // server serving the connectivity service in this process (the last one created that is still alive) ----
@@ -81,7 +83,9 @@ struct ConnRmiClient {
   std::string version;
   std::vector<unsigned> retryIntervals;
   std::weak_ptr<ConnRmiServer> server;
-  bool connected = false;
+  bool connected = false, hasPeer = false;
+  unsigned long long peer = 0;  // the address of the peer last connected to
+  void* service = nullptr;      // its IBluetoothService handle, whose onDisconnected it dispatches
   ~ConnRmiClient() {
     if (auto s = server.lock()) s->client = nullptr;
   }
@@ -105,6 +109,7 @@ static void rmi_connect(ConnRmiClient* c, void* peer, Callback* callback) {
   if (!server) return complete(callback, ConnectionFailure);
   c->server = server;
   c->connected = true;
+  c->peer = *static_cast<unsigned long long*>(peer), c->hasPeer = true;
   c->info = server->info;
   server->client = c;
   server->onConnected.call((const char*)peer_text(peer));
@@ -144,7 +149,7 @@ CORE_API void FN(connectivity, ConnectivityRmiServer_sendDisconnectBeaming)(Hand
 
 CORE_API void* FN(connectivity, new_ConnectivityRmiClient)() { return new Handle<ConnRmiClient>(std::make_shared<ConnRmiClient>()); }
 // The base BluetoothRmiClient (services.cpp) hands this same handle on to IBluetoothService, which releases it.
-CORE_API void* FN(connectivity, ConnectivityRmiClient_SWIGSmartPtrUpcast)(Handle<ConnRmiClient>* h) { return service_upcast(h); }
+CORE_API void* FN(connectivity, ConnectivityRmiClient_SWIGSmartPtrUpcast)(Handle<ConnRmiClient>* h) { return (*h)->service = service_upcast(h); }
 CORE_API void FN(connectivity, delete_ConnectivityRmiClient)(Handle<ConnRmiClient>* h) { delete h; }
 CORE_API void* FN(connectivity, ConnectivityRmiClient_onAppInfo_get)(Handle<ConnRmiClient>* h) { return &(*h)->onAppInfo; }
 CORE_API void* FN(connectivity, ConnectivityRmiClient_onDisconnect_get)(Handle<ConnRmiClient>* h) { return &(*h)->onDisconnect; }
@@ -154,6 +159,25 @@ CORE_API void FN(connectivity, ConnectivityRmiClient_setVersion)(Handle<ConnRmiC
 CORE_API void FN(connectivity, ConnectivityRmiClient_connect)(Handle<ConnRmiClient>* h, void* peer, Callback* cb) { rmi_connect(h->get(), peer, cb); }
 CORE_API void FN(connectivity, ConnectivityRmiClient_disconnect)(Handle<ConnRmiClient>* h, Callback* cb) { rmi_disconnect(h->get(), cb); }
 CORE_API void* FN(connectivity, ConnectivityRmiClient_getAppInfo)(Handle<ConnRmiClient>* h) { return new ConnAppInfo((*h)->info); }
+// The connected app's version against the one setVersion gave, dotted part by part as numbers:
+// negative when the app's is older, 0 when the same, positive when newer.
+CORE_API int FN(connectivity, ConnectivityRmiClient_compareAppVersion)(Handle<ConnRmiClient>* h) {
+  const char *a = (*h)->info.appVersion.c_str(), *b = (*h)->version.c_str();
+  while (*a || *b) {
+    char *ea, *eb;
+    unsigned long x = std::strtoul(a, &ea, 10), y = std::strtoul(b, &eb, 10);
+    if (x != y) return x < y ? -1 : 1;
+    a = *ea ? ea + 1 : ea, b = *eb ? eb + 1 : eb;
+  }
+  return 0;
+}
+CORE_API void FN(bluetooth, IBluetoothService_dispatchOnDisconnected)(void* h, ErrorCode* e);  // bluetooth.cpp
+// The client is disconnected and its IBluetoothService onDisconnected hears why.
+CORE_API void FN(connectivity, ConnectivityRmiClient_dispatchOnDisconnected)(Handle<ConnRmiClient>* h, ErrorCode* e) {
+  if (!e) { raise_argument("error code is null", "ec"); return; }
+  if ((*h)->connected) rmi_disconnect(h->get(), nullptr);
+  if ((*h)->service) FN(bluetooth, IBluetoothService_dispatchOnDisconnected)((*h)->service, e);
+}
 
 CORE_API void* FN(connectivity, new_ConnectivityRmiClientReconnectable)(std::vector<unsigned>* retryIntervals) {
   if (!retryIntervals) { raise_argument("retryIntervals is null", "retryIntervals"); return nullptr; }
@@ -168,6 +192,11 @@ CORE_API void FN(connectivity, ConnectivityRmiClientReconnectable_connect)(Handl
 }
 CORE_API void FN(connectivity, ConnectivityRmiClientReconnectable_disconnect)(Handle<ConnRmiClient>* h, Callback* cb) {
   rmi_disconnect(h->get(), cb);
+  (*h)->hasPeer = false;
+}
+// Connects again to the peer it last connected to, unless told to disconnect since.
+CORE_API void FN(connectivity, ConnectivityRmiClientReconnectable_retryConnect)(Handle<ConnRmiClient>* h) {
+  if ((*h)->hasPeer && !(*h)->connected) rmi_connect(h->get(), &(*h)->peer, nullptr);
 }
 
 // ---- LinkServer / LinkClient: a server started on a port takes the clients of its link type ----
@@ -176,8 +205,11 @@ struct ConnLinkClient;
 struct ConnLinkServer {
   unsigned short port = 0;
   int type = LinkWiFiDirect;
-  bool started = false;
+  bool started = false, connectingP2p = false;
   std::vector<ConnLinkClient*> clients;
+  void* rmiServer = nullptr;  // init's BluetoothRmiServer
+  void *createRmiTcpServer = nullptr, *createWifiDirectClient = nullptr, *createWifiUtil = nullptr;  // factories, kept as given
+  int linkIpServerPort = 0;
 };
 struct ConnLinkClient {
   int type = LinkWiFiDirect;
@@ -186,6 +218,8 @@ struct ConnLinkClient {
   Signal onError;
   std::weak_ptr<ConnLinkServer> server;
   unsigned short serverPort = 0;
+  bool hasPeer = false, enabled = false;
+  unsigned long long peer = 0;  // the address of the peer last connected to
   bool connected() const { return !server.expired(); }
   ~ConnLinkClient() { detach(); }
   void detach() {
@@ -207,6 +241,7 @@ static void link_connect(ConnLinkClient* c, void* peer, Callback* callback) {
   }
   if (!server) return complete(callback, ConnectionFailure);
   c->server = server;
+  c->peer = *static_cast<unsigned long long*>(peer), c->hasPeer = true;
   c->serverPort = server->port;
   c->mStarted = true;
   server->clients.push_back(c);
@@ -217,6 +252,18 @@ static void link_disconnect(ConnLinkClient* c, Callback* callback) {
   c->detach();
   c->mStarted = false;
   complete(callback, 0);
+}
+
+// Restarting drops the link and brings it up again to the server serving its type.
+static void link_restart(ConnLinkClient* c) {
+  if (!c->connected()) return;
+  c->detach();
+  c->mStarted = false;
+  link_connect(c, &c->peer, nullptr);
+}
+static void link_enable(ConnLinkClient* c, Callback* cb) {
+  c->enabled = true;
+  complete(cb, 0);
 }
 
 static void* new_link_server(unsigned short port, int type) {
@@ -249,6 +296,21 @@ CORE_API void FN(connectivity, delete_LinkServer)(Handle<ConnLinkServer>* h) { d
 CORE_API void FN(connectivity, LinkServer_start)(Handle<ConnLinkServer>* h, Callback* cb) { link_server_start(h->get(), cb); }
 CORE_API void FN(connectivity, LinkServer_stop)(Handle<ConnLinkServer>* h, Callback* cb) { link_server_stop(h->get(), cb); }
 CORE_API int FN(connectivity, LinkServer_getLinkType)(Handle<ConnLinkServer>* h) { return (*h)->type; }
+CORE_API void FN(connectivity, LinkServer_init)(Handle<ConnLinkServer>* h, void* rmiServer) { (*h)->rmiServer = rmiServer; }
+#define LINK_SERVER_FIELD(f)                                                                                   \
+  CORE_API void FN(connectivity, LinkServer_##f##_set)(Handle<ConnLinkServer>* h, void* v) { (*h)->f = v; }  \
+  CORE_API void* FN(connectivity, LinkServer_##f##_get)(Handle<ConnLinkServer>* h) { return (*h)->f; }
+LINK_SERVER_FIELD(createRmiTcpServer) LINK_SERVER_FIELD(createWifiDirectClient) LINK_SERVER_FIELD(createWifiUtil)
+// The link IP server is reached on a started server; no Wi-Fi P2P connection is ever in progress here.
+CORE_API void FN(connectivity, LinkServer_connectLinkIpServer)(Handle<ConnLinkServer>* h, int port, Callback* cb) {
+  if (!(*h)->started) return complete(cb, 1, &link_server_category);
+  (*h)->linkIpServerPort = port;
+  complete(cb, 0);
+}
+CORE_API void FN(connectivity, LinkServer_isConnectingWifiP2p)(Handle<ConnLinkServer>* h, Callback* cb) {
+  if (cb) cb->call((BOOL)(*h)->connectingP2p, new_error());  // the callback owns its error code
+}
+CORE_API void FN(connectivity, LinkServer_cancelWifiP2pConnection)(Handle<ConnLinkServer>* h) { (*h)->connectingP2p = false; }
 CORE_API void* FN(connectivity, new_LocalHostLinkServer)(unsigned short port) { return new_link_server(port, LinkUSB); }
 CORE_API void* FN(connectivity, LocalHostLinkServer_SWIGSmartPtrUpcast)(Handle<ConnLinkServer>* h) { return upcast(h); }
 CORE_API void FN(connectivity, delete_LocalHostLinkServer)(Handle<ConnLinkServer>* h) { delete h; }
@@ -277,6 +339,8 @@ CORE_API void FN(connectivity, LinkClient_connect)(Handle<ConnLinkClient>* h, vo
 CORE_API void FN(connectivity, LinkClient_disconnect)(Handle<ConnLinkClient>* h, Callback* cb) { link_disconnect(h->get(), cb); }
 CORE_API unsigned short FN(connectivity, LinkClient_getServerPort)(Handle<ConnLinkClient>* h) { return (*h)->connected() ? (*h)->serverPort : 0; }
 CORE_API int FN(connectivity, LinkClient_getLinkType)(Handle<ConnLinkClient>* h) { return (*h)->type; }
+CORE_API void FN(connectivity, LinkClient_restart)(Handle<ConnLinkClient>* h) { link_restart(h->get()); }
+CORE_API void FN(connectivity, LinkClient_enableLink)(Handle<ConnLinkClient>* h, Callback* cb) { link_enable(h->get(), cb); }
 
 CORE_API void* FN(connectivity, new_LinkClientReconnectable)(std::vector<unsigned>* retryIntervals) {
   if (!retryIntervals) { raise_argument("retryIntervals is null", "retryIntervals"); return nullptr; }
@@ -298,6 +362,8 @@ CORE_API void FN(connectivity, LocalHostLinkClient_mStarted_set)(Handle<ConnLink
 CORE_API BOOL FN(connectivity, LocalHostLinkClient_mStarted_get)(Handle<ConnLinkClient>* h) { return (*h)->mStarted; }
 CORE_API unsigned short FN(connectivity, LocalHostLinkClient_getServerPort)(Handle<ConnLinkClient>* h) { return (*h)->connected() ? (*h)->serverPort : 0; }
 CORE_API int FN(connectivity, LocalHostLinkClient_getLinkType)(Handle<ConnLinkClient>* h) { return (*h)->type; }
+CORE_API void FN(connectivity, LocalHostLinkClient_restart)(Handle<ConnLinkClient>* h) { link_restart(h->get()); }
+CORE_API void FN(connectivity, LocalHostLinkClient_enableLink)(Handle<ConnLinkClient>* h, Callback* cb) { link_enable(h->get(), cb); }
 
 // ---- SinkClient: the mirroring sink; states as SinkClient::SinkState ----
 enum { STATE_IDLE, STATE_LAZY, STATE_READY, STATE_CONNECTED, STATE_LINK_UP, STATE_LINK_DOWN, STATE_HOST_WIFI_DISABLED,
@@ -310,7 +376,9 @@ struct ConnSink {
   int state = STATE_IDLE;
   bool lazy = false, fastBeaming = false, refreshHidSdp = false;
   std::weak_ptr<ConnLinkClient> link;
-  bool hasLink = false;
+  bool hasLink = false, hasPeer = false, minimized = false;
+  unsigned long long peer = 0;  // the address of the peer last connected to
+  std::string sourceClipboard;
   void* videoContext = nullptr;
   void* inputContext = nullptr;
   std::string osVersion;
@@ -387,6 +455,7 @@ static void sink_connect(ConnSink* s, void* peer, Callback* cb) {
       if (!link->connected()) return complete(cb, LinkNotConnected, &sink_category);
     }
   }
+  s->peer = *static_cast<unsigned long long*>(peer), s->hasPeer = true;
   s->setState(STATE_READY);
   complete(cb, 0);
 }
@@ -400,7 +469,24 @@ static void sink_disconnect(ConnSink* s, Callback* cb) {
 CORE_API void FN(connectivity, SinkClient_connect)(Handle<ConnSink>* h, void* peer, Callback* cb) { sink_connect(h->get(), peer, cb); }
 CORE_API void FN(connectivity, SinkClient_disconnect)(Handle<ConnSink>* h, Callback* cb) { sink_disconnect(h->get(), cb); }
 CORE_API void FN(connectivity, SinkClientReconnectable_connect)(Handle<ConnSink>* h, void* peer, Callback* cb) { sink_connect(h->get(), peer, cb); }
-CORE_API void FN(connectivity, SinkClientReconnectable_disconnect)(Handle<ConnSink>* h, Callback* cb) { sink_disconnect(h->get(), cb); }
+CORE_API void FN(connectivity, SinkClientReconnectable_disconnect)(Handle<ConnSink>* h, Callback* cb) {
+  sink_disconnect(h->get(), cb);
+  (*h)->hasPeer = false;
+}
+// Connects again to the peer it last connected to, unless told to disconnect since.
+CORE_API void FN(connectivity, SinkClientReconnectable_retryConnect)(Handle<ConnSink>* h) {
+  ConnSink* s = h->get();
+  if (s->hasPeer && s->state != STATE_READY && s->state != STATE_CONNECTED) sink_connect(s, &s->peer, nullptr);
+}
+// Brings init's link client up again toward the peer the sink connected to, when it is down.
+CORE_API void FN(connectivity, SinkClient_triggerLinkSetup)(Handle<ConnSink>* h) {
+  ConnSink* s = h->get();
+  auto link = s->link.lock();
+  if (link && !link->connected() && s->hasPeer) link_connect(link.get(), &s->peer, nullptr);
+}
+CORE_API void FN(connectivity, SinkClient_notifyWindowMinimized)(Handle<ConnSink>* h) { (*h)->minimized = true; }
+CORE_API void FN(connectivity, SinkClient_notifyWindowMaximized)(Handle<ConnSink>* h) { (*h)->minimized = false; }
+CORE_API void FN(connectivity, SinkClient_notifyVideoContextDestroyed)(Handle<ConnSink>* h) { (*h)->videoContext = nullptr; }
 
 // Beaming starts from READY (state CONNECTED, session connected) and stops back to READY.
 CORE_API void FN(connectivity, SinkClient_startBeaming)(Handle<ConnSink>* h, Callback* cb) {
@@ -417,3 +503,24 @@ CORE_API void FN(connectivity, SinkClient_stopBeaming)(Handle<ConnSink>* h, Call
   s->onSessionDisconnected.call();
   complete(cb, 0);
 }
+
+// What goes to the source (the phone) needs a connected sink; it is sent at once.
+static bool sink_up(ConnSink* s, Callback* cb) {
+  if (s->state == STATE_READY || s->state == STATE_CONNECTED) return true;
+  complete(cb, InvalidState, &sink_category);
+  return false;
+}
+CORE_API void FN(connectivity, SinkClient_sendUserEvent)(Handle<ConnSink>* h, int, Callback* cb) { if (sink_up(h->get(), cb)) complete(cb, 0); }
+CORE_API void FN(connectivity, SinkClient_setSourceClipboard)(Handle<ConnSink>* h, const char* text, Callback* cb) {
+  if (!sink_up(h->get(), cb)) return;
+  (*h)->sourceClipboard = str(text);
+  complete(cb, 0);
+}
+CORE_API void FN(connectivity, SinkClient_restoreSourceClipboard)(Handle<ConnSink>* h, Callback* cb) {
+  if (!sink_up(h->get(), cb)) return;
+  (*h)->sourceClipboard.clear();
+  complete(cb, 0);
+}
+// The source has reported neither its properties nor its lock state: PROP_NONE and STATE_UNKNOWN.
+CORE_API void FN(connectivity, SinkClient_getSourceProperties)(Handle<ConnSink>*, Callback* cb) { if (cb) cb->call(0u); }
+CORE_API void FN(connectivity, SinkClient_getDeviceLockState)(Handle<ConnSink>*, Callback* cb) { if (cb) cb->call(0u); }

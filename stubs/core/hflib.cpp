@@ -2,16 +2,23 @@
 #include "core.h"
 #include "obex_types.h"
 #include <cstdio>
+#include <tuple>
 
 void register_service_handle(void* handle, void (*release)(void*));  // bluetooth.cpp
 
-enum { CONNECTIONSTATE_NONE = 0, CONNECTIONSTATE_CONNECTED = 3 };
-enum { CALLSTATE_NONE = 0, CALLSTATE_INCOMINGRING = 1, CALLSTATE_OUTGOINGRING = 2, CALLSTATE_ACTIVE = 3 };
+enum { CONNECTIONSTATE_NONE = 0, CONNECTIONSTATE_CONNECTED = 3, CONNECTIONSTATE_CONNECTEDAUDIO = 4 };
+enum { CALLSTATE_NONE, CALLSTATE_INCOMINGRING, CALLSTATE_OUTGOINGRING, CALLSTATE_ACTIVE, CALLSTATE_ACTIVEWAITING, CALLSTATE_ACTIVEHOLD,
+       CALLSTATE_ACTIVEOUTGOINGRING, CALLSTATE_HOLD, CALLSTATE_HOLDOUTGOINGRING, CALLSTATE_HOLDWAITING };
 // IBluetoothService::ErrorCode values.
 static ErrorCategory service_category{"bluetooth service",
                                       {{1, "already connected"}, {2, "connection failure"}, {3, "disconnection exception"},
                                        {4, "not connected"}, {5, "connection aborted"}, {6, "already disconnecting"}}};
 enum { AlreadyConnected = 1, ConnectionFailure = 2, NotConnected = 4 };
+// HandsfreeDevicePublic::ErrorCode values.
+static ErrorCategory hf_category{"HandsfreeDevicePublic",
+                                 {{10, "start transcription failure"}, {11, "start recording failure"}, {12, "load driver failure"},
+                                  {13, "driver not installed"}, {14, "no recording devices"}, {15, "no playback devices"},
+                                  {16, "no audio devices"}}};
 // HFP speaker gain runs from 0 to 15.
 enum { MIN_VOLUME = 0, MAX_VOLUME = 15 };
 
@@ -25,13 +32,19 @@ struct StateSignal : Signal {
 struct Handsfree {
   Signal onAppleOS, onCallerId, onCallerId2, onMobileServiceAvailable, onSignalLevel, onRoamingStatus, onBatteryLevel,
       onMobileOperatorName, onVolume, onMute, onRecording, onTranscribing, onInBandRingTone, onBtHeadsetPluggedIn,
-      onResponsive, onUserHangup, onDialError;
-  StateSignal onConnectionState, onCallState;
-  int connectionState = CONNECTIONSTATE_NONE, callState = CALLSTATE_NONE;
+      onResponsive, onUserHangup, onDialError, onFrame, onAudioDefaultDeviceInfo, onAudioSubstituteDeviceInfo;
+  StateSignal onConnectionState, onCallState, onCodecId;
+  int connectionState = CONNECTIONSTATE_NONE, callState = CALLSTATE_NONE, codecId = 0;
   bool hasPeer = false;
   unsigned long long peer = 0;  // the address of the peer last connected to
-  std::string callerId;
-  bool callerIdInitialized = false;
+  std::string callerId, callerId2;  // the active (or only) call's caller and the other call's
+  bool callerIdInitialized = false, callerId2Initialized = false;
+  // What the phone reports (no phone: none until it does).
+  bool appleOS = false, mobileServiceAvailable = false, roaming = false, responsive = false, btHeadsetPluggedIn = false;
+  int signalLevel = 0, maxSignalLevel = 0, batteryLevel = 0, maxBatteryLevel = 0;
+  std::string mobileOperatorName;
+  bool recording = false, transcribing = false;
+  std::string recordingPath;
   int volume = 0;
   bool mute = false;
   std::vector<unsigned> retryIntervals;  // HandsfreeDeviceReconnectable
@@ -39,6 +52,8 @@ struct Handsfree {
     onConnectionState.owner = onCallState.owner = this;
     onConnectionState.state = &connectionState;
     onCallState.state = &callState;
+    onCodecId.owner = this;
+    onCodecId.state = &codecId;
   }
   bool connected() const { return connectionState >= CONNECTIONSTATE_CONNECTED; }
   void setConnectionState(int s) {
@@ -55,6 +70,17 @@ struct Handsfree {
     callerIdInitialized = initialized;
     callerId = id;
     onCallerId.call((BOOL)initialized, id.c_str());
+  }
+  void setCallerId2(bool initialized, const std::string& id) {
+    callerId2Initialized = initialized;
+    callerId2 = id;
+    onCallerId2.call((BOOL)initialized, id.c_str());
+  }
+  void swapCallerIds() {
+    bool i1 = callerIdInitialized, i2 = callerId2Initialized;
+    std::string id1 = callerId, id2 = callerId2;
+    setCallerId(i2, id2);
+    setCallerId2(i1, id1);
   }
 };
 typedef std::shared_ptr<Handsfree> HfHandle;  // every handle the managed side holds is its own reference
@@ -124,9 +150,18 @@ HF_SIGNAL(onBtHeadsetPluggedIn)
 HF_SIGNAL(onResponsive)
 HF_SIGNAL(onUserHangup)
 HF_SIGNAL(onDialError)
+HF_SIGNAL(onFrame)
+HF_SIGNAL(onAudioDefaultDeviceInfo)
+HF_SIGNAL(onAudioSubstituteDeviceInfo)
+HF_SIGNAL(onCodecId)
 
 CALLBACK_TYPE(hflib, ConnectionStateCallback, (, int a0), (, a0))
 CALLBACK_TYPE(hflib, CallStateCallback, (, int a0), (, a0))
+CALLBACK_TYPE(hflib, CodecIdCallback, (, int a0), (, a0))
+CALLBACK_TYPE(hflib, AudioMediaBufferCallback, (, BOOL a0, void* a1), (, a0, a1))
+SIGNAL_TYPE(hflib, SignalAudioMediaBufferCallback, (, BOOL a0, void* a1), (, a0, a1))
+CALLBACK_TYPE(hflib, AudioDeviceCallback, (, const char* a0, const char* a1, const char* a2, BOOL a3), (, a0, a1, a2, a3))
+SIGNAL_TYPE(hflib, SignalAudioDeviceCallback, (, const char* a0, const char* a1, const char* a2, BOOL a3), (, a0, a1, a2, a3))
 #define STATE_SIGNAL(S)                                                                                    \
   CORE_API void FN(hflib, delete_##S)(StateSignal*) {} /* a member of its device */                        \
   CORE_API void* FN(hflib, S##_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }          \
@@ -140,6 +175,7 @@ CALLBACK_TYPE(hflib, CallStateCallback, (, int a0), (, a0))
   }
 STATE_SIGNAL(SignalConnectionStateCallback)
 STATE_SIGNAL(SignalCallStateCallback)
+STATE_SIGNAL(SignalCodecIdCallback)
 
 // ---- connection ----
 CORE_API void FN(hflib, HandsfreeDevicePublic_connect)(HfHandle* h, void* peer, Callback* callback) {
@@ -188,6 +224,7 @@ CORE_API void FN(hflib, HandsfreeDevicePublic_hangup)(HfHandle* h) {
   Handsfree* d = h->get();
   if (d->callState == CALLSTATE_NONE) return;
   d->setCallerId(false, "");
+  if (d->callerId2Initialized) d->setCallerId2(false, "");
   d->setCallState(CALLSTATE_NONE);
 }
 CORE_API int FN(hflib, HandsfreeDevicePublic_getCallState)(HfHandle* h) { return (*h)->callState; }
@@ -195,6 +232,77 @@ CORE_API char* FN(hflib, HandsfreeDevicePublic_getCallerId)(HfHandle* h, BOOL* i
   if (initialized) *initialized = (*h)->callerIdInitialized;
   return ret_str((*h)->callerId);
 }
+CORE_API char* FN(hflib, HandsfreeDevicePublic_getCallerId2)(HfHandle* h, BOOL* initialized) {
+  if (initialized) *initialized = (*h)->callerId2Initialized;
+  return ret_str((*h)->callerId2);
+}
+// DTMF tones go to the phone during a call; nothing the API exposes changes.
+CORE_API void FN(hflib, HandsfreeDevicePublic_dtmf)(HfHandle*, const char*) {}
+
+// ---- call waiting and hold (AT+CHLD): callerId is the active (or only) call's, callerId2 the other's ----
+static void end_other_call(Handsfree* d, int state) {
+  d->setCallerId2(false, "");
+  d->setCallState(state);
+}
+// Rejects the waiting call.
+CORE_API void FN(hflib, HandsfreeDevicePublic_cwReject)(HfHandle* h) {
+  Handsfree* d = h->get();
+  if (d->callState == CALLSTATE_ACTIVEWAITING) end_other_call(d, CALLSTATE_ACTIVE);
+  else if (d->callState == CALLSTATE_HOLDWAITING) end_other_call(d, CALLSTATE_HOLD);
+}
+// Ends the active call; the waiting or held call becomes the active one.
+CORE_API void FN(hflib, HandsfreeDevicePublic_cwHangupAnswer)(HfHandle* h) {
+  Handsfree* d = h->get();
+  if (d->callState != CALLSTATE_ACTIVEWAITING && d->callState != CALLSTATE_ACTIVEHOLD) return;
+  d->setCallerId(d->callerId2Initialized, d->callerId2);
+  end_other_call(d, CALLSTATE_ACTIVE);
+}
+// Holds the active call (if any) and answers the waiting one.
+CORE_API void FN(hflib, HandsfreeDevicePublic_cwHoldAnswer)(HfHandle* h) {
+  Handsfree* d = h->get();
+  if (d->callState != CALLSTATE_ACTIVEWAITING && d->callState != CALLSTATE_HOLDWAITING) return;
+  d->swapCallerIds();
+  d->setCallState(CALLSTATE_ACTIVEHOLD);
+}
+// Joins the held call to the active one: one (conference) call, both callers kept.
+CORE_API void FN(hflib, HandsfreeDevicePublic_cwConf)(HfHandle* h) {
+  Handsfree* d = h->get();
+  if (d->callState == CALLSTATE_ACTIVEHOLD) d->setCallState(CALLSTATE_ACTIVE);
+}
+// Swaps the active and the held call: with both, the callers change places; with one, it is held or resumed.
+CORE_API void FN(hflib, HandsfreeDevicePublic_cwSwap)(HfHandle* h) {
+  Handsfree* d = h->get();
+  if (d->callState == CALLSTATE_ACTIVEHOLD) d->swapCallerIds();
+  else if (d->callState == CALLSTATE_ACTIVE) d->setCallState(CALLSTATE_HOLD);
+  else if (d->callState == CALLSTATE_HOLD) d->setCallState(CALLSTATE_ACTIVE);
+}
+// Resumes the held call.
+CORE_API void FN(hflib, HandsfreeDevicePublic_cwUnhold)(HfHandle* h) {
+  Handsfree* d = h->get();
+  if (d->callState == CALLSTATE_HOLD) d->setCallState(CALLSTATE_ACTIVE);
+  else if (d->callState == CALLSTATE_HOLDWAITING) d->setCallState(CALLSTATE_ACTIVEWAITING);
+  else if (d->callState == CALLSTATE_HOLDOUTGOINGRING) d->setCallState(CALLSTATE_ACTIVEOUTGOINGRING);
+}
+// Connects the two calls to each other and leaves them (explicit call transfer).
+CORE_API void FN(hflib, HandsfreeDevicePublic_cwTransfer)(HfHandle* h) {
+  int s = (*h)->callState;
+  if (s == CALLSTATE_ACTIVEHOLD || s == CALLSTATE_ACTIVEOUTGOINGRING || s == CALLSTATE_HOLDOUTGOINGRING)
+    FN(hflib, HandsfreeDevicePublic_hangup)(h);
+}
+
+// ---- what the phone reports ----
+CORE_API void* FN(hflib, HandsfreeDevicePublic_getErrorCode)(int v) { return new_error(v, &hf_category); }
+CORE_API BOOL FN(hflib, HandsfreeDevicePublic_getAppleOS)(HfHandle* h) { return (*h)->appleOS; }
+CORE_API BOOL FN(hflib, HandsfreeDevicePublic_getMobileServiceAvailable)(HfHandle* h) { return (*h)->mobileServiceAvailable; }
+CORE_API int FN(hflib, HandsfreeDevicePublic_getSignalLevel)(HfHandle* h) { return (*h)->signalLevel; }
+CORE_API int FN(hflib, HandsfreeDevicePublic_getMaxSignalLevel)(HfHandle* h) { return (*h)->maxSignalLevel; }
+CORE_API BOOL FN(hflib, HandsfreeDevicePublic_getRoamingStatus)(HfHandle* h) { return (*h)->roaming; }
+CORE_API int FN(hflib, HandsfreeDevicePublic_getBatteryLevel)(HfHandle* h) { return (*h)->batteryLevel; }
+CORE_API int FN(hflib, HandsfreeDevicePublic_getMaxBatteryLevel)(HfHandle* h) { return (*h)->maxBatteryLevel; }
+CORE_API char* FN(hflib, HandsfreeDevicePublic_getMobileOperatorName)(HfHandle* h) { return ret_str((*h)->mobileOperatorName); }
+CORE_API BOOL FN(hflib, HandsfreeDevicePublic_getResponsive)(HfHandle* h) { return (*h)->responsive; }
+CORE_API BOOL FN(hflib, HandsfreeDevicePublic_getBtHeadsetPluggedIn)(HfHandle* h) { return (*h)->btHeadsetPluggedIn; }
+CORE_API int FN(hflib, HandsfreeDevicePublic_getCodecId)(HfHandle* h) { return (*h)->codecId; }
 
 // ---- audio controls ----
 CORE_API void FN(hflib, HandsfreeDevicePublic_userVolume)(HfHandle* h, int volume) {
@@ -212,6 +320,32 @@ CORE_API void FN(hflib, HandsfreeDevicePublic_userMute)(HfHandle* h, BOOL mute) 
   d->onMute.call((BOOL)d->mute);
 }
 CORE_API BOOL FN(hflib, HandsfreeDevicePublic_getMute)(HfHandle* h) { return (*h)->mute; }
+// The audio link to a connected phone: CONNECTEDAUDIO while it is up.
+CORE_API void FN(hflib, HandsfreeDevicePublic_startAudio)(HfHandle* h) {
+  if ((*h)->connectionState == CONNECTIONSTATE_CONNECTED) (*h)->setConnectionState(CONNECTIONSTATE_CONNECTEDAUDIO);
+}
+CORE_API void FN(hflib, HandsfreeDevicePublic_stopAudio)(HfHandle* h) {
+  if ((*h)->connectionState == CONNECTIONSTATE_CONNECTEDAUDIO) (*h)->setConnectionState(CONNECTIONSTATE_CONNECTED);
+}
+// Recording (to the file given) and transcribing start at once with success and stop on request.
+static void set_flag(bool& flag, bool on, Signal& signal) {
+  if (flag == on) return;
+  flag = on;
+  signal.call((BOOL)on);
+}
+CORE_API void FN(hflib, HandsfreeDevicePublic_startRecording)(HfHandle* h, const char* filePath, Callback* callback) {
+  (*h)->recordingPath = str(filePath);
+  set_flag((*h)->recording, true, (*h)->onRecording);
+  complete(callback, 0);
+}
+CORE_API void FN(hflib, HandsfreeDevicePublic_stopRecording)(HfHandle* h) { set_flag((*h)->recording, false, (*h)->onRecording); }
+CORE_API BOOL FN(hflib, HandsfreeDevicePublic_isRecording)(HfHandle* h) { return (*h)->recording; }
+CORE_API void FN(hflib, HandsfreeDevicePublic_startTranscribing)(HfHandle* h, Callback* callback) {
+  set_flag((*h)->transcribing, true, (*h)->onTranscribing);
+  complete(callback, 0);
+}
+CORE_API void FN(hflib, HandsfreeDevicePublic_stopTranscribing)(HfHandle* h) { set_flag((*h)->transcribing, false, (*h)->onTranscribing); }
+CORE_API BOOL FN(hflib, HandsfreeDevicePublic_isTranscribing)(HfHandle* h) { return (*h)->transcribing; }
 
 // ---- CallInfo, CallsInfoMap, CallsInfo ----
 struct CallInfo {
@@ -238,6 +372,14 @@ CORE_API void* FN(hflib, new_CallInfo__SWIG_1)(CallInfo* o) {
   return new CallInfo(*o);
 }
 CORE_API void FN(hflib, delete_CallInfo)(CallInfo* c) { delete c; }
+// Whether updatedCall (the same call, reported again) differs from this one in any field.
+CORE_API BOOL FN(hflib, CallInfo_isUpdated)(CallInfo* c, CallInfo* u) {
+  if (!u) { raise_argument("updatedCall is null", "updatedCall"); return 0; }
+  auto fields = [](const ContactData& x) { return std::tie(x.name, x.imageType, x.imageUrl, x.org, x.mainNumber, x.handle, x.numbers, x.imageData, x.version); };
+  bool contactChanged = !c->contact != !u->contact || (c->contact && fields(*c->contact) != fields(*u->contact));
+  return c->id != u->id || c->status != u->status || c->mode != u->mode || c->startTime != u->startTime ||
+         c->unknownAppCall != u->unknownAppCall || contactChanged;
+}
 FIELD(CallInfo, CallInfo, id, int)
 FIELD(CallInfo, CallInfo, status, int)
 FIELD(CallInfo, CallInfo, mode, int)
