@@ -27,7 +27,7 @@ namespace Brimerix.Tests
         [Fact]
         public void RmiClientConnectsToThePhonesServerAndGetsItsAppInfo()
         {
-            var info = new IConnectivityRmiService.AppInfo { appVersion = "4.2.1", osVersion = "Android 14", model = "Pixel" };
+            var info = new IConnectivityRmiService.AppInfo { appVersion = "4.2.1", osVersion = "Android 14", model = "Handset 7" };
             var server = new ConnectivityRmiServer(info, new byte[] { 1, 2 }, 2);
             string connectedPeer = null;
             server.onConnected.connect(peer => connectedPeer = peer);
@@ -45,7 +45,7 @@ namespace Brimerix.Tests
             Assert.Equal("00:00:5E:00:53:01", connectedPeer);
             var got = client.getAppInfo();
             Assert.Equal("Android 14", got.osVersion);
-            Assert.Equal("Pixel", got.model);
+            Assert.Equal("Handset 7", got.model);
 
             server.sendDisconnect();
             Assert.True(phoneDisconnected);

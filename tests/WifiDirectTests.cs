@@ -41,7 +41,7 @@ namespace Brimerix.Tests
         public void ClientStartsDiscoversAndConnectsWithItsSignals()
         {
             var found = new DiscoveredPeersVector();
-            found.Add(new IWifiDirectClient.DiscoveredPeer { id = "p2p-1", address = "192.168.49.1", name = "Pixel" });
+            found.Add(new IWifiDirectClient.DiscoveredPeer { id = "p2p-1", address = "192.168.49.1", name = "Handset 7" });
             var program = new ProgramWifiDirect(found);
             // The core holds the program's client by its native object: its calls reach the overrides.
             var core = new IWifiDirectClient(IWifiDirectClient.getCPtr(program).Handle, false);
@@ -57,7 +57,7 @@ namespace Brimerix.Tests
             Assert.True(enabled);
             Assert.True(core.isEnabled());
             core.startDiscovery(ec => result = ec.value());
-            Assert.Equal(new[] { "Pixel" }, names);
+            Assert.Equal(new[] { "Handset 7" }, names);
 
             string local = null, remote = null;
             core.connect("p2p-1", (l, r, ec) => { local = l; remote = r; result = ec.value(); });
