@@ -58,6 +58,10 @@ namespace Brimerix.Tests
                 Fired.onMessagesChanged.call(new Brimerix.Swig.obex.SmsMessage { text = text }, null, null);
                 callback(new error_code());
             }
+            public override void getConversationById(string id, Action<Brimerix.Swig.sms_model.SmsConversation, error_code> callback)
+            {
+                callback(new Brimerix.Swig.sms_model.SmsConversation { id = id, displayName = Contact }, new error_code());
+            }
         }
 
         // One implementation per other service; each keeps what a call brings it and answers from it.
@@ -182,6 +186,10 @@ namespace Brimerix.Tests
             Assert.Equal("Ann", sms.Contact);
             TestDispatcher.RunUntil(() => changedText != null);
             Assert.Equal("héllo", changedText);
+            string conversation = null;
+            client.getSmsService().getConversationById("c7", (c, ec) => conversation = c.id + " " + c.displayName);
+            TestDispatcher.RunUntil(() => conversation != null);
+            Assert.Equal("c7 Ann", conversation);
 
             client.getPhonebookService().getContactByNumber("+15550103", true, false, true, (c, ec) => { });
             Assert.Equal("+15550103", phonebook.Number);
