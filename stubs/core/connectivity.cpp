@@ -220,6 +220,7 @@ struct ConnLinkClient {
   unsigned short serverPort = 0;
   bool hasPeer = false, enabled = false;
   unsigned long long peer = 0;  // the address of the peer last connected to
+  void* rmi = nullptr;          // init's BluetoothRmiClient
   bool connected() const { return !server.expired(); }
   ~ConnLinkClient() { detach(); }
   void detach() {
@@ -338,6 +339,7 @@ CORE_API void FN(connectivity, delete_LinkClient)(Handle<ConnLinkClient>* h) { d
 CORE_API void FN(connectivity, LinkClient_connect)(Handle<ConnLinkClient>* h, void* peer, Callback* cb) { link_connect(h->get(), peer, cb); }
 CORE_API void FN(connectivity, LinkClient_disconnect)(Handle<ConnLinkClient>* h, Callback* cb) { link_disconnect(h->get(), cb); }
 CORE_API unsigned short FN(connectivity, LinkClient_getServerPort)(Handle<ConnLinkClient>* h) { return (*h)->connected() ? (*h)->serverPort : 0; }
+CORE_API void FN(connectivity, BluetoothRmiServiceBaseLink_init)(Handle<ConnLinkClient>* h, void* rmi) { (*h)->rmi = rmi; }
 CORE_API int FN(connectivity, LinkClient_getLinkType)(Handle<ConnLinkClient>* h) { return (*h)->type; }
 CORE_API void FN(connectivity, LinkClient_restart)(Handle<ConnLinkClient>* h) { link_restart(h->get()); }
 CORE_API void FN(connectivity, LinkClient_enableLink)(Handle<ConnLinkClient>* h, Callback* cb) { link_enable(h->get(), cb); }
