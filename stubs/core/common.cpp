@@ -97,6 +97,7 @@ SIGNAL_TYPE(common, SignalErrorCodeCallback, (, ErrorCode* a0), (, a0))
 CORE_API void* FN(common, new_connection)() { return new Connection{nullptr, {}}; }
 CORE_API void FN(common, connection_disconnect)(Connection* c) { if (c->connected()) c->signal->disconnect(c); }
 CORE_API BOOL FN(common, connection_connected)(Connection* c) { return c->connected(); }
+CORE_API BOOL FN(common, connection_blocked)(Connection*) { return 0; }  // the binding has no way to block a slot
 CORE_API void FN(common, delete_connection)(Connection* c) { delete c; }
 
 // ---- KVStore: text values by key; reading a key never set raises ----
