@@ -326,15 +326,8 @@ CORE_API BOOL FN(avstack, VideoFormat_compareFormat)(VideoFormat* a, VideoFormat
 VECTOR_OF_OBJECTS(avstack, VideoFormatVector, VideoFormat)
 
 // ---- ParameterNegotiationCallback(Impl) and its signal: slots take the offered formats and answer yes or no ----
-CORE_API void* FN(avstack, new_ParameterNegotiationCallbackImpl)() { return new Director(); }
-CORE_API void FN(avstack, ParameterNegotiationCallbackImpl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); }
-CORE_API void FN(avstack, ParameterNegotiationCallbackImpl_pin)(Director*) {}
-CORE_API BOOL FN(avstack, ParameterNegotiationCallbackImpl_unpin)(Director*) { return 0; }
-CORE_API void FN(avstack, delete_ParameterNegotiationCallbackImpl)(Director* d) { delete d; }
-CORE_API void* FN(avstack, new_ParameterNegotiationCallback__SWIG_0)(Callback* c) { return new Callback(*c); }
-CORE_API void* FN(avstack, new_ParameterNegotiationCallback__SWIG_1)(Director* d) { return new Callback{d}; }
+CALLBACK_BASE(avstack, ParameterNegotiationCallback)
 CORE_API BOOL FN(avstack, ParameterNegotiationCallback_call)(Callback* c, VideoFormatVector_t* v) { return c->call<BOOL>(v); }
-CORE_API void FN(avstack, delete_ParameterNegotiationCallback)(Callback* c) { delete c; }
 // Every slot is asked; the formats are accepted when each slot accepts them.
 static BOOL negotiate(Signal* s, VideoFormatVector_t* v) {
   BOOL accepted = 1;
@@ -342,13 +335,8 @@ static BOOL negotiate(Signal* s, VideoFormatVector_t* v) {
   for (auto& slot : slots) accepted = slot->call<BOOL>(v) && accepted;
   return accepted;
 }
-CORE_API void* FN(avstack, SignalParameterNegotiationCallback_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
-CORE_API void* FN(avstack, SignalParameterNegotiationCallback_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); }
-CORE_API void FN(avstack, SignalParameterNegotiationCallback_disconnect_all_slots)(Signal* s) { s->slots.clear(); }
-CORE_API BOOL FN(avstack, SignalParameterNegotiationCallback_empty)(Signal* s) { return s->slots.empty(); }
-CORE_API unsigned FN(avstack, SignalParameterNegotiationCallback_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }
+SIGNAL_BASE(avstack, SignalParameterNegotiationCallback)
 CORE_API BOOL FN(avstack, SignalParameterNegotiationCallback_call)(Signal* s, VideoFormatVector_t* v) { return negotiate(s, v); }
-CORE_API void FN(avstack, delete_SignalParameterNegotiationCallback)(Signal* s) { delete s; }
 
 // ---- IBandwidthManager: keeps its mode, target rate and settings ----
 struct BandwidthManager {

@@ -66,25 +66,11 @@ CORE_API void FN(bluetooth, BluetoothPeerVector_setitem)(PeerVector* v, int i, P
 // ---- callbacks and signals; a peer handed to a managed slot is a copy the slot owns ----
 CALLBACK_TYPE(bluetooth, PeerListUpdateCallback, (, BOOL a0, PeerVector* a1), (, a0, a1))
 
-CORE_API void* FN(bluetooth, new_PeerCallbackImpl)() { return new Director(); }
-CORE_API void FN(bluetooth, PeerCallbackImpl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); }
-CORE_API void FN(bluetooth, PeerCallbackImpl_pin)(Director*) {}
-CORE_API BOOL FN(bluetooth, PeerCallbackImpl_unpin)(Director*) { return 0; }
-CORE_API void FN(bluetooth, delete_PeerCallbackImpl)(Director* d) { delete d; }
-CORE_API void* FN(bluetooth, new_PeerCallback__SWIG_0)(Callback* c) { return new Callback(*c); }
-CORE_API void* FN(bluetooth, new_PeerCallback__SWIG_1)(Director* d) { return new Callback{d}; }
+CALLBACK_BASE(bluetooth, PeerCallback)
 CORE_API void FN(bluetooth, PeerCallback_call)(Callback* c, Peer* p) { c->call(p ? new Peer(*p) : nullptr); }
-CORE_API void FN(bluetooth, delete_PeerCallback)(Callback* c) { delete c; }
 
-CORE_API void* FN(bluetooth, new_PeerCallbackErrorImpl)() { return new Director(); }
-CORE_API void FN(bluetooth, PeerCallbackErrorImpl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); }
-CORE_API void FN(bluetooth, PeerCallbackErrorImpl_pin)(Director*) {}
-CORE_API BOOL FN(bluetooth, PeerCallbackErrorImpl_unpin)(Director*) { return 0; }
-CORE_API void FN(bluetooth, delete_PeerCallbackErrorImpl)(Director* d) { delete d; }
-CORE_API void* FN(bluetooth, new_PeerCallbackError__SWIG_0)(Callback* c) { return new Callback(*c); }
-CORE_API void* FN(bluetooth, new_PeerCallbackError__SWIG_1)(Director* d) { return new Callback{d}; }
+CALLBACK_BASE(bluetooth, PeerCallbackError)
 CORE_API void FN(bluetooth, PeerCallbackError_call)(Callback* c, Peer* p, ErrorCode* e) { c->call(p ? new Peer(*p) : nullptr, e); }
-CORE_API void FN(bluetooth, delete_PeerCallbackError)(Callback* c) { delete c; }
 
 struct PeerManager;
 // The manager's onPeersUpdated: what is raised through it is the manager's peer list from then on.

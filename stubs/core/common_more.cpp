@@ -18,27 +18,28 @@ SIGNAL_TYPE(common, SignalVoidCallback, (), ())
 // gets as its own (it deletes it), so each call hands it a copy.
 CALLBACK_TYPE(common, TwoStringCallback, (, const char* a0, const char* a1), (, a0, a1))
 SIGNAL_TYPE(common, SignalTwoStringCallback, (, const char* a0, const char* a1), (, a0, a1))
-#define CALLBACK_OWNING_EC(X, T)                                                                   \
-  CORE_API void* FN(common, new_##X##Impl)() { return new Director(); }                             \
-  CORE_API void FN(common, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
-  CORE_API void FN(common, X##Impl_pin)(Director*) {}                                              \
-  CORE_API BOOL FN(common, X##Impl_unpin)(Director*) { return 0; }                                  \
-  CORE_API void FN(common, delete_##X##Impl)(Director* d) { delete d; }                             \
-  CORE_API void* FN(common, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }            \
-  CORE_API void* FN(common, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }             \
-  CORE_API void FN(common, X##_call)(Callback* c, T a0, ErrorCode* e) { c->call(a0, e ? new ErrorCode(*e) : new_error()); } \
-  CORE_API void FN(common, delete_##X)(Callback* c) { delete c; }
-CALLBACK_OWNING_EC(BoolWithErrorCallback, BOOL)
-CALLBACK_OWNING_EC(StringWithErrorCallback, const char*)
+CALLBACK_TYPE(common, BoolWithErrorCallback, (, BOOL a0, ErrorCode* e), (, a0, OWN_EC(e)))
+CALLBACK_TYPE(common, StringWithErrorCallback, (, const char* a0, ErrorCode* e), (, a0, OWN_EC(e)))
 // Used by AndroidStorageClient.getFileUrl (av helper): (url, id, name, error_code); the director owns the error_code.
-CORE_API void* FN(common, new_StringIntStringWithErrorCallbackImpl)() { return new Director(); }
-CORE_API void FN(common, StringIntStringWithErrorCallbackImpl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); }
-CORE_API void FN(common, StringIntStringWithErrorCallbackImpl_pin)(Director*) {}
-CORE_API BOOL FN(common, StringIntStringWithErrorCallbackImpl_unpin)(Director*) { return 0; }
-CORE_API void FN(common, delete_StringIntStringWithErrorCallbackImpl)(Director* d) { delete d; }
-CORE_API void* FN(common, new_StringIntStringWithErrorCallback__SWIG_0)(Callback* c) { return new Callback(*c); }
-CORE_API void* FN(common, new_StringIntStringWithErrorCallback__SWIG_1)(Director* d) { return new Callback{d}; }
-CORE_API void FN(common, StringIntStringWithErrorCallback_call)(Callback* c, const char* a0, int a1, const char* a2, ErrorCode* e) { c->call(a0, a1, a2, e ? new ErrorCode(*e) : new_error()); }
-CORE_API void FN(common, delete_StringIntStringWithErrorCallback)(Callback* c) { delete c; }
+CALLBACK_TYPE(common, StringIntStringWithErrorCallback, (, const char* a0, int a1, const char* a2, ErrorCode* e), (, a0, a1, a2, OWN_EC(e)))
 // Used by IWifiDirectClient.connect (conn helper).
 CALLBACK_TYPE(common, DoubleAddressErrorCodeCallback, (, const char* a0, const char* a1, ErrorCode* a2), (, a0, a1, a2))
+// Used by the services API's methods and events, the UI facade, SinkClient and IosSms.
+// WstringWithErrorCallback's director reads its text as UTF-8 and borrows the code; the others own theirs.
+CALLBACK_TYPE(common, WstringWithErrorCallback, (, const char16_t* a0, void* a1), (, narrow(wstr(a0)).c_str(), a1))
+CALLBACK_TYPE(common, WStringIntWithErrorCallback, (, const char16_t* a0, int a1, void* a2), (, a0, a1, OWN_EC(a2)))
+CALLBACK_TYPE(common, TwoIntErrorCodeCallback, (, int a0, int a1, void* a2), (, a0, a1, OWN_EC(a2)))
+CALLBACK_TYPE(common, StringIntWithErrorCallback, (, const char* a0, int a1, void* a2), (, a0, a1, OWN_EC(a2)))
+CALLBACK_TYPE(common, UintErrorCodeCallback, (, unsigned a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(common, StringStringMapErrorCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
+CALLBACK_TYPE(common, UlongCallback, (, unsigned long long a0), (, a0))
+SIGNAL_TYPE(common, SignalUlongCallback, (, unsigned long long a0), (, a0))
+CALLBACK_TYPE(common, StringIntCallback, (, const char* a0, int a1), (, a0, a1))
+SIGNAL_TYPE(common, SignalStringIntCallback, (, const char* a0, int a1), (, a0, a1))
+CALLBACK_TYPE(common, TwoBoolCallback, (, BOOL a0, BOOL a1), (, a0, a1))
+SIGNAL_TYPE(common, SignalTwoBoolCallback, (, BOOL a0, BOOL a1), (, a0, a1))
+CALLBACK_TYPE(common, IntErrorCodeCallback, (, int a0, ErrorCode* a1), (, a0, OWN_EC(a1)))
+// The UI facade's string resources: the director borrows its map.
+CALLBACK_TYPE(common, UintWStringMapCallback, (, void* a0), (, a0))
+CALLBACK_TYPE(common, UintCallback, (, unsigned a0), (, a0))
+CALLBACK_TYPE(common, WStringCallback, (, const char16_t* a0), (, a0))

@@ -65,8 +65,6 @@ CALLBACK_TYPE(connectivity, AppInfoCallback, (, ConnAppInfo* a0), (, a0))
 SIGNAL_TYPE(connectivity, SignalAppInfoCallback, (, ConnAppInfo* a0), (, a0))
 CALLBACK_TYPE(connectivity, DimensionCallback, (, unsigned a0, unsigned a1), (, a0, a1))
 SIGNAL_TYPE(connectivity, SignalDimensionCallback, (, unsigned a0, unsigned a1), (, a0, a1))
-// common's UintCallback: only SinkClient (getSourceProperties, getDeviceLockState) reaches it.
-CALLBACK_TYPE(common, UintCallback, (, unsigned a0), (, a0))
 
 // ---- ConnectivityRmiServer (the phone's side) and ConnectivityRmiClient: a client connects to the
 // server serving the connectivity service in this process (the last one created that is still alive) ----

@@ -49,6 +49,8 @@ struct ErrorCode {
 };
 // A new error code the managed side owns (it deletes it through delete_error_code).
 ErrorCode* new_error(int value = 0, ErrorCategory* category = nullptr);
+// For a director that owns the error code it gets: a copy of the caller's (or success for none).
+#define OWN_EC(e) ((e) ? new ErrorCode(*(ErrorCode*)(e)) : new_error())
 
 // ---- directors: managed objects that native code calls back through registered delegates ----
 struct Director {
@@ -97,10 +99,9 @@ struct Object {
   virtual ~Object() {}
 };
 
-// Exports for a callback family X / XImpl with call(PARAMS): new_XImpl, XImpl_director_connect,
-// XImpl_pin, XImpl_unpin, delete_XImpl, new_X__SWIG_0 (copy), new_X__SWIG_1 (from XImpl), X_call,
-// delete_X. PARAMS and ARGS start with a comma: CALLBACK_TYPE(common, ErrorCodeCallback, (, void* a0), (, a0)).
-#define CALLBACK_TYPE(ns, X, PARAMS, ARGS)                                                          \
+// Exports for a callback family X / XImpl but its call: new_XImpl, XImpl_director_connect, XImpl_pin,
+// XImpl_unpin, delete_XImpl, new_X__SWIG_0 (copy), new_X__SWIG_1 (from XImpl), delete_X.
+#define CALLBACK_BASE(ns, X)                                                                        \
   CORE_API void* FN(ns, new_##X##Impl)() { return new Director(); }                                \
   CORE_API void FN(ns, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) {      \
     d->connect({d0, d1, d2});                                                                       \
@@ -110,19 +111,26 @@ struct Object {
   CORE_API void FN(ns, delete_##X##Impl)(Director* d) { delete d; }                                 \
   CORE_API void* FN(ns, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }                \
   CORE_API void* FN(ns, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }                 \
-  CORE_API void FN(ns, X##_call)(Callback* c STRIP PARAMS) { c->call(DROP1(_ STRIP ARGS)); }          \
   CORE_API void FN(ns, delete_##X)(Callback* c) { delete c; }
+// The same with X_call(PARAMS), which hands ARGS to the director. PARAMS and ARGS start with a comma:
+// CALLBACK_TYPE(common, ErrorCodeCallback, (, void* a0), (, a0)).
+#define CALLBACK_TYPE(ns, X, PARAMS, ARGS)                                                          \
+  CALLBACK_BASE(ns, X)                                                                              \
+  CORE_API void FN(ns, X##_call)(Callback* c STRIP PARAMS) { c->call(DROP1(_ STRIP ARGS)); }
 
-// Exports for a signal S whose slots take PARAMS: new_S, delete_S, S_connect__SWIG_0,
-// S_disconnect_all_slots, S_empty, S_num_slots, S_call.
-#define SIGNAL_TYPE(ns, S, PARAMS, ARGS)                                                            \
+// Exports for a signal S but its call: new_S, delete_S, S_connect__SWIG_0/1, S_disconnect_all_slots,
+// S_empty, S_num_slots.
+#define SIGNAL_BASE(ns, S)                                                                          \
   CORE_API void* FN(ns, new_##S)() { return new Signal(); }                                         \
   CORE_API void FN(ns, delete_##S)(Signal* s) { delete s; }                                         \
   CORE_API void* FN(ns, S##_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }      \
   CORE_API void* FN(ns, S##_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); } \
   CORE_API void FN(ns, S##_disconnect_all_slots)(Signal* s) { s->slots.clear(); }                   \
   CORE_API BOOL FN(ns, S##_empty)(Signal* s) { return s->slots.empty(); }                           \
-  CORE_API unsigned FN(ns, S##_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }          \
+  CORE_API unsigned FN(ns, S##_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }
+// The same with S_call(PARAMS), which calls each slot with ARGS.
+#define SIGNAL_TYPE(ns, S, PARAMS, ARGS)                                                            \
+  SIGNAL_BASE(ns, S)                                                                                \
   CORE_API void FN(ns, S##_call)(Signal* s STRIP PARAMS) { s->call(DROP1(_ STRIP ARGS)); }
 
 // Raises the managed ArgumentOutOfRangeException for this parameter, as a range check does.

@@ -406,22 +406,9 @@ CALLBACK_TYPE(servicesffacade, AndroidNotificationDataFlatCallback, (, void* a0)
 // DialNumber's, GetCallState's and AndroidNotificationDataFlatVectorCallbackInternal2's directors own the answer
 // callback they get: each call hands a copy.
 #define CALLBACK_OWNING_REPLY(ns, X, PARAMS, ARGS)                                                 \
-  CORE_API void* FN(ns, new_##X##Impl)() { return new Director(); }                                 \
-  CORE_API void FN(ns, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
-  CORE_API void FN(ns, X##Impl_pin)(Director*) {}                                                  \
-  CORE_API BOOL FN(ns, X##Impl_unpin)(Director*) { return 0; }                                      \
-  CORE_API void FN(ns, delete_##X##Impl)(Director* d) { delete d; }                                 \
-  CORE_API void* FN(ns, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }                \
-  CORE_API void* FN(ns, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }                 \
+  CALLBACK_BASE(ns, X)                                                                              \
   CORE_API void FN(ns, X##_call)(Callback* c STRIP PARAMS, Callback* reply) { c->call(DROP1(_ STRIP ARGS, reply ? new Callback(*reply) : (Callback*)nullptr)); } \
-  CORE_API void FN(ns, delete_##X)(Callback* c) { delete c; }                                       \
-  CORE_API void* FN(ns, new_Signal##X)() { return new Signal(); }                                   \
-  CORE_API void FN(ns, delete_Signal##X)(Signal* s) { delete s; }                                   \
-  CORE_API void* FN(ns, Signal##X##_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); } \
-  CORE_API void* FN(ns, Signal##X##_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); } \
-  CORE_API void FN(ns, Signal##X##_disconnect_all_slots)(Signal* s) { s->slots.clear(); }           \
-  CORE_API BOOL FN(ns, Signal##X##_empty)(Signal* s) { return s->slots.empty(); }                   \
-  CORE_API unsigned FN(ns, Signal##X##_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }  \
+  SIGNAL_BASE(ns, Signal##X)                                                                        \
   CORE_API void FN(ns, Signal##X##_call)(Signal* s STRIP PARAMS, Callback* reply) {                 \
     auto slots = s->slots;                                                                          \
     for (auto& slot : slots) slot->call(DROP1(_ STRIP ARGS, reply ? new Callback(*reply) : (Callback*)nullptr)); \
@@ -437,7 +424,7 @@ CALLBACK_OWNING_REPLY(servicesffacade, ChangeBeamingOrientation, (, int a0), (, 
 CALLBACK_OWNING_REPLY(common, StringWithErrorCallbackEvent, (), ())
 // So do the directors of the request signals the beaming, contact, troubleshooting and peer requests reach, except
 // AndroidErrorCallback's, which borrows its ErrorCodeCallback. ContactDetailsFlatUpdated's and ReportGenericEventCallback's
-// directors borrow the record and map they get; IntErrorCodeCallback's owns its error_code.
+// directors borrow the record and map they get.
 CALLBACK_OWNING_REPLY(servicesffacade, GetContactDetailsFlat, (, const char* a0), (, a0))
 CALLBACK_OWNING_REPLY(common, IntWithIntCallback, (, int a0), (, a0))
 CALLBACK_OWNING_REPLY(services, onPeerConnectionChanged2, (), ())
@@ -446,7 +433,6 @@ SIGNAL_TYPE(services, SignalAndroidErrorCallback, (, Callback* a0), (, a0))
 CALLBACK_TYPE(servicesffacade, ContactDetailsFlatUpdated, (, void* a0), (, a0))
 CALLBACK_TYPE(servicesffacade, ReportGenericEventCallback, (, const char* a0, void* a1), (, a0, a1))
 SIGNAL_TYPE(servicesffacade, SignalReportGenericEventCallback, (, const char* a0, void* a1), (, a0, a1))
-CALLBACK_TYPE(common, IntErrorCodeCallback, (, int a0, ErrorCode* a1), (, a0, a1 ? new ErrorCode(*a1) : new_error()))
 
 // ---- UiResourceFacadeServerIpc and BeamingUiInputFacadeServerIpc: they keep what they are given ----
 CORE_API void* FAC(new_UiResourceFacadeServerIpc)(IpcServerState* ipc) { return new ResourceServer{ipc}; }
@@ -456,9 +442,8 @@ CORE_API void* FAC(UiResourceFacadeServerIpc_onGetStringResources_get)(ResourceS
 CORE_API void FAC(UiResourceFacadeServerIpc_notifyStringResourcesChanged)(ResourceServer* r, std::map<unsigned, std::u16string>* m) {
   if (m) r->strings = *m;
 }
-// StringResourceCallback's director owns the UintWStringMapCallback it answers through; that one borrows its map.
+// StringResourceCallback's director owns the UintWStringMapCallback (common_more.cpp) it answers through.
 CALLBACK_OWNING_REPLY(servicesffacade, StringResourceCallback, (), ())
-CALLBACK_TYPE(common, UintWStringMapCallback, (, void* a0), (, a0))
 CORE_API void* FAC(new_BeamingUiInputFacadeServerIpc)(IpcServerState* ipc) { return new InputServer{ipc}; }
 CORE_API void FAC(delete_BeamingUiInputFacadeServerIpc)(InputServer* i) { delete i; }
 CORE_API void FAC(BeamingUiInputFacadeServerIpc_onKeyboardInputStateChanged)(InputServer* i, BOOL enabled) { i->keyboardInput = enabled; }

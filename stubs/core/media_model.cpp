@@ -57,15 +57,8 @@ CORE_API void* FN(media_model, TransferInfo_status_get)(TransferInfo* t) { retur
 VECTOR_TYPE(media_model, TransferInfoVector, TransferInfo, TransferInfo*, COPY_OF, NEW_COPY, NEW_COPY)
 
 // ---- TransferChangedEvent(Impl): the handler owns the record it gets, so each call hands it a copy ----
-CORE_API void* FN(media_model, new_TransferChangedEventImpl)() { return new Director(); }
-CORE_API void FN(media_model, TransferChangedEventImpl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); }
-CORE_API void FN(media_model, TransferChangedEventImpl_pin)(Director*) {}
-CORE_API BOOL FN(media_model, TransferChangedEventImpl_unpin)(Director*) { return 0; }
-CORE_API void FN(media_model, delete_TransferChangedEventImpl)(Director* d) { delete d; }
-CORE_API void* FN(media_model, new_TransferChangedEvent__SWIG_0)(Callback* c) { return new Callback(*c); }
-CORE_API void* FN(media_model, new_TransferChangedEvent__SWIG_1)(Director* d) { return new Callback{d}; }
+CALLBACK_BASE(media_model, TransferChangedEvent)
 CORE_API void FN(media_model, TransferChangedEvent_call)(Callback* c, TransferInfo* t) { c->call(t ? new TransferInfo(*t) : nullptr); }
-CORE_API void FN(media_model, delete_TransferChangedEvent)(Callback* c) { delete c; }
 // ---- SignalTransferChangedEvent: its slots own the record they get, so each slot gets its own copy ----
 CORE_API void* FN(media_model, new_SignalTransferChangedEvent)() { return new Signal(); }
 CORE_API void FN(media_model, delete_SignalTransferChangedEvent)(Signal* s) { delete s; }

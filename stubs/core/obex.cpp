@@ -179,51 +179,19 @@ CORE_API void* FN(obex, SmsMessageVector_getitem)(SmsMessageList* v, int i) {
   return &(*v)[i];
 }
 
-CORE_API void* FN(obex, new_SmsConversation__SWIG_0)(SmsConversationData* o) {
-  if (!o) { raise_argument("conversation is null", "arg0"); return nullptr; }
-  return new SmsConversationData(*o);
-}
-CORE_API void* FN(obex, new_SmsConversation__SWIG_1)() { return new SmsConversationData(); }
-CORE_API void FN(obex, delete_SmsConversation)(SmsConversationData* c) { delete c; }
-#define CONVERSATION_TEXT(f)                                                                                      \
-  CORE_API void FN(obex, SmsConversation_##f##_set)(SmsConversationData* c, const char* v) { c->f = str(v); } \
-  CORE_API char* FN(obex, SmsConversation_##f##_get)(SmsConversationData* c) { return ret_str(c->f); }
-CONVERSATION_TEXT(btUci)
-CONVERSATION_TEXT(displayName)
-CONVERSATION_TEXT(id)
-CONVERSATION_TEXT(lastActivity)
-CONVERSATION_TEXT(readStatus)
-CONVERSATION_TEXT(summary)
-// The group's numbers and names: the conversation's own vectors (std::vector<std::wstring>).
-#define CONVERSATION_LIST(f)                                                                                             \
-  CORE_API void FN(obex, SmsConversation_##f##_set)(SmsConversationData* c, std::vector<std::u16string>* v) {          \
-    if (!v) { raise_argument(#f " is null", "value"); return; }                                                       \
-    c->f = *v;                                                                                                         \
-  }                                                                                                                    \
-  CORE_API void* FN(obex, SmsConversation_##f##_get)(SmsConversationData* c) { return &c->f; }
-CONVERSATION_LIST(groupNumbers)
-CONVERSATION_LIST(groupNames)
+CONVERSATION_TYPE(obex)
 VECTOR_TYPE(obex, SmsConversationVector, SmsConversationData, SmsConversationData*, COPY_OF, NEW_COPY, ADDRESS)
 
 // ---- obex callbacks (SmsMessagesCallback's director does not own the vector or the error code) ----
-#define OBEX_CALLBACK(X)                                                                                    \
-  CORE_API void* FN(obex, new_##X##Impl)() { return new Director(); }                                        \
-  CORE_API void FN(obex, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
-  CORE_API void FN(obex, X##Impl_pin)(Director*) {}                                                          \
-  CORE_API BOOL FN(obex, X##Impl_unpin)(Director*) { return 0; }                                             \
-  CORE_API void FN(obex, delete_##X##Impl)(Director* d) { delete d; }                                        \
-  CORE_API void* FN(obex, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }                       \
-  CORE_API void* FN(obex, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }                        \
-  CORE_API void FN(obex, delete_##X)(Callback* c) { delete c; }
-OBEX_CALLBACK(SmsMessagesCallback)
+CALLBACK_BASE(obex, SmsMessagesCallback)
 CORE_API void FN(obex, SmsMessagesCallback_call)(Callback* c, SmsMessageList* v, ErrorCode* e) {
   c->call(kept(new SmsMessageList(v ? *v : SmsMessageList())), kept(new ErrorCode(e ? *e : ErrorCode())));
 }
-OBEX_CALLBACK(SmsConversationCallback)
+CALLBACK_BASE(obex, SmsConversationCallback)
 CORE_API void FN(obex, SmsConversationCallback_call)(Callback* c, SmsConversationList* v, ErrorCode* e) {
   c->call(kept(new SmsConversationList(v ? *v : SmsConversationList())), kept(new ErrorCode(e ? *e : ErrorCode())));
 }
-OBEX_CALLBACK(SmsConversationsCallback)  // its director owns the vector and the error code it is handed
+CALLBACK_BASE(obex, SmsConversationsCallback)  // its director owns the vector and the error code it is handed
 CORE_API void FN(obex, SmsConversationsCallback_call)(Callback* c, SmsConversationList* v, ErrorCode* e) {
   c->call(new SmsConversationList(v ? *v : SmsConversationList()), new ErrorCode(e ? *e : ErrorCode()));
 }
@@ -775,7 +743,6 @@ static std::string sender_number(SmsData* s, const std::string& name) {
       }
   return preferred_number(s, name, nullptr);
 }
-CALLBACK_TYPE(common, WStringCallback, (, const char16_t* a0), (, a0))  // common's; only getSenderNumberFromName takes one
 CORE_API void FN(obex, IosSms_getSenderNumberFromName)(ServiceHandle* h, const char* name, Callback* cb) {
   std::u16string number = widen(sender_number(sms(h), str(name)));
   if (cb) cb->call(number.c_str());

@@ -1,5 +1,5 @@
 // Plain stand-in for the native core: the contact, call-history and message types that the utils,
-// contacts_model and obex modules share (utils.cpp, obex.cpp).
+// contacts_model, obex and sms_model modules share (utils.cpp, obex.cpp, sms_model.cpp).
 #pragma once
 #include "core.h"
 
@@ -45,5 +45,28 @@ typedef std::vector<SmsMessageData> SmsMessageList;
 struct SmsConversationData {
   std::string btUci, displayName, id, lastActivity, readStatus, summary;
   std::vector<std::u16string> groupNumbers, groupNames;
+  std::vector<std::string> mmsTypeItems;  // sms_model's conversation only
 };
 typedef std::vector<SmsConversationData> SmsConversationList;
+
+// A conversation's exports in module ns (obex, sms_model): its constructors, its text fields and
+// its lists, which are the conversation's own vectors.
+#define CONVERSATION_TEXT(ns, f)                                                                                \
+  CORE_API void FN(ns, SmsConversation_##f##_set)(SmsConversationData* c, const char* v) { c->f = str(v); } \
+  CORE_API char* FN(ns, SmsConversation_##f##_get)(SmsConversationData* c) { return ret_str(c->f); }
+#define CONVERSATION_LIST(ns, f, T)                                                                      \
+  CORE_API void FN(ns, SmsConversation_##f##_set)(SmsConversationData* c, std::vector<T>* v) {          \
+    if (!v) { raise_argument(#f " is null", "value"); return; }                                         \
+    c->f = *v;                                                                                           \
+  }                                                                                                      \
+  CORE_API void* FN(ns, SmsConversation_##f##_get)(SmsConversationData* c) { return &c->f; }
+#define CONVERSATION_TYPE(ns)                                                                    \
+  CORE_API void* FN(ns, new_SmsConversation__SWIG_0)(SmsConversationData* o) {                   \
+    if (!o) { raise_argument("conversation is null", "arg0"); return nullptr; }                  \
+    return new SmsConversationData(*o);                                                          \
+  }                                                                                              \
+  CORE_API void* FN(ns, new_SmsConversation__SWIG_1)() { return new SmsConversationData(); }     \
+  CORE_API void FN(ns, delete_SmsConversation)(SmsConversationData* c) { delete c; }             \
+  CONVERSATION_TEXT(ns, btUci) CONVERSATION_TEXT(ns, displayName) CONVERSATION_TEXT(ns, id)      \
+  CONVERSATION_TEXT(ns, lastActivity) CONVERSATION_TEXT(ns, readStatus) CONVERSATION_TEXT(ns, summary) \
+  CONVERSATION_LIST(ns, groupNumbers, std::u16string) CONVERSATION_LIST(ns, groupNames, std::u16string)

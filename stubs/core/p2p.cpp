@@ -34,22 +34,9 @@ SIGNAL_TYPE(p2p, SignalDiscoveryCallback, (, P2pPeerVector* a0, ErrorCode* a1), 
 CALLBACK_TYPE(p2p, WifiDirectConnectedSignal, (, const char* a0, unsigned short a1, const char* a2), (, a0, a1, a2))
 SIGNAL_TYPE(p2p, SignalWifiDirectConnectedSignal, (, const char* a0, unsigned short a1, const char* a2), (, a0, a1, a2))
 // An authentication request is answered: the call returns whether the (last) slot accepted it.
-CORE_API void* FN(p2p, new_WifiDirectAuthenticationRequestImpl)() { return new Director(); }
-CORE_API void FN(p2p, WifiDirectAuthenticationRequestImpl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); }
-CORE_API void FN(p2p, WifiDirectAuthenticationRequestImpl_pin)(Director*) {}
-CORE_API BOOL FN(p2p, WifiDirectAuthenticationRequestImpl_unpin)(Director*) { return 0; }
-CORE_API void FN(p2p, delete_WifiDirectAuthenticationRequestImpl)(Director* d) { delete d; }
-CORE_API void* FN(p2p, new_WifiDirectAuthenticationRequest__SWIG_0)(Callback* c) { return new Callback(*c); }
-CORE_API void* FN(p2p, new_WifiDirectAuthenticationRequest__SWIG_1)(Director* d) { return new Callback{d}; }
+CALLBACK_BASE(p2p, WifiDirectAuthenticationRequest)
 CORE_API BOOL FN(p2p, WifiDirectAuthenticationRequest_call)(Callback* c, const char* a0, int a1, const char* a2) { return c->call<BOOL>(a0, a1, a2); }
-CORE_API void FN(p2p, delete_WifiDirectAuthenticationRequest)(Callback* c) { delete c; }
-CORE_API void* FN(p2p, new_SignalWifiDirectAuthenticationRequest)() { return new Signal(); }
-CORE_API void FN(p2p, delete_SignalWifiDirectAuthenticationRequest)(Signal* s) { delete s; }
-CORE_API void* FN(p2p, SignalWifiDirectAuthenticationRequest_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
-CORE_API void* FN(p2p, SignalWifiDirectAuthenticationRequest_connect__SWIG_1)(Signal* s, int, Callback* c) { return s->connect(c); }
-CORE_API void FN(p2p, SignalWifiDirectAuthenticationRequest_disconnect_all_slots)(Signal* s) { s->slots.clear(); }
-CORE_API BOOL FN(p2p, SignalWifiDirectAuthenticationRequest_empty)(Signal* s) { return s->slots.empty(); }
-CORE_API unsigned FN(p2p, SignalWifiDirectAuthenticationRequest_num_slots)(Signal* s) { return (unsigned)s->slots.size(); }
+SIGNAL_BASE(p2p, SignalWifiDirectAuthenticationRequest)
 CORE_API BOOL FN(p2p, SignalWifiDirectAuthenticationRequest_call)(Signal* s, const char* a0, int a1, const char* a2) {
   BOOL accepted = 0;
   auto copy = s->slots;

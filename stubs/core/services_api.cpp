@@ -627,7 +627,6 @@ NOTICE(IBeamingInputService, textComposed, 13, (, const char* text), (, text))
 
 // ---- the callbacks and signals of the services' methods and events (reached only through them) ----
 // A director that owns the error code or object it gets is handed a copy of the caller's.
-#define OWN_EC(e) ((e) ? new ErrorCode(*(ErrorCode*)(e)) : new_error())
 CALLBACK_TYPE(servicesfapi, NotificationsCallback, (, NotifGroups* a0, void* a1), (, copy_of(a0), OWN_EC(a1)))
 CALLBACK_TYPE(servicesfapi, AppListItemErrorCodeCallback, (, AppListItemVector_t* a0, void* a1), (, copy_of(a0), OWN_EC(a1)))
 CALLBACK_TYPE(servicesfapi, NotificationModeCallback, (, int a0, void* a1), (, a0, OWN_EC(a1)))
@@ -671,19 +670,6 @@ CALLBACK_TYPE(servicesfapi, ProfileConnectionPairingStateCallback, (, int a0), (
 SIGNAL_TYPE(servicesfapi, SignalProfileConnectionPairingStateCallback, (, int a0), (, a0))
 CALLBACK_TYPE(servicesfapi, IosAppPairingErrorCallback, (, int a0, BOOL a1, BOOL a2), (, a0, a1, a2))
 SIGNAL_TYPE(servicesfapi, SignalIosAppPairingErrorCallback, (, int a0, BOOL a1, BOOL a2), (, a0, a1, a2))
-// WstringWithErrorCallback's director reads its text as UTF-8 and borrows the code; the others own theirs.
-CALLBACK_TYPE(common, WstringWithErrorCallback, (, const char16_t* a0, void* a1), (, narrow(wstr(a0)).c_str(), a1))
-CALLBACK_TYPE(common, WStringIntWithErrorCallback, (, const char16_t* a0, int a1, void* a2), (, a0, a1, OWN_EC(a2)))
-CALLBACK_TYPE(common, TwoIntErrorCodeCallback, (, int a0, int a1, void* a2), (, a0, a1, OWN_EC(a2)))
-CALLBACK_TYPE(common, StringIntWithErrorCallback, (, const char* a0, int a1, void* a2), (, a0, a1, OWN_EC(a2)))
-CALLBACK_TYPE(common, UintErrorCodeCallback, (, unsigned a0, void* a1), (, a0, OWN_EC(a1)))
-CALLBACK_TYPE(common, StringStringMapErrorCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
-CALLBACK_TYPE(common, UlongCallback, (, unsigned long long a0), (, a0))
-SIGNAL_TYPE(common, SignalUlongCallback, (, unsigned long long a0), (, a0))
-CALLBACK_TYPE(common, StringIntCallback, (, const char* a0, int a1), (, a0, a1))
-SIGNAL_TYPE(common, SignalStringIntCallback, (, const char* a0, int a1), (, a0, a1))
-CALLBACK_TYPE(common, TwoBoolCallback, (, BOOL a0, BOOL a1), (, a0, a1))
-SIGNAL_TYPE(common, SignalTwoBoolCallback, (, BOOL a0, BOOL a1), (, a0, a1))
 // The CallsInfo and ContactChanged directors own the calls info and entry they get: copies.
 CALLBACK_TYPE(hflib, CallsInfoWithErrorCodeCallback, (, CallsInfo* a0, void* a1), (, copy_of(a0), OWN_EC(a1)))
 CALLBACK_TYPE(hflib, CallsInfoCallback, (, CallsInfo* a0), (, copy_of(a0)))

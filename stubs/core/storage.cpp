@@ -61,18 +61,8 @@ VECTOR_TYPE(services, AudioFileInfoVector, FilePtr, FilePtr*, FILE_PTR_IN, FILE_
 typedef std::vector<FilePtr> FileList;
 
 // ---- the list callbacks: the handler owns the list and the error_code it gets, so each call hands it copies ----
-#define LIST_CALLBACK(X)                                                                               \
-  CORE_API void* FN(services, new_##X##Impl)() { return new Director(); }                              \
-  CORE_API void FN(services, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
-  CORE_API void FN(services, X##Impl_pin)(Director*) {}                                                \
-  CORE_API BOOL FN(services, X##Impl_unpin)(Director*) { return 0; }                                    \
-  CORE_API void FN(services, delete_##X##Impl)(Director* d) { delete d; }                               \
-  CORE_API void* FN(services, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }              \
-  CORE_API void* FN(services, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }               \
-  CORE_API void FN(services, X##_call)(Callback* c, FileList* v, ErrorCode* e) {                        \
-    c->call(v ? new FileList(*v) : new FileList(), e ? new ErrorCode(*e) : new_error());                \
-  }                                                                                                     \
-  CORE_API void FN(services, delete_##X)(Callback* c) { delete c; }
+#define LIST_CALLBACK(X) \
+  CALLBACK_TYPE(services, X, (, FileList* v, ErrorCode* e), (, v ? new FileList(*v) : new FileList(), OWN_EC(e)))
 LIST_CALLBACK(AndroidPhotoListErrorCallback)
 LIST_CALLBACK(AndroidVideoListErrorCallback)
 LIST_CALLBACK(AndroidDocumentListErrorCallback)

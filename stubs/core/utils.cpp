@@ -52,32 +52,21 @@ VECTOR_TYPE(utils, ContactEntryVector, ContactEntryData, ContactEntryData*, COPY
 VECTOR_TYPE(utils, CallHistoryRecordVector, CallHistoryData, CallHistoryData*, COPY_OF, NEW_COPY, NEW_COPY)
 
 // ---- callbacks: the managed side owns what a call hands it (contact, vector, error code) ----
-#define CALLBACK_BASE(X)                                                                                    \
-  CORE_API void* FN(utils, new_##X##Impl)() { return new Director(); }                                       \
-  CORE_API void FN(utils, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); } \
-  CORE_API void FN(utils, X##Impl_pin)(Director*) {}                                                         \
-  CORE_API BOOL FN(utils, X##Impl_unpin)(Director*) { return 0; }                                            \
-  CORE_API void FN(utils, delete_##X##Impl)(Director* d) { delete d; }                                       \
-  CORE_API void* FN(utils, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }                      \
-  CORE_API void* FN(utils, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }                       \
-  CORE_API void FN(utils, delete_##X)(Callback* c) { delete c; }
-static ErrorCode* ec_copy(ErrorCode* e) { return e ? new ErrorCode(*e) : new_error(); }
-
-CALLBACK_BASE(ContactCallback)
+CALLBACK_BASE(utils, ContactCallback)
 CORE_API void FN(utils, ContactCallback_call)(Callback* c, ContactData* contact, ErrorCode* e) {
-  c->call(contact ? new ContactData(*contact) : nullptr, ec_copy(e));
+  c->call(contact ? new ContactData(*contact) : nullptr, OWN_EC(e));
 }
-CALLBACK_BASE(ContactVectorCallback)
+CALLBACK_BASE(utils, ContactVectorCallback)
 CORE_API void FN(utils, ContactVectorCallback_call)(Callback* c, ContactList* v, ErrorCode* e) {
-  c->call(v ? new ContactList(*v) : new ContactList(), ec_copy(e));
+  c->call(v ? new ContactList(*v) : new ContactList(), OWN_EC(e));
 }
-CALLBACK_BASE(ContactEntryVectorCallback)
+CALLBACK_BASE(utils, ContactEntryVectorCallback)
 CORE_API void FN(utils, ContactEntryVectorCallback_call)(Callback* c, std::vector<ContactEntryData>* v, ErrorCode* e) {
-  c->call(v ? new std::vector<ContactEntryData>(*v) : new std::vector<ContactEntryData>(), ec_copy(e));
+  c->call(v ? new std::vector<ContactEntryData>(*v) : new std::vector<ContactEntryData>(), OWN_EC(e));
 }
-CALLBACK_BASE(CallHistoryRecordVectorCallback)
+CALLBACK_BASE(utils, CallHistoryRecordVectorCallback)
 CORE_API void FN(utils, CallHistoryRecordVectorCallback_call)(Callback* c, CallHistoryList* v, int count, ErrorCode* e) {
-  c->call(v ? new CallHistoryList(*v) : new CallHistoryList(), count, ec_copy(e));
+  c->call(v ? new CallHistoryList(*v) : new CallHistoryList(), count, OWN_EC(e));
 }
 
 // ---- contacts_model CallHistoryRecord and its Timestamp (the timestamp read back is the record's own) ----
