@@ -162,6 +162,9 @@ CALLBACK_TYPE(hflib, AudioMediaBufferCallback, (, BOOL a0, void* a1), (, a0, a1)
 SIGNAL_TYPE(hflib, SignalAudioMediaBufferCallback, (, BOOL a0, void* a1), (, a0, a1))
 CALLBACK_TYPE(hflib, AudioDeviceCallback, (, const char* a0, const char* a1, const char* a2, BOOL a3), (, a0, a1, a2, a3))
 SIGNAL_TYPE(hflib, SignalAudioDeviceCallback, (, const char* a0, const char* a1, const char* a2, BOOL a3), (, a0, a1, a2, a3))
+CALLBACK_TYPE(hflib, AudioStateCallback, (, int a0), (, a0))
+CALLBACK_TYPE(hflib, SiriAvailabilityCallback, (, int a0), (, a0))
+CALLBACK_TYPE(hflib, ResampledCallback, (, std::vector<unsigned char>* a0), (, a0))  // common ByteVector
 #define STATE_SIGNAL(S)                                                                                    \
   CORE_API void FN(hflib, delete_##S)(StateSignal*) {} /* a member of its device */                        \
   CORE_API void* FN(hflib, S##_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }          \
@@ -327,6 +330,8 @@ CORE_API void FN(hflib, HandsfreeDevicePublic_startAudio)(HfHandle* h) {
 CORE_API void FN(hflib, HandsfreeDevicePublic_stopAudio)(HfHandle* h) {
   if ((*h)->connectionState == CONNECTIONSTATE_CONNECTEDAUDIO) (*h)->setConnectionState(CONNECTIONSTATE_CONNECTED);
 }
+// The audio devices' details come from the real audio device only: none here, and no signal fires.
+CORE_API void FN(hflib, HandsfreeDevicePublic_getAudioDeviceInfo)(HfHandle*) {}
 // Recording (to the file given) and transcribing start at once with success and stop on request.
 static void set_flag(bool& flag, bool on, Signal& signal) {
   if (flag == on) return;
@@ -416,3 +421,36 @@ FIELD(CallsInfo, CallsInfo, numHeld, unsigned char)
 FIELD(CallsInfo, CallsInfo, numDialingOrAlerting, unsigned char)
 FIELD(CallsInfo, CallsInfo, numIncoming, unsigned char)
 FIELD(CallsInfo, CallsInfo, numWaiting, unsigned char)
+
+// ---- AudioResampler ----
+// Samples are 16-bit signed little-endian mono PCM; each output sample is linearly interpolated between
+// the two input samples around its time.
+namespace {
+struct HfResampler { int inputRate = 0, outputRate = 0; };
+}  // namespace
+CORE_API void* FN(hflib, new_AudioResampler)() { return new HfResampler(); }
+CORE_API void FN(hflib, delete_AudioResampler)(HfResampler* r) { delete r; }
+CORE_API BOOL FN(hflib, AudioResampler_init)(HfResampler* r, int inputRate, int outputRate) {
+  if (inputRate <= 0 || outputRate <= 0) return 0;
+  r->inputRate = inputRate, r->outputRate = outputRate;
+  return 1;
+}
+CORE_API void FN(hflib, AudioResampler_fini)(HfResampler* r) { r->inputRate = r->outputRate = 0; }
+CORE_API BOOL FN(hflib, AudioResampler_resample)(HfResampler* r, std::vector<unsigned char>* buffer, Callback* callback) {
+  if (!r->inputRate || !buffer) return 0;
+  size_t n = buffer->size() / 2;
+  auto sample = [&](size_t i) { return (int)(short)((*buffer)[2 * i] | (*buffer)[2 * i + 1] << 8); };
+  size_t m = (size_t)((unsigned long long)n * r->outputRate / r->inputRate);
+  std::vector<unsigned char> out;
+  out.reserve(2 * m);
+  for (size_t j = 0; j < m; ++j) {
+    unsigned long long pos = (unsigned long long)j * r->inputRate;  // in units of 1 / outputRate input samples
+    size_t i = (size_t)(pos / r->outputRate);
+    long long frac = (long long)(pos % r->outputRate);
+    int a = sample(i), b = i + 1 < n ? sample(i + 1) : a;
+    int v = (int)(a + (b - a) * frac / r->outputRate);
+    out.push_back((unsigned char)(v & 0xFF)), out.push_back((unsigned char)((v >> 8) & 0xFF));
+  }
+  if (callback) callback->call(&out);
+  return 1;
+}
