@@ -1,4 +1,4 @@
-// Plain stand-in for the native core's hflib module: the hands-free device (no radio: it keeps the states its calls set or its signals raise), CallInfo and CallsInfo.
+// Plain stand-in for the native core's hflib module: the hands-free device (no radio: it keeps the states its calls set or its signals raise), CallInfo, CallsInfo and the audio resampler.
 #include "core.h"
 #include "obex_types.h"
 #include <cstdio>

@@ -1,4 +1,4 @@
-// Plain stand-in for the native core's input module: the HID input client (no radio: it keeps what it sends), the keyboard, mouse and touch media buffers and the HID events packer.
+// Plain stand-in for the native core's input module: the HID input client (no radio: it keeps what it sends), the keyboard, mouse and touch media buffers, the HID events packer, the input contexts and the HID client manager.
 #include "avstack.h"
 
 void register_service_handle(void* handle, void (*release)(void*));  // bluetooth.cpp
