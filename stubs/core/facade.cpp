@@ -370,9 +370,14 @@ CORE_API void FAC(delete_SignalCallStateChanged)(Signal*) {}
 CORE_API void* FAC(SignalCallStateChanged_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
 CORE_API void* FAC(SignalAndroidNotificationDataFlatVectorCallbackInternal_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
 CORE_API void* FAC(SignalAndroidNotificationDataFlatCallback_connect__SWIG_0)(Signal* s, Callback* c) { return s->connect(c); }
+CORE_API void FAC(delete_SignalAndroidNotificationDataFlatVectorCallbackInternal)(Signal*) {}
+CORE_API void FAC(delete_SignalAndroidNotificationDataFlatCallback)(Signal*) {}
 
 // ---- the facade's records: CallState is opaque to the binding; NotificationDataFlat keeps its fields ----
 CORE_API void* FAC(new_CallState)() { return new Object(); }
+// IUiFacadeRmiService has no member the binding reaches: a plain object.
+CORE_API void* FAC(new_IUiFacadeRmiService)() { return new Object(); }
+CORE_API void FAC(delete_IUiFacadeRmiService)(Object* o) { delete o; }
 CORE_API void FAC(delete_CallState)(Object* o) { delete o; }
 // A contact's details and a call-log entry are records the server's slots hand back.
 CORE_API void FAC(delete_ContactDetailsFlat)(Object* o) { delete o; }
@@ -405,9 +410,11 @@ CALLBACK_TYPE(servicesffacade, AndroidNotificationDataFlatVectorCallbackInternal
 CALLBACK_TYPE(servicesffacade, AndroidNotificationDataFlatCallback, (, void* a0), (, a0))
 // DialNumber's, GetCallState's and AndroidNotificationDataFlatVectorCallbackInternal2's directors own the answer
 // callback they get: each call hands a copy.
-#define CALLBACK_OWNING_REPLY(ns, X, PARAMS, ARGS)                                                 \
+#define CALLBACK_WITH_REPLY(ns, X, PARAMS, ARGS)                                                  \
   CALLBACK_BASE(ns, X)                                                                              \
-  CORE_API void FN(ns, X##_call)(Callback* c STRIP PARAMS, Callback* reply) { c->call(DROP1(_ STRIP ARGS, reply ? new Callback(*reply) : (Callback*)nullptr)); } \
+  CORE_API void FN(ns, X##_call)(Callback* c STRIP PARAMS, Callback* reply) { c->call(DROP1(_ STRIP ARGS, reply ? new Callback(*reply) : (Callback*)nullptr)); }
+#define CALLBACK_OWNING_REPLY(ns, X, PARAMS, ARGS)                                                 \
+  CALLBACK_WITH_REPLY(ns, X, PARAMS, ARGS)                                                          \
   SIGNAL_BASE(ns, Signal##X)                                                                        \
   CORE_API void FN(ns, Signal##X##_call)(Signal* s STRIP PARAMS, Callback* reply) {                 \
     auto slots = s->slots;                                                                          \
@@ -431,6 +438,12 @@ CALLBACK_OWNING_REPLY(services, onPeerConnectionChanged2, (), ())
 CALLBACK_TYPE(services, AndroidErrorCallback, (, Callback* a0), (, a0))
 SIGNAL_TYPE(services, SignalAndroidErrorCallback, (, Callback* a0), (, a0))
 CALLBACK_TYPE(servicesffacade, ContactDetailsFlatUpdated, (, void* a0), (, a0))
+// DialNumber2's, GetTroubleshootingState2's and onTroubleshootingStateChanged's directors own their reply too
+// (no signal of theirs is reached); CallLogDataFlatCallback's borrows the entry it gets.
+CALLBACK_WITH_REPLY(servicesffacade, DialNumber2, (, const char* a0), (, a0))
+CALLBACK_WITH_REPLY(servicesffacade, GetTroubleshootingState2, (, int a0), (, a0))
+CALLBACK_WITH_REPLY(servicesffacade, onTroubleshootingStateChanged, (), ())
+CALLBACK_TYPE(servicesffacade, CallLogDataFlatCallback, (, void* a0), (, a0))
 CALLBACK_TYPE(servicesffacade, ReportGenericEventCallback, (, const char* a0, void* a1), (, a0, a1))
 SIGNAL_TYPE(servicesffacade, SignalReportGenericEventCallback, (, const char* a0, void* a1), (, a0, a1))
 

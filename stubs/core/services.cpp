@@ -9,6 +9,9 @@ static ErrorCategory rmi_category{"BluetoothRmiServer", {{1, "Invalid key"}}};
 static ErrorCategory service_category{"IBluetoothService", {{1, "Already connected"}, {2, "Connection failure"}, {4, "Not connected"}}};
 static ErrorCategory notification_category{"AndroidNotificationClient", {{1, "No such notification"}}};
 enum { AlreadyConnected = 1, ConnectionFailure = 2, NotConnected = 4 };
+// ServiceErrors: what a connected client asks that only the phone could answer (the stand-in has no phone).
+static ErrorCategory service_errors{"ServiceErrors", {{20008, "Communication error"}}};
+enum { CommunicationError = 20008 };
 // An error handed to a managed callback: a director that owns it deletes it, the others leave it.
 static ErrorCode* err(int value = 0, ErrorCategory* c = nullptr) { return new_error(value, c); }
 
@@ -149,6 +152,14 @@ static void service_disconnect(ServiceClient* s, Callback* cb) {
   s->server = nullptr;
   if (cb) cb->call(e);
 }
+// A reconnectable keeps its retry intervals; retryConnect connects again when it is not connected.
+namespace { struct ReconnectableClient : ServiceClient { std::vector<unsigned> retryIntervals; }; }
+static ReconnectableClient* new_reconnectable(std::vector<unsigned>* retryIntervals) {
+  auto* c = make(new ReconnectableClient());
+  if (retryIntervals) c->retryIntervals = *retryIntervals;
+  return c;
+}
+static void service_retry(ServiceClient* c) { if (!c->connected) service_connect(c, nullptr); }
 
 // ---- Pairing: servers by key; a paired client's request reaches the server's onPairCallback,
 // and the server's answer comes back to the client's pair callback ----
@@ -283,6 +294,12 @@ CORE_API void FN(services, AndroidExternalDialersClient_dialLine)(ServiceClient*
   if (!s) { c->onError.call(err(NotConnected, &service_category)); return; }
   s->onDialLine.call(lineId);
 }
+CORE_API void* FN(services, new_AndroidDialersReconnectable)(std::vector<unsigned>* retryIntervals) { return new_reconnectable(retryIntervals); }
+SAME_UPCAST(AndroidDialersReconnectable)
+CORE_API void FN(services, delete_AndroidDialersReconnectable)(void* c) { release(c); }
+CORE_API void FN(services, AndroidDialersReconnectable_connect)(ServiceClient* c, void*, Callback* cb) { service_connect(c, cb); }
+CORE_API void FN(services, AndroidDialersReconnectable_disconnect)(ServiceClient* c, Callback* cb) { service_disconnect(c, cb); }
+CORE_API void FN(services, AndroidDialersReconnectable_retryConnect)(ServiceClient* c) { service_retry(c); }
 CORE_API void FN(services, AndroidExternalDialersClient_hasInternetConnection)(ServiceClient* c, Callback* cb) {
   DialersServer* s = dialers_for(c);
   if (!s) { c->onError.call(err(NotConnected, &service_category)); return; }
@@ -319,7 +336,9 @@ CORE_API void FN(services, AndroidAppConfig_packageName_set)(AppConfig* a, const
 CORE_API char* FN(services, AndroidAppConfig_packageName_get)(AppConfig* a) { return ret_str(a->packageName); }
 CORE_API void FN(services, AndroidAppConfig_rotation_set)(AppConfig* a, int v) { a->rotation = v; }
 CORE_API int FN(services, AndroidAppConfig_rotation_get)(AppConfig* a) { return a->rotation; }
-VECTOR_OF_OBJECTS(services, AndroidAppVectorW, App)
+// An item read is the wrapper's own copy (AndroidApp and AndroidAppW wrappers own what getitem gives).
+VECTOR_TYPE(services, AndroidAppVector, App, App*, COPY_OF, NEW_COPY, NEW_COPY)
+VECTOR_TYPE(services, AndroidAppVectorW, App, App*, COPY_OF, NEW_COPY, NEW_COPY)
 VECTOR_OF_OBJECTS(services, AndroidAppConfigVector, AppConfig)
 
 // ---- Notification events (narrow and wide) ----
@@ -469,6 +488,14 @@ CORE_API void FN(services, AndroidNotificationClient_LaunchApp)(NotificationClie
 CORE_API void FN(services, AndroidNotificationClient_launchMessagingApp)(NotificationClient* c, const char*, const char16_t*, Callback* cb) { if (cb) cb->call(request(c)); }
 CORE_API void FN(services, AndroidNotificationClient_sendSmsThroughApp)(NotificationClient* c, const char*, const char16_t*, Callback* cb) { if (cb) cb->call("", request(c)); }
 // The PC's state sent to the phone: kept; a client not connected reports NotConnected through onError.
+// What only the phone can tell (its screen, whether an app is installed, its conversations): a connected
+// client gets ServiceErrors' CommunicationError, as no phone here answers.
+static ErrorCode* unanswered(NotificationClient* c) {
+  return c->connected ? err(CommunicationError, &service_errors) : err(NotConnected, &service_category);
+}
+CORE_API void FN(services, AndroidNotificationClient_getIsScreenOn)(NotificationClient* c, Callback* cb) { if (cb) cb->call(unanswered(c)); }
+CORE_API void FN(services, AndroidNotificationClient_getAppInstalledStatus)(NotificationClient* c, const char*, Callback* cb) { if (cb) cb->call(unanswered(c)); }
+CORE_API void FN(services, AndroidNotificationClient_getConvoListingThroughApp)(NotificationClient* c, int, int, Callback* cb) { if (cb) cb->call("", unanswered(c)); }
 CORE_API void FN(services, AndroidNotificationClient_updatePcThumbnail)(NotificationClient* c, const char* thumbnail) {
   if (!c->connected) return c->onError.call(err(NotConnected, &service_category));
   c->text["pcThumbnail"] = str(thumbnail);
@@ -480,9 +507,11 @@ CORE_API void FN(services, AndroidNotificationClient_updatePcBatteryLevel)(Notif
 
 // ---- Android phonebook: the phone's phonebook service is the IAndroidPhonebookRmiService the
 // caller made (its managed overrides answer); a client connects to the one alive ----
+namespace { struct PhonebookEvents { Signal onContactChanged; }; }
 struct PhonebookService : Node {
   Director director;
-  void* events = nullptr;
+  std::shared_ptr<PhonebookEvents> events = std::make_shared<PhonebookEvents>();
+  std::shared_ptr<PhonebookEvents> eventsHandle;  // what events_get hands out
 };
 static std::vector<PhonebookService*>& phonebook_services() { static std::vector<PhonebookService*> v; return v; }
 CORE_API void* FN(services, new_IAndroidPhonebookRmiService)() {
@@ -499,6 +528,17 @@ CORE_API void FN(services, delete_IAndroidPhonebookRmiService)(PhonebookService*
   drop_phonebook(s);
   release(s);
 }
+CORE_API void* FN(services, IAndroidPhonebookRmiService_events_get)(PhonebookService* s) {
+  s->eventsHandle = s->events;
+  return &s->eventsHandle;
+}
+CORE_API void FN(services, IAndroidPhonebookRmiService_events_set)(PhonebookService* s, std::shared_ptr<PhonebookEvents>* e) {
+  if (!e || !*e) { raise_argument("events is null", "events"); return; }
+  s->events = *e;
+}
+CORE_API void* FN(services, new_IAndroidPhonebookRmiService_Events)() { return new PhonebookEvents(); }
+CORE_API void FN(services, delete_IAndroidPhonebookRmiService_Events)(PhonebookEvents* e) { delete e; }
+CORE_API void* FN(services, IAndroidPhonebookRmiService_Events_onContactChanged_get)(PhonebookEvents* e) { return &e->onContactChanged; }
 CORE_API char* FN(services, IAndroidPhonebookRmiService_name)() { return ret_str("IAndroidPhonebookRmiService"); }
 // A request handed to the service: the managed override owns the callback copy it is given.
 static Callback* for_service(Callback* cb) { return cb ? held(cb) : nullptr; }
@@ -585,3 +625,95 @@ CORE_API void FN(services, AndroidPhonebookClient_getContactByHandle)(PhonebookC
 CORE_API void FN(services, AndroidPhonebookClient_getOwnNumber)(PhonebookClient* c, Callback* cb) {
   PHONEBOOK_REQUEST(c->service->director.call(3, for_service(cb)))
 }
+
+// ---- Pointer: the phone's pointer service is the IPointerRmiService the caller made; a PointerClient
+// connects while one is alive, and keeps its link parameters and whether it is enabled ----
+namespace { struct PointerService : Node {}; }
+static std::vector<PointerService*>& pointer_services() { static std::vector<PointerService*> v; return v; }
+CORE_API void* FN(services, new_IPointerRmiService)() {
+  auto* s = make(new PointerService());
+  pointer_services().push_back(s);
+  return s;
+}
+CORE_API void FN(services, delete_IPointerRmiService)(PointerService* s) {
+  if (!nodes().count(s)) return;
+  auto& v = pointer_services();
+  v.erase(std::remove(v.begin(), v.end(), s), v.end());
+  release(s);
+}
+namespace {
+struct PointerClientObj : ReconnectableClient {
+  void* links = nullptr;  // the LinkClientManager handle it was given
+  std::string key;
+  bool enabled = false;
+};
+}  // namespace
+static PointerClientObj* new_pointer_client(std::vector<unsigned>* retryIntervals) {
+  auto* c = make(new PointerClientObj());
+  if (retryIntervals) c->retryIntervals = *retryIntervals;
+  return c;
+}
+static void pointer_connect(ServiceClient* c, Callback* cb) {
+  ErrorCode* e = nullptr;
+  if (c->connected) e = err(AlreadyConnected, &service_category);
+  else if (pointer_services().empty()) e = err(ConnectionFailure, &service_category);
+  else c->connected = true;
+  if (cb) cb->call(e ? e : err());
+}
+CORE_API void* FN(services, new_PointerClient)() { return new_pointer_client(nullptr); }
+CORE_API void* FN(services, new_PointerReconnectable)(std::vector<unsigned>* retryIntervals) { return new_pointer_client(retryIntervals); }
+SAME_UPCAST(BluetoothRmiServiceBasePointer)
+SAME_UPCAST(PointerClient)
+SAME_UPCAST(PointerReconnectable)
+CORE_API void FN(services, delete_BluetoothRmiServiceBasePointer)(void* c) { release(c); }
+CORE_API void FN(services, delete_PointerClient)(void* c) { release(c); }
+CORE_API void FN(services, delete_PointerReconnectable)(void* c) { release(c); }
+CORE_API void FN(services, PointerClient_connect)(PointerClientObj* c, void*, Callback* cb) { pointer_connect(c, cb); }
+CORE_API void FN(services, PointerClient_teardown)(PointerClientObj* c) { c->connected = false; }
+CORE_API void FN(services, PointerClient_setLinkParams)(PointerClientObj* c, void* links, const unsigned char* key, unsigned length) {
+  c->links = links;
+  c->key.assign(reinterpret_cast<const char*>(key), key ? length : 0);
+}
+CORE_API void FN(services, PointerClient_enable)(PointerClientObj* c, BOOL enable) { c->enabled = enable; }
+CORE_API void FN(services, PointerReconnectable_connect)(PointerClientObj* c, void*, Callback* cb) { pointer_connect(c, cb); }
+CORE_API void FN(services, PointerReconnectable_disconnect)(PointerClientObj* c, Callback* cb) { service_disconnect(c, cb); }
+CORE_API void FN(services, PointerReconnectable_forceDisconnect)(PointerClientObj* c) { service_disconnect(c, nullptr); }
+CORE_API void FN(services, PointerReconnectable_retryConnect)(PointerClientObj* c) { if (!c->connected) pointer_connect(c, nullptr); }
+
+// ---- Sharing: a ShareClient connects over its RMI client like the other service clients; what the
+// phone shares reaches its onShareUrlEvent's slots ----
+namespace { struct ShareService : Node {}; }
+CORE_API void* FN(services, new_IShareRmiService)() { return make(new ShareService()); }
+CORE_API void FN(services, delete_IShareRmiService)(void* s) { release(s); }
+namespace { struct SharingClient : ReconnectableClient { Signal onShareUrl; }; }
+static SharingClient* new_sharing_client(std::vector<unsigned>* retryIntervals) {
+  auto* c = make(new SharingClient());
+  if (retryIntervals) c->retryIntervals = *retryIntervals;
+  return c;
+}
+CORE_API void* FN(services, new_BluetoothRmiServiceBaseSharing)() { return new_sharing_client(nullptr); }
+CORE_API void* FN(services, new_ShareClient)() { return new_sharing_client(nullptr); }
+CORE_API void* FN(services, new_ShareClientReconnectable)(std::vector<unsigned>* retryIntervals) { return new_sharing_client(retryIntervals); }
+SAME_UPCAST(BluetoothRmiServiceBaseSharing)
+SAME_UPCAST(ShareClient)
+SAME_UPCAST(ShareClientReconnectable)
+CORE_API void FN(services, delete_BluetoothRmiServiceBaseSharing)(void* c) { release(c); }
+CORE_API void FN(services, delete_ShareClient)(void* c) { release(c); }
+CORE_API void FN(services, delete_ShareClientReconnectable)(void* c) { release(c); }
+CORE_API void FN(services, BluetoothRmiServiceBaseSharing_init)(SharingClient* c, void* rmi) { c->rmi = rmi; }
+CORE_API void FN(services, BluetoothRmiServiceBaseSharing_connect)(SharingClient* c, void*, Callback* cb) { service_connect(c, cb); }
+CORE_API void FN(services, BluetoothRmiServiceBaseSharing_disconnect)(SharingClient* c, Callback* cb) { service_disconnect(c, cb); }
+CORE_API void FN(services, BluetoothRmiServiceBaseSharing_teardown)(SharingClient* c) { c->connected = false; }
+CORE_API void* FN(services, BluetoothRmiServiceBaseSharing_onError_get)(SharingClient* c) { return &c->onError; }
+CORE_API void FN(services, ShareClient_connect)(SharingClient* c, void*, Callback* cb) { service_connect(c, cb); }
+CORE_API void FN(services, ShareClient_teardown)(SharingClient* c) { c->connected = false; }
+CORE_API void* FN(services, ShareClient_onShareUrlEvent_get)(SharingClient* c) { return &c->onShareUrl; }
+// The upload token is the phone's to give: a connected client gets CommunicationError, as no phone here answers.
+CORE_API void FN(services, ShareClient_getUploadToken)(SharingClient* c, Callback* cb) {
+  if (!cb) return;
+  cb->call("", 0, "", c->connected ? err(CommunicationError, &service_errors) : err(NotConnected, &service_category));
+}
+CORE_API void FN(services, ShareClientReconnectable_connect)(SharingClient* c, void*, Callback* cb) { service_connect(c, cb); }
+CORE_API void FN(services, ShareClientReconnectable_disconnect)(SharingClient* c, Callback* cb) { service_disconnect(c, cb); }
+CORE_API void FN(services, ShareClientReconnectable_forceDisconnect)(SharingClient* c) { service_disconnect(c, nullptr); }
+CORE_API void FN(services, ShareClientReconnectable_retryConnect)(SharingClient* c) { service_retry(c); }
