@@ -375,10 +375,10 @@ CORE_API void FAC(delete_SignalAndroidNotificationDataFlatCallback)(Signal*) {}
 
 // ---- the facade's records: CallState is opaque to the binding; NotificationDataFlat keeps its fields ----
 CORE_API void* FAC(new_CallState)() { return new Object(); }
+CORE_API void FAC(delete_CallState)(Object* o) { delete o; }
 // IUiFacadeRmiService has no member the binding reaches: a plain object.
 CORE_API void* FAC(new_IUiFacadeRmiService)() { return new Object(); }
 CORE_API void FAC(delete_IUiFacadeRmiService)(Object* o) { delete o; }
-CORE_API void FAC(delete_CallState)(Object* o) { delete o; }
 // A contact's details and a call-log entry are records the server's slots hand back.
 CORE_API void FAC(delete_ContactDetailsFlat)(Object* o) { delete o; }
 CORE_API void FAC(delete_CallLogEntryDataFlat)(Object* o) { delete o; }

@@ -1,4 +1,4 @@
-// Plain stand-in for the native core's services module: RMI links, pairing, dialers, Android notifications/apps and phonebook clients (AndroidStorageClient is in storage.cpp).
+// Plain stand-in for the native core's services module: RMI links, pairing, dialers, Android notifications/apps, phonebook, pointer and share clients (AndroidStorageClient is in storage.cpp, call-log entries and the list callbacks in services_more.cpp).
 #include "core.h"
 #include <array>
 #include <set>
@@ -487,7 +487,6 @@ static ErrorCode* request(NotificationClient* c) { return c->connected ? err() :
 CORE_API void FN(services, AndroidNotificationClient_LaunchApp)(NotificationClient* c, const char*, Callback* cb) { if (cb) cb->call(request(c)); }
 CORE_API void FN(services, AndroidNotificationClient_launchMessagingApp)(NotificationClient* c, const char*, const char16_t*, Callback* cb) { if (cb) cb->call(request(c)); }
 CORE_API void FN(services, AndroidNotificationClient_sendSmsThroughApp)(NotificationClient* c, const char*, const char16_t*, Callback* cb) { if (cb) cb->call("", request(c)); }
-// The PC's state sent to the phone: kept; a client not connected reports NotConnected through onError.
 // What only the phone can tell (its screen, whether an app is installed, its conversations): a connected
 // client gets ServiceErrors' CommunicationError, as no phone here answers.
 static ErrorCode* unanswered(NotificationClient* c) {
@@ -496,6 +495,7 @@ static ErrorCode* unanswered(NotificationClient* c) {
 CORE_API void FN(services, AndroidNotificationClient_getIsScreenOn)(NotificationClient* c, Callback* cb) { if (cb) cb->call(unanswered(c)); }
 CORE_API void FN(services, AndroidNotificationClient_getAppInstalledStatus)(NotificationClient* c, const char*, Callback* cb) { if (cb) cb->call(unanswered(c)); }
 CORE_API void FN(services, AndroidNotificationClient_getConvoListingThroughApp)(NotificationClient* c, int, int, Callback* cb) { if (cb) cb->call("", unanswered(c)); }
+// The PC's state sent to the phone: kept; a client not connected reports NotConnected through onError.
 CORE_API void FN(services, AndroidNotificationClient_updatePcThumbnail)(NotificationClient* c, const char* thumbnail) {
   if (!c->connected) return c->onError.call(err(NotConnected, &service_category));
   c->text["pcThumbnail"] = str(thumbnail);
