@@ -129,6 +129,15 @@ static PosixTime obex_to_posix(const std::string& obexTime) {
   return p;
 }
 CORE_API char* FN(obex, SmsUtils_cleanupObexTimeString)(const char* t) { return ret_str(cleanup_obex_time(str(t))); }
+// This computer's local time moved by offset, in the cleaned OBEX form. offset is in seconds: the form counts whole seconds.
+static std::string obex_time_now(int offset) {
+  std::time_t t = std::time(nullptr) + offset;
+  char buf[20];
+  std::strftime(buf, sizeof buf, "%Y%m%dT%H%M%S", std::localtime(&t));
+  return buf;
+}
+CORE_API char* FN(obex, SmsUtils_getNowDateTime)(int offset) { return ret_str(obex_time_now(offset)); }
+CORE_API char FN(obex, IOS_SMS_NUMBERS_SEPARATOR_get)() { return NUMBERS_SEPARATOR; }
 CORE_API void* FN(obex, SmsUtils_obexTimeToPosixTime)(const char* t) { return new PosixTime(obex_to_posix(str(t))); }
 
 // ---- SmsMessage, SmsMessageVector (an item read is the vector's own), SmsConversation ----
@@ -194,6 +203,22 @@ CORE_API void FN(obex, SmsConversationCallback_call)(Callback* c, SmsConversatio
 CALLBACK_BASE(obex, SmsConversationsCallback)  // its director owns the vector and the error code it is handed
 CORE_API void FN(obex, SmsConversationsCallback_call)(Callback* c, SmsConversationList* v, ErrorCode* e) {
   c->call(new SmsConversationList(v ? *v : SmsConversationList()), new ErrorCode(e ? *e : ErrorCode()));
+}
+// SystemMessageCallback, SmsMessageCallback and the string callbacks are called at once and borrow what they get;
+// SmsMessageWithErrorCodeCallback's director owns the message and the error code (copies), and
+// SmsConversationsRequestCallback's borrows the request's answer function, an opaque handle handed on as it is.
+CALLBACK_TYPE(obex, SystemMessageCallback, (, SmsMessageData* m, ErrorCode* e), (, m, e))
+CALLBACK_TYPE(obex, SmsMessageCallback, (, SmsMessageData* m), (, m))
+CALLBACK_TYPE(obex, SmsMessageWithErrorCodeCallback, (, SmsMessageData* m, ErrorCode* e),
+              (, m ? new SmsMessageData(*m) : nullptr, new ErrorCode(e ? *e : ErrorCode())))
+CALLBACK_TYPE(obex, MessageShiftCallback, (, const char* a0, const char* a1, const char* a2), (, a0, a1, a2))
+CALLBACK_TYPE(obex, MessasgeChangedCallback, (, const char* handle, BOOL read), (, handle, read))
+CALLBACK_TYPE(obex, SmsConversationsRequestCallback, (, int idx, int count, void* answer), (, idx, count, answer))
+SIGNAL_TYPE(obex, SignalSmsMessageCallback, (, SmsMessageData* m), (, m))
+SIGNAL_BASE(obex, SignalSmsMessageWithErrorCodeCallback)  // each slot owns its own copies
+CORE_API void FN(obex, SignalSmsMessageWithErrorCodeCallback_call)(Signal* s, SmsMessageData* m, ErrorCode* e) {
+  auto slots = s->slots;
+  for (auto& c : slots) c->call(m ? new SmsMessageData(*m) : nullptr, new ErrorCode(e ? *e : ErrorCode()));
 }
 
 // ---- SmsCache: conversation ids by numbers, conversations and their messages ----
@@ -465,6 +490,8 @@ CORE_API void FN(obex, delete_PhoneBookCache)(ServiceHandle* h) { delete h; }
 CORE_API void FN(obex, PhoneBookCache_connect)(ServiceHandle* h, void* peer, Callback* cb) { pb_connect(h, peer, cb); }
 CORE_API void FN(obex, PhoneBookCache_disconnect)(ServiceHandle* h, Callback* cb) { pb_disconnect(h, cb); }
 CORE_API void FN(obex, PhoneBookCache_retryConnect)(ServiceHandle* h) { retry(as<PhoneBookData>(h)->from()); }
+// The stand-in's cache is in memory: it has no folder.
+CORE_API char* FN(obex, PhoneBookCache_getCacheDir)() { return ret_str(""); }
 
 CORE_API void* FN(obex, new_PhoneBookReconnectable)(std::vector<unsigned>* retryIntervals) {
   if (!retryIntervals) { raise_argument("retryIntervals is null", "retryIntervals"); return nullptr; }
@@ -478,6 +505,20 @@ CORE_API void FN(obex, PhoneBookReconnectable_connect)(ServiceHandle* h, void* p
 CORE_API void FN(obex, PhoneBookReconnectable_disconnect)(ServiceHandle* h, Callback* cb) { pb_disconnect(h, cb); }
 CORE_API void FN(obex, PhoneBookReconnectable_retryConnect)(ServiceHandle* h) { retry(as<PhoneBookData>(h)); }
 
+// ---- iOS app keys: the binding hands a key without its length; the stand-in keeps its first IOS_KEY_SIZE bytes ----
+enum { IOS_KEY_SIZE = 16 };
+struct ObexIosKey {
+  unsigned short localId = 0;
+  std::vector<unsigned char> bytes;  // empty until one is set
+  void set(unsigned short id, const unsigned char* key) {
+    localId = id;
+    bytes = key ? std::vector<unsigned char>(key, key + IOS_KEY_SIZE) : std::vector<unsigned char>();
+  }
+};
+CORE_API void* FN(obex, new_IosAppCommands)() { return new ObexIosKey(); }
+CORE_API void FN(obex, delete_IosAppCommands)(ObexIosKey* c) { delete c; }
+CORE_API void FN(obex, IosAppCommands_setKey)(ObexIosKey* c, unsigned short localId, const unsigned char* key) { c->set(localId, key); }
+
 // ---- messages ----
 struct SmsData : Service {
   bool legacy = false, smsThroughAppDisabled = false, ios = false;
@@ -486,17 +527,13 @@ struct SmsData : Service {
   Director director;          // IosSms, IosSmsManager: the managed overrides
   int sendSmsSlot = -1, sendGroupSmsSlot = -1;
   std::map<std::string, std::string> preferred;  // IosSms: a sender name -> the number setPreferredNumber chose
+  ObexIosKey key;             // IosSmsManager: the key setKey gave it
 };
 static SmsData* sms(ServiceHandle* h) { return as<SmsData>(h); }
 
 static void answer(Callback* cb, const std::string& text, ErrorCode* e) { if (cb) cb->call(text.c_str(), e); else delete e; }
 
-static std::string now_obex_time() {
-  std::time_t t = std::time(nullptr);
-  char buf[20];
-  std::strftime(buf, sizeof buf, "%Y%m%dT%H%M%S", std::localtime(&t));
-  return buf;
-}
+static std::string now_obex_time() { return obex_time_now(0); }
 
 // The conversation of these numbers in the cache (a new one when they have none yet).
 static std::string conversation_for(SmsCacheData* c, const std::vector<std::u16string>& numbers) {
@@ -779,6 +816,12 @@ CORE_API void FN(obex, IosSmsManager_sendMessage)(ServiceHandle* h, int type, st
 CORE_API void FN(obex, IosSmsManager_sendMessageSwigExplicitIosSmsManager)(ServiceHandle* h, int type, std::vector<std::string>* numbers,
                                                                            std::vector<unsigned char>* contents, const char* tmpHandle, Callback* cb) {
   send_message(sms(h), type, numbers, contents, tmpHandle, cb);
+}
+CORE_API void FN(obex, IosSmsManager_setKey)(ServiceHandle* h, unsigned short localId, const unsigned char* key) { sms(h)->key.set(localId, key); }
+// Sends the key kept to the app of the phone connected to.
+CORE_API void FN(obex, IosSmsManager_sendKey)(ServiceHandle* h, unsigned, Callback* cb) {
+  SmsData* s = sms(h);
+  complete(cb, !s->connected ? error(NotConnected, &service_category) : s->key.bytes.empty() ? error(IosSmsInvalidMsg, &ios_sms_category) : error());
 }
 CORE_API BOOL FN(obex, IosSmsManager_isLegacyMode)(ServiceHandle* h) { return sms(h)->legacy; }
 CORE_API BOOL FN(obex, IosSmsManager_isLegacyModeSwigExplicitIosSmsManager)(ServiceHandle* h) { return sms(h)->legacy; }

@@ -22,7 +22,7 @@ enum Kind { PHONEBOOK, REPORTING, CALL, MAIN, FEEDBACK, SETTINGS, SMS, MEDIA, NO
             BEAMING_VIDEO, BEAMING_INPUT, KINDS };
 
 // A service's events: its signals by position (handles are shared_ptr<Events>*, as the getter owns them).
-struct Events { Signal signals[9]; };
+struct Events { Signal signals[10]; };
 typedef std::shared_ptr<Events> EventsPtr;
 
 struct ClientState;
@@ -72,6 +72,15 @@ void fail_wstr(Callback* cb, int e) { ErrorCode ec{e, &services_category}; cb->c
 
 // A copy for a receiver that owns what it gets (null stays null).
 template <class T> T* copy_of(const T* p) { return p ? new T(*p) : nullptr; }
+// A copy for a receiver that borrows what it gets but may read it after the call returns (dispatched to
+// the main thread): kept for the life of the process.
+template <class T> T* kept(const T* p) {
+  static std::vector<std::shared_ptr<void>> all;
+  if (!p) return nullptr;
+  T* c = new T(*p);
+  all.emplace_back(c, [](void* q) { delete static_cast<T*>(q); });
+  return c;
+}
 CallsInfo* copy_of(CallsInfo* p) { return p ? (CallsInfo*)FN(hflib, new_CallsInfo__SWIG_1)(p) : nullptr; }
 // An argument the implementation's wrapper owns: it gets its own copy, made only when the call reaches it.
 template <class T> struct Own { T* p; };
@@ -298,6 +307,23 @@ CORE_API void* API(TroubleshootingInfo_peer_get)(TroubleshootingInfo* t) { retur
 // Each item read is the reader's own copy; the vectors the binding only disposes are deleted.
 VECTOR_TYPE(servicesfapi, AppListItemVector, Object, Object*, COPY_OF, NEW_COPY, NEW_COPY)
 VECTOR_OF_VALUES(servicesfapi, TroubleshootingActionVector, int)
+DATA_OBJECT(ActionData, Object)
+DATA_NUMBER(ActionData, int, id) DATA_TEXT(ActionData, name) DATA_NUMBER(ActionData, BOOL, freeform) DATA_NUMBER(ActionData, BOOL, wearable)
+DATA_OBJECT(LinkInfo, Object)
+DATA_NUMBER(LinkInfo, unsigned long long, id) DATA_TEXT(LinkInfo, name) DATA_NUMBER(LinkInfo, BOOL, active) DATA_NUMBER(LinkInfo, BOOL, preferred)
+CORE_API void* API(new_ActionInput__SWIG_0)() { return new Object(); }
+CORE_API void* API(new_ActionInput__SWIG_1)(Object* o) {
+  if (!o) { raise_argument("action input is null", "arg0"); return nullptr; }
+  return new Object(*o);
+}
+CORE_API void* API(new_ActionInput__SWIG_2)(int id, const char* text) {
+  auto* o = new Object();
+  o->number["id"] = id, o->text["text"] = str(text);
+  return o;
+}
+CORE_API void API(delete_ActionInput)(Object* o) { delete o; }
+DATA_NUMBER(ActionInput, int, id) DATA_TEXT(ActionInput, text)
+VECTOR_TYPE(servicesfapi, NotifItemFlatVector, NotificationItem, NotificationItem*, COPY_OF, NEW_COPY, NEW_COPY)
 CORE_API void API(delete_PeerVector)(std::vector<Object>* v) { delete v; }
 CORE_API void API(delete_PairingDeviceInfoVector)(std::vector<Object>* v) { delete v; }
 CORE_API void API(delete_ActionDataVector)(std::vector<Object>* v) { delete v; }
@@ -625,6 +651,57 @@ NOTICE(IBeamingInputService, inputSurfaceDestroyed, 11, (), ())
 NOTICE(IBeamingInputService, inputSurfaceRectChanged, 12, (, int left, int top, int right, int bottom), (, left, top, right, bottom))
 NOTICE(IBeamingInputService, textComposed, 13, (, const char* text), (, text))
 
+// ---- the OBEX phone book and message services a C# subclass implements (BluePhoneServer does not host them) ----
+#define SLOTS {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12}
+SERVICE_OBJECT(IObexPhonebookService, KINDS, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7, void* d8,
+               void* d9, void* d10, void* d11, void* d12)
+#undef SLOTS
+SERVICE_EVENTS(IObexPhonebookService)
+EVENT(IObexPhonebookService, onDisconnected, 0)
+EVENT(IObexPhonebookService, onConnected, 1)
+METHOD(IObexPhonebookService, connect, 0, fail_ec, (, const char* peerMac), (, peerMac))
+METHOD(IObexPhonebookService, disconnect, 1, fail_ec, (), ())
+NOTICE(IObexPhonebookService, forceDisconnect, 2, (), ())
+METHOD(IObexPhonebookService, ping, 3, fail_ec, (), ())
+NOTICE(IObexPhonebookService, setPrefetchHeadersEnabled, 4, (, BOOL enabled), (, enabled))
+METHOD(IObexPhonebookService, getContacts, 5, fail_of<void*>, (), ())
+METHOD(IObexPhonebookService, getHeaders, 6, fail_of<void*>, (), ())
+METHOD(IObexPhonebookService, getMissedCallHistory, 7, (fail_of<void*, int>), (), ())
+METHOD(IObexPhonebookService, getCombinedCallHistory, 8, (fail_of<void*, int>), (), ())
+// The implementation reads the number and the name as UTF-16.
+METHOD(IObexPhonebookService, getContactByHandle, 9, fail_of<void*>, (, const char* handle, BOOL priority, BOOL cancelable),
+       (, handle, priority, cancelable))
+METHOD(IObexPhonebookService, getContactByNumber, 10, fail_of<void*>, (, const char* number, BOOL priority, BOOL cancelable),
+       (, wide(number), priority, cancelable))
+METHOD(IObexPhonebookService, getContactByName, 11, fail_of<void*>, (, const char* name, BOOL priority, BOOL cancelable),
+       (, wide(name), priority, cancelable))
+NOTICE(IObexPhonebookService, cancelPendingActions, 12, (), ())
+
+#define SLOTS {d0, d1, d2, d3, d4, d5}
+SERVICE_OBJECT(IObexSmsService, KINDS, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5)
+#undef SLOTS
+SERVICE_EVENTS(IObexSmsService)
+EVENT(IObexSmsService, onIncomingMessage, 0)
+EVENT(IObexSmsService, onSendStatusChanged, 1)
+EVENT(IObexSmsService, onMessageShift, 2)
+EVENT(IObexSmsService, onDeliveryStatusChanged, 3)
+EVENT(IObexSmsService, onOutgoingMessage, 4)
+EVENT(IObexSmsService, onMessageDeleted, 5)
+EVENT(IObexSmsService, onReadStatusChanged, 6)
+EVENT(IObexSmsService, onUnexpectedSystemMessage, 7)
+EVENT(IObexSmsService, onDisconnected, 8)
+EVENT(IObexSmsService, onConnected, 9)
+METHOD(IObexSmsService, connect, 0, fail_ec, (, const char* peerMac), (, peerMac))
+METHOD(IObexSmsService, disconnect, 1, fail_ec, (), ())
+NOTICE(IObexSmsService, forceDisconnect, 2, (), ())
+// The implementation owns the numbers and the contents it gets: copies.
+METHOD(IObexSmsService, sendMessage, 3, fail_str,
+       (, int type, const char* conversationId, std::vector<std::string>* numbers, std::vector<unsigned char>* contents, const char* handleInternal),
+       (, type, conversationId, Own<std::vector<std::string>>{numbers}, Own<std::vector<unsigned char>>{contents}, handleInternal))
+METHOD(IObexSmsService, getConvoList, 4, fail_of<void*>, (, unsigned short idx, unsigned short count), (, idx, count))
+METHOD(IObexSmsService, getConversation, 5, fail_of<void*>, (, const char* conversationId, const char* ownNumber, unsigned short idx, unsigned short count),
+       (, conversationId, ownNumber, idx, count))
+
 // ---- the callbacks and signals of the services' methods and events (reached only through them) ----
 // A director that owns the error code or object it gets is handed a copy of the caller's.
 CALLBACK_TYPE(servicesfapi, NotificationsCallback, (, NotifGroups* a0, void* a1), (, copy_of(a0), OWN_EC(a1)))
@@ -638,6 +715,12 @@ CALLBACK_TYPE(servicesfapi, PairingDeviceInfosCallback, (, void* a0, void* a1), 
 CALLBACK_TYPE(servicesfapi, PairingDeviceSearchCompletedCallback, (, void* a0, void* a1), (, a0, OWN_EC(a1)))
 CALLBACK_TYPE(servicesfapi, InitiateBtPairingCallback, (, Object* a0, const char* a1, void* a2), (, copy_of(a0), a1, OWN_EC(a2)))
 CALLBACK_TYPE(servicesfapi, SelectFeedbackActionCallback, (, int a0, void* a1), (, a0, OWN_EC(a1)))
+// The pairing callbacks' directors own what they get but the device info and link list, which they borrow.
+CALLBACK_TYPE(servicesfapi, InitIosAppPairingCallback, (, Object* device, BOOL ble), (, copy_of(device), ble))
+CALLBACK_TYPE(servicesfapi, PopulateAddressCallback, (, Object* device, Callback* done), (, kept(device), copy_of(done)))
+CALLBACK_TYPE(servicesfapi, UnpairBtCallback, (, Object* device, Callback* done), (, kept(device), copy_of(done)))
+CALLBACK_TYPE(servicesfapi, ShowMessageBoxCallback, (, std::vector<std::u16string>* texts, int buttons), (, copy_of(texts), buttons))
+CALLBACK_TYPE(servicesfapi, LinkStateVectorCallback, (, std::vector<Object>* links, void* e), (, kept(links), OWN_EC(e)))
 CALLBACK_TYPE(servicesfapi, MediaTypeCallback, (, int a0), (, a0))
 SIGNAL_TYPE(servicesfapi, SignalMediaTypeCallback, (, int a0), (, a0))
 CALLBACK_TYPE(servicesfapi, DocumentInfoCallback, (, void* a0), (, a0))
@@ -674,5 +757,6 @@ SIGNAL_TYPE(servicesfapi, SignalIosAppPairingErrorCallback, (, int a0, BOOL a1, 
 CALLBACK_TYPE(hflib, CallsInfoWithErrorCodeCallback, (, CallsInfo* a0, void* a1), (, copy_of(a0), OWN_EC(a1)))
 CALLBACK_TYPE(hflib, CallsInfoCallback, (, CallsInfo* a0), (, copy_of(a0)))
 SIGNAL_TYPE(hflib, SignalCallsInfoCallback, (, CallsInfo* a0), (, Own<CallsInfo>{a0}))
+SIGNAL_TYPE(calls_model, SignalCallsInfoCallback, (, CallsInfo* a0), (, Own<CallsInfo>{a0}))
 CALLBACK_TYPE(utils, ContactChangedCallback, (, ContactEntryData* a0, int a1), (, copy_of(a0), a1))
 SIGNAL_TYPE(utils, SignalContactChangedCallback, (, ContactEntryData* a0, int a1), (, Own<ContactEntryData>{a0}, a1))
