@@ -1,4 +1,4 @@
-// Plain stand-in for the native core's obex module: the phone book (PhoneBook, PhoneBookCache, PhoneBookReconnectable), the messages (Sms, IosSms, IosSmsManager, SmsCache, SmsMessage) and SmsUtils. No phone is here: a service holds only what it is given.
+// Plain stand-in for the native core's obex module: the phone book (PhoneBook, PhoneBookCache, PhoneBookReconnectable), the messages (Sms, IosSms, IosSmsManager, SmsCache, SmsMessage, their callbacks and signals), IosAppCommands and SmsUtils. No phone is here: a service holds only what it is given.
 #include "obex_types.h"
 #include <algorithm>
 #include <cctype>
