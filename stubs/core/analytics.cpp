@@ -50,6 +50,9 @@ CORE_API void* FN(analytics, new_BluePhoneAnalytics__SWIG_1)(ANALYTICS_PARAMS, B
 CORE_API void* FN(analytics, new_BluePhoneAnalytics__SWIG_2)(ANALYTICS_PARAMS, BOOL enabled) { return new_analytics(ANALYTICS_ARGS, enabled, false); }
 CORE_API void* FN(analytics, new_BluePhoneAnalytics__SWIG_3)(ANALYTICS_PARAMS) { return new_analytics(ANALYTICS_ARGS, true, false); }
 CORE_API void FN(analytics, delete_BluePhoneAnalytics)(Analytics* a) { delete a; }
+// AnalyticsHttpEndpoint::HttpClient: a handle C# only hands on; the stand-in makes none (reports go to the log).
+namespace { struct AnalyticsHttpClient {}; }
+CORE_API void FN(analytics, delete_AnalyticsHttpEndpoint_HttpClient)(AnalyticsHttpClient* c) { delete c; }
 CORE_API void FN(analytics, BluePhoneAnalytics_disable)(Analytics* a) { a->enabled = false; }
 CORE_API void FN(analytics, BluePhoneAnalytics_enable)(Analytics* a) { a->enabled = true; }
 // An AnalyticsReporter is the reporting face of a BluePhoneAnalytics: the same object.

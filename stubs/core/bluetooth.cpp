@@ -143,6 +143,10 @@ static ErrorCategory manager_category{"BluetoothPeerManager",
                                       {{1, "open device failure"}, {2, "device not installed"}, {3, "version old"},
                                        {4, "version old but compatible"}, {5, "version new"}}};
 CORE_API void* FN(bluetooth, BluetoothPeerManager_getErrorCode)(int v) { return new_error(v, &manager_category); }
+// No driver here: its version is 0 and both checks answer DeviceNotInstalled.
+CORE_API int FN(bluetooth, BluetoothPeerManager_getHidDriverVersion)(PeerManager*) { return 0; }
+CORE_API void* FN(bluetooth, BluetoothPeerManager_verifyHidDriverVersion)(PeerManager*) { return new_error(2, &manager_category); }
+CORE_API void* FN(bluetooth, BluetoothPeerManager_verifyHandsfreeDriverVersion)(PeerManager*) { return new_error(2, &manager_category); }
 // No radio: the local adapter has no name or address the stand-in was given.
 CORE_API char* FN(bluetooth, BluetoothPeerManager_getLocalName)(PeerManager*) { return ret_str(""); }
 CORE_API void* FN(bluetooth, BluetoothPeerManager_getLocalAddress)(PeerManager*) { return new MacAddress(); }

@@ -36,3 +36,7 @@ CORE_API void FN(netcast, NetcastServer_fini)(Netcast* n) {
 // Publishing needs init; the server is then visible to clients until stopPublishing or fini.
 CORE_API void FN(netcast, NetcastServer_startPublishing)(Netcast* n) { if (n->initialized) n->publishing = true; }
 CORE_API void FN(netcast, NetcastServer_stopPublishing)(Netcast* n) { n->publishing = false; }
+
+// ---- NetcastPeer: a client the callback is handed; none reach this host, so none is made ----
+namespace { struct NetcastPeerObject {}; }
+CORE_API void FN(netcast, delete_NetcastPeer)(NetcastPeerObject* p) { delete p; }

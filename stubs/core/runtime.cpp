@@ -36,7 +36,11 @@ CORE_API void CSharp_SWIGRegisterWStringCallback___(WStringCallback callback) {
   core_wstring_callback = callback;
 }
 
+// The message of the last error the core raised on this thread (common's getErrorInformation reads it).
+thread_local std::string core_last_error;
+
 void raise_error(const std::string& message) {
+  core_last_error = message;
   if (core_exceptions[0]) core_exceptions[0](message.c_str());
 }
 
@@ -119,10 +123,12 @@ void Signal::disconnect(const Connection* c) {
 }
 
 void raise_out_of_range(const std::string& param) {
+  core_last_error = "index out of range";
   if (core_argument_exceptions[2]) core_argument_exceptions[2]("index out of range", param.c_str());
 }
 
 void raise_argument(const std::string& message, const std::string& param) {
+  core_last_error = message;
   if (core_argument_exceptions[0]) core_argument_exceptions[0](message.c_str(), param.c_str());
 }
 
