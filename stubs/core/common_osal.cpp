@@ -60,7 +60,7 @@ OSAL_FACTORY_(BluetoothSDPController, as_object, CONTEXT)
 // ---- sockets, network and Wi-Fi ----
 OSAL_FACTORY_(BluetoothL2CAPSocket, as_object, CONTEXT)
 OSAL_FACTORY_(BluetoothRFCOMMSocket, as_object, CONTEXT)
-OSAL_FACTORY_(BluetoothRFCOMMSocketOsapi, as_object, CONTEXT)
+OSAL_FACTORY_(BluetoothRFCOMMSocketOsapi, as_shared, CONTEXT)
 OSAL_FACTORY_(BluetoothRFCOMMAcceptorOsapi, as_object, CONTEXT)
 OSAL_FACTORY_(IpInterfaceLinkVerifier, as_object, CONTEXT)
 OSAL_FACTORY_(NetworkInterfaceMonitor, as_object, CONTEXT)
