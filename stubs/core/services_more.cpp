@@ -65,6 +65,26 @@ CALLBACK_TYPE(services, HotspotStartCallbackInternal, (, const char* a0, const c
 CALLBACK_TYPE(services, HotspotStartCallback, (, Callback* a0), (, a0))
 CALLBACK_TYPE(services, onPeerConnectionChanged, (, Callback* a0), (, own(a0)))
 
+// ---- ActionInput (a notification action's reply): keeps its fields; its callback's director owns the
+// input and the answer callback it gets ----
+CORE_API void* FN(services, new_ActionInput__SWIG_0)() { return new Object(); }
+CORE_API void* FN(services, new_ActionInput__SWIG_1)(Object* o) {
+  if (!o) { raise_argument("action input is null", "arg0"); return nullptr; }
+  return new Object(*o);
+}
+CORE_API void* FN(services, new_ActionInput__SWIG_2)(int id, const char* text) {
+  auto* o = new Object();
+  o->number["id"] = id, o->text["text"] = str(text);
+  return o;
+}
+CORE_API void FN(services, delete_ActionInput)(Object* o) { delete o; }
+CORE_API void FN(services, ActionInput_id_set)(Object* o, int v) { o->number["id"] = v; }
+CORE_API int FN(services, ActionInput_id_get)(Object* o) { return (int)o->number["id"]; }
+CORE_API void FN(services, ActionInput_text_set)(Object* o, const char* v) { o->text["text"] = str(v); }
+CORE_API char* FN(services, ActionInput_text_get)(Object* o) { return ret_str(o->text["text"]); }
+CALLBACK_TYPE(services, AndroidStringIntActionInputErrorCallback, (, const char* a0, BOOL a1, Object* a2, Callback* a3),
+              (, a0, a1, a2 ? new Object(*a2) : nullptr, own(a3)))
+
 // ---- the services' message-changed signal: each slot's director owns the messages it gets ----
 SIGNAL_BASE(services, SignalMessageChangedEvent)
 CORE_API void FN(services, SignalMessageChangedEvent_call)(Signal* s, SmsMessageData* a0, SmsMessageData* a1, SmsMessageData* a2) {
