@@ -188,7 +188,7 @@ CORE_API char* FN(avstack, AVConfiguration_PipelineTypeToString__SWIG_1)(int typ
 }
 
 // The process-wide settings (names, keys and values as text): each keeps what was last set; "" until then,
-// as the core's own values are not known to the stand-in. The three that name vendors are not exported.
+// as the core's own values are not known to the stand-in.
 #define AV_SETTING(NAME)                                                                                 \
   static std::string setting_##NAME;                                                                     \
   CORE_API void FN(avstack, AVConfiguration_##NAME##_set)(const char* v) { setting_##NAME = str(v); }   \
@@ -211,6 +211,7 @@ AV_SETTING(VIDEO_PIPELINE_TYPE_GENERIC_TCP) AV_SETTING(VIDEO_PIPELINE_TYPE_DEFAU
 AV_SETTING(VIDEO_PIPELINE_TYPE_FFMPEG) AV_SETTING(VIDEO_PIPELINE_RESIZE_INPUT_IMAGE) AV_SETTING(VIDEO_PIPELINE_ENCODER_BEGIN_PROMISE)
 AV_SETTING(VIDEO_PIPELINE_RENDER_FLIPPED_IMAGE) AV_SETTING(VIDEO_PIPELINE_ADDITIONAL_LZ4_COMPRESS) AV_SETTING(VIDEO_PIPELINE_FORCE_SOURCE_RGBA)
 AV_SETTING(RTP_PORT) AV_SETTING(USE_RELIABLE_QOS_TRANSPORT) AV_SETTING(SERIAL_COM_PORT) AV_SETTING(VIDEO_WINDOW_DESTROYED_REGISTRAR)
+AV_SETTING(MSFT_CURSOR_ENABLED) AV_SETTING(INTEL_CURSOR_ENABLED) AV_SETTING(MSFT_RTP_MARKER_BIT_ENABLED)
 
 // A format as a KVStore (common.cpp's): each field under its binding name, as decimal text. Building a
 // format from one needs a number under every name, as reading a KVStore key never set raises.
@@ -556,4 +557,275 @@ CORE_API void* FN(avstack, AVSourceManager_Configuration_streamEncryptionKey_get
 CORE_API void FN(avstack, AVSourceManager_Configuration_streamEncryptionIv_set)(SourceConfiguration* c, std::vector<unsigned char>* v) { if (v) c->streamEncryptionIv = *v; }
 CORE_API void* FN(avstack, AVSourceManager_Configuration_streamEncryptionIv_get)(SourceConfiguration* c) { return &c->streamEncryptionIv; }
 
+// ---- AVStack: the pipeline name prefixes (the stand-in names no pipelines: empty) ----
+CORE_API char* FN(avstack, INPUT_PIPELINE_PREFIX_get)() { return ret_str(""); }
+CORE_API char* FN(avstack, AUDIO_PIPELINE_PREFIX_get)() { return ret_str(""); }
+
+// ---- VideoContext: the renderer a GPU would name: none ----
+struct VideoContext {};
+CORE_API char* FN(avstack, VideoContext_getVideoRenderer)(VideoContext*) { return ret_str(""); }
+CORE_API void FN(avstack, delete_VideoContext)(VideoContext* c) { delete c; }
+
+// ---- VideoFormatCallback(Impl) and its signal ----
+CALLBACK_TYPE(avstack, VideoFormatCallback, (, VideoFormat* f), (, f))
+SIGNAL_TYPE(avstack, SignalVideoFormatCallback, (, VideoFormat* f), (, f))
+
+// ---- IncomingHidListener: each call reaches the managed override ----
+struct HidListener { Director director; };
+CORE_API void* FN(avstack, new_IncomingHidListener)() { return new HidListener(); }
+CORE_API void FN(avstack, delete_IncomingHidListener)(HidListener* l) { delete l; }
+CORE_API void FN(avstack, IncomingHidListener_director_connect)(HidListener* l, void* d0, void* d1, void* d2, void* d3) {
+  l->director.connect({d0, d1, d2, d3});
+}
+CORE_API void FN(avstack, IncomingHidListener_onNewCursorPosition)(HidListener* l, short x, short y, signed char type) { l->director.call(0, x, y, type); }
+CORE_API void FN(avstack, IncomingHidListener_onNewCursorShape)(HidListener* l, unsigned short type, short hx, short hy, void* img) {
+  if (l->director.slots[1]) l->director.call(1, type, hx, hy, buffer_handle(buffer_of(img)));  // the override's wrapper owns its handle
+}
+CORE_API void FN(avstack, IncomingHidListener_onHideCursor)(HidListener* l) { l->director.call(2); }
+CORE_API void FN(avstack, IncomingHidListener_onNewScreenGeometry)(HidListener* l, unsigned short w, unsigned short h, unsigned short angle) {
+  l->director.call(3, w, h, angle);
+}
+
+// ---- AVSinkSession: the sink half of a stream; its state moves with start, pause, resume and stop ----
+static ErrorCategory sink_category{"AVSinkSession", {{1, "InvalidParams"}, {2, "AlreadyStarted"}, {3, "ConnectionFailed"},
+    {4, "PeerDisconnected"}, {5, "HostDisconnected"}, {6, "DepacketizerFailed"}, {7, "PipelineFailed"}, {8, "InvalidState"},
+    {9, "OperationInProgress"}, {10, "Unknown"}}};
+enum { SINK_ALREADY_STARTED = 2, SINK_INVALID_STATE = 8 };
+struct SinkSession {
+  enum State { STOPPED, STARTED, PAUSED } state = STOPPED;
+  void* address = nullptr;  // an opaque asio address, as given
+  int port = 0;
+  KVStore config;  // what start or updateConfiguration set
+  bool audioEnabled = true;
+  int bandwidthMode = 2;  // MODE_UNKNOWN until set
+  HidListener* hidListener = nullptr;
+  Signal onPacketLoss, onDisconnected, onVideoConfigurationUpdate, onInputConfigurationUpdate, onError;
+  ElementPtr network, input, video, audio;
+  std::vector<ElementPtr*> pipelines() { return {&network, &input, &video, &audio}; }
+};
+CORE_API void* FN(avstack, AVSinkSession_getErrorCode)(int value) { return new_error(value, &sink_category); }
+CORE_API void* FN(avstack, new_AVSinkSession)() { return new SinkSession(); }
+CORE_API void FN(avstack, delete_AVSinkSession)(SinkSession* s) { delete s; }
+CORE_API void* FN(avstack, AVSinkSession_onPacketLoss_get)(SinkSession* s) { return &s->onPacketLoss; }
+CORE_API void* FN(avstack, AVSinkSession_onDisconnected_get)(SinkSession* s) { return &s->onDisconnected; }
+CORE_API void* FN(avstack, AVSinkSession_onVideoConfigurationUpdate_get)(SinkSession* s) { return &s->onVideoConfigurationUpdate; }
+CORE_API void* FN(avstack, AVSinkSession_onInputConfigurationUpdate_get)(SinkSession* s) { return &s->onInputConfigurationUpdate; }
+CORE_API void* FN(avstack, AVSinkSession_onError_get)(SinkSession* s) { return &s->onError; }
+// start: keeps the address, port and configuration, builds and starts its pipelines (audio when enabled) and
+// reports the video and input configuration in force.
+CORE_API void FN(avstack, AVSinkSession_start)(SinkSession* s, void* address, int port, KVStore* config, Callback* cb) {
+  if (s->state != SinkSession::STOPPED) { answer(cb, SINK_ALREADY_STARTED, &sink_category); return; }
+  s->address = address, s->port = port;
+  s->config = config ? *config : KVStore();
+  s->network = std::make_shared<MediaPipeline>(), s->input = std::make_shared<MediaPipeline>();
+  s->video = std::make_shared<MediaPipeline>();
+  if (s->audioEnabled) s->audio = std::make_shared<MediaPipeline>();
+  for (auto* p : s->pipelines()) if (*p) (*p)->ownStart();
+  s->state = SinkSession::STARTED;
+  answer(cb, 0, nullptr);
+  ErrorCode ok;
+  s->onVideoConfigurationUpdate.call(&ok);
+  s->onInputConfigurationUpdate.call(&ok);
+}
+// stop before start has nothing to end (BeforeStart is success); a started session ends and reports itself disconnected.
+CORE_API void FN(avstack, AVSinkSession_stop)(SinkSession* s, Callback* cb) {
+  bool was = s->state != SinkSession::STOPPED;
+  for (auto* p : s->pipelines()) if (*p) { (*p)->ownStop(); p->reset(); }
+  s->state = SinkSession::STOPPED;
+  answer(cb, 0, nullptr);
+  ErrorCode ok;
+  if (was) s->onDisconnected.call(&ok);
+}
+CORE_API void FN(avstack, AVSinkSession_pause)(SinkSession* s, Callback* cb) {
+  if (s->state != SinkSession::STARTED) { answer(cb, SINK_INVALID_STATE, &sink_category); return; }
+  for (auto* p : s->pipelines()) if (*p) (*p)->ownPause();
+  s->state = SinkSession::PAUSED;
+  answer(cb, 0, nullptr);
+}
+CORE_API void FN(avstack, AVSinkSession_resume)(SinkSession* s, Callback* cb) {
+  if (s->state != SinkSession::PAUSED) { answer(cb, SINK_INVALID_STATE, &sink_category); return; }
+  for (auto* p : s->pipelines()) if (*p) (*p)->ownResume();
+  s->state = SinkSession::STARTED;
+  answer(cb, 0, nullptr);
+}
+CORE_API void* FN(avstack, AVSinkSession_getActiveConfiguration)(SinkSession* s) { return &s->config; }
+CORE_API void FN(avstack, AVSinkSession_updateConfiguration)(SinkSession* s, KVStore* config) {
+  if (!config) { raise_argument("config is null", "config"); return; }
+  s->config = *config;
+  ErrorCode ok;
+  s->onVideoConfigurationUpdate.call(&ok);
+}
+CORE_API void FN(avstack, AVSinkSession_setBandwidthManagerMode)(SinkSession* s, int mode) { s->bandwidthMode = mode; }
+CORE_API int FN(avstack, AVSinkSession_getBandwidthManagerMode)(SinkSession* s) { return s->bandwidthMode; }
+CORE_API void FN(avstack, AVSinkSession_setAudioEnabled)(SinkSession* s, BOOL enabled) { s->audioEnabled = enabled; }
+CORE_API void FN(avstack, AVSinkSession_registerInputHidListener)(SinkSession* s, HidListener* l) { s->hidListener = l; }
+CORE_API void* FN(avstack, AVSinkSession_getNetworkPipeline)(SinkSession* s) { return element_handle(s->network); }
+CORE_API void* FN(avstack, AVSinkSession_getInputPipeline)(SinkSession* s) { return element_handle(s->input); }
+CORE_API void* FN(avstack, AVSinkSession_getVideoPipeline)(SinkSession* s) { return element_handle(s->video); }
+CORE_API void* FN(avstack, AVSinkSession_getAudioPipeline)(SinkSession* s) { return element_handle(s->audio); }
+
+// ---- the media elements C# subclasses: IMediaElement's ten director slots, then the kind's own ----
+struct MediaDirector : MediaElement {
+  enum Slot { SET_BITRATE = 10, GET_VIDEO_FORMAT = 10, SET_VIDEO_FORMAT = 11, SET_RENDER_CONTEXT = 12 };
+  Signal onError, onMetaReport, onFormatChange, onIdrRequest;
+  unsigned bps = 0;
+  VideoFormat format, reported;
+  void* renderContext = nullptr;
+};
+static MediaDirector* M(void* h) { return static_cast<MediaDirector*>(E(h)); }
+#define MEDIA_DIRECTOR(X)                                                                                      \
+  CORE_API void* FN(avstack, new_##X)() { return element_handle(std::make_shared<MediaDirector>()); }           \
+  CORE_API void FN(avstack, delete_##X)(ElementPtr* h) { delete h; }                                           \
+  CORE_API void* FN(avstack, X##_SWIGSmartPtrUpcast)(ElementPtr* h) { return h ? new ElementPtr(*h) : nullptr; }
+#define D10 void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6, void* d7, void* d8, void* d9
+#define S10 d0, d1, d2, d3, d4, d5, d6, d7, d8, d9
+MEDIA_DIRECTOR(IVideoSource)
+CORE_API void FN(avstack, IVideoSource_director_connect)(ElementPtr* h, D10) { (*h)->director.connect({S10}); }
+static ErrorCategory video_source_category{"IVideoSource", {{1, "NoPermission"}, {2, "AlreadyInit"}, {3, "NoInit"}, {4, "Cancelled"}}};
+CORE_API void* FN(avstack, IVideoSource_getErrorCode)(int value) { return new_error(value, &video_source_category); }
+
+MEDIA_DIRECTOR(IVideoEncoder)
+CORE_API void FN(avstack, IVideoEncoder_director_connect)(ElementPtr* h, D10, void* d10) { (*h)->director.connect({S10, d10}); }
+CORE_API void* FN(avstack, IVideoEncoder_onMetaReport_get)(void* h) { return &M(h)->onMetaReport; }
+CORE_API void FN(avstack, IVideoEncoder_setBitrate)(void* h, unsigned bps) {
+  if (M(h)->director.slots[MediaDirector::SET_BITRATE]) M(h)->director.call(MediaDirector::SET_BITRATE, bps); else M(h)->bps = bps;
+}
+CORE_API void FN(avstack, IVideoEncoder_setBitrateSwigExplicitIVideoEncoder)(void* h, unsigned bps) { M(h)->bps = bps; }
+
+// The decoder keeps the format it is given and reports each change to onFormatChange.
+MEDIA_DIRECTOR(IVideoDecoder)
+CORE_API void FN(avstack, IVideoDecoder_director_connect)(ElementPtr* h, D10, void* d10, void* d11, void* d12) {
+  (*h)->director.connect({S10, d10, d11, d12});
+}
+CORE_API void* FN(avstack, IVideoDecoder_onFormatChange_get)(void* h) { return &M(h)->onFormatChange; }
+CORE_API void* FN(avstack, IVideoDecoder_onIdrRequest_get)(void* h) { return &M(h)->onIdrRequest; }
+CORE_API void* FN(avstack, IVideoDecoder_getVideoFormatSwigExplicitIVideoDecoder)(void* h) { return &M(h)->format; }
+CORE_API void* FN(avstack, IVideoDecoder_getVideoFormat)(void* h) {
+  auto* d = M(h);
+  if (!d->director.slots[MediaDirector::GET_VIDEO_FORMAT]) return &d->format;
+  auto* f = d->director.call<VideoFormat*>(MediaDirector::GET_VIDEO_FORMAT);  // the override's format, which its wrapper owns: copied
+  d->reported = f ? *f : VideoFormat();
+  return &d->reported;
+}
+static void own_set_format(MediaDirector* d, VideoFormat* f) {
+  if (!f) { raise_argument("format is null", "format"); return; }
+  d->format = *f;
+  d->onFormatChange.call(&d->format);
+}
+CORE_API void FN(avstack, IVideoDecoder_setVideoFormatSwigExplicitIVideoDecoder)(void* h, VideoFormat* f) { own_set_format(M(h), f); }
+CORE_API void FN(avstack, IVideoDecoder_setVideoFormat)(void* h, VideoFormat* f) {
+  if (M(h)->director.slots[MediaDirector::SET_VIDEO_FORMAT]) M(h)->director.call(MediaDirector::SET_VIDEO_FORMAT, f); else own_set_format(M(h), f);
+}
+CORE_API void FN(avstack, IVideoDecoder_setRenderContextSwigExplicitIVideoDecoder)(void* h, void* c) { M(h)->renderContext = c; }
+CORE_API void FN(avstack, IVideoDecoder_setRenderContext)(void* h, void* c) {
+  if (M(h)->director.slots[MediaDirector::SET_RENDER_CONTEXT]) M(h)->director.call(MediaDirector::SET_RENDER_CONTEXT, c); else M(h)->renderContext = c;
+}
+
+MEDIA_DIRECTOR(IVideoRenderer)
+CORE_API void FN(avstack, IVideoRenderer_director_connect)(ElementPtr* h, D10) { (*h)->director.connect({S10}); }
+CORE_API void* FN(avstack, IVideoRenderer_onError_get)(void* h) { return &M(h)->onError; }
+static ErrorCategory renderer_category{"IVideoRenderer", {{1, "PrerequisitesHaventBeenMet"}}};
+CORE_API void* FN(avstack, IVideoRenderer_getErrorCode)(int value) { return new_error(value, &renderer_category); }
+
+MEDIA_DIRECTOR(IAudioSource)
+CORE_API void FN(avstack, IAudioSource_director_connect)(ElementPtr* h, D10) { (*h)->director.connect({S10}); }
+// The binding gives IAudioPlayer no constructor: a player comes from a platform factory.
+CORE_API void FN(avstack, delete_IAudioPlayer)(ElementPtr* h) { delete h; }
+CORE_API void* FN(avstack, IAudioPlayer_SWIGSmartPtrUpcast)(ElementPtr* h) { return h ? new ElementPtr(*h) : nullptr; }
+#undef D10
+#undef S10
+
+// ---- INetworkOptimizer: starts and stops; a managed override is called instead ----
+struct NetworkOptimizer { Director director; bool started = false; };
+CORE_API void* FN(avstack, new_INetworkOptimizer)() { return new NetworkOptimizer(); }
+CORE_API void FN(avstack, delete_INetworkOptimizer)(NetworkOptimizer* o) { delete o; }
+CORE_API void FN(avstack, INetworkOptimizer_director_connect)(NetworkOptimizer* o, void* d0, void* d1) { o->director.connect({d0, d1}); }
+CORE_API void FN(avstack, INetworkOptimizer_start)(NetworkOptimizer* o) { if (o->director.slots[0]) o->director.call(0); else o->started = true; }
+CORE_API void FN(avstack, INetworkOptimizer_startSwigExplicitINetworkOptimizer)(NetworkOptimizer* o) { o->started = true; }
+CORE_API void FN(avstack, INetworkOptimizer_stop)(NetworkOptimizer* o) { if (o->director.slots[1]) o->director.call(1); else o->started = false; }
+CORE_API void FN(avstack, INetworkOptimizer_stopSwigExplicitINetworkOptimizer)(NetworkOptimizer* o) { o->started = false; }
+
+// ---- INetworkStateProvider and its NetworkState: with no network to measure, a state of zeros ----
+struct INetworkStateProvider_NetworkState { unsigned linkSpeed = 0, rssi = 0; };
+typedef INetworkStateProvider_NetworkState NetworkState;
+CORE_API void* FN(avstack, new_INetworkStateProvider_NetworkState)() { return new NetworkState(); }
+CORE_API void FN(avstack, delete_INetworkStateProvider_NetworkState)(NetworkState* n) { delete n; }
+FIELD(avstack, INetworkStateProvider_NetworkState, unsigned, linkSpeed, unsigned)
+FIELD(avstack, INetworkStateProvider_NetworkState, unsigned, rssi, unsigned)
+struct NetworkStateProvider { Director director; Signal onWiFiScanCommenced; };
+CORE_API void* FN(avstack, new_INetworkStateProvider)() { return new NetworkStateProvider(); }
+CORE_API void FN(avstack, delete_INetworkStateProvider)(NetworkStateProvider* p) { delete p; }
+CORE_API void FN(avstack, INetworkStateProvider_director_connect)(NetworkStateProvider* p, void* d0) { p->director.connect({d0}); }
+CORE_API void* FN(avstack, INetworkStateProvider_onWiFiScanCommenced_get)(NetworkStateProvider* p) { return &p->onWiFiScanCommenced; }
+// The caller owns the state it gets: a copy of the override's answer (which its own wrapper owns).
+CORE_API void* FN(avstack, INetworkStateProvider_getNetworkState)(NetworkStateProvider* p, const char* ip) {
+  if (!p->director.slots[0]) return new NetworkState();
+  auto* n = p->director.call<NetworkState*>(0, ip);
+  return new NetworkState(n ? *n : NetworkState());
+}
+
+// ---- ISWVSyncProvider and ISWVSyncObserver: with no display there are no ticks; overrides are called ----
+struct VSyncObserver { Director director; };
+typedef std::shared_ptr<VSyncObserver> ObserverPtr;  // observers are shared: a provider keeps the ones registered
+CORE_API void* FN(avstack, new_ISWVSyncObserver)() { return new ObserverPtr(std::make_shared<VSyncObserver>()); }
+CORE_API void FN(avstack, delete_ISWVSyncObserver)(ObserverPtr* o) { delete o; }
+CORE_API void FN(avstack, ISWVSyncObserver_director_connect)(ObserverPtr* o, void* d0) { (*o)->director.connect({d0}); }
+CORE_API void FN(avstack, ISWVSyncObserver_onVSync)(ObserverPtr* o, long long ts) { (*o)->director.call(0, ts); }
+struct VSyncProvider { Director director; bool started = false; std::vector<ObserverPtr> observers; };
+CORE_API void* FN(avstack, new_ISWVSyncProvider)() { return new VSyncProvider(); }
+CORE_API void FN(avstack, delete_ISWVSyncProvider)(VSyncProvider* p) { delete p; }
+CORE_API void FN(avstack, ISWVSyncProvider_director_connect)(VSyncProvider* p, void* d0, void* d1, void* d2, void* d3) { p->director.connect({d0, d1, d2, d3}); }
+CORE_API void FN(avstack, ISWVSyncProvider_start)(VSyncProvider* p) { if (p->director.slots[0]) p->director.call(0); else p->started = true; }
+CORE_API void FN(avstack, ISWVSyncProvider_stop)(VSyncProvider* p) { if (p->director.slots[1]) p->director.call(1); else p->started = false; }
+CORE_API unsigned FN(avstack, ISWVSyncProvider_getFrequency)(VSyncProvider* p) { return p->director.call<unsigned>(2); }
+// The override's wrapper owns the handle it gets: a new one to the same observer.
+CORE_API void FN(avstack, ISWVSyncProvider_registerObserver)(VSyncProvider* p, ObserverPtr* o) {
+  if (p->director.slots[3]) p->director.call(3, o ? (void*)new ObserverPtr(*o) : nullptr); else if (o) p->observers.push_back(*o);
+}
+
 }  // namespace avstack_stub
+
+// ---- avstack_test: AVSourceTest and AndroidClientStreamStackTest start and stop as a session does ----
+namespace avstack_test_stub {
+typedef std::map<std::string, std::string> KVStore;
+struct AVSourceTest {
+  bool started = false;
+  unsigned short port = 0;
+  int width = 0, height = 0;
+  unsigned bps = 0;
+  bool fubu = false, generic = false, loopback = false;
+  KVStore config;
+  std::shared_ptr<void> instance;  // the AVStackRunner, an opaque type: kept as set
+};
+static KVStore plogger;  // what preparePlogger was given
+CORE_API void* FN(avstack_test, new_AVSourceTest)() { return new AVSourceTest(); }
+CORE_API void FN(avstack_test, delete_AVSourceTest)(AVSourceTest* t) { delete t; }
+static void start_test(AVSourceTest* t, unsigned short port, int w, int h, unsigned bps, bool fubu, bool generic, bool loopback, KVStore* kv) {
+  t->port = port, t->width = w, t->height = h, t->bps = bps, t->fubu = fubu, t->generic = generic, t->loopback = loopback;
+  t->config = kv ? *kv : KVStore();
+  t->started = true;
+}
+CORE_API void FN(avstack_test, AVSourceTest_start__SWIG_0)(AVSourceTest* t, unsigned short p, int w, int h, unsigned b, BOOL f, BOOL g, BOOL l, KVStore* kv) { start_test(t, p, w, h, b, f, g, l, kv); }
+CORE_API void FN(avstack_test, AVSourceTest_start__SWIG_1)(AVSourceTest* t, unsigned short p, int w, int h, unsigned b, BOOL f, BOOL g, BOOL l) { start_test(t, p, w, h, b, f, g, l, nullptr); }
+CORE_API void FN(avstack_test, AVSourceTest_start__SWIG_2)(AVSourceTest* t, unsigned short p, int w, int h, unsigned b, BOOL f, BOOL g) { start_test(t, p, w, h, b, f, g, false, nullptr); }
+CORE_API void FN(avstack_test, AVSourceTest_start__SWIG_3)(AVSourceTest* t, unsigned short p, int w, int h, unsigned b, BOOL f) { start_test(t, p, w, h, b, f, false, false, nullptr); }
+CORE_API void FN(avstack_test, AVSourceTest_start__SWIG_4)(AVSourceTest* t, unsigned short p, int w, int h, unsigned b) { start_test(t, p, w, h, b, false, false, false, nullptr); }
+CORE_API void FN(avstack_test, AVSourceTest_start__SWIG_5)(AVSourceTest* t, unsigned short p, int w, int h) { start_test(t, p, w, h, 0, false, false, false, nullptr); }
+CORE_API void FN(avstack_test, AVSourceTest_start__SWIG_6)(AVSourceTest* t, unsigned short p, int w) { start_test(t, p, w, 0, 0, false, false, false, nullptr); }
+CORE_API void FN(avstack_test, AVSourceTest_start__SWIG_7)(AVSourceTest* t, unsigned short p) { start_test(t, p, 0, 0, 0, false, false, false, nullptr); }
+CORE_API void FN(avstack_test, AVSourceTest_start__SWIG_8)(AVSourceTest* t) { start_test(t, 0, 0, 0, 0, false, false, false, nullptr); }
+CORE_API void FN(avstack_test, AVSourceTest_stop)(AVSourceTest* t) { t->started = false; }
+CORE_API void FN(avstack_test, AVSourceTest_disconnect)(AVSourceTest* t) { t->started = false; }
+CORE_API void FN(avstack_test, AVSourceTest_preparePlogger)(KVStore* kv) { plogger = kv ? *kv : KVStore(); }
+// With no performance logger in the stand-in there is nothing to attach to the manager.
+CORE_API void FN(avstack_test, AVSourceTest_attachPlogger)(void*, BOOL) {}
+CORE_API void* FN(avstack_test, AVSourceTest_mInstance_get)(AVSourceTest* t) { return &t->instance; }
+CORE_API void FN(avstack_test, AVSourceTest_mInstance_set)(AVSourceTest* t, std::shared_ptr<void>* v) { t->instance = v ? *v : nullptr; }
+
+struct ClientStreamTest { bool started = false; unsigned long long usbFileDesc = 0; };
+CORE_API void* FN(avstack_test, new_AndroidClientStreamStackTest)() { return new ClientStreamTest(); }
+CORE_API void FN(avstack_test, delete_AndroidClientStreamStackTest)(ClientStreamTest* t) { delete t; }
+CORE_API void FN(avstack_test, AndroidClientStreamStackTest_startClient)(ClientStreamTest* t, unsigned long long fd) { t->usbFileDesc = fd, t->started = true; }
+CORE_API void FN(avstack_test, AndroidClientStreamStackTest_startTest1)(ClientStreamTest* t) { t->started = true; }
+CORE_API void FN(avstack_test, AndroidClientStreamStackTest_stopClient)(ClientStreamTest* t) { t->started = false; }
+}  // namespace avstack_test_stub
