@@ -561,10 +561,9 @@ CORE_API void* FN(avstack, AVSourceManager_Configuration_streamEncryptionIv_get)
 CORE_API char* FN(avstack, INPUT_PIPELINE_PREFIX_get)() { return ret_str(""); }
 CORE_API char* FN(avstack, AUDIO_PIPELINE_PREFIX_get)() { return ret_str(""); }
 
-// ---- VideoContext: the renderer a GPU would name: none ----
-struct VideoContext {};
-CORE_API char* FN(avstack, VideoContext_getVideoRenderer)(VideoContext*) { return ret_str(""); }
-CORE_API void FN(avstack, delete_VideoContext)(VideoContext* c) { delete c; }
+// ---- VideoContext ----
+CORE_API char* FN(avstack, VideoContext_getVideoRenderer)(VideoContextPtr* c) { return ret_str((*c)->getVideoRenderer()); }
+CORE_API void FN(avstack, delete_VideoContext)(VideoContextPtr* c) { delete c; }
 
 // ---- VideoFormatCallback(Impl) and its signal ----
 CALLBACK_TYPE(avstack, VideoFormatCallback, (, VideoFormat* f), (, f))

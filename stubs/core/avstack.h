@@ -108,3 +108,11 @@ struct MediaElement {
 typedef std::shared_ptr<MediaElement> ElementPtr;
 inline void* element_handle(const ElementPtr& e) { return e ? new ElementPtr(e) : nullptr; }
 inline ElementPtr element_of(void* h) { return h ? *static_cast<ElementPtr*>(h) : ElementPtr(); }
+
+// ---- VideoContext: what a renderer draws into; a platform context (avstack_windows.cpp) derives from it ----
+struct VideoContext {
+  virtual ~VideoContext() {}
+  // The renderer a GPU would name: none.
+  virtual std::string getVideoRenderer() { return ""; }
+};
+typedef std::shared_ptr<VideoContext> VideoContextPtr;
