@@ -1,4 +1,4 @@
-// Plain stand-in for the native core's avstack module: media buffers and elements, MediaPipeline, AV formats and configuration, AVSourceManager and its IBandwidthManager.
+// Plain stand-in for the native core's avstack module: media buffers and elements, MediaPipeline, AV formats and configuration, AVSourceManager and its IBandwidthManager, AVSinkSession, the media directors C# subclasses, and avstack_test's AVSourceTest and AndroidClientStreamStackTest.
 #include "avstack.h"
 #include <chrono>
 
