@@ -17,8 +17,8 @@ CORE_API Signal* CSharp_BrimerixfSwigfservicesfapi_IBeamingVideoService_Events_o
 CORE_API void* CSharp_BrimerixfSwigfservicesfapi_new_IBeamingInputService___();
 CORE_API void CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_director_connect___(void*, void*, void*, void*, void*, void*, void*, void*,
                                                                                      void*, void*, void*, void*, void*, void*, void*);
-// input.cpp: the input context an adapter or the screen pad is. Weak, so that the module loads without them.
-#define INPUT_FN(R, name, ...) extern "C" __attribute__((weak)) R CSharp_BrimerixfSwigfinput_##name##___(__VA_ARGS__);
+// input.cpp: the input context an adapter or the screen pad is.
+#define INPUT_FN(R, name, ...) CORE_API R CSharp_BrimerixfSwigfinput_##name##___(__VA_ARGS__);
 INPUT_FN(void*, new_IInputContext)
 INPUT_FN(void, delete_IInputContext, void*)
 INPUT_FN(void, IInputContext_director_connect, void*, void*, void*, void*, void*, void*, void*, void*, void*, void*, void*, void*, void*, void*)
@@ -199,42 +199,39 @@ CORE_API void WIN(BeamingVideoTextureListenerApiAdapter_setGpuId)(void* h, unsig
 // ---- the input context that the input adapter and the screen pad each are: one of input.cpp's IInputContext ----
 // A handle there is a heap std::shared_ptr of input.cpp's own type; a copy shares the object (the layout is the same for every T).
 static void* copy_context(void* h) { return h ? new std::shared_ptr<void>(*static_cast<std::shared_ptr<void>*>(h)) : nullptr; }
-#define HAS_INPUT(name) (INPUT(name) != nullptr)
 struct InputSurface {
   // The IInputContext overrides, in IInputContext's slot order.
   enum Slot { CONVERT_VK, MAP_VK, MAP_SCAN, LOCK, UNLOCK_XY, UNLOCK_X, UNLOCK, MOUSE_SPEED, SCREEN_TO_SURFACE, SURFACE_TO_SCREEN,
               SURFACE_RECT, SET_CAPTURE, RELEASE_CAPTURE };
   Director director;
-  void* context = HAS_INPUT(new_IInputContext) ? INPUT(new_IInputContext)() : nullptr;  // never handed out: copies are
+  void* context = INPUT(new_IInputContext)();  // never handed out: copies are
   bool mouseLocked = false, mouseCaptured = false;
   bool hasRect = false;  // the input surface's rectangle within the screen, once given
   int left = 0, top = 0, right = 0, bottom = 0;
-  virtual ~InputSurface() { if (context && HAS_INPUT(delete_IInputContext)) INPUT(delete_IInputContext)(context); }
+  virtual ~InputSurface() { INPUT(delete_IInputContext)(context); }
   // The overrides also answer for the input context itself, as when a composite forwards to it.
   void connect(std::initializer_list<void*> d) {
     director.connect(d);
     auto* s = director.slots;
-    if (context && HAS_INPUT(IInputContext_director_connect))
-      INPUT(IInputContext_director_connect)(context, s[0], s[1], s[2], s[3], s[4], s[5], s[6], s[7], s[8], s[9], s[10], s[11], s[12]);
+    INPUT(IInputContext_director_connect)(context, s[0], s[1], s[2], s[3], s[4], s[5], s[6], s[7], s[8], s[9], s[10], s[11], s[12]);
   }
   template <class... A> void fire(Signal* (*get)(void*), A... a) {
-    Signal* signal = context && get ? get(context) : nullptr;
-    if (signal) signal->call(a...);
+    get(context)->call(a...);
   }
   // Its own behaviour: the platform's key tables are not known (0); the mouse speed is input.cpp's default; points
   // and the rectangle follow the input surface's rectangle where it was given.
   unsigned short ownConvertVK(unsigned) { return 0; }
   unsigned ownMapVK(int) { return 0; }
   unsigned ownMapScan(int) { return 0; }
-  unsigned ownMouseSpeed() { return HAS_INPUT(IInputContext_DEFAULT_MOUSE_SPEED_get) ? INPUT(IInputContext_DEFAULT_MOUSE_SPEED_get)() : 0; }
+  unsigned ownMouseSpeed() { return INPUT(IInputContext_DEFAULT_MOUSE_SPEED_get)(); }
   BOOL ownMove(void* point, int sign) {
-    if (!hasRect || !point || !HAS_INPUT(IInputContext_Point_x_set)) return 0;
+    if (!hasRect || !point) return 0;
     INPUT(IInputContext_Point_x_set)(point, INPUT(IInputContext_Point_x_get)(point) + sign * left);
     INPUT(IInputContext_Point_y_set)(point, INPUT(IInputContext_Point_y_get)(point) + sign * top);
     return 1;
   }
   BOOL ownRect(void* rect) {
-    if (!hasRect || !rect || !HAS_INPUT(IInputContext_Rect_left_set)) return 0;
+    if (!hasRect || !rect) return 0;
     INPUT(IInputContext_Rect_left_set)(rect, left), INPUT(IInputContext_Rect_top_set)(rect, top);
     INPUT(IInputContext_Rect_right_set)(rect, right), INPUT(IInputContext_Rect_bottom_set)(rect, bottom);
     return 1;
