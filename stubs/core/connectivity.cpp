@@ -65,6 +65,30 @@ CALLBACK_TYPE(connectivity, AppInfoCallback, (, ConnAppInfo* a0), (, a0))
 SIGNAL_TYPE(connectivity, SignalAppInfoCallback, (, ConnAppInfo* a0), (, a0))
 CALLBACK_TYPE(connectivity, DimensionCallback, (, unsigned a0, unsigned a1), (, a0, a1))
 SIGNAL_TYPE(connectivity, SignalDimensionCallback, (, unsigned a0, unsigned a1), (, a0, a1))
+CALLBACK_TYPE(connectivity, ConnectivityStateCallback, (, int a0), (, a0))
+SIGNAL_TYPE(connectivity, SignalConnectivityStateCallback, (, int a0), (, a0))
+CALLBACK_TYPE(connectivity, ConnectivityErrorCallback, (, int a0, ErrorCode* a1), (, a0, a1))
+SIGNAL_TYPE(connectivity, SignalConnectivityErrorCallback, (, int a0, ErrorCode* a1), (, a0, a1))
+CALLBACK_TYPE(connectivity, WifiNetworkCallback, (, const char* a0, unsigned a1, ErrorCode* a2), (, a0, a1, a2))
+SIGNAL_TYPE(connectivity, SignalWifiNetworkCallback, (, const char* a0, unsigned a1, ErrorCode* a2), (, a0, a1, a2))
+CALLBACK_TYPE(connectivity, SinkStateCallback, (, int a0), (, a0))
+CALLBACK_TYPE(connectivity, DeviceLockStateEvent, (, int a0), (, a0))
+CALLBACK_TYPE(connectivity, ScoConnectionStateEvent, (, int a0), (, a0))
+CALLBACK_TYPE(connectivity, ClipDataEventW, (, void* a0), (, a0))
+// The slot owns the answer callback it gets.
+CALLBACK_TYPE(connectivity, GetServiceNameCallback, (, const char* a0, unsigned long long a1, Callback* a2), (, a0, a1, a2 ? new Callback(*a2) : nullptr))
+CALLBACK_TYPE(common, AddressCallback, (, const char* a0), (, a0))
+CALLBACK_TYPE(common, AddressErrorCodeCallback, (, const char* a0, ErrorCode* a1), (, a0, a1))
+// A wide-string event comes in as UTF-16; its director takes the text as UTF-8.
+CALLBACK_BASE(connectivity, WStringEvent)
+CORE_API void FN(connectivity, WStringEvent_call)(Callback* c, const char16_t* a0) { c->call(narrow(wstr(a0)).c_str()); }
+SIGNAL_BASE(connectivity, SignalWStringEvent)
+CORE_API void FN(connectivity, SignalWStringEvent_call)(Signal* s, const char16_t* a0) { s->call(narrow(wstr(a0)).c_str()); }
+
+// ---- ClipData and ClipDataW: clipboard contents, which only the core makes ----
+struct ConnClipData { std::u16string text; };
+CORE_API void FN(connectivity, delete_ClipData)(ConnClipData* c) { delete c; }
+CORE_API void FN(connectivity, delete_ClipDataW)(ConnClipData* c) { delete c; }
 
 // ---- ConnectivityRmiServer (the phone's side) and ConnectivityRmiClient: a client connects to the
 // server serving the connectivity service in this process (the last one created that is still alive) ----
@@ -118,7 +142,11 @@ static void rmi_connect(ConnRmiClient* c, void* peer, Callback* callback) {
 static void rmi_disconnect(ConnRmiClient* c, Callback* callback) {
   if (!c->connected) return complete(callback, NotConnected);
   c->connected = false;
-  if (auto s = c->server.lock()) s->client = nullptr;
+  if (auto s = c->server.lock()) {
+    s->client = nullptr;
+    auto slots = s->onDisconnected.slots;  // each slot owns the error code it gets
+    for (auto& slot : slots) slot->call((const char*)peer_text(&c->peer), new_error());
+  }
   c->server.reset();
   complete(callback, 0);
 }
@@ -134,6 +162,7 @@ CORE_API void* FN(connectivity, new_ConnectivityRmiServer)(ConnAppInfo* info, un
 CORE_API void* FN(connectivity, ConnectivityRmiServer_SWIGSmartPtrUpcast)(Handle<ConnRmiServer>* h) { return upcast(h); }
 CORE_API void FN(connectivity, delete_ConnectivityRmiServer)(Handle<ConnRmiServer>* h) { delete h; }
 CORE_API void* FN(connectivity, ConnectivityRmiServer_onConnected_get)(Handle<ConnRmiServer>* h) { return &(*h)->onConnected; }
+CORE_API void* FN(connectivity, ConnectivityRmiServer_onDisconnected_get)(Handle<ConnRmiServer>* h) { return &(*h)->onDisconnected; }
 CORE_API void* FN(connectivity, ConnectivityRmiServer_onServerStartOrProcessingError_get)(Handle<ConnRmiServer>* h) {
   return &(*h)->onServerStartOrProcessingError;
 }
@@ -309,6 +338,8 @@ CORE_API void FN(connectivity, LinkServer_connectLinkIpServer)(Handle<ConnLinkSe
 CORE_API void FN(connectivity, LinkServer_isConnectingWifiP2p)(Handle<ConnLinkServer>* h, Callback* cb) {
   if (cb) cb->call((BOOL)(*h)->connectingP2p, new_error());  // the callback owns its error code
 }
+// The answer goes through a boost function that the binding cannot build: there is nothing to call.
+CORE_API void FN(connectivity, LinkServer_connectWifiP2p)(Handle<ConnLinkServer>*, const char*, BOOL, BOOL, const char*, void*) {}
 CORE_API void FN(connectivity, LinkServer_cancelWifiP2pConnection)(Handle<ConnLinkServer>* h) { (*h)->connectingP2p = false; }
 CORE_API void* FN(connectivity, new_LocalHostLinkServer)(unsigned short port) { return new_link_server(port, LinkUSB); }
 CORE_API void* FN(connectivity, LocalHostLinkServer_SWIGSmartPtrUpcast)(Handle<ConnLinkServer>* h) { return upcast(h); }
@@ -329,6 +360,18 @@ CORE_API void* FN(connectivity, BluetoothRmiServiceBaseLink_onError_get)(Handle<
 CORE_API void FN(connectivity, BluetoothRmiServiceBaseLink_teardown)(Handle<ConnLinkClient>* h) { (*h)->detach(); }
 CORE_API void FN(connectivity, BluetoothRmiServiceBaseLink_connect)(Handle<ConnLinkClient>* h, void* peer, Callback* cb) { link_connect(h->get(), peer, cb); }
 CORE_API void FN(connectivity, BluetoothRmiServiceBaseLink_disconnect)(Handle<ConnLinkClient>* h, Callback* cb) { link_disconnect(h->get(), cb); }
+
+// BluetoothRmiServiceBase<WifiDirectLink>: the same service over a Wi-Fi Direct link.
+CORE_API void* FN(connectivity, new_BluetoothRmiServiceBaseWifiDirectLink)() { return new_link_client(LinkWiFiDirect, false); }
+CORE_API void* FN(connectivity, BluetoothRmiServiceBaseWifiDirectLink_SWIGSmartPtrUpcast)(Handle<ConnLinkClient>* h) { return service_upcast(h); }
+CORE_API void FN(connectivity, delete_BluetoothRmiServiceBaseWifiDirectLink)(Handle<ConnLinkClient>* h) { delete h; }
+CORE_API void* FN(connectivity, BluetoothRmiServiceBaseWifiDirectLink_onError_get)(Handle<ConnLinkClient>* h) { return &(*h)->onError; }
+CORE_API void FN(connectivity, BluetoothRmiServiceBaseWifiDirectLink_teardown)(Handle<ConnLinkClient>* h) { (*h)->detach(); }
+CORE_API void FN(connectivity, BluetoothRmiServiceBaseWifiDirectLink_init)(Handle<ConnLinkClient>* h, void* rmi) { (*h)->rmi = rmi; }
+CORE_API void FN(connectivity, BluetoothRmiServiceBaseWifiDirectLink_connect)(Handle<ConnLinkClient>* h, void* peer, Callback* cb) {
+  link_connect(h->get(), peer, cb);
+}
+CORE_API void FN(connectivity, BluetoothRmiServiceBaseWifiDirectLink_disconnect)(Handle<ConnLinkClient>* h, Callback* cb) { link_disconnect(h->get(), cb); }
 
 CORE_API void* FN(connectivity, new_LinkClient__SWIG_0)(BOOL lazy) { return new_link_client(LinkWiFiDirect, lazy != 0); }
 CORE_API void* FN(connectivity, new_LinkClient__SWIG_1)() { return new_link_client(LinkWiFiDirect, false); }
@@ -351,7 +394,14 @@ CORE_API void* FN(connectivity, new_LinkClientReconnectable)(std::vector<unsigne
 CORE_API void* FN(connectivity, LinkClientReconnectable_SWIGSmartPtrUpcast)(Handle<ConnLinkClient>* h) { return upcast(h); }
 CORE_API void FN(connectivity, delete_LinkClientReconnectable)(Handle<ConnLinkClient>* h) { delete h; }
 CORE_API void FN(connectivity, LinkClientReconnectable_connect)(Handle<ConnLinkClient>* h, void* peer, Callback* cb) { link_connect(h->get(), peer, cb); }
-CORE_API void FN(connectivity, LinkClientReconnectable_disconnect)(Handle<ConnLinkClient>* h, Callback* cb) { link_disconnect(h->get(), cb); }
+CORE_API void FN(connectivity, LinkClientReconnectable_disconnect)(Handle<ConnLinkClient>* h, Callback* cb) {
+  link_disconnect(h->get(), cb);
+  (*h)->hasPeer = false;
+}
+// Connects again to the peer it last connected to, unless told to disconnect since.
+CORE_API void FN(connectivity, LinkClientReconnectable_retryConnect)(Handle<ConnLinkClient>* h) {
+  if ((*h)->hasPeer && !(*h)->connected()) link_connect(h->get(), &(*h)->peer, nullptr);
+}
 
 CORE_API void* FN(connectivity, new_LocalHostLinkClient)() { return new_link_client(LinkUSB, false); }
 CORE_API void* FN(connectivity, LocalHostLinkClient_SWIGSmartPtrUpcast)(Handle<ConnLinkClient>* h) { return upcast(h); }
@@ -370,6 +420,7 @@ enum { STATE_IDLE, STATE_LAZY, STATE_READY, STATE_CONNECTED, STATE_LINK_UP, STAT
        STATE_SERVER_WIFI_DISABLED, STATE_NO_BEAMING_PERMISSION, STATE_BEAMING_NEEDS_USER_APPROVAL, STATE_NO_IV,
        STATE_TWO_MIN_PROBLEM, STATE_DISCOVERY_PROBLEM };
 enum { LinkNotConnected = 1, InvalidState = 2 };
+struct ConnSource;
 struct ConnSink {
   Signal onState, onBeamingDisconnected, onResize, onChannelMismatch, onBeamingPermissionGranted, onBeamingError,
       onHidSdpRefresh, onSessionConnected, onSessionDisconnected, onHidWarning;
@@ -385,12 +436,180 @@ struct ConnSink {
   int inputMode = 0;
   std::vector<unsigned char> key;
   std::vector<unsigned> retryIntervals;
+  ConnSource* source = nullptr;  // the SourceServer it reached (the phone's half), while connected
   void setState(int s) {
     if (state == s) return;
     state = s;
     onState.call(s);
   }
+  ~ConnSink();
 };
+
+// ---- SourceServer: the source half of SinkClient, served on a LinkServer ----
+static ErrorCategory source_category{"SourceServer",
+                                     {{1, "invalid user state"}, {2, "invalid rmi state"}, {3, "invalid p2p state"},
+                                      {4, "invalid stack state"}, {5, "p2p connect timed out"}, {6, "stack connection timed out"},
+                                      {7, "peer disconnected"}, {8, "sink event failed"}}};
+enum { InvalidUserState = 1, PeerDisconnected = 7, SinkEventFailed = 8 };
+struct ConnSource {
+  Signal onSinkEvent, onKeyRecentsEvent, onConnected, onDisconnected, onResumed, onPaused, onSessionInitiated,
+      onSetClipboardEvent, onRestoreClipboardEvent, onHidDisconnectionRequest;
+  std::weak_ptr<ConnLinkServer> linkServer;
+  unsigned short port = 0;
+  bool started = false, uibcEnabled = false, permissionGranted = false, permissionRequested = false;
+  unsigned properties = 0, lockState = 0, hidState = 3;  // PROP_NONE, STATE_UNKNOWN, HID_DISCONNECTED
+  void* clipboard = nullptr;                               // the ClipData last set
+  std::string videoPipelineType;
+  std::vector<unsigned char> key, iv;
+  ConnSink* sink = nullptr;  // the sink connected to it
+  ~ConnSource() {
+    if (sink) sink->source = nullptr;
+  }
+};
+static std::vector<std::weak_ptr<ConnSource>>& sources() { static std::vector<std::weak_ptr<ConnSource>> v; return v; }
+// A connected sink reaches the started source served on the link server its link client is up to.
+static void source_attach(ConnSink* s) {
+  auto link = s->link.lock();
+  auto server = link ? link->server.lock() : nullptr;
+  if (!server) return;
+  for (auto it = sources().rbegin(); it != sources().rend(); ++it) {
+    auto source = it->lock();
+    if (!source || !source->started || source->linkServer.lock() != server) continue;
+    if (source->sink) source->sink->source = nullptr;
+    source->sink = s, s->source = source.get();
+    source->onConnected.call((const char*)peer_text(&s->peer));
+    return;
+  }
+}
+static void source_detach(ConnSink* s) {
+  if (!s->source) return;
+  ConnSource* source = s->source;
+  source->sink = nullptr, s->source = nullptr;
+  ErrorCode ec;
+  source->onDisconnected.call(&ec);
+}
+ConnSink::~ConnSink() {
+  if (source) source->sink = nullptr;
+}
+
+CORE_API void* FN(connectivity, SourceServer_getErrorCode)(int v) { return new_error(v, &source_category); }
+CORE_API void* FN(connectivity, new_SourceServer)(Handle<ConnLinkServer>* linkServer, unsigned short port) {
+  auto s = std::make_shared<ConnSource>();
+  if (linkServer) s->linkServer = *linkServer;
+  s->port = port;
+  sources().push_back(s);
+  return new Handle<ConnSource>(s);
+}
+CORE_API void FN(connectivity, delete_SourceServer)(Handle<ConnSource>* h) { delete h; }
+#define SOURCE_SIGNAL(name) CORE_API void* FN(connectivity, SourceServer_##name##_get)(Handle<ConnSource>* h) { return &(*h)->name; }
+SOURCE_SIGNAL(onSinkEvent) SOURCE_SIGNAL(onKeyRecentsEvent) SOURCE_SIGNAL(onConnected) SOURCE_SIGNAL(onDisconnected)
+SOURCE_SIGNAL(onResumed) SOURCE_SIGNAL(onPaused) SOURCE_SIGNAL(onSessionInitiated) SOURCE_SIGNAL(onSetClipboardEvent)
+SOURCE_SIGNAL(onRestoreClipboardEvent) SOURCE_SIGNAL(onHidDisconnectionRequest)
+CORE_API void FN(connectivity, SourceServer_start)(Handle<ConnSource>* h, Callback* cb) {
+  if ((*h)->started) return complete(cb, InvalidUserState, &source_category);
+  (*h)->started = true;
+  complete(cb, 0);
+}
+// Stopping drops the sink that reached it.
+CORE_API void FN(connectivity, SourceServer_stop)(Handle<ConnSource>* h, Callback* cb) {
+  if (!(*h)->started) return complete(cb, InvalidUserState, &source_category);
+  (*h)->started = false;
+  if ((*h)->sink) source_detach((*h)->sink);
+  complete(cb, 0);
+}
+CORE_API void FN(connectivity, SourceServer_setKey)(Handle<ConnSource>* h, unsigned char* key, unsigned length) {
+  (*h)->key.assign(key, key ? key + length : key);
+}
+// A ping reaches the connected sink.
+CORE_API void FN(connectivity, SourceServer_ping)(Handle<ConnSource>* h, Callback* cb) {
+  if (!(*h)->started) return complete(cb, InvalidUserState, &source_category);
+  complete(cb, (*h)->sink ? 0 : PeerDisconnected, &source_category);
+}
+// What the source sets is what its sink reads (getSourceProperties, getDeviceLockState).
+CORE_API void FN(connectivity, SourceServer_setSourceProperties)(Handle<ConnSource>* h, int p) { (*h)->properties = (unsigned)p; }
+CORE_API void FN(connectivity, SourceServer_setDeviceLockState)(Handle<ConnSource>* h, int s) { (*h)->lockState = (unsigned)s; }
+CORE_API void FN(connectivity, SourceServer_setSourceClipboard)(Handle<ConnSource>* h, void* content, Callback* cb) {
+  (*h)->clipboard = content;
+  complete(cb, 0);
+}
+CORE_API void FN(connectivity, SourceServer_restoreSourceClipboard)(Handle<ConnSource>* h, Callback* cb) {
+  (*h)->clipboard = nullptr;
+  complete(cb, 0);
+}
+// A sink event goes to the connected sink.
+CORE_API void FN(connectivity, SourceServer_dispatchSinkEvent)(Handle<ConnSource>* h, unsigned, Callback* cb) {
+  complete(cb, (*h)->sink ? 0 : SinkEventFailed, &source_category);
+}
+CORE_API void FN(connectivity, SourceServer_setUibcEnabled)(Handle<ConnSource>* h, BOOL v) { (*h)->uibcEnabled = v != 0; }
+CORE_API void FN(connectivity, SourceServer_requestBeamingUserPermission)(Handle<ConnSource>* h) { (*h)->permissionRequested = true; }
+// The user's permission reaches the sink.
+CORE_API void FN(connectivity, SourceServer_onBeamingPermissionGranted)(Handle<ConnSource>* h) {
+  (*h)->permissionGranted = true;
+  if ((*h)->sink) (*h)->sink->onBeamingPermissionGranted.call();
+}
+CORE_API void FN(connectivity, SourceServer_onHidConnectionStateChanged)(Handle<ConnSource>* h, unsigned state) { (*h)->hidState = state; }
+CORE_API void FN(connectivity, SourceServer_disconnectHid)(Handle<ConnSource>* h, Callback* cb) {
+  (*h)->hidState = 3;  // HID_DISCONNECTED
+  complete(cb, 0);
+}
+// Both answer through a boost function that the binding cannot build: there is nothing to call.
+CORE_API void FN(connectivity, SourceServer_getSourceProperties)(Handle<ConnSource>*, void*) {}
+CORE_API void FN(connectivity, SourceServer_getDeviceLockState)(Handle<ConnSource>*, void*) {}
+CORE_API void FN(connectivity, SourceServer_setVideoPipelineType)(Handle<ConnSource>* h, const char* type, Callback* cb) {
+  (*h)->videoPipelineType = str(type);
+  complete(cb, 0);
+}
+CORE_API void FN(connectivity, SourceServer_setIV)(Handle<ConnSource>* h, std::vector<unsigned char>* iv, Callback* cb) {
+  (*h)->iv = iv ? *iv : std::vector<unsigned char>();
+  complete(cb, 0);
+}
+CORE_API void FN(connectivity, SourceServer_onLocalUserActivity)(Handle<ConnSource>*) {}
+// No bandwidth manager runs here.
+CORE_API void* FN(connectivity, SourceServer_getBandwidthManager)(Handle<ConnSource>*) { return nullptr; }
+
+// ---- ISourceService and LinkRmiClient: an RMI client reaches the started source served on its port ----
+static ErrorCategory source_service_category{"ISourceService",
+                                             {{1, "AV stack tool error"}, {2, "already connected"},
+                                              {3, "failed disconnecting HID"}, {4, "failed HID disconnection timeout"}}};
+CORE_API void* FN(connectivity, ISourceService_getErrorCode)(int v) { return new_error(v, &source_service_category); }
+CORE_API char* FN(connectivity, ISourceService_name)() { return ret_str("ISourceService"); }
+CORE_API int FN(connectivity, ISourceService_KEEP_ALIVE_TIMEOUT_SEC_get)() { return 0; }  // no keep-alive runs here
+CORE_API int FN(connectivity, ISourceService_PORT_get)() { return 0; }                    // a SourceServer is given its port
+CORE_API void* FN(connectivity, new_ISourceService)() { return new Object(); }
+CORE_API void FN(connectivity, delete_ISourceService)(Object* o) { delete o; }
+CORE_API void* FN(connectivity, new_IConnectivityRmiService)() { return new Object(); }
+CORE_API void FN(connectivity, delete_IConnectivityRmiService)(Object* o) { delete o; }
+CORE_API int FN(connectivity, IConnectivityRmiService_KEEP_ALIVE_MS_get)() { return 0; }
+
+struct ConnLinkRmi {
+  Signal onError;
+  std::vector<unsigned char> key;
+  std::weak_ptr<ConnSource> source;
+};
+CORE_API void* FN(connectivity, new_LinkRmiClient)() { return new ConnLinkRmi(); }
+CORE_API void FN(connectivity, delete_LinkRmiClient)(ConnLinkRmi* c) { delete c; }
+CORE_API void* FN(connectivity, LinkRmiClient_onError_get)(ConnLinkRmi* c) { return &c->onError; }
+CORE_API void FN(connectivity, LinkRmiClient_setKey)(ConnLinkRmi* c, unsigned char* key, unsigned length) {
+  c->key.assign(key, key ? key + length : key);
+}
+CORE_API void FN(connectivity, LinkRmiClient_connect)(ConnLinkRmi* c, const char*, unsigned short port, Callback* cb) {
+  if (!c->source.expired()) return complete(cb, AlreadyConnected);
+  for (auto it = sources().rbegin(); it != sources().rend(); ++it) {
+    auto source = it->lock();
+    if (source && source->started && source->port == port) {
+      c->source = source;
+      return complete(cb, 0);
+    }
+  }
+  complete(cb, ConnectionFailure);
+}
+CORE_API void FN(connectivity, LinkRmiClient_disconnect)(ConnLinkRmi* c, Callback* cb) {
+  if (c->source.expired()) return complete(cb, NotConnected);
+  c->source.reset();
+  complete(cb, 0);
+}
+// The source's service while connected (null otherwise).
+CORE_API void* FN(connectivity, LinkRmiClient_getSourceService)(ConnLinkRmi* c) { return c->source.expired() ? nullptr : new Object(); }
 
 CORE_API BOOL FN(connectivity, SinkClient_FAST_BEAMING_INITIATION_DEFAULT_get)() { return 0; }
 #define SINK_STATE(S) CORE_API int FN(connectivity, SinkClient_##S##_get)() { return S; }
@@ -457,11 +676,13 @@ static void sink_connect(ConnSink* s, void* peer, Callback* cb) {
   }
   s->peer = *static_cast<unsigned long long*>(peer), s->hasPeer = true;
   s->setState(STATE_READY);
+  source_attach(s);
   complete(cb, 0);
 }
 static void sink_disconnect(ConnSink* s, Callback* cb) {
   if (s->state != STATE_READY && s->state != STATE_CONNECTED) return complete(cb, NotConnected);
   bool beaming = s->state == STATE_CONNECTED;
+  source_detach(s);
   s->setState(s->lazy ? STATE_LAZY : STATE_IDLE);
   if (beaming) s->onSessionDisconnected.call();
   complete(cb, 0);
@@ -494,6 +715,7 @@ CORE_API void FN(connectivity, SinkClient_startBeaming)(Handle<ConnSink>* h, Cal
   if (s->state != STATE_READY) return complete(cb, InvalidState, &sink_category);
   s->setState(STATE_CONNECTED);
   s->onSessionConnected.call();
+  if (s->source) s->source->onSessionInitiated.call();
   complete(cb, 0);
 }
 CORE_API void FN(connectivity, SinkClient_stopBeaming)(Handle<ConnSink>* h, Callback* cb) {
@@ -510,17 +732,28 @@ static bool sink_up(ConnSink* s, Callback* cb) {
   complete(cb, InvalidState, &sink_category);
   return false;
 }
-CORE_API void FN(connectivity, SinkClient_sendUserEvent)(Handle<ConnSink>* h, int, Callback* cb) { if (sink_up(h->get(), cb)) complete(cb, 0); }
+CORE_API void FN(connectivity, SinkClient_sendUserEvent)(Handle<ConnSink>* h, int event, Callback* cb) {
+  if (!sink_up(h->get(), cb)) return;
+  if (auto* source = (*h)->source) source->onSinkEvent.call((unsigned)event);
+  complete(cb, 0);
+}
+// The clipboard text reaches the source's WStringEvent slots, whose director takes it as UTF-8.
 CORE_API void FN(connectivity, SinkClient_setSourceClipboard)(Handle<ConnSink>* h, const char* text, Callback* cb) {
   if (!sink_up(h->get(), cb)) return;
   (*h)->sourceClipboard = str(text);
+  if (auto* source = (*h)->source) source->onSetClipboardEvent.call(text ? text : "");
   complete(cb, 0);
 }
 CORE_API void FN(connectivity, SinkClient_restoreSourceClipboard)(Handle<ConnSink>* h, Callback* cb) {
   if (!sink_up(h->get(), cb)) return;
   (*h)->sourceClipboard.clear();
+  if (auto* source = (*h)->source) source->onRestoreClipboardEvent.call();
   complete(cb, 0);
 }
-// The source has reported neither its properties nor its lock state: PROP_NONE and STATE_UNKNOWN.
-CORE_API void FN(connectivity, SinkClient_getSourceProperties)(Handle<ConnSink>*, Callback* cb) { if (cb) cb->call(0u); }
-CORE_API void FN(connectivity, SinkClient_getDeviceLockState)(Handle<ConnSink>*, Callback* cb) { if (cb) cb->call(0u); }
+// What the source set (PROP_NONE and STATE_UNKNOWN while no source is reached).
+CORE_API void FN(connectivity, SinkClient_getSourceProperties)(Handle<ConnSink>* h, Callback* cb) {
+  if (cb) cb->call((*h)->source ? (*h)->source->properties : 0u);
+}
+CORE_API void FN(connectivity, SinkClient_getDeviceLockState)(Handle<ConnSink>* h, Callback* cb) {
+  if (cb) cb->call((*h)->source ? (*h)->source->lockState : 0u);
+}
