@@ -9,6 +9,7 @@
 #include <map>
 #include <memory>
 #include <string>
+#include <utility>
 #include <vector>
 
 #define CORE_API extern "C" __attribute__((visibility("default")))
@@ -88,6 +89,33 @@ struct Signal {
   template <class... A> void call(A... a) {
     auto copy = slots;
     for (auto& s : copy) s->call(a...);
+  }
+};
+
+// A native callback that runs a C++ function once (an answer that goes back to the requester): a pool
+// of directors whose call slot runs a stored function. Slots are reused in turn.
+template <class... A> struct Relay {
+  enum { N = 64 };
+  static std::function<void(A...)>& fn(int i) { static std::function<void(A...)> f[N]; return f[i]; }
+  static Director* dir(int i) { static Director d[N]; return &d[i]; }
+  template <int I> static void run(A... a) {
+    auto f = std::move(fn(I));
+    fn(I) = nullptr;
+    if (f) f(a...);
+  }
+  template <int... I> static bool init(std::integer_sequence<int, I...>) {
+    ((dir(I)->slots[2] = reinterpret_cast<void*>(&run<I>)), ...);
+    return true;
+  }
+  static Callback* make(std::function<void(A...)> f) {
+    static bool ready = init(std::make_integer_sequence<int, N>{});
+    (void)ready;
+    static Callback callbacks[N];
+    static int next = 0;
+    int i = next++ % N;
+    fn(i) = std::move(f);
+    callbacks[i].impl = dir(i);
+    return &callbacks[i];
   }
 };
 

@@ -12,31 +12,6 @@ ErrorCategory ipc_category{"ipc", {{1, "no IPC server listens on this endpoint"}
                                    {5, "no facade server answers on this connection"}}};
 enum { NO_ENDPOINT = 1, KEY_MISMATCH, ENDPOINT_IN_USE, NOT_CONNECTED, NO_FACADE };
 
-// A native callback (an answer that goes back to the requester): a pool of directors whose call slot
-// runs a stored function once. Slots are reused in turn.
-template <class... A> struct Relay {
-  enum { N = 64 };
-  static std::function<void(A...)>& fn(int i) { static std::function<void(A...)> f[N]; return f[i]; }
-  static Director* dir(int i) { static Director d[N]; return &d[i]; }
-  template <int I> static void run(A... a) {
-    auto f = std::move(fn(I));
-    fn(I) = nullptr;
-    if (f) f(a...);
-  }
-  template <int... I> static bool init(std::integer_sequence<int, I...>) {
-    ((dir(I)->slots[2] = reinterpret_cast<void*>(&run<I>)), ...);
-    return true;
-  }
-  static Callback make(std::function<void(A...)> f) {
-    static bool ready = init(std::make_integer_sequence<int, N>{});
-    (void)ready;
-    static int next = 0;
-    int i = next++ % N;
-    fn(i) = std::move(f);
-    return Callback{dir(i)};
-  }
-};
-
 struct IpcClientState;
 struct IpcServerState {
   std::string key, endpoint;
@@ -132,7 +107,7 @@ template <class... A> void request(UiClient* u, Signal UiServer::*signal, Callba
   auto servers = servers_of(u);
   if (servers.empty()) return answer(cb, no_server(u));
   std::shared_ptr<Callback> kept = cb ? keep(cb) : nullptr;
-  Callback reply = Relay<ErrorCode*>::make([kept](ErrorCode* ec) { if (kept) kept->call(ec); });
+  Callback reply = *Relay<ErrorCode*>::make([kept](ErrorCode* ec) { if (kept) kept->call(ec); });
   for (auto* s : servers) (s->*signal).call(a..., &reply);
 }
 // A request whose server slots answer with a T through their own copy of the reply: the client hears it with
@@ -144,13 +119,13 @@ template <class T, class... A> void ask(UiClient* u, Signal UiServer::*signal, C
     return;
   }
   std::shared_ptr<Callback> kept = cb ? keep(cb) : nullptr;
-  Callback reply = Relay<T>::make([kept](T v) { if (kept) kept->call(v, new_error(0, &ipc_category)); });
+  Callback reply = *Relay<T>::make([kept](T v) { if (kept) kept->call(v, new_error(0, &ipc_category)); });
   for (auto* s : servers) call_each(s->*signal, a..., reply);
 }
 // The answer function of a request whose reply is one record or list (or none): the server's slot answers through it.
 Callback relay(Callback* fn) {
   std::shared_ptr<Callback> kept = fn ? keep(fn) : nullptr;
-  return Relay<void*>::make([kept](void* v) { if (kept) kept->call(v); });
+  return *Relay<void*>::make([kept](void* v) { if (kept) kept->call(v); });
 }
 
 }  // namespace
@@ -291,19 +266,19 @@ CORE_API void FAC(UiFacadeClientIpc_dialNumber)(UiClient* u, const char* number,
     return;
   }
   std::shared_ptr<Callback> kept = cb ? keep(cb) : nullptr;
-  Callback reply = Relay<BOOL>::make([kept](BOOL ok) { if (kept) kept->call(ok, new_error(0, &ipc_category)); });
+  Callback reply = *Relay<BOOL>::make([kept](BOOL ok) { if (kept) kept->call(ok, new_error(0, &ipc_category)); });
   for (auto* s : servers) call_each(s->onDialNumber, number, reply);
 }
 // The client's answer function is a CallStateChanged callback (or none); the server's slot answers through it.
 CORE_API void FAC(UiFacadeClientIpc_getCallState)(UiClient* u, Callback* fn) {
   std::shared_ptr<Callback> kept = fn ? keep(fn) : nullptr;
-  Callback reply = Relay<void*>::make([kept](void* state) { if (kept) kept->call(state); });
+  Callback reply = *Relay<void*>::make([kept](void* state) { if (kept) kept->call(state); });
   for (auto* s : servers_of(u)) call_each(s->onGetCallState, reply);
 }
 // Likewise the answer function of getNotifications: the server's slot answers with a NotificationDataFlatVector.
 CORE_API void FAC(UiFacadeClientIpc_getNotifications)(UiClient* u, Callback* fn) {
   std::shared_ptr<Callback> kept = fn ? keep(fn) : nullptr;
-  Callback reply = Relay<void*>::make([kept](void* list) { if (kept) kept->call(list); });
+  Callback reply = *Relay<void*>::make([kept](void* list) { if (kept) kept->call(list); });
   for (auto* s : servers_of(u)) call_each(s->onGetNotifications, reply);
 }
 // Requests the server's slots hear with the client's arguments; the beaming ones answer with an error_code.
@@ -332,7 +307,7 @@ CORE_API void FAC(UiFacadeClientIpc_beamingChangeOrientation)(UiClient* u, int o
   auto servers = servers_of(u);
   if (servers.empty()) return answer(cb, no_server(u));
   std::shared_ptr<Callback> kept = cb ? keep(cb) : nullptr;
-  Callback reply = Relay<ErrorCode*>::make([kept](ErrorCode* ec) { if (kept) kept->call(ec); });
+  Callback reply = *Relay<ErrorCode*>::make([kept](ErrorCode* ec) { if (kept) kept->call(ec); });
   for (auto* s : servers) call_each(s->onBeamingChangeOrientation, orientation, reply);
 }
 // The server's slot answers with the caller id and an error_code (its own copy), which the client hears.
@@ -343,7 +318,7 @@ CORE_API void FAC(UiFacadeClientIpc_getCallerId)(UiClient* u, Callback* cb) {
     return;
   }
   std::shared_ptr<Callback> kept = cb ? keep(cb) : nullptr;
-  Callback reply = Relay<const char*, ErrorCode*>::make([kept](const char* id, ErrorCode* ec) { if (kept) kept->call(id, ec); else delete ec; });
+  Callback reply = *Relay<const char*, ErrorCode*>::make([kept](const char* id, ErrorCode* ec) { if (kept) kept->call(id, ec); else delete ec; });
   for (auto* s : servers) call_each(s->onGetCallerId, reply);
 }
 // The server's slot answers with a value (its own reply copy); the client hears it with an error_code.

@@ -29,33 +29,7 @@ static ErrorCode service_error(int value) {
 static void complete(Callback* cb, ErrorCode ec) { if (cb) cb->call(&ec); }
 static void complete(Callback* cb, int value) { complete(cb, value ? service_error(value) : ErrorCode()); }
 
-// A native callback that runs a C++ function once: a pool of directors whose call slot runs it,
-// reused in turn.
-template <class... A> struct LnkRelay {
-  enum { N = 64 };
-  static std::function<void(A...)>& fn(int i) { static std::function<void(A...)> f[N]; return f[i]; }
-  static Director* dir(int i) { static Director d[N]; return &d[i]; }
-  template <int I> static void run(A... a) {
-    auto f = std::move(fn(I));
-    fn(I) = nullptr;
-    if (f) f(a...);
-  }
-  template <int... I> static bool init(std::integer_sequence<int, I...>) {
-    ((dir(I)->slots[2] = reinterpret_cast<void*>(&run<I>)), ...);
-    return true;
-  }
-  static Callback* make(std::function<void(A...)> f) {
-    static bool ready = init(std::make_integer_sequence<int, N>{});
-    (void)ready;
-    static Callback callbacks[N];
-    static int next = 0;
-    int i = next++ % N;
-    fn(i) = std::move(f);
-    callbacks[i].impl = dir(i);
-    return &callbacks[i];
-  }
-};
-typedef LnkRelay<ErrorCode*> Done;
+typedef Relay<ErrorCode*> Done;
 
 // A copy of a BluetoothPeer that the managed side owns: bluetooth.cpp's PeerCallback hands its slot one.
 static void* copy_peer(void* peer) {
