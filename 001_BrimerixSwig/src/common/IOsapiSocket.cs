@@ -44,8 +44,8 @@ public class IOsapiSocket : global::System.IDisposable {
   public delegate int SwigDelegateIOsapiSocket_0(string addr, int port);
   public delegate int SwigDelegateIOsapiSocket_1(string addr, string uuid);
   public delegate void SwigDelegateIOsapiSocket_2();
-  public delegate int SwigDelegateIOsapiSocket_3(byte[] buffer, uint descDataSize);
-  public delegate int SwigDelegateIOsapiSocket_4(byte[] buffer, uint descDataSize);
+  public delegate int SwigDelegateIOsapiSocket_3([MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 1)] byte[] buffer, uint descDataSize);
+  public delegate int SwigDelegateIOsapiSocket_4([In, Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 1)] byte[] buffer, uint descDataSize);
 
   public IOsapiSocket() : this(CommonPINVOKE.new_IOsapiSocket(), true) {
     SwigDirectorConnect();
