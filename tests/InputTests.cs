@@ -70,5 +70,24 @@ namespace Brimerix.Tests
             packer.onFrame(new IInputMediaBufferKeyboard((byte)ScanCodes.WIN_SCAN_B, 0));
             Assert.Equal(4, target.Frames.Count);
         }
+
+        private class ProgramSdpController : IBluetoothSDPController
+        {
+            public byte[] Descriptor;
+            public override int addHIDDeviceRecord(string serviceName, string description, string provider, short subclass, byte[] descData, int descDataSize)
+            {
+                Descriptor = descData;
+                return 0;
+            }
+        }
+
+        [Fact]
+        public void CoreHandsTheWholeHidDescriptorToAProgramSdpController()
+        {
+            var controller = new ProgramSdpController();
+            var core = new IBluetoothSDPController(IBluetoothSDPController.getCPtr(controller).Handle, false);
+            Assert.Equal(0, core.addHIDDeviceRecord("keyboard", "HID", "program", 0x40, new byte[] { 5, 1, 9, 6 }, 4));
+            Assert.Equal(new byte[] { 5, 1, 9, 6 }, controller.Descriptor);
+        }
     }
 }

@@ -114,7 +114,7 @@ public class IBluetoothSDPController : IDisposable {
 
   public delegate int SwigDelegateIBluetoothSDPController_0();
   public delegate int SwigDelegateIBluetoothSDPController_1();
-  public delegate int SwigDelegateIBluetoothSDPController_2(string serviceName, string description, string provider, short subclass, byte[] descData, int descDataSize);
+  public delegate int SwigDelegateIBluetoothSDPController_2(string serviceName, string description, string provider, short subclass, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 5)] byte[] descData, int descDataSize);
   public delegate int SwigDelegateIBluetoothSDPController_3();
 
   /// <summary>
