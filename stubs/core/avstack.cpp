@@ -665,10 +665,11 @@ CORE_API void* FN(avstack, AVSinkSession_getAudioPipeline)(SinkSession* s) { ret
 
 // ---- the media elements C# subclasses: IMediaElement's ten director slots, then the kind's own ----
 struct MediaDirector : MediaElement {
-  enum Slot { SET_BITRATE = 10, GET_VIDEO_FORMAT = 10, SET_VIDEO_FORMAT = 11, SET_RENDER_CONTEXT = 12 };
+  enum Slot { SET_BITRATE = 10, GET_VIDEO_FORMAT = 10, SET_VIDEO_FORMAT = 11, SET_RENDER_CONTEXT = 12, SET_AUDIO_FORMAT = 10 };
   Signal onError, onMetaReport, onFormatChange, onIdrRequest;
   unsigned bps = 0;
   VideoFormat format, reported;
+  AudioFormat audioFormat;
   void* renderContext = nullptr;
 };
 static MediaDirector* M(void* h) { return static_cast<MediaDirector*>(E(h)); }
@@ -728,9 +729,24 @@ CORE_API void* FN(avstack, IVideoRenderer_getErrorCode)(int value) { return new_
 
 MEDIA_DIRECTOR(IAudioSource)
 CORE_API void FN(avstack, IAudioSource_director_connect)(ElementPtr* h, D10) { (*h)->director.connect({S10}); }
-// The binding gives IAudioPlayer no constructor: a player comes from a platform factory.
-CORE_API void FN(avstack, delete_IAudioPlayer)(ElementPtr* h) { delete h; }
-CORE_API void* FN(avstack, IAudioPlayer_SWIGSmartPtrUpcast)(ElementPtr* h) { return h ? new ElementPtr(*h) : nullptr; }
+
+// The player keeps the format it is given; an injector is a player.
+MEDIA_DIRECTOR(IAudioPlayer)
+CORE_API void FN(avstack, IAudioPlayer_director_connect)(ElementPtr* h, D10, void* d10) { (*h)->director.connect({S10, d10}); }
+CORE_API void FN(avstack, IAudioPlayer_setAudioFormat)(void* h, AudioFormat* p) {
+  if (M(h)->director.slots[MediaDirector::SET_AUDIO_FORMAT]) M(h)->director.call(MediaDirector::SET_AUDIO_FORMAT, p);
+  else if (!p) raise_argument("p is null", "p");
+  else M(h)->audioFormat = *p;
+}
+CORE_API void FN(avstack, IAudioPlayer_onFrame)(void* h, void* b) { E(h)->onFrame(buffer_of(b)); }
+CORE_API void FN(avstack, IAudioPlayer_start)(void* h) { E(h)->start(); }
+CORE_API void FN(avstack, IAudioPlayer_startSwigExplicitIAudioPlayer)(void* h) { E(h)->ownStart(); }
+CORE_API void FN(avstack, IAudioPlayer_stop)(void* h) { E(h)->stop(); }
+CORE_API void FN(avstack, IAudioPlayer_stopSwigExplicitIAudioPlayer)(void* h) { E(h)->ownStop(); }
+CORE_API void FN(avstack, IAudioPlayer_registerTarget)(void* h, void* t) { E(h)->registerTarget(element_of(t)); }
+CORE_API void FN(avstack, IAudioPlayer_registerTargetSwigExplicitIAudioPlayer)(void* h, void* t) { E(h)->ownRegisterTarget(element_of(t)); }
+MEDIA_DIRECTOR(IAudioInjector)
+CORE_API void FN(avstack, IAudioInjector_director_connect)(ElementPtr* h, D10, void* d10) { (*h)->director.connect({S10, d10}); }
 #undef D10
 #undef S10
 
