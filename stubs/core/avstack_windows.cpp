@@ -152,20 +152,42 @@ CORE_API void* WIN(SharedTextureContext_getDeviceHandle)(void*) { return nullptr
 CORE_API void* WIN(SharedTextureContext_fetchTexture)(void*, unsigned, unsigned) { return nullptr; }
 CORE_API void WIN(SharedTextureContext_postTexture)(void*, void*) {}
 
+// ---- the adapters' views: their directors call native slots with no object, so each adapter of type O holds a
+// number i while it lives, and its views' slot for f is run<O, f, i>, which calls f(that adapter, ...) ----
+enum { NUMBERS = 64 };
+template <class O> O** numbered() { static O* all[NUMBERS]; return all; }
+template <class O> struct Number {
+  int i = std::find(numbered<O>(), numbered<O>() + NUMBERS, nullptr) - numbered<O>();
+  explicit Number(O* o) { numbered<O>()[i] = o; }
+  ~Number() { numbered<O>()[i] = nullptr; }
+};
+template <class O, auto F, int I, class R, class... A> R run(A... a) { O* o = numbered<O>()[I]; return o ? F(o, a...) : R(); }
+template <class O, auto F, class T, class R, class... A, int... I> void* slot_of(R (*)(T*, A...), int i, std::integer_sequence<int, I...>) {
+  static void* all[] = {reinterpret_cast<void*>(&run<O, F, I, R, A...>)...};
+  return all[i];
+}
+#define SLOT(O, f, i) slot_of<O, &f>(&f, i, std::make_integer_sequence<int, NUMBERS>{})
+
 // ---- BeamingVideoTextureListenerApiAdapter: the textures it handles are ready for the beaming video service's
 // clients, and a texture a client releases is handled ----
 struct VideoAdapter : TextureHandler {
   enum { RELEASE_TEXTURE = 1 };  // slot 0 is handleTexture
   unsigned long long gpuId = 0;
+  Number<VideoAdapter> number{this};
   void* events = CSharp_BrimerixfSwigfservicesfapi_new_IBeamingVideoService_Events___();  // shared by its service views
   ~VideoAdapter() { CSharp_BrimerixfSwigfservicesfapi_delete_IBeamingVideoService_Events___(events); }
   void ownHandleTexture(void* texture) override {
     CSharp_BrimerixfSwigfservicesfapi_IBeamingVideoService_Events_onTextureReady_get___(events)->call((unsigned long long)texture);
   }
-  // A new IBeamingVideoService (the caller owns it) that shares this adapter's events and override.
+  // A released texture: the override, else it is handled.
+  static void release(VideoAdapter* v, unsigned long long texture) {
+    if (v->director.slots[RELEASE_TEXTURE]) v->director.call(RELEASE_TEXTURE, texture);
+    else v->onTextureHandled.call((void*)texture);
+  }
+  // A new IBeamingVideoService (the caller owns it) that shares this adapter's events and releases its textures.
   void* service() {
     void* s = CSharp_BrimerixfSwigfservicesfapi_new_IBeamingVideoService___();
-    CSharp_BrimerixfSwigfservicesfapi_IBeamingVideoService_director_connect___(s, director.slots[RELEASE_TEXTURE]);
+    CSharp_BrimerixfSwigfservicesfapi_IBeamingVideoService_director_connect___(s, SLOT(VideoAdapter, release, number.i));
     CSharp_BrimerixfSwigfservicesfapi_IBeamingVideoService_events_set___(s, events);
     return s;
   }
@@ -184,8 +206,7 @@ CORE_API void WIN(BeamingVideoTextureListenerApiAdapter_handleTextureSwigExplici
   V(h)->ownHandleTexture(texture);
 }
 CORE_API void WIN(BeamingVideoTextureListenerApiAdapter_releaseTexture)(void* h, unsigned long long texture) {
-  if (V(h)->director.slots[VideoAdapter::RELEASE_TEXTURE]) V(h)->director.call(VideoAdapter::RELEASE_TEXTURE, texture);
-  else V(h)->onTextureHandled.call((void*)texture);
+  VideoAdapter::release(V(h), texture);
 }
 CORE_API void WIN(BeamingVideoTextureListenerApiAdapter_releaseTextureSwigExplicitBeamingVideoTextureListenerApiAdapter)(void* h, unsigned long long texture) {
   V(h)->onTextureHandled.call((void*)texture);
@@ -286,14 +307,9 @@ SURFACE_CALL(ScreenPadInputContext, unlockSystemMouse__SWIG_2, unlockSystemMouse
 // ---- BeamingInputContextApiAdapter: what the beaming input service gets reaches its input context's signals ----
 struct InputAdapter : InputSurface {
   Director service;  // the IBeamingInputService overrides (slots 0-13)
-  // A new IBeamingInputService (the caller owns it) with this adapter's overrides.
-  void* view() {
-    void* s = CSharp_BrimerixfSwigfservicesfapi_new_IBeamingInputService___();
-    auto* d = service.slots;
-    CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_director_connect___(s, d[0], d[1], d[2], d[3], d[4], d[5], d[6], d[7], d[8], d[9],
-                                                                             d[10], d[11], d[12], d[13]);
-    return s;
-  }
+  Number<InputAdapter> number{this};
+  InputAdapter();  // its input context's calls reach it
+  void* view();
 };
 static InputAdapter* A(void* h) { return static_cast<InputAdapter*>(h); }
 CORE_API void* WIN(new_BeamingInputContextApiAdapter)() { return new InputAdapter(); }
@@ -305,7 +321,7 @@ CORE_API void WIN(BeamingInputContextApiAdapter_director_connect)(InputAdapter* 
     void* d6, void* d7, void* d8, void* d9, void* d10, void* d11, void* d12, void* d13, void* d14, void* d15, void* d16, void* d17,
     void* d18, void* d19, void* d20, void* d21, void* d22, void* d23, void* d24) {
   a->service.connect({d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13});
-  a->connect({d14, d15, d16, d17, d18, nullptr, nullptr, d19, d20, d21, d22, d23, d24});
+  a->director.connect({d14, d15, d16, d17, d18, nullptr, nullptr, d19, d20, d21, d22, d23, d24});
 }
 SURFACE_CALLS(BeamingInputContextApiAdapter)
 SURFACE_CALL(BeamingInputContextApiAdapter, unlockSystemMouse, unlockSystemMouseSwigExplicitBeamingInputContextApiAdapter, void, UNLOCK_XY,
@@ -331,5 +347,20 @@ ADAPTER_EVENT(inputSurfaceDestroyed, 11, (a->hasRect = false, a->fire(INPUT(IInp
 ADAPTER_EVENT(inputSurfaceRectChanged, 12, (a->hasRect = true, a->left = l, a->top = t, a->right = r, a->bottom = b),
               (, int l, int t, int r, int b), (, l, t, r, b))
 ADAPTER_EVENT(textComposed, 13, a->fire(INPUT(IInputContext_onTextComposed_get), widen(str(text)).c_str()), (, const char* text), (, text))
+
+#define AT(name) SLOT(InputAdapter, WIN(BeamingInputContextApiAdapter_##name), number.i)
+InputAdapter::InputAdapter() {
+  INPUT(IInputContext_director_connect)(context, AT(convertVKCodeToUnicode), AT(mapVK), AT(mapScan), AT(lockSystemMouse),
+      AT(unlockSystemMouse), nullptr, nullptr, AT(getSystemMouseSpeed), AT(screenToInputSurface), AT(inputSurfaceToScreen),
+      AT(getInputSurfaceRectWithinScreen), AT(setCaptureMouseExclusively), AT(releaseCaptureMouseExclusively));
+}
+// A new IBeamingInputService (the caller owns it) whose calls reach this adapter.
+void* InputAdapter::view() {
+  void* s = CSharp_BrimerixfSwigfservicesfapi_new_IBeamingInputService___();
+  CSharp_BrimerixfSwigfservicesfapi_IBeamingInputService_director_connect___(s, AT(keyDown), AT(keyUp), AT(mouseClickDown), AT(mouseClickUp),
+      AT(absoluteMouseMove), AT(relativeMouseWheel), AT(relativeMouseMove), AT(pointerDown), AT(pointerUp), AT(pointerUpdate),
+      AT(inputSurfaceLostFocus), AT(inputSurfaceDestroyed), AT(inputSurfaceRectChanged), AT(textComposed));
+  return s;
+}
 
 }  // namespace avstack_windows_stub
