@@ -158,13 +158,13 @@ enum { NUMBERS = 64 };
 template <class O> O** numbered() { static O* all[NUMBERS]; return all; }
 template <class O> struct Number {
   int i = std::find(numbered<O>(), numbered<O>() + NUMBERS, nullptr) - numbered<O>();
-  explicit Number(O* o) { numbered<O>()[i] = o; }
-  ~Number() { numbered<O>()[i] = nullptr; }
+  explicit Number(O* o) { if (i < NUMBERS) numbered<O>()[i] = o; }  // past NUMBERS live adapters, views reach none
+  ~Number() { if (i < NUMBERS) numbered<O>()[i] = nullptr; }
 };
 template <class O, auto F, int I, class R, class... A> R run(A... a) { O* o = numbered<O>()[I]; return o ? F(o, a...) : R(); }
 template <class O, auto F, class T, class R, class... A, int... I> void* slot_of(R (*)(T*, A...), int i, std::integer_sequence<int, I...>) {
   static void* all[] = {reinterpret_cast<void*>(&run<O, F, I, R, A...>)...};
-  return all[i];
+  return i < NUMBERS ? all[i] : nullptr;
 }
 #define SLOT(O, f, i) slot_of<O, &f>(&f, i, std::make_integer_sequence<int, NUMBERS>{})
 
