@@ -138,6 +138,13 @@ static std::string obex_time_now(int offset) {
 }
 CORE_API char* FN(obex, SmsUtils_getNowDateTime)(int offset) { return ret_str(obex_time_now(offset)); }
 CORE_API char FN(obex, IOS_SMS_NUMBERS_SEPARATOR_get)() { return NUMBERS_SEPARATOR; }
+// The stand-in uses no magic number and no iOS app service: 0 and empty text.
+CORE_API int FN(obex, MAGIC_get)() { return 0; }
+CORE_API char* FN(obex, IOS_APP_SERVICE_UUID_get)() { return ret_str(""); }
+CORE_API char* FN(obex, IOS_APP_NOTIFY_CHARAC_UUID_get)() { return ret_str(""); }
+CORE_API char* FN(obex, IOS_APP_WRITE_CHARAC_UUID_get)() { return ret_str(""); }
+CORE_API char* FN(obex, IOS_APP_READ_APP_CHARAC_UUID_get)() { return ret_str(""); }
+CORE_API char* FN(obex, IOS_APP_READ_REQUEST_CHARAC_UUID_get)() { return ret_str(""); }
 CORE_API void* FN(obex, SmsUtils_obexTimeToPosixTime)(const char* t) { return new PosixTime(obex_to_posix(str(t))); }
 
 // ---- SmsMessage, SmsMessageVector (an item read is the vector's own), SmsConversation ----
@@ -719,13 +726,18 @@ CORE_API void FN(obex, Sms_dispatchOnDeliveryStatusChanged)(ServiceHandle*, cons
 // The stand-in knows no system message: every message is an ordinary one.
 CORE_API BOOL FN(obex, Sms_processIncomingSystemMessage)(ServiceHandle*, SmsMessageData*) { return 0; }
 
-// Sms, IosSms and IosSmsManager connect and disconnect through IBluetoothService's wrappers (the only
-// services of the binding that do not override them); a handle another module made cannot connect here.
+// The services of the binding that do not override IBluetoothService's connect and disconnect: Sms, IosSms
+// and IosSmsManager here, and services.cpp's pointer clients (BluetoothRmiServiceBasePointer, PointerClient,
+// PointerReconnectable). Each reaches its own service's; any other handle cannot connect here.
+bool pointer_service_connect(void* h, Callback* cb);  // services.cpp: false for a handle it did not make
+bool pointer_service_disconnect(void* h, Callback* cb);
 CORE_API void FN(bluetooth, IBluetoothService_connect)(void* h, void* peer, Callback* cb) {
+  if (pointer_service_connect(h, cb)) return;
   if (!obex_services().count(h)) return complete(cb, error(2, &service_category));
   connect_to(static_cast<ServiceHandle*>(h)->get(), peer, cb, &service_category, 2, 1);
 }
 CORE_API void FN(bluetooth, IBluetoothService_disconnect)(void* h, Callback* cb) {
+  if (pointer_service_disconnect(h, cb)) return;
   if (!obex_services().count(h)) return complete(cb, error(NotConnected, &service_category));
   disconnect_from(static_cast<ServiceHandle*>(h)->get(), cb);
 }

@@ -679,6 +679,10 @@ CORE_API void FN(services, PointerReconnectable_connect)(PointerClientObj* c, vo
 CORE_API void FN(services, PointerReconnectable_disconnect)(PointerClientObj* c, Callback* cb) { service_disconnect(c, cb); }
 CORE_API void FN(services, PointerReconnectable_forceDisconnect)(PointerClientObj* c) { service_disconnect(c, nullptr); }
 CORE_API void FN(services, PointerReconnectable_retryConnect)(PointerClientObj* c) { if (!c->connected) pointer_connect(c, nullptr); }
+// IBluetoothService's connect and disconnect (obex.cpp) for a pointer client, which does not override them.
+static PointerClientObj* pointer_client(void* h) { return nodes().count(h) ? dynamic_cast<PointerClientObj*>(static_cast<Node*>(h)) : nullptr; }
+bool pointer_service_connect(void* h, Callback* cb) { if (auto* c = pointer_client(h)) { pointer_connect(c, cb); return true; } return false; }
+bool pointer_service_disconnect(void* h, Callback* cb) { if (auto* c = pointer_client(h)) { service_disconnect(c, cb); return true; } return false; }
 
 // ---- Sharing: a ShareClient connects over its RMI client like the other service clients; what the
 // phone shares reaches its onShareUrlEvent's slots ----

@@ -18,7 +18,8 @@ typedef std::vector<SmsModelMessage> SmsModelMessageList;
 
 struct MmsSendParameters {
   std::string messageText, mmsAttachmentsUploadGuid, mmsAttachmentsZipFileName;
-  std::vector<std::string> mmsAttachmentsMimeTypes, mmsAttachmentsFileNames;
+  std::vector<std::string> mmsAttachmentsMimeTypes;      // a StringVector, as its binding property declares
+  std::vector<std::u16string> mmsAttachmentsFileNames;  // a WStringVector
   bool hasMmsAttachments = false;
 };
 
@@ -87,8 +88,8 @@ CORE_API void FN(sms_model, delete_MmsMessageSendParameters)(MmsSendParameters* 
   CORE_API void FN(sms_model, MmsMessageSendParameters_##f##_set)(MmsSendParameters* p, const char* v) { p->f = str(v); } \
   CORE_API char* FN(sms_model, MmsMessageSendParameters_##f##_get)(MmsSendParameters* p) { return ret_str(p->f); }
 #define MMS_LIST(f)                                                                                       \
-  CORE_API void FN(sms_model, MmsMessageSendParameters_##f##_set)(MmsSendParameters* p, std::vector<std::string>* v) { \
-    p->f = v ? *v : std::vector<std::string>();                                                           \
+  CORE_API void FN(sms_model, MmsMessageSendParameters_##f##_set)(MmsSendParameters* p, decltype(p->f)* v) { \
+    p->f = v ? *v : decltype(p->f)();                                                                     \
   }                                                                                                       \
   CORE_API void* FN(sms_model, MmsMessageSendParameters_##f##_get)(MmsSendParameters* p) { return &p->f; }
 MMS_TEXT(messageText)
