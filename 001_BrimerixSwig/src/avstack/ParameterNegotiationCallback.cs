@@ -124,7 +124,8 @@ public class ParameterNegotiationCallback : IDisposable {
   public ParameterNegotiationCallback(ParameterNegotiationCallbackImpl arg0) : this(AVStackPINVOKE.new_ParameterNegotiationCallback__SWIG_1(ParameterNegotiationCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public bool call(VideoFormatVector arg0) {
+  public virtual bool call(VideoFormatVector arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) return del != null && del(arg0);
     bool ret = AVStackPINVOKE.ParameterNegotiationCallback_call(swigCPtr, VideoFormatVector.getCPtr(arg0));
     if (AVStackPINVOKE.SWIGPendingException.Pending) throw AVStackPINVOKE.SWIGPendingException.Retrieve();
     return ret;
