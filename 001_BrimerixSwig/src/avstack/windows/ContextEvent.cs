@@ -128,7 +128,8 @@ public class ContextEvent : IDisposable {
   public ContextEvent(ContextEventImpl arg0) : this(avstack_windowsPINVOKE.new_ContextEvent__SWIG_1(ContextEventImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(IntPtr arg0) {
+  public virtual void call(IntPtr arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     avstack_windowsPINVOKE.ContextEvent_call(swigCPtr, arg0);
   }
 
