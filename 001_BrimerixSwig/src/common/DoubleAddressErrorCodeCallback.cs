@@ -135,7 +135,8 @@ public class DoubleAddressErrorCodeCallback : IDisposable {
   public DoubleAddressErrorCodeCallback(DoubleAddressErrorCodeCallbackImpl arg0) : this(CommonPINVOKE.new_DoubleAddressErrorCodeCallback__SWIG_1(DoubleAddressErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1, error_code arg2) {
+  public virtual void call(string arg0, string arg1, error_code arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     // A null arg2 is passed as a zero pointer.
     CommonPINVOKE.DoubleAddressErrorCodeCallback_call(swigCPtr, arg0, arg1, error_code.getCPtr(arg2));
     if (CommonPINVOKE.SWIGPendingException.Pending) throw CommonPINVOKE.SWIGPendingException.Retrieve();
