@@ -71,7 +71,8 @@ public class IntBoolCallback : IDisposable {
   public IntBoolCallback(IntBoolCallbackImpl arg0) : this(CommonPINVOKE.new_IntBoolCallback__SWIG_1(IntBoolCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, bool arg1) {
+  public virtual void call(int arg0, bool arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.IntBoolCallback_call(swigCPtr, arg0, arg1);
   }
 
