@@ -127,7 +127,8 @@ public class StringTwoUintErrorCodeCallback : IDisposable {
   public StringTwoUintErrorCodeCallback(StringTwoUintErrorCodeCallbackImpl arg0) : this(CommonPINVOKE.new_StringTwoUintErrorCodeCallback__SWIG_1(StringTwoUintErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, uint arg1, uint arg2, error_code arg3) {
+  public virtual void call(string arg0, uint arg1, uint arg2, error_code arg3) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2, arg3); return; }
     CommonPINVOKE.StringTwoUintErrorCodeCallback_call(swigCPtr, arg0, arg1, arg2, error_code.getCPtr(arg3));
   }
 
