@@ -133,7 +133,8 @@ public class UintCallback : IDisposable {
   public UintCallback(UintCallbackImpl arg0) : this(CommonPINVOKE.new_UintCallback__SWIG_1(UintCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(uint arg0) {
+  public virtual void call(uint arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     CommonPINVOKE.UintCallback_call(swigCPtr, arg0);
   }
 
