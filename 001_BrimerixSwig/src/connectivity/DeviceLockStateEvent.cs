@@ -112,7 +112,8 @@ public class DeviceLockStateEvent : IDisposable {
   public DeviceLockStateEvent(DeviceLockStateEventImpl arg0) : this(ConnectivityPINVOKE.new_DeviceLockStateEvent__SWIG_1(DeviceLockStateEventImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(ISourceService.DeviceLockState arg0) {
+  public virtual void call(ISourceService.DeviceLockState arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     // The lock state goes to native code as its int value.
     ConnectivityPINVOKE.DeviceLockStateEvent_call(swigCPtr, (int)arg0);
   }
