@@ -69,7 +69,8 @@ public class DimensionCallback : IDisposable {
   public DimensionCallback(DimensionCallbackImpl arg0) : this(ConnectivityPINVOKE.new_DimensionCallback__SWIG_1(DimensionCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(uint arg0, uint arg1) {
+  public virtual void call(uint arg0, uint arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ConnectivityPINVOKE.DimensionCallback_call(swigCPtr, arg0, arg1);
   }
 
