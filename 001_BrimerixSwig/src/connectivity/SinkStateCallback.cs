@@ -72,7 +72,8 @@ public class SinkStateCallback : IDisposable {
   public SinkStateCallback(SinkStateCallbackImpl arg0) : this(ConnectivityPINVOKE.new_SinkStateCallback__SWIG_1(SinkStateCallbackImpl.getCPtr(arg0)), true) {
   }
  
-  public void call(SinkClient.SinkState arg0) {
+  public virtual void call(SinkClient.SinkState arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ConnectivityPINVOKE.SinkStateCallback_call(swigCPtr, (int)arg0);
   }
 
