@@ -84,7 +84,8 @@ namespace Brimerix.Swig.hflib {
         /// <summary>
         /// Synchronous: returns when the native call returns.
         /// </summary>
-        public void call(AudioState arg0) {
+        public virtual void call(AudioState arg0) {
+            if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
             HfLibPINVOKE.AudioStateCallback_call(swigCPtr, (int)arg0);
         }        
         public class AudioStateCallbackImplPrivate : AudioStateCallbackImpl {
