@@ -74,7 +74,8 @@ public class CallStateCallback : IDisposable {
   public CallStateCallback(CallStateCallbackImpl arg0) : this(HfLibPINVOKE.new_CallStateCallback__SWIG_1(CallStateCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(HandsfreeDevicePublic.CallState arg0) {
+  public virtual void call(HandsfreeDevicePublic.CallState arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     // The enum crosses to native code as its int value.
     HfLibPINVOKE.CallStateCallback_call(swigCPtr, (int)arg0);
   }
