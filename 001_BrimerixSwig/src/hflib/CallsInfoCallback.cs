@@ -74,7 +74,8 @@ namespace Brimerix.Swig.hflib {
         }    
         public CallsInfoCallback(CallsInfoCallbackImpl arg0) : this(HfLibPINVOKE.new_CallsInfoCallback__SWIG_1(CallsInfoCallbackImpl.getCPtr(arg0)), true) {
         }        
-        public void call(CallsInfo arg0) {
+        public virtual void call(CallsInfo arg0) {
+            if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
             HfLibPINVOKE.CallsInfoCallback_call(swigCPtr, CallsInfo.getCPtr(arg0));
         }        
         public class CallsInfoCallbackImplPrivate : CallsInfoCallbackImpl {
