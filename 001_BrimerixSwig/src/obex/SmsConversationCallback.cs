@@ -80,7 +80,8 @@ public class SmsConversationCallback : IDisposable {
   public SmsConversationCallback(SmsConversationCallbackImpl arg0) : this(ObexPINVOKE.new_SmsConversationCallback__SWIG_1(SmsConversationCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(SmsConversationVector arg0, global::Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(SmsConversationVector arg0, global::Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ObexPINVOKE.SmsConversationCallback_call(swigCPtr, SmsConversationVector.getCPtr(arg0), global::Brimerix.Swig.common.error_code.getCPtr(arg1));
     if (ObexPINVOKE.SWIGPendingException.Pending) throw ObexPINVOKE.SWIGPendingException.Retrieve();
   }
