@@ -78,7 +78,8 @@ public class CallLogAppEntryCallback2 : IDisposable {
   public CallLogAppEntryCallback2(CallLogAppEntryCallback2Impl arg0) : this(ServicesPINVOKE.new_CallLogAppEntryCallback2__SWIG_1(CallLogAppEntryCallback2Impl.getCPtr(arg0)), true) {
   }
 
-  public void call(CallLogAppEntryVector arg0, error_code arg1) {
+  public virtual void call(CallLogAppEntryVector arg0, error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // Null arguments cross as zero handles through getCPtr.
     ServicesPINVOKE.CallLogAppEntryCallback2_call(swigCPtr, CallLogAppEntryVector.getCPtr(arg0), error_code.getCPtr(arg1));
   }
