@@ -79,8 +79,8 @@ public class TroubleshootingInfo : System.IDisposable {
     } 
     get {
       IntPtr cPtr = ServicesApiPINVOKE.TroubleshootingInfo_peer_get(swigCPtr);
-      // This wrapper owns its native Peer and frees it when disposed.
-      Peer ret = (cPtr == IntPtr.Zero) ? null : new Peer(cPtr, true);
+      // The ownership flag is false, so disposing the returned Peer never deletes the native one.
+      Peer ret = (cPtr == IntPtr.Zero) ? null : new Peer(cPtr, false);
       if (ServicesApiPINVOKE.SWIGPendingException.Pending) throw ServicesApiPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
