@@ -1,4 +1,5 @@
 // Stands in for WPF's PresentationCore (UIElement, RoutedEventArgs, RoutedEventHandler) with the members StubSwig's control windows use; nothing is drawn.
+// An element belongs to the dispatcher of the thread that made it, through WindowsBase's DispatcherObject.
 using System;
 using System.Reflection;
 
@@ -6,7 +7,7 @@ using System.Reflection;
 
 namespace System.Windows
 {
-    public class UIElement
+    public class UIElement : Threading.DispatcherObject
     {
     }
 

@@ -37,7 +37,15 @@ namespace Brimerix.StubSwig.connectivity
         {
             if (_window != null)
             {
-                _window.Close();
+                ControlWindow window = _window;
+                if (window.Dispatcher.CheckAccess())
+                {
+                    window.Close();
+                }
+                else
+                {
+                    window.Dispatcher.BeginInvoke(new Action(() => window.Close()));
+                }
             }
             base.Dispose();
         }
