@@ -57,7 +57,16 @@ namespace Brimerix.StubSwig.hflib
         {
             if (_window != null)
             {
-                _window.Close();
+                var window = _window;
+                _window = null;
+                if (window.CheckAccess())
+                {
+                    window.Close();
+                }
+                else
+                {
+                    window.Dispatcher.BeginInvoke(new Action(window.Close));
+                }
             }
             stopDrivingDeviceChanges();
             base.Dispose();
@@ -80,7 +89,7 @@ namespace Brimerix.StubSwig.hflib
             // Make the device look like a Non-Apple OS
             setAppleOS(false);
 
-            // Every 10 seconds: signal 1 to 9 and battery 0 to 99 (upper bounds of Next are
+            // Every 10 seconds: signal 1 to 9 and battery 0 to its maximum (upper bounds of Next are
             // exclusive). Service availability and roaming flip on each tick, so they alternate.
             _deviceChangesTimer = new DispatcherTimer();
             _deviceChangesTimer.Tick += (sender, e) =>
@@ -91,7 +100,7 @@ namespace Brimerix.StubSwig.hflib
                 setSignalLevel(rand.Next(1, 10));
 
                 // Notify change in battery level
-                setBatteryLevel(rand.Next(0, 100));
+                setBatteryLevel(rand.Next(0, _maxBatteryLevel + 1));
 
                 // Notify change mobile available
                 setMobileServiceAvailable(!getMobileServiceAvailable());
