@@ -105,10 +105,9 @@ namespace Brimerix.BluePhoneClient.common
             if (data != null && data.Length > 0)
             {
                 Image result;
-                using (MemoryStream ms = new MemoryStream(data))
-                {
-                    result = Image.FromStream(ms);
-                }
+                // The stream stays open for the lifetime of the image, as GDI+ requires.
+                MemoryStream ms = new MemoryStream(data);
+                result = Image.FromStream(ms);
                 return result;
             }
             else
@@ -267,6 +266,8 @@ namespace Brimerix.BluePhoneClient.common
                 // 1024.
                 result = new byte[bmpdata.Width * bmpdata.Height * 4];
                 Marshal.Copy(bmpdata.Scan0, result, 0, result.Length);
+                src.UnlockBits(bmpdata);
+                src.Dispose();
             }
             return result;
         }
@@ -279,7 +280,9 @@ namespace Brimerix.BluePhoneClient.common
         {
             using (var ms = new MemoryStream(data))
             {
-                var ret = new Bitmap(System.Drawing.Image.FromStream(ms));
+                var srcImage = System.Drawing.Image.FromStream(ms);
+                var ret = new Bitmap(srcImage);
+                srcImage.Dispose();
                 ret.MakeTransparent();
 
                 BitmapData bmpdata = ret.LockBits(new Rectangle(0, 0, ret.Width, ret.Height),
@@ -288,6 +291,8 @@ namespace Brimerix.BluePhoneClient.common
                 height = bmpdata.Height;
                 byte[] buffer = new byte[bmpdata.Width * bmpdata.Height * 4];
                 Marshal.Copy(bmpdata.Scan0, buffer, 0, buffer.Length);
+                ret.UnlockBits(bmpdata);
+                ret.Dispose();
                 return buffer;
             }
         }
@@ -330,7 +335,10 @@ namespace Brimerix.BluePhoneClient.common
         {
             try
             {
-                return GetImageExifOrientationData(new Bitmap(sourceFilePath));
+                using (var bmp = new Bitmap(sourceFilePath))
+                {
+                    return GetImageExifOrientationData(bmp);
+                }
             }
             catch (Exception e)
             {
