@@ -54,6 +54,15 @@ namespace Brimerix.Tests
             held.Dispose();
             Assert.Equal(2, await asyncLock.InvokeTaskWithResultLocked(() => Task.FromResult(2), -1));
 
+            // A wait whose own token is cancelled ends cancelled, and the lock passes on as before.
+            held = await asyncLock.LockAsync();
+            var stop = new CancellationTokenSource();
+            Task<AsyncLock.Releaser> stopped = asyncLock.LockAsync(stop.Token);
+            stop.Cancel();
+            await Assert.ThrowsAsync<TaskCanceledException>(() => stopped.TimeoutAfter(TimeSpan.FromSeconds(5)));
+            held.Dispose();
+            Assert.Equal(3, await asyncLock.InvokeTaskWithResultLocked(() => Task.FromResult(3), -1));
+
             // A failed task rethrows its own exception, not the AggregateException around it.
             await Assert.ThrowsAsync<InvalidOperationException>(() =>
                 Task.FromException<int>(new InvalidOperationException("failed")).TimeoutAfter(TimeSpan.FromSeconds(5)));

@@ -16,6 +16,7 @@ namespace Brimerix.Tasks
     public sealed class AsyncLock
     {
         private bool _taken;
+        private readonly object _mutex = new object();
         private readonly AsyncWaitQueue<Releaser> _queue;
         private readonly string _lockName;
 
@@ -32,15 +33,27 @@ namespace Brimerix.Tasks
         {
             Logger.Log(_lockName + " by " + holder);
             // A free lock is taken synchronously and returned as an already completed task.
-            if (!_taken)
+            Task<Releaser> task;
+            lock (_mutex)
             {
-                _taken = true;
-                var releaser = new Releaser(this);
-                releaser.SetContext(_lockName + " by " + holder);
-                return Task.FromResult(releaser);
+                if (!_taken)
+                {
+                    _taken = true;
+                    var releaser = new Releaser(this);
+                    releaser.SetContext(_lockName + " by " + holder);
+                    return Task.FromResult(releaser);
+                }
+
+                task = _queue.Enqueue(holder);
             }
 
-            return _queue.Enqueue(holder);
+            if (cancellationToken.CanBeCanceled)
+            {
+                var registration = cancellationToken.Register(() => { lock (_mutex) { _queue.TryCancel(task, cancellationToken); } });
+                task.ContinueWith(_ => registration.Dispose(), CancellationToken.None, TaskContinuationOptions.ExecuteSynchronously, TaskScheduler.Default);
+            }
+
+            return task;
         }
 
         public AwaitableDisposable<Releaser> LockAsync(CancellationToken cancellationToken, [CallerMemberName] string member = "", [CallerFilePath] string file = "")
@@ -59,7 +72,10 @@ namespace Brimerix.Tasks
         public void CancelAll(CancellationToken cancellationToken)
         {
             Logger.Log(_lockName);
-            _queue.CancelAll(cancellationToken);
+            lock (_mutex)
+            {
+                _queue.CancelAll(cancellationToken);
+            }
         }
 
         public void CancelAll()
@@ -73,14 +89,17 @@ namespace Brimerix.Tasks
         /// </summary>
         internal void ReleaseLock()
         {
-            if (_queue.Count == 0)
+            lock (_mutex)
             {
-                Logger.Log(_lockName + " released");
-                _taken = false;
-                return;
-            }
+                if (_queue.Count == 0)
+                {
+                    Logger.Log(_lockName + " released");
+                    _taken = false;
+                    return;
+                }
 
-            _queue.Dequeue(new Releaser(this));
+                _queue.Dequeue(new Releaser(this));
+            }
         }
 
         /// <summary>
