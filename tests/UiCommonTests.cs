@@ -67,6 +67,17 @@ namespace Brimerix.Tests
             // Digits that are only partly Arabic-Indic are not converted and fail to parse.
             Assert.Throws<FormatException>(() => DateTimeUtils.ObexString2DateTime("2\u0660240131T235958"));
             Assert.Equal("20240131T235958", DateTimeUtils.DateTime2ObexString(new DateTime(2024, 1, 31, 23, 59, 58)));
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            try
+            {
+                // A culture whose calendar is not Gregorian writes the same text.
+                CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+                Assert.Equal("20240131T235958", DateTimeUtils.DateTime2ObexString(new DateTime(2024, 1, 31, 23, 59, 58)));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
 
             // 26^length wraps around.
             Assert.Equal("AA", MD5Hash.IntToBase26(26 * 26, 2));

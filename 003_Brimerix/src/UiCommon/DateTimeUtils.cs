@@ -47,9 +47,8 @@ namespace Brimerix.UiCommon
 
         public static string DateTime2ObexString(DateTime dt)
         {
-            // Uses the current culture, so a non-Gregorian calendar or native digits may produce
-            // text ObexString2DateTime cannot read back.
-            return dt.ToString(ObexDateFormat);
+            // Uses the invariant culture so that ObexString2DateTime can read the text back.
+            return dt.ToString(ObexDateFormat, CultureInfo.InvariantCulture);
         }
 
         public static string DateTime2ShortString(DateTime dt)
