@@ -32,9 +32,9 @@ namespace Brimerix.UiCommon
                 BitmapCreateOptions.DelayCreation,
                 BitmapCacheOption.Default);
 
-            // Width is compared exactly, in device-independent units. If two frames share the
-            // requested width, SingleOrDefault throws.
-            var bitmap = bitmapDecoder.Frames.SingleOrDefault(f => f.Width == Size);
+            // Width is compared exactly, in device-independent units. If several frames share the
+            // requested width, the one with the greatest color depth is used.
+            var bitmap = bitmapDecoder.Frames.Where(f => f.Width == Size).OrderByDescending(f => f.Format.BitsPerPixel).FirstOrDefault();
 
             // http://stackoverflow.com/questions/11113128/wpf-getting-dpi-independent-images-from-resources
             if (bitmap == null)
