@@ -1,5 +1,5 @@
-// Stands in for Windows.Storage of the Windows Runtime (StorageFile, StorageFolder, StorageDeleteOption,
-// UserDataPaths), with the members UiCommon calls: the files and folders are this machine's, reached
+// Stands in for Windows.Storage of the Windows Runtime (IStorageItem, StorageFile, StorageFolder,
+// StorageDeleteOption, UserDataPaths), with the members UiCommon calls: the files and folders are this machine's, reached
 // through System.IO; a backslash in a path is taken as this machine's separator.
 using System;
 using System.IO;
@@ -12,7 +12,11 @@ namespace Windows.Storage
         PermanentDelete = 1
     }
 
-    public sealed class StorageFile
+    public interface IStorageItem
+    {
+    }
+
+    public sealed class StorageFile : IStorageItem
     {
         internal StorageFile(string path)
         {
@@ -54,7 +58,7 @@ namespace Windows.Storage
         }
     }
 
-    public sealed class StorageFolder
+    public sealed class StorageFolder : IStorageItem
     {
         internal StorageFolder(string path)
         {
@@ -80,6 +84,20 @@ namespace Windows.Storage
         public Task<StorageFile> GetFileAsync(string name)
         {
             return StorageFile.GetFileFromPathAsync(Path.Combine(FullPath, StorageFile.LocalPath(name)));
+        }
+
+        /// <summary>
+        /// The file or folder at the name, relative to this folder, or null when there is none.
+        /// </summary>
+        public Task<IStorageItem> TryGetItemAsync(string name)
+        {
+            string path = Path.Combine(FullPath, StorageFile.LocalPath(name));
+            if (File.Exists(path))
+            {
+                return Task.FromResult<IStorageItem>(new StorageFile(path));
+            }
+
+            return Task.FromResult<IStorageItem>(Directory.Exists(path) ? new StorageFolder(path) : null);
         }
     }
 

@@ -50,7 +50,7 @@ namespace Brimerix.UiCommon
                 if (hybrid)
                 {
                     // check if the file exists
-                    StorageFile pdfFile = await Package.Current.InstalledLocation.GetFileAsync(path);
+                    StorageFile pdfFile = await Package.Current.InstalledLocation.TryGetItemAsync(path) as StorageFile;
                     if (pdfFile != null)
                     {
                         // Launch the retrieved PDF document file.
