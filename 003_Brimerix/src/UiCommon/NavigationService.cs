@@ -116,6 +116,7 @@ namespace Brimerix.UiCommon
                 GetScreen(currentScreenState.ControlInstance)?.onPause();
 
                 NavigatedViewState previousScreenState = LoadControl(_history.Peek());
+                UpdateCurrentPage(previousScreenState);
                 GetScreen(previousScreenState.ControlInstance)?.onResume();
 
                 Common.scremote_log(level_enum.adbg_level_info, TAG, $"GoBack to {previousScreenState.NavSpec}");
