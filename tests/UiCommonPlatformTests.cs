@@ -77,6 +77,8 @@ namespace Brimerix.Tests
             }
             Assert.False(OsUtils.IsTabletMode());
             Assert.False(OsUtils.IsWindows10RS3OrNewer());
+            // Asking for the state a startup task is already in succeeds.
+            Assert.True(await OsUtils.EnableStartupTask("BrimerixTests" + Guid.NewGuid().ToString("N"), false));
 
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             try

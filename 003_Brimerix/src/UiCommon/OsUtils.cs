@@ -501,7 +501,7 @@ namespace Brimerix.UiCommon
                                 await startupTask.RequestEnableAsync();
                                 state = startupTask.State;
                             }
-                            return (state == StartupTaskState.Enabled);
+                            return ((state == StartupTaskState.Enabled) == enable);
                         }
 
                     case StartupTaskState.Enabled:
@@ -511,7 +511,7 @@ namespace Brimerix.UiCommon
                                 startupTask.Disable();
                                 state = startupTask.State;
                             }
-                            return (state != StartupTaskState.Enabled);
+                            return ((state == StartupTaskState.Enabled) == enable);
                         }
 
                     default:
