@@ -10,6 +10,16 @@ namespace Brimerix.Tests
     /// <summary>J1: the binding's common base on the core's stand-in.</summary>
     public class CommonTests
     {
+        private sealed class ErrorCodeRecorder : ErrorCodeCallback
+        {
+            public int Heard = -1;
+
+            public override void call(error_code arg0)
+            {
+                Heard = arg0.value();
+            }
+        }
+
         [Fact]
         public void ContainersSignalsAndErrorCodesRunOnTheCore()
         {
@@ -50,6 +60,15 @@ namespace Brimerix.Tests
             slot.disconnect();
             client.onDisconnected.call(new error_code(6, Common.GlobalCategory));
             Assert.Equal(5, heard);
+
+            // A callback with no native object of its own hands a call to its delegate, or to a
+            // subclass's override, also when the core fires it through AsDelegate.
+            new ErrorCodeCallback(new ErrorCodeCallback.Delegate(e => heard = e.value())).call(new error_code(7, Common.GlobalCategory));
+            Assert.Equal(7, heard);
+            var recorder = new ErrorCodeRecorder();
+            client.onDisconnected.connect(recorder.AsDelegate().Invoke);
+            client.onDisconnected.call(new error_code(8, Common.GlobalCategory));
+            Assert.Equal(8, recorder.Heard);
         }
 
         [Fact]

@@ -90,7 +90,8 @@ public class PeerCallback : IDisposable {
 
  }
    /// method to resolve to upcalls
-  public void call(BluetoothPeer arg0) {
+  public virtual void call(BluetoothPeer arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     BluetoothPINVOKE.PeerCallback_call(swigCPtr, BluetoothPeer.getCPtr(arg0));
   }
 

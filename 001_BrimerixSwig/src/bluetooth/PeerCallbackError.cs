@@ -91,7 +91,8 @@ public class PeerCallbackError : IDisposable {
 
  }
    /// method to resolve to upcalls
-  public void call(BluetoothPeer arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(BluetoothPeer arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     BluetoothPINVOKE.PeerCallbackError_call(swigCPtr, BluetoothPeer.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
     // Rethrows any exception that native code recorded during the call.
     if (BluetoothPINVOKE.SWIGPendingException.Pending) throw BluetoothPINVOKE.SWIGPendingException.Retrieve();

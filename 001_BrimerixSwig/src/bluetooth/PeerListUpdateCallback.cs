@@ -90,7 +90,8 @@ public class PeerListUpdateCallback : IDisposable {
 
  }
    /// method to resolve to upcalls
-  public void call(bool arg0, BluetoothPeerVector arg1) {
+  public virtual void call(bool arg0, BluetoothPeerVector arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     BluetoothPINVOKE.PeerListUpdateCallback_call(swigCPtr, arg0, BluetoothPeerVector.getCPtr(arg1));
     // A pending native exception is rethrown as a managed one after the call.
     if (BluetoothPINVOKE.SWIGPendingException.Pending) throw BluetoothPINVOKE.SWIGPendingException.Retrieve();

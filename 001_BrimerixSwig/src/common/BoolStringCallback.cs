@@ -110,7 +110,8 @@ public class BoolStringCallback : global::System.IDisposable {
   public BoolStringCallback(BoolStringCallbackImpl arg0) : this(CommonPINVOKE.new_BoolStringCallback__SWIG_1(BoolStringCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(bool arg0, string arg1) {
+  public virtual void call(bool arg0, string arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.BoolStringCallback_call(swigCPtr, arg0, arg1);
   }
 

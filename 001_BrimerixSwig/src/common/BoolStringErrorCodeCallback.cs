@@ -57,7 +57,8 @@ public class BoolStringErrorCodeCallback : IDisposable {
   public BoolStringErrorCodeCallback(BoolStringErrorCodeCallbackImpl arg0) : this(CommonPINVOKE.new_BoolStringErrorCodeCallback__SWIG_1(BoolStringErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(bool arg0, string arg1, error_code arg2) {
+  public virtual void call(bool arg0, string arg1, error_code arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     CommonPINVOKE.BoolStringErrorCodeCallback_call(swigCPtr, arg0, arg1, error_code.getCPtr(arg2));
   }
 

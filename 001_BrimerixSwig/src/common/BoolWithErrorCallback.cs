@@ -110,7 +110,8 @@ public class BoolWithErrorCallback : global::System.IDisposable {
   public BoolWithErrorCallback(BoolWithErrorCallbackImpl arg0) : this(CommonPINVOKE.new_BoolWithErrorCallback__SWIG_1(BoolWithErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(bool arg0, error_code arg1) {
+  public virtual void call(bool arg0, error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.BoolWithErrorCallback_call(swigCPtr, arg0, error_code.getCPtr(arg1));
   }
 

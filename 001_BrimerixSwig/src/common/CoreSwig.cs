@@ -278,7 +278,8 @@ public class ThreeIntErrorCodeCallback : global::System.IDisposable {
   /// <summary>
   /// getCPtr turns a null error_code into a zero pointer.
   /// </summary>
-  public void call(int arg0, int arg1, int arg2, error_code arg3) {
+  public virtual void call(int arg0, int arg1, int arg2, error_code arg3) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2, arg3); return; }
     CommonPINVOKE.ThreeIntErrorCodeCallback_call(swigCPtr, arg0, arg1, arg2, error_code.getCPtr(arg3));
   }
 
@@ -508,7 +509,8 @@ public class ThreeStringCallback : global::System.IDisposable {
   public ThreeStringCallback(ThreeStringCallbackImpl arg0) : this(CommonPINVOKE.new_ThreeStringCallback__SWIG_1(ThreeStringCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1, string arg2) {
+  public virtual void call(string arg0, string arg1, string arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     CommonPINVOKE.ThreeStringCallback_call(swigCPtr, arg0, arg1, arg2);
   }
 
@@ -791,7 +793,8 @@ public class TwoBoolCallback : global::System.IDisposable {
   public TwoBoolCallback(TwoBoolCallbackImpl arg0) : this(CommonPINVOKE.new_TwoBoolCallback__SWIG_1(TwoBoolCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(bool arg0, bool arg1) {
+  public virtual void call(bool arg0, bool arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.TwoBoolCallback_call(swigCPtr, arg0, arg1);
   }
 

@@ -110,7 +110,8 @@ public class DoubleAddressCallbackErrorCodeCallback : global::System.IDisposable
   public DoubleAddressCallbackErrorCodeCallback(DoubleAddressCallbackErrorCodeCallbackImpl arg0) : this(CommonPINVOKE.new_DoubleAddressCallbackErrorCodeCallback__SWIG_1(DoubleAddressCallbackErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1, System.Action<error_code> arg2) {
+  public virtual void call(string arg0, string arg1, System.Action<error_code> arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     CommonPINVOKE.DoubleAddressCallbackErrorCodeCallback_call(swigCPtr, arg0, arg1, arg2 != null ? ErrorCodeCallback.getCPtr(ErrorCodeCallback.makeNative(new ErrorCodeCallback(arg2))) : new HandleRef(null, IntPtr.Zero));
   }
 

@@ -123,7 +123,8 @@ public class ErrorCodeCallback : IDisposable {
   public ErrorCodeCallback(ErrorCodeCallbackImpl arg0) : this(CommonPINVOKE.new_ErrorCodeCallback__SWIG_1(ErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(error_code arg0) {
+  public virtual void call(error_code arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     // A null arg0 is passed as a zero pointer. A pending native exception is rethrown after the
     // call.
     CommonPINVOKE.ErrorCodeCallback_call(swigCPtr, error_code.getCPtr(arg0));

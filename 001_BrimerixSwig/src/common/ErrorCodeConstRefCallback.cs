@@ -110,7 +110,8 @@ public class ErrorCodeConstRefCallback : global::System.IDisposable {
   public ErrorCodeConstRefCallback(ErrorCodeConstRefCallbackImpl arg0) : this(CommonPINVOKE.new_ErrorCodeConstRefCallback__SWIG_1(ErrorCodeConstRefCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(error_code arg0) {
+  public virtual void call(error_code arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     CommonPINVOKE.ErrorCodeConstRefCallback_call(swigCPtr, error_code.getCPtr(arg0));
   }
 

@@ -110,7 +110,8 @@ public class FourStringCallback : global::System.IDisposable {
   public FourStringCallback(FourStringCallbackImpl arg0) : this(CommonPINVOKE.new_FourStringCallback__SWIG_1(FourStringCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1, string arg2, string arg3) {
+  public virtual void call(string arg0, string arg1, string arg2, string arg3) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2, arg3); return; }
     CommonPINVOKE.FourStringCallback_call(swigCPtr, arg0, arg1, arg2, arg3);
   }
 

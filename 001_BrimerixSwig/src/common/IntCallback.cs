@@ -110,7 +110,8 @@ public class IntCallback : global::System.IDisposable {
   public IntCallback(IntCallbackImpl arg0) : this(CommonPINVOKE.new_IntCallback__SWIG_1(IntCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0) {
+  public virtual void call(int arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     CommonPINVOKE.IntCallback_call(swigCPtr, arg0);
   }
 

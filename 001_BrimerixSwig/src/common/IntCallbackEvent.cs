@@ -73,7 +73,8 @@ public class IntCallbackEvent : IDisposable {
   public IntCallbackEvent(IntCallbackEventImpl arg0) : this(CommonPINVOKE.new_IntCallbackEvent__SWIG_1(IntCallbackEventImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(Action<int> arg0) {
+  public virtual void call(Action<int> arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     // A non-null action is wrapped in a native-backed IntCallback. Null is sent as a zero pointer.
     CommonPINVOKE.IntCallbackEvent_call(swigCPtr, arg0 != null ? IntCallback.getCPtr(IntCallback.makeNative(new IntCallback(arg0))) : new HandleRef(null, IntPtr.Zero));
   }

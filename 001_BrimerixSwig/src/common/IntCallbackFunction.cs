@@ -69,7 +69,8 @@ public class IntCallbackFunction : IDisposable {
   public IntCallbackFunction(IntCallbackFunctionImpl arg0) : this(CommonPINVOKE.new_IntCallbackFunction__SWIG_1(IntCallbackFunctionImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, Action<error_code> arg1) {
+  public virtual void call(int arg0, Action<error_code> arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // A null completion is sent as a zero pointer. Otherwise it becomes a native-backed
     // ErrorCodeCallback.
     CommonPINVOKE.IntCallbackFunction_call(swigCPtr, arg0, arg1 != null ? ErrorCodeCallback.getCPtr(ErrorCodeCallback.makeNative(new ErrorCodeCallback(arg1))) : new HandleRef(null, IntPtr.Zero));

@@ -110,7 +110,8 @@ public class IntErrorCodeCallback : global::System.IDisposable {
   public IntErrorCodeCallback(IntErrorCodeCallbackImpl arg0) : this(CommonPINVOKE.new_IntErrorCodeCallback__SWIG_1(IntErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, error_code arg1) {
+  public virtual void call(int arg0, error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.IntErrorCodeCallback_call(swigCPtr, arg0, error_code.getCPtr(arg1));
   }
 

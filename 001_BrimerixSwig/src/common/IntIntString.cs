@@ -110,7 +110,8 @@ public class IntIntString : global::System.IDisposable {
   public IntIntString(IntIntStringImpl arg0) : this(CommonPINVOKE.new_IntIntString__SWIG_1(IntIntStringImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1, string arg2) {
+  public virtual void call(int arg0, int arg1, string arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     CommonPINVOKE.IntIntString_call(swigCPtr, arg0, arg1, arg2);
   }
 

@@ -144,7 +144,8 @@ public class IntWithIntCallback : IDisposable {
   public IntWithIntCallback(IntWithIntCallbackImpl arg0) : this(CommonPINVOKE.new_IntWithIntCallback__SWIG_1(IntWithIntCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, Action<int> arg1) {
+  public virtual void call(int arg0, Action<int> arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // A null continuation reaches the native side as a null pointer. Otherwise it is wrapped so
     // native code can invoke it.
     CommonPINVOKE.IntWithIntCallback_call(swigCPtr, arg0, arg1 == null ? new HandleRef(null, IntPtr.Zero) : IntCallback.getCPtr(IntCallback.makeNative(new IntCallback(arg1))));

@@ -110,7 +110,8 @@ public class LongCallback : global::System.IDisposable {
   public LongCallback(LongCallbackImpl arg0) : this(CommonPINVOKE.new_LongCallback__SWIG_1(LongCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(long arg0) {
+  public virtual void call(long arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     CommonPINVOKE.LongCallback_call(swigCPtr, arg0);
   }
 

@@ -147,7 +147,8 @@ public class TwoUintsIntCallback : IDisposable {
   /// <summary>
   /// Goes to native code through swigCPtr.
   /// </summary>
-  public void call(uint arg0, uint arg1, int arg2) {
+  public virtual void call(uint arg0, uint arg1, int arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     CommonPINVOKE.TwoUintsIntCallback_call(swigCPtr, arg0, arg1, arg2);
   }
 }
@@ -262,7 +263,8 @@ public class TwoWstringCallback : IDisposable {
   public TwoWstringCallback(TwoWstringCallbackImpl arg0) : this(CommonPINVOKE.new_TwoWstringCallback__SWIG_1(TwoWstringCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1) {
+  public virtual void call(string arg0, string arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.TwoWstringCallback_call(swigCPtr, arg0, arg1);
   }
 }
@@ -370,7 +372,8 @@ public class TwoStringIntErrorCodeCallback : IDisposable {
   public TwoStringIntErrorCodeCallback(TwoStringIntErrorCodeCallbackImpl arg0) : this(CommonPINVOKE.new_TwoStringIntErrorCodeCallback__SWIG_1(TwoStringIntErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1, int arg2, error_code arg3) {
+  public virtual void call(string arg0, string arg1, int arg2, error_code arg3) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2, arg3); return; }
     CommonPINVOKE.TwoStringIntErrorCodeCallback_call(swigCPtr, arg0, arg1, arg2, error_code.getCPtr(arg3));
   }
 }
@@ -478,7 +481,8 @@ public class WStringWStringMapErrorCallback : IDisposable {
   public WStringWStringMapErrorCallback(WStringWStringMapErrorCallbackImpl arg0) : this(CommonPINVOKE.new_WStringWStringMapErrorCallback__SWIG_1(WStringWStringMapErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(MapWstringWstring arg0, error_code arg1) {
+  public virtual void call(MapWstringWstring arg0, error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.WStringWStringMapErrorCallback_call(swigCPtr, MapWstringWstring.getCPtr(arg0), error_code.getCPtr(arg1));
   }
 }

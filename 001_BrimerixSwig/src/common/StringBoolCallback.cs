@@ -110,7 +110,8 @@ public class StringBoolCallback : global::System.IDisposable {
   public StringBoolCallback(StringBoolCallbackImpl arg0) : this(CommonPINVOKE.new_StringBoolCallback__SWIG_1(StringBoolCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, bool arg1) {
+  public virtual void call(string arg0, bool arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.StringBoolCallback_call(swigCPtr, arg0, arg1);
   }
 

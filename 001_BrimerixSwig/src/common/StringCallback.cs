@@ -120,7 +120,8 @@ public class StringCallback : IDisposable {
   public StringCallback(StringCallbackImpl arg0) : this(CommonPINVOKE.new_StringCallback__SWIG_1(StringCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0) {
+  public virtual void call(string arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     CommonPINVOKE.StringCallback_call(swigCPtr, arg0);
     if (CommonPINVOKE.SWIGPendingException.Pending) throw CommonPINVOKE.SWIGPendingException.Retrieve();
   }

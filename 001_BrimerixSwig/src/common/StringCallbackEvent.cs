@@ -127,7 +127,8 @@ public class StringCallbackEvent : global::System.IDisposable {
   /// <summary>
   /// A null arg0 reaches native code as a null pointer.
   /// </summary>
-  public void call(System.Action<string> arg0) {
+  public virtual void call(System.Action<string> arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     CommonPINVOKE.StringCallbackEvent_call(swigCPtr, arg0 != null ? StringCallback.getCPtr(StringCallback.makeNative(new StringCallback(arg0))) : new HandleRef(null, IntPtr.Zero));
   }
 }

@@ -123,7 +123,8 @@ public class StringIntCallback : global::System.IDisposable {
   public StringIntCallback(StringIntCallbackImpl arg0) : this(CommonPINVOKE.new_StringIntCallback__SWIG_1(StringIntCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, int arg1) {
+  public virtual void call(string arg0, int arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.StringIntCallback_call(swigCPtr, arg0, arg1);
   }
 

@@ -137,7 +137,8 @@ public class StringIntStringWithErrorCallback : global::System.IDisposable {
   /// <summary>
   /// The error travels to native code as its native pointer.
   /// </summary>
-  public void call(string arg0, int arg1, string arg2, error_code arg3) {
+  public virtual void call(string arg0, int arg1, string arg2, error_code arg3) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2, arg3); return; }
     CommonPINVOKE.StringIntStringWithErrorCallback_call(swigCPtr, arg0, arg1, arg2, error_code.getCPtr(arg3));
   }
 

@@ -110,7 +110,8 @@ public class StringIntWithErrorCallback : global::System.IDisposable {
   public StringIntWithErrorCallback(StringIntWithErrorCallbackImpl arg0) : this(CommonPINVOKE.new_StringIntWithErrorCallback__SWIG_1(StringIntWithErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, int arg1, error_code arg2) {
+  public virtual void call(string arg0, int arg1, error_code arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     CommonPINVOKE.StringIntWithErrorCallback_call(swigCPtr, arg0, arg1, error_code.getCPtr(arg2));
   }
 

@@ -110,7 +110,8 @@ public class StringStringMapCallback : global::System.IDisposable {
   public StringStringMapCallback(StringStringMapCallbackImpl arg0) : this(CommonPINVOKE.new_StringStringMapCallback__SWIG_1(StringStringMapCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(MapStringString arg0) {
+  public virtual void call(MapStringString arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     CommonPINVOKE.StringStringMapCallback_call(swigCPtr, MapStringString.getCPtr(arg0));
   }
 

@@ -110,7 +110,8 @@ public class StringStringMapErrorCallback : global::System.IDisposable {
   public StringStringMapErrorCallback(StringStringMapErrorCallbackImpl arg0) : this(CommonPINVOKE.new_StringStringMapErrorCallback__SWIG_1(StringStringMapErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(MapStringString arg0, error_code arg1) {
+  public virtual void call(MapStringString arg0, error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.StringStringMapErrorCallback_call(swigCPtr, MapStringString.getCPtr(arg0), error_code.getCPtr(arg1));
   }
 

@@ -128,7 +128,8 @@ public class StringTwoIntErrorCodeCallback : IDisposable {
   public StringTwoIntErrorCodeCallback(StringTwoIntErrorCodeCallbackImpl arg0) : this(CommonPINVOKE.new_StringTwoIntErrorCodeCallback__SWIG_1(StringTwoIntErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, int arg1, int arg2, error_code arg3) {
+  public virtual void call(string arg0, int arg1, int arg2, error_code arg3) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2, arg3); return; }
     CommonPINVOKE.StringTwoIntErrorCodeCallback_call(swigCPtr, arg0, arg1, arg2, error_code.getCPtr(arg3));
   }
 

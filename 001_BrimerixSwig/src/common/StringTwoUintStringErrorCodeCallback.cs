@@ -126,7 +126,8 @@ public class StringTwoUintStringErrorCodeCallback : IDisposable {
   public StringTwoUintStringErrorCodeCallback(StringTwoUintStringErrorCodeCallbackImpl arg0) : this(CommonPINVOKE.new_StringTwoUintStringErrorCodeCallback__SWIG_1(StringTwoUintStringErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, uint arg1, uint arg2, string arg3, error_code arg4) {
+  public virtual void call(string arg0, uint arg1, uint arg2, string arg3, error_code arg4) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2, arg3, arg4); return; }
     CommonPINVOKE.StringTwoUintStringErrorCodeCallback_call(swigCPtr, arg0, arg1, arg2, arg3, error_code.getCPtr(arg4));
   }
 

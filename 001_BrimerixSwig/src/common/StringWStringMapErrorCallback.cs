@@ -128,7 +128,8 @@ public class StringWStringMapErrorCallback : IDisposable {
   public StringWStringMapErrorCallback(StringWStringMapErrorCallbackImpl arg0) : this(CommonPINVOKE.new_StringWStringMapErrorCallback__SWIG_1(StringWStringMapErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(MapStringWString arg0, error_code arg1) {
+  public virtual void call(MapStringWString arg0, error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.StringWStringMapErrorCallback_call(swigCPtr, MapStringWString.getCPtr(arg0), error_code.getCPtr(arg1));
   }
 

@@ -110,7 +110,8 @@ public class StringWithErrorCallback : global::System.IDisposable {
   public StringWithErrorCallback(StringWithErrorCallbackImpl arg0) : this(CommonPINVOKE.new_StringWithErrorCallback__SWIG_1(StringWithErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, error_code arg1) {
+  public virtual void call(string arg0, error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.StringWithErrorCallback_call(swigCPtr, arg0, error_code.getCPtr(arg1));
   }
 

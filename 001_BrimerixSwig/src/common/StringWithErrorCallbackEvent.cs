@@ -126,7 +126,8 @@ public class StringWithErrorCallbackEvent : IDisposable {
   public StringWithErrorCallbackEvent(StringWithErrorCallbackEventImpl arg0) : this(CommonPINVOKE.new_StringWithErrorCallbackEvent__SWIG_1(StringWithErrorCallbackEventImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(Action < string, error_code > arg0) {
+  public virtual void call(Action < string, error_code > arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     // A null action is passed as a zero handle. Otherwise each call wraps it in a new
     // StringWithErrorCallback and passes what makeNative returns for it.
     CommonPINVOKE.StringWithErrorCallbackEvent_call(swigCPtr, arg0 != null ? StringWithErrorCallback.getCPtr(StringWithErrorCallback.makeNative(new StringWithErrorCallback(arg0))) : new HandleRef(null, IntPtr.Zero));

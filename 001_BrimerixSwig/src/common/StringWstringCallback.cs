@@ -124,7 +124,8 @@ public class StringWstringCallback : IDisposable {
   public StringWstringCallback(StringWstringCallbackImpl arg0) : this(CommonPINVOKE.new_StringWstringCallback__SWIG_1(StringWstringCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1) {
+  public virtual void call(string arg0, string arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.StringWstringCallback_call(swigCPtr, arg0, arg1);
   }
 

@@ -125,7 +125,8 @@ public class StringWstringMapCallback : IDisposable {
   public StringWstringMapCallback(StringWstringMapCallbackImpl arg0) : this(CommonPINVOKE.new_StringWstringMapCallback__SWIG_1(StringWstringMapCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(MapStringWString arg0) {
+  public virtual void call(MapStringWString arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     CommonPINVOKE.StringWstringMapCallback_call(swigCPtr, MapStringWString.getCPtr(arg0));
   }
 

@@ -110,7 +110,8 @@ public class ThreeIntCallback : global::System.IDisposable {
   public ThreeIntCallback(ThreeIntCallbackImpl arg0) : this(CommonPINVOKE.new_ThreeIntCallback__SWIG_1(ThreeIntCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1, int arg2) {
+  public virtual void call(int arg0, int arg1, int arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     CommonPINVOKE.ThreeIntCallback_call(swigCPtr, arg0, arg1, arg2);
   }
 

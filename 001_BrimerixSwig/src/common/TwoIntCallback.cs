@@ -133,7 +133,8 @@ public class TwoIntCallback : IDisposable {
   public TwoIntCallback(TwoIntCallbackImpl arg0) : this(CommonPINVOKE.new_TwoIntCallback__SWIG_1(TwoIntCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1) {
+  public virtual void call(int arg0, int arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.TwoIntCallback_call(swigCPtr, arg0, arg1);
   }
 

@@ -110,7 +110,8 @@ public class TwoIntDoubleIntCallback : global::System.IDisposable {
   public TwoIntDoubleIntCallback(TwoIntDoubleIntCallbackImpl arg0) : this(CommonPINVOKE.new_TwoIntDoubleIntCallback__SWIG_1(TwoIntDoubleIntCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1, double arg2, int arg3) {
+  public virtual void call(int arg0, int arg1, double arg2, int arg3) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2, arg3); return; }
     CommonPINVOKE.TwoIntDoubleIntCallback_call(swigCPtr, arg0, arg1, arg2, arg3);
   }
 

@@ -81,7 +81,8 @@ public class TwoIntErrorCodeCallback : IDisposable {
   public TwoIntErrorCodeCallback(TwoIntErrorCodeCallbackImpl arg0) : this(CommonPINVOKE.new_TwoIntErrorCodeCallback__SWIG_1(TwoIntErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1, error_code arg2) {
+  public virtual void call(int arg0, int arg1, error_code arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     CommonPINVOKE.TwoIntErrorCodeCallback_call(swigCPtr, arg0, arg1, error_code.getCPtr(arg2));
   }
 

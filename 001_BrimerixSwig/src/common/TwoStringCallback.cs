@@ -134,7 +134,8 @@ public class TwoStringCallback : IDisposable {
   public TwoStringCallback(TwoStringCallbackImpl arg0) : this(CommonPINVOKE.new_TwoStringCallback__SWIG_1(TwoStringCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1) {
+  public virtual void call(string arg0, string arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.TwoStringCallback_call(swigCPtr, arg0, arg1);
     // Rethrows any error the native call stored.
     if (CommonPINVOKE.SWIGPendingException.Pending) throw CommonPINVOKE.SWIGPendingException.Retrieve();

@@ -110,7 +110,8 @@ public class TwoStringErrorCodeCallback : global::System.IDisposable {
   public TwoStringErrorCodeCallback(TwoStringErrorCodeCallbackImpl arg0) : this(CommonPINVOKE.new_TwoStringErrorCodeCallback__SWIG_1(TwoStringErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1, error_code arg2) {
+  public virtual void call(string arg0, string arg1, error_code arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     CommonPINVOKE.TwoStringErrorCodeCallback_call(swigCPtr, arg0, arg1, error_code.getCPtr(arg2));
   }
 

@@ -119,7 +119,8 @@ public class TwoUIntOneIntReturnBoolCallback : IDisposable {
   public TwoUIntOneIntReturnBoolCallback(TwoUIntOneIntReturnBoolCallbackImpl arg0) : this(CommonPINVOKE.new_TwoUIntOneIntReturnBoolCallback__SWIG_1(TwoUIntOneIntReturnBoolCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public bool call(uint arg0, uint arg1, int arg2) {
+  public virtual bool call(uint arg0, uint arg1, int arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) return del != null && del(arg0, arg1, arg2);
     bool ret = CommonPINVOKE.TwoUIntOneIntReturnBoolCallback_call(swigCPtr, arg0, arg1, arg2);
     return ret;
   }

@@ -123,7 +123,8 @@ public class TwoUIntReturnBoolCallback : IDisposable {
   public TwoUIntReturnBoolCallback(TwoUIntReturnBoolCallbackImpl arg0) : this(CommonPINVOKE.new_TwoUIntReturnBoolCallback__SWIG_1(TwoUIntReturnBoolCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public bool call(uint arg0, uint arg1) {
+  public virtual bool call(uint arg0, uint arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) return del != null && del(arg0, arg1);
     bool ret = CommonPINVOKE.TwoUIntReturnBoolCallback_call(swigCPtr, arg0, arg1);
     return ret;
   }

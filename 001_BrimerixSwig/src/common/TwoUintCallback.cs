@@ -115,7 +115,8 @@ public class TwoUintCallback : IDisposable {
   public TwoUintCallback(TwoUintCallbackImpl arg0) : this(CommonPINVOKE.new_TwoUintCallback__SWIG_1(TwoUintCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(uint arg0, uint arg1) {
+  public virtual void call(uint arg0, uint arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.TwoUintCallback_call(swigCPtr, arg0, arg1);
   }
 

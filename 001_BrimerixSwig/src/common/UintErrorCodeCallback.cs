@@ -110,7 +110,8 @@ public class UintErrorCodeCallback : global::System.IDisposable {
   public UintErrorCodeCallback(UintErrorCodeCallbackImpl arg0) : this(CommonPINVOKE.new_UintErrorCodeCallback__SWIG_1(UintErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(uint arg0, error_code arg1) {
+  public virtual void call(uint arg0, error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.UintErrorCodeCallback_call(swigCPtr, arg0, error_code.getCPtr(arg1));
   }
 

@@ -110,7 +110,8 @@ public class UintWStringMapCallback : global::System.IDisposable {
   public UintWStringMapCallback(UintWStringMapCallbackImpl arg0) : this(CommonPINVOKE.new_UintWStringMapCallback__SWIG_1(UintWStringMapCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(MapUintWString arg0) {
+  public virtual void call(MapUintWString arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     CommonPINVOKE.UintWStringMapCallback_call(swigCPtr, MapUintWString.getCPtr(arg0));
   }
 

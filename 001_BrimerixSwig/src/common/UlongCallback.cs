@@ -110,7 +110,8 @@ public class UlongCallback : global::System.IDisposable {
   public UlongCallback(UlongCallbackImpl arg0) : this(CommonPINVOKE.new_UlongCallback__SWIG_1(UlongCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(ulong arg0) {
+  public virtual void call(ulong arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     CommonPINVOKE.UlongCallback_call(swigCPtr, arg0);
   }
 

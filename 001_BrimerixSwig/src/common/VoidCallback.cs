@@ -135,6 +135,7 @@ public class VoidCallback : IDisposable {
   }
 
   public virtual void call() {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(); return; }
     CommonPINVOKE.VoidCallback_call(swigCPtr);
   }
 

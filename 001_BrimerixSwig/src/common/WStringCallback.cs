@@ -110,7 +110,8 @@ public class WStringCallback : global::System.IDisposable {
   public WStringCallback(WStringCallbackImpl arg0) : this(CommonPINVOKE.new_WStringCallback__SWIG_1(WStringCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0) {
+  public virtual void call(string arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     CommonPINVOKE.WStringCallback_call(swigCPtr, arg0);
   }
 

@@ -110,7 +110,8 @@ public class WStringIntWithErrorCallback : global::System.IDisposable {
   public WStringIntWithErrorCallback(WStringIntWithErrorCallbackImpl arg0) : this(CommonPINVOKE.new_WStringIntWithErrorCallback__SWIG_1(WStringIntWithErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, int arg1, error_code arg2) {
+  public virtual void call(string arg0, int arg1, error_code arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     CommonPINVOKE.WStringIntWithErrorCallback_call(swigCPtr, arg0, arg1, error_code.getCPtr(arg2));
   }
 

@@ -15,7 +15,8 @@ public class WstringWithErrorCallback : IDisposable {
 
   public WstringWithErrorCallback.Delegate del;	
 
-  public void call(string arg0, error_code arg1) {
+  public virtual void call(string arg0, error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     CommonPINVOKE.WstringWithErrorCallback_call(swigCPtr, arg0, error_code.getCPtr(arg1));
     if (CommonPINVOKE.SWIGPendingException.Pending) throw CommonPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -126,7 +126,8 @@ public class AppInfoCallback : global::System.IDisposable {
   public AppInfoCallback(global::Brimerix.Swig.connectivity.AppInfoCallbackImpl arg0) : this(ConnectivityPINVOKE.new_AppInfoCallback__SWIG_1(global::Brimerix.Swig.connectivity.AppInfoCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(global::Brimerix.Swig.connectivity.IConnectivityRmiService.AppInfo arg0) {
+  public virtual void call(global::Brimerix.Swig.connectivity.IConnectivityRmiService.AppInfo arg0) {
+    if (swigCPtr.Handle == global::System.IntPtr.Zero) { if (del != null) del(arg0); return; }
     ConnectivityPINVOKE.AppInfoCallback_call(swigCPtr, global::Brimerix.Swig.connectivity.IConnectivityRmiService.AppInfo.getCPtr(arg0));
     if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -51,7 +51,8 @@ public class ClipDataEventW : IDisposable {
   public ClipDataEventW(ClipDataEventWImpl arg0) : this(ConnectivityPINVOKE.new_ClipDataEventW__SWIG_1(ClipDataEventWImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(ClipDataW arg0) {
+  public virtual void call(ClipDataW arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ConnectivityPINVOKE.ClipDataEventW_call(swigCPtr, ClipDataW.getCPtr(arg0));
     if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -100,7 +100,8 @@ public class ConnectivityErrorCallback : IDisposable {
   public ConnectivityErrorCallback(ConnectivityErrorCallbackImpl arg0) : this(ConnectivityPINVOKE.new_ConnectivityErrorCallback__SWIG_1(ConnectivityErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(int arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ConnectivityPINVOKE.ConnectivityErrorCallback_call(swigCPtr, arg0, Brimerix.Swig.common.error_code.getCPtr(arg1));
     if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -111,7 +111,8 @@ public class ConnectivityStateCallback : IDisposable {
   public ConnectivityStateCallback(ConnectivityStateCallbackImpl arg0) : this(ConnectivityPINVOKE.new_ConnectivityStateCallback__SWIG_1(ConnectivityStateCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(ConnectivityManager.State arg0) {
+  public virtual void call(ConnectivityManager.State arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     // The state crosses as its int value. No pending native exception is checked after this call.
     ConnectivityPINVOKE.ConnectivityStateCallback_call(swigCPtr, (int)arg0);
   }

@@ -92,7 +92,8 @@ namespace Brimerix.Swig.connectivity {
         public WStringEvent(WStringEventImpl arg0) : this(ConnectivityPINVOKE.new_WStringEvent__SWIG_1(WStringEventImpl.getCPtr(arg0)), true) {
         }
 
-        public void call(string arg0) {
+        public virtual void call(string arg0) {
+            if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
             ConnectivityPINVOKE.WStringEvent_call(swigCPtr, arg0);
             if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();
         }
@@ -342,7 +343,8 @@ namespace Brimerix.Swig.common {
         public AddressCallback(AddressCallbackImpl arg0) : this(CommonPINVOKE.new_AddressCallback__SWIG_1(AddressCallbackImpl.getCPtr(arg0)), true) {
         }
 
-        public void call(string arg0) {
+        public virtual void call(string arg0) {
+            if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
             CommonPINVOKE.AddressCallback_call(swigCPtr, arg0);
         }
 
@@ -549,7 +551,8 @@ namespace Brimerix.Swig.common {
         /// Only the error code's pointer crosses to native code. An error raised there is rethrown
         /// after the call returns.
         /// </summary>
-        public void call(string arg0, error_code arg1) {
+        public virtual void call(string arg0, error_code arg1) {
+            if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
             CommonPINVOKE.AddressErrorCodeCallback_call(swigCPtr, arg0, error_code.getCPtr(arg1));
             if (CommonPINVOKE.SWIGPendingException.Pending) throw CommonPINVOKE.SWIGPendingException.Retrieve();
         }
@@ -762,7 +765,8 @@ namespace Brimerix.Swig.common {
         public BoolCallback(BoolCallbackImpl arg0) : this(CommonPINVOKE.new_BoolCallback__SWIG_1(BoolCallbackImpl.getCPtr(arg0)), true) {
         }
 
-        public void call(bool arg0) {
+        public virtual void call(bool arg0) {
+            if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
             CommonPINVOKE.BoolCallback_call(swigCPtr, arg0);
         }
 

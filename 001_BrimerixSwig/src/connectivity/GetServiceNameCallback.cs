@@ -82,7 +82,8 @@ call(arg0, arg1, arg2);
   public GetServiceNameCallback(GetServiceNameCallbackImpl arg0) : this(ConnectivityPINVOKE.new_GetServiceNameCallback__SWIG_1(GetServiceNameCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, ulong arg1, Action<string, Brimerix.Swig.common.error_code> arg2) {
+  public virtual void call(string arg0, ulong arg1, Action<string, Brimerix.Swig.common.error_code> arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     // A null arg2 is sent as a zero handle. Otherwise it is wrapped and made native first.
     ConnectivityPINVOKE.GetServiceNameCallback_call(swigCPtr, arg0, arg1, (arg2 != null) ? Brimerix.Swig.common.StringWithErrorCallback.getCPtr(Brimerix.Swig.common.StringWithErrorCallback.makeNative(new Brimerix.Swig.common.StringWithErrorCallback(arg2))) : new HandleRef(null, IntPtr.Zero));
   }

@@ -148,7 +148,8 @@ namespace Brimerix.Swig.connectivity {
         public ScoConnectionStateEvent(ScoConnectionStateEventImpl arg0) : this(ConnectivityPINVOKE.new_ScoConnectionStateEvent__SWIG_1(ScoConnectionStateEventImpl.getCPtr(arg0)), true) {
         }
     
-        public void call(ScoConnectionState arg0) {
+        public virtual void call(ScoConnectionState arg0) {
+            if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
             ConnectivityPINVOKE.ScoConnectionStateEvent_call(swigCPtr, (int)arg0);
         }
     

@@ -78,7 +78,8 @@ namespace Brimerix.Swig.connectivity {
     public WifiNetworkCallback(WifiNetworkCallbackImpl arg0) : this(ConnectivityPINVOKE.new_WifiNetworkCallback__SWIG_1(WifiNetworkCallbackImpl.getCPtr(arg0)), true) {
     }
 
-    public void call(string arg0, uint arg1, Brimerix.Swig.common.error_code arg2) {
+    public virtual void call(string arg0, uint arg1, Brimerix.Swig.common.error_code arg2) {
+      if (swigCPtr.Handle == global::System.IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
       ConnectivityPINVOKE.WifiNetworkCallback_call(swigCPtr, arg0, arg1, Brimerix.Swig.common.error_code.getCPtr(arg2));
       if (ConnectivityPINVOKE.SWIGPendingException.Pending) throw ConnectivityPINVOKE.SWIGPendingException.Retrieve();
     }

@@ -75,7 +75,8 @@ public class AudioDeviceCallback : IDisposable {
   public AudioDeviceCallback(AudioDeviceCallbackImpl arg0) : this(HfLibPINVOKE.new_AudioDeviceCallback__SWIG_1(AudioDeviceCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1, string arg2, bool arg3) {
+  public virtual void call(string arg0, string arg1, string arg2, bool arg3) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2, arg3); return; }
     HfLibPINVOKE.AudioDeviceCallback_call(swigCPtr, arg0, arg1, arg2, arg3);
     if (HfLibPINVOKE.SWIGPendingException.Pending) throw HfLibPINVOKE.SWIGPendingException.Retrieve();
   }

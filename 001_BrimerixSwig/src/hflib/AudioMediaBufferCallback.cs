@@ -74,7 +74,8 @@ public class AudioMediaBufferCallback : IDisposable {
   public AudioMediaBufferCallback(AudioMediaBufferCallbackImpl arg0) : this(HfLibPINVOKE.new_AudioMediaBufferCallback__SWIG_1(AudioMediaBufferCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(bool arg0, Brimerix.Swig.common.ByteVector arg1) {
+  public virtual void call(bool arg0, Brimerix.Swig.common.ByteVector arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // An exception raised during the native call is rethrown here after the call returns.
     HfLibPINVOKE.AudioMediaBufferCallback_call(swigCPtr, arg0, Brimerix.Swig.common.ByteVector.getCPtr(arg1));
     if (HfLibPINVOKE.SWIGPendingException.Pending) throw HfLibPINVOKE.SWIGPendingException.Retrieve();

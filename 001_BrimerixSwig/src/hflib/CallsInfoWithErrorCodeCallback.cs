@@ -128,7 +128,8 @@ public class CallsInfoWithErrorCodeCallbackImplPrivate: CallsInfoWithErrorCodeCa
   public CallsInfoWithErrorCodeCallback(CallsInfoWithErrorCodeCallbackImpl arg0) : this(HfLibPINVOKE.new_CallsInfoWithErrorCodeCallback__SWIG_1(CallsInfoWithErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(CallsInfo arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(CallsInfo arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     HfLibPINVOKE.CallsInfoWithErrorCodeCallback_call(swigCPtr, CallsInfo.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

@@ -79,7 +79,8 @@ public class CodecIdCallback : IDisposable {
   public CodecIdCallback(CodecIdCallbackImpl arg0) : this(HfLibPINVOKE.new_CodecIdCallback__SWIG_1(CodecIdCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(HandsfreeDevicePublic.CodecId arg0) {
+  public virtual void call(HandsfreeDevicePublic.CodecId arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     HfLibPINVOKE.CodecIdCallback_call(swigCPtr, (int)arg0);
   }
 

@@ -121,7 +121,8 @@ public class ConnectionStateCallback : IDisposable {
   public ConnectionStateCallback(ConnectionStateCallbackImpl arg0) : this(HfLibPINVOKE.new_ConnectionStateCallback__SWIG_1(ConnectionStateCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(HandsfreeDevicePublic.ConnectionState arg0) {
+  public virtual void call(HandsfreeDevicePublic.ConnectionState arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     HfLibPINVOKE.ConnectionStateCallback_call(swigCPtr, (int)arg0);
   }
 

@@ -123,7 +123,8 @@ public class ResampledCallback : global::System.IDisposable {
   public ResampledCallback(global::Brimerix.Swig.hflib.ResampledCallbackImpl arg0) : this(HfLibPINVOKE.new_ResampledCallback__SWIG_1(global::Brimerix.Swig.hflib.ResampledCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(global::Brimerix.Swig.common.ByteVector arg0) {
+  public virtual void call(global::Brimerix.Swig.common.ByteVector arg0) {
+    if (swigCPtr.Handle == global::System.IntPtr.Zero) { if (del != null) del(arg0); return; }
     HfLibPINVOKE.ResampledCallback_call(swigCPtr, global::Brimerix.Swig.common.ByteVector.getCPtr(arg0));
     if (HfLibPINVOKE.SWIGPendingException.Pending) throw HfLibPINVOKE.SWIGPendingException.Retrieve();
   }

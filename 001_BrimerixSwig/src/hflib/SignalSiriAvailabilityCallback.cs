@@ -192,7 +192,8 @@ public class SiriAvailabilityCallback : IDisposable {
   public SiriAvailabilityCallback(SiriAvailabilityCallbackImpl arg0) : this(HfLibPINVOKE.new_SiriAvailabilityCallback__SWIG_1(SiriAvailabilityCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(HandsfreeDevicePublic.SiriAvailability arg0) {
+  public virtual void call(HandsfreeDevicePublic.SiriAvailability arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     HfLibPINVOKE.SiriAvailabilityCallback_call(swigCPtr, (int)arg0);
   }
 

@@ -78,7 +78,8 @@ public class TwoUintsAndInt : IDisposable {
   public TwoUintsAndInt(TwoUintsAndIntImpl arg0) : this(InputPINVOKE.new_TwoUintsAndInt__SWIG_1(TwoUintsAndIntImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(uint arg0, uint arg1, int arg2) {
+  public virtual void call(uint arg0, uint arg1, int arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     InputPINVOKE.TwoUintsAndInt_call(swigCPtr, arg0, arg1, arg2);
   }
 

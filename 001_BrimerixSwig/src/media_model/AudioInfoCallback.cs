@@ -93,7 +93,8 @@ public class AudioInfoCallbackImplPrivate : AudioInfoCallbackImpl
     if (impl == null) return tgt;
   return new AudioInfoCallback((AudioInfoCallbackImpl)impl);
   }
-  public void call(AudioFileInfo arg0) {
+  public virtual void call(AudioFileInfo arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     media_modelPINVOKE.AudioInfoCallback_call(swigCPtr, AudioFileInfo.getCPtr(arg0));
   }
 

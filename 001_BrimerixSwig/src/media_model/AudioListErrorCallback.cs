@@ -93,7 +93,8 @@ public class AudioListErrorCallbackImplPrivate : AudioListErrorCallbackImpl
     if (impl == null) return tgt;
   return new AudioListErrorCallback((AudioListErrorCallbackImpl)impl);
   }
-  public void call(AudioFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(AudioFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     media_modelPINVOKE.AudioListErrorCallback_call(swigCPtr, AudioFileInfoVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

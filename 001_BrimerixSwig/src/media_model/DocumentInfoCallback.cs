@@ -94,7 +94,8 @@ public class DocumentInfoCallbackImplPrivate : DocumentInfoCallbackImpl
     if (impl == null) return tgt;
   return new DocumentInfoCallback((DocumentInfoCallbackImpl)impl);
   }
-  public void call(DocumentFileInfo arg0) {
+  public virtual void call(DocumentFileInfo arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     media_modelPINVOKE.DocumentInfoCallback_call(swigCPtr, DocumentFileInfo.getCPtr(arg0));
   }
 

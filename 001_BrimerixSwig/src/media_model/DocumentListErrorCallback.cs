@@ -82,7 +82,8 @@ public class DocumentListErrorCallback : IDisposable {
   public DocumentListErrorCallback(DocumentListErrorCallbackImpl arg0) : this(media_modelPINVOKE.new_DocumentListErrorCallback__SWIG_1(DocumentListErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(DocumentFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(DocumentFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     media_modelPINVOKE.DocumentListErrorCallback_call(swigCPtr, DocumentFileInfoVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

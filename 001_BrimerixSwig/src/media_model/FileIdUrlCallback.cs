@@ -73,7 +73,8 @@ public class FileIdUrlCallback : IDisposable {
   public FileIdUrlCallback(FileIdUrlCallbackImpl arg0) : this(media_modelPINVOKE.new_FileIdUrlCallback__SWIG_1(FileIdUrlCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, global::System.Action<System.String> arg1) {
+  public virtual void call(int arg0, global::System.Action<System.String> arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // A null continuation is passed as a zero handle. Otherwise it is wrapped in a native
     // StringCallback that native code can invoke.
     media_modelPINVOKE.FileIdUrlCallback_call(swigCPtr, arg0, ( arg1 != null ) ? Brimerix.Swig.common.StringCallback.getCPtr(Brimerix.Swig.common.StringCallback.makeNative( new Brimerix.Swig.common.StringCallback(arg1))) : new HandleRef(null, IntPtr.Zero));

@@ -77,7 +77,8 @@ namespace Brimerix.Swig.media_model {
     public FileListCallback(FileListCallbackImpl arg0) : this(media_modelPINVOKE.new_FileListCallback__SWIG_1(FileListCallbackImpl.getCPtr(arg0)), true) {
     }
 
-    public void call(int arg0, int arg1, System.Action<SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t> arg2) {
+    public virtual void call(int arg0, int arg1, System.Action<SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t> arg2) {
+      if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
       // A non-null handler is wrapped into a native-backed FileListCallbackInternal. A null
       // handler is passed as a null pointer.
       media_modelPINVOKE.FileListCallback_call(swigCPtr, arg0, arg1, (arg2 != null) ? FileListCallbackInternal.getCPtr(FileListCallbackInternal.makeNative(new FileListCallbackInternal(arg2))) : new HandleRef(null, IntPtr.Zero));

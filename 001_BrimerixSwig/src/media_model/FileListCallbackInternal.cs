@@ -76,7 +76,8 @@ namespace Brimerix.Swig.media_model {
     public FileListCallbackInternal(FileListCallbackInternalImpl arg0) : this(media_modelPINVOKE.new_FileListCallbackInternal__SWIG_1(FileListCallbackInternalImpl.getCPtr(arg0)), true) {
     }
 
-    public void call(SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t arg0) {
+    public virtual void call(SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t arg0) {
+      if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
       media_modelPINVOKE.FileListCallbackInternal_call(swigCPtr, SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t.getCPtr(arg0));
     }
 

@@ -120,7 +120,8 @@ public class FileListErrorCallback : IDisposable {
   public FileListErrorCallback(FileListErrorCallbackImpl arg0) : this(media_modelPINVOKE.new_FileListErrorCallback__SWIG_1(FileListErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t arg0, common.error_code arg1) {
+  public virtual void call(SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t arg0, common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     media_modelPINVOKE.FileListErrorCallback_call(swigCPtr, SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t.getCPtr(arg0), common.error_code.getCPtr(arg1));
   }
 }

@@ -117,7 +117,8 @@ public class LatestImageCallback : IDisposable {
   /// A null arg0 is passed as a zero handle. Otherwise it is wrapped in a FileListCallbackInternal
   /// for the native call.
   /// </summary>
-  public void call(Action<SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t> arg0) {
+  public virtual void call(Action<SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t> arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     media_modelPINVOKE.LatestImageCallback_call(swigCPtr, arg0 != null ? FileListCallbackInternal.getCPtr(FileListCallbackInternal.makeNative(new FileListCallbackInternal(arg0))) : new HandleRef(null, IntPtr.Zero));
   }
 }

@@ -114,7 +114,8 @@ public class MediaStoreChanged2Event : IDisposable {
   public MediaStoreChanged2Event(MediaStoreChanged2EventImpl arg0) : this(media_modelPINVOKE.new_MediaStoreChanged2Event__SWIG_1(MediaStoreChanged2EventImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(MediaType arg0, string arg1, int arg2) {
+  public virtual void call(MediaType arg0, string arg1, int arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     // The enum crosses as an int, and the string is marshalled by P/Invoke.
     media_modelPINVOKE.MediaStoreChanged2Event_call(swigCPtr, (int)arg0, arg1, arg2);
   }

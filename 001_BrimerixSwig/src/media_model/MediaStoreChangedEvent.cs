@@ -114,7 +114,8 @@ public class MediaStoreChangedEvent : IDisposable {
   public MediaStoreChangedEvent(MediaStoreChangedEventImpl arg0) : this(media_modelPINVOKE.new_MediaStoreChangedEvent__SWIG_1(MediaStoreChangedEventImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(MediaType arg0, int arg1, int arg2) {
+  public virtual void call(MediaType arg0, int arg1, int arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     // The enum crosses to native code as its int value.
     media_modelPINVOKE.MediaStoreChangedEvent_call(swigCPtr, (int)arg0, arg1, arg2);
   }

@@ -93,7 +93,8 @@ public class MmsAttachmentInfoCallbackImplPrivate : MmsAttachmentInfoCallbackImp
     if (impl == null) return tgt;
   return new MmsAttachmentInfoCallback((MmsAttachmentInfoCallbackImpl)impl);
   }
-  public void call(MmsAttachmentFileInfo arg0) {
+  public virtual void call(MmsAttachmentFileInfo arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     media_modelPINVOKE.MmsAttachmentInfoCallback_call(swigCPtr, MmsAttachmentFileInfo.getCPtr(arg0));
   }
 

@@ -93,7 +93,8 @@ public class MmsAttachmentListErrorCallbackImplPrivate : MmsAttachmentListErrorC
     if (impl == null) return tgt;
   return new MmsAttachmentListErrorCallback((MmsAttachmentListErrorCallbackImpl)impl);
   }
-  public void call(MmsAttachmentFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(MmsAttachmentFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     media_modelPINVOKE.MmsAttachmentListErrorCallback_call(swigCPtr, MmsAttachmentFileInfoVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

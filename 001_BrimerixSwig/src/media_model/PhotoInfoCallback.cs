@@ -94,7 +94,8 @@ public class PhotoInfoCallbackImplPrivate : PhotoInfoCallbackImpl
     if (impl == null) return tgt;
   return new PhotoInfoCallback((PhotoInfoCallbackImpl)impl);
   }
-  public void call(PhotoFileInfo arg0) {
+  public virtual void call(PhotoFileInfo arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     media_modelPINVOKE.PhotoInfoCallback_call(swigCPtr, PhotoFileInfo.getCPtr(arg0));
   }
 

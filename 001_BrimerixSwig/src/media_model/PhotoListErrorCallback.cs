@@ -94,7 +94,8 @@ public class PhotoListErrorCallbackImplPrivate : PhotoListErrorCallbackImpl
     if (impl == null) return tgt;
   return new PhotoListErrorCallback((PhotoListErrorCallbackImpl)impl);
   }
-  public void call(PhotoFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(PhotoFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     media_modelPINVOKE.PhotoListErrorCallback_call(swigCPtr, PhotoFileInfoVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

@@ -66,7 +66,8 @@ public class TransferChangedEvent : IDisposable {
   public TransferChangedEvent(TransferChangedEventImpl arg0) : this(media_modelPINVOKE.new_TransferChangedEvent__SWIG_1(TransferChangedEventImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(TransferInfo arg0) {
+  public virtual void call(TransferInfo arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     media_modelPINVOKE.TransferChangedEvent_call(swigCPtr, TransferInfo.getCPtr(arg0));
   }
 

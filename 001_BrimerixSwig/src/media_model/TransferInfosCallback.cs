@@ -65,7 +65,8 @@ public class TransferInfosCallback : IDisposable {
   public TransferInfosCallback(TransferInfosCallbackImpl arg0) : this(media_modelPINVOKE.new_TransferInfosCallback__SWIG_1(TransferInfosCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(TransferInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(TransferInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     media_modelPINVOKE.TransferInfosCallback_call(swigCPtr, TransferInfoVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

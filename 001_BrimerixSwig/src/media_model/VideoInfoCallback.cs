@@ -94,7 +94,8 @@ public class VideoInfoCallbackImplPrivate : VideoInfoCallbackImpl
     if (impl == null) return tgt;
   return new VideoInfoCallback((VideoInfoCallbackImpl)impl);
   }
-  public void call(VideoFileInfo arg0) {
+  public virtual void call(VideoFileInfo arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     media_modelPINVOKE.VideoInfoCallback_call(swigCPtr, VideoFileInfo.getCPtr(arg0));
   }
 

@@ -125,7 +125,8 @@ public class VideoListErrorCallbackImplPrivate : VideoListErrorCallbackImpl
     if (impl == null) return tgt;
   return new VideoListErrorCallback((VideoListErrorCallbackImpl)impl);
   }
-  public void call(VideoFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(VideoFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     media_modelPINVOKE.VideoListErrorCallback_call(swigCPtr, VideoFileInfoVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

@@ -197,7 +197,8 @@ namespace Brimerix.Swig.media_model {
         public MediaTypeCallback(MediaTypeCallbackImpl arg0) : this(media_modelPINVOKE.new_MediaTypeCallback__SWIG_1(MediaTypeCallbackImpl.getCPtr(arg0)), true) {
         }
         
-        public void call(MediaType arg0) {
+        public virtual void call(MediaType arg0) {
+            if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
             media_modelPINVOKE.MediaTypeCallback_call(swigCPtr, (int)arg0);
         }
         

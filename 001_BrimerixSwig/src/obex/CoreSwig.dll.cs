@@ -132,7 +132,8 @@ public class SystemMessageCallback : IDisposable {
   public SystemMessageCallback(SystemMessageCallbackImpl arg0) : this(ObexPINVOKE.new_SystemMessageCallback__SWIG_1(SystemMessageCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(SmsMessage arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(SmsMessage arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ObexPINVOKE.SystemMessageCallback_call(swigCPtr, SmsMessage.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
     if (ObexPINVOKE.SWIGPendingException.Pending) throw ObexPINVOKE.SWIGPendingException.Retrieve();
   }

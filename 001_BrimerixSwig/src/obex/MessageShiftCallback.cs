@@ -118,7 +118,8 @@ public class MessageShiftCallback : IDisposable {
 
   public MessageShiftCallback(MessageShiftCallbackImpl arg0) : this(ObexPINVOKE.new_MessageShiftCallback__SWIG_1(MessageShiftCallbackImpl.getCPtr(arg0)), true) {}
 
-  public void call(string arg0, string arg1, string arg2) {
+  public virtual void call(string arg0, string arg1, string arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     ObexPINVOKE.MessageShiftCallback_call(swigCPtr, arg0, arg1, arg2);
     if (ObexPINVOKE.SWIGPendingException.Pending) throw ObexPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -118,7 +118,8 @@ public class MessasgeChangedCallback : IDisposable {
 
   public MessasgeChangedCallback(MessasgeChangedCallbackImpl arg0) : this(ObexPINVOKE.new_MessasgeChangedCallback__SWIG_1(MessasgeChangedCallbackImpl.getCPtr(arg0)), true) {}
 
-  public void call(string arg0, bool arg1) {
+  public virtual void call(string arg0, bool arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ObexPINVOKE.MessasgeChangedCallback_call(swigCPtr, arg0, arg1);
     if (ObexPINVOKE.SWIGPendingException.Pending) throw ObexPINVOKE.SWIGPendingException.Retrieve();
   }

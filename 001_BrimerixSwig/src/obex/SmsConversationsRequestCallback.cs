@@ -77,7 +77,8 @@ public class SmsConversationsRequestCallback : IDisposable {
   public SmsConversationsRequestCallback(SmsConversationsRequestCallbackImpl arg0) : this(ObexPINVOKE.new_SmsConversationsRequestCallback__SWIG_1(SmsConversationsRequestCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1, SWIGTYPE_p_boost__functionT_void_fboost__shared_ptrT_std__vectorT_brimerix__SmsConversation_t_t_boost__system__error_codeF_t arg2) {
+  public virtual void call(int arg0, int arg1, SWIGTYPE_p_boost__functionT_void_fboost__shared_ptrT_std__vectorT_brimerix__SmsConversation_t_t_boost__system__error_codeF_t arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     ObexPINVOKE.SmsConversationsRequestCallback_call(swigCPtr, arg0, arg1, SWIGTYPE_p_boost__functionT_void_fboost__shared_ptrT_std__vectorT_brimerix__SmsConversation_t_t_boost__system__error_codeF_t.getCPtr(arg2));
   }
 

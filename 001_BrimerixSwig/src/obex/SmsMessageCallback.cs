@@ -79,7 +79,8 @@ namespace Brimerix.Swig.obex {
         public SmsMessageCallback(SmsMessageCallbackImpl arg0) : this(ObexPINVOKE.new_SmsMessageCallback__SWIG_1(SmsMessageCallbackImpl.getCPtr(arg0)), true) {
         }
 
-        public void call(SmsMessage arg0) {
+        public virtual void call(SmsMessage arg0) {
+            if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
             ObexPINVOKE.SmsMessageCallback_call(swigCPtr, SmsMessage.getCPtr(arg0));
             if (ObexPINVOKE.SWIGPendingException.Pending) throw ObexPINVOKE.SWIGPendingException.Retrieve();
         }

@@ -144,7 +144,8 @@ namespace Brimerix.Swig.obex
 		}
 		public SmsMessageWithErrorCodeCallback(SmsMessageWithErrorCodeCallbackImpl arg0) : this(ObexPINVOKE.new_SmsMessageWithErrorCodeCallback__SWIG_1(SmsMessageWithErrorCodeCallbackImpl.getCPtr(arg0)), true) {
 		}
-		public void call(SmsMessage arg0, Brimerix.Swig.common.error_code arg1) {
+		public virtual void call(SmsMessage arg0, Brimerix.Swig.common.error_code arg1) {
+			if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
 			ObexPINVOKE.SmsMessageWithErrorCodeCallback_call(swigCPtr, SmsMessage.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
 		}
 

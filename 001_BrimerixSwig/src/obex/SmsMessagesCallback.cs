@@ -78,7 +78,8 @@ namespace Brimerix.Swig.obex {
         public SmsMessagesCallback(SmsMessagesCallbackImpl arg0) : this(ObexPINVOKE.new_SmsMessagesCallback__SWIG_1(SmsMessagesCallbackImpl.getCPtr(arg0)), true) {
         }
 
-        public void call(SmsMessageVector arg0, Brimerix.Swig.common.error_code arg1) {
+        public virtual void call(SmsMessageVector arg0, Brimerix.Swig.common.error_code arg1) {
+            if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
             ObexPINVOKE.SmsMessagesCallback_call(swigCPtr, SmsMessageVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
             if (ObexPINVOKE.SWIGPendingException.Pending) throw ObexPINVOKE.SWIGPendingException.Retrieve();
         }

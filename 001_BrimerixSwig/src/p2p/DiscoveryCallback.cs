@@ -51,7 +51,8 @@ public class DiscoveryCallback : IDisposable {
   public DiscoveryCallback(DiscoveryCallbackImpl arg0) : this(P2pPINVOKE.new_DiscoveryCallback__SWIG_1(DiscoveryCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(DiscoveredPeersVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(DiscoveredPeersVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     P2pPINVOKE.DiscoveryCallback_call(swigCPtr, DiscoveredPeersVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
     if (P2pPINVOKE.SWIGPendingException.Pending) throw P2pPINVOKE.SWIGPendingException.Retrieve();
   }

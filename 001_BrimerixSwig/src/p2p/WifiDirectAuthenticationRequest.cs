@@ -111,7 +111,8 @@ public class WifiDirectAuthenticationRequest : global::System.IDisposable {
   public WifiDirectAuthenticationRequest(WifiDirectAuthenticationRequestImpl arg0) : this(P2pPINVOKE.new_WifiDirectAuthenticationRequest__SWIG_1(WifiDirectAuthenticationRequestImpl.getCPtr(arg0)), true) {
   }
 
-  public bool call(string arg0, IWifiDirectClient.AuthMethod arg1, string arg2) {
+  public virtual bool call(string arg0, IWifiDirectClient.AuthMethod arg1, string arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) return del != null && del(arg0, arg1, arg2);
     // The enum is marshalled as int, so its values must match the native ones.
     bool ret = P2pPINVOKE.WifiDirectAuthenticationRequest_call(swigCPtr, arg0, (int)arg1, arg2);
     if (P2pPINVOKE.SWIGPendingException.Pending) throw P2pPINVOKE.SWIGPendingException.Retrieve();

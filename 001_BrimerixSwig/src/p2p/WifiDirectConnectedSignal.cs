@@ -115,7 +115,8 @@ public class WifiDirectConnectedSignal : global::System.IDisposable {
   public WifiDirectConnectedSignal(WifiDirectConnectedSignalImpl arg0) : this(P2pPINVOKE.new_WifiDirectConnectedSignal__SWIG_1(WifiDirectConnectedSignalImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, ushort arg1, string arg2) {
+  public virtual void call(string arg0, ushort arg1, string arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     P2pPINVOKE.WifiDirectConnectedSignal_call(swigCPtr, arg0, arg1, arg2);
     if (P2pPINVOKE.SWIGPendingException.Pending) throw P2pPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -79,7 +79,8 @@ namespace Brimerix.Swig.services {
         public AndoirdAppListCallbackInternal(AndoirdAppListCallbackInternalImpl arg0) : this(ServicesPINVOKE.new_AndoirdAppListCallbackInternal__SWIG_1(AndoirdAppListCallbackInternalImpl.getCPtr(arg0)), true) {
         }
 
-        public void call(AndroidAppVector arg0) {
+        public virtual void call(AndroidAppVector arg0) {
+            if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
             ServicesPINVOKE.AndoirdAppListCallbackInternal_call(swigCPtr, AndroidAppVector.getCPtr(arg0));
             if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
         }

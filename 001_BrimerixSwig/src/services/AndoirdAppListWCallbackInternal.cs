@@ -71,7 +71,8 @@ public class AndoirdAppListWCallbackInternal : IDisposable {
   public AndoirdAppListWCallbackInternal(AndoirdAppListWCallbackInternalImpl arg0) : this(ServicesPINVOKE.new_AndoirdAppListWCallbackInternal__SWIG_1(AndoirdAppListWCallbackInternalImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(AndroidAppVectorW arg0) {
+  public virtual void call(AndroidAppVectorW arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesPINVOKE.AndoirdAppListWCallbackInternal_call(swigCPtr, AndroidAppVectorW.getCPtr(arg0));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -68,7 +68,8 @@ public class AndroidAppConfigCallback : IDisposable {
   public AndroidAppConfigCallback(AndroidAppConfigCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidAppConfigCallback__SWIG_1(AndroidAppConfigCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(AndroidAppConfigVector arg0) {
+  public virtual void call(AndroidAppConfigVector arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesPINVOKE.AndroidAppConfigCallback_call(swigCPtr, AndroidAppConfigVector.getCPtr(arg0));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -52,7 +52,8 @@ public class AndroidAppListCallback : IDisposable {
   public AndroidAppListCallback(AndroidAppListCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidAppListCallback__SWIG_1(AndroidAppListCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1, AndoirdAppListCallbackInternal.Delegate arg2) {
+  public virtual void call(int arg0, int arg1, AndoirdAppListCallbackInternal.Delegate arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     ServicesPINVOKE.AndroidAppListCallback_call(swigCPtr, arg0, arg1, (arg2 != null) ? AndoirdAppListCallbackInternal.getCPtr(AndoirdAppListCallbackInternal.makeNative(new AndoirdAppListCallbackInternal(arg2))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -52,7 +52,8 @@ public class AndroidAppListCallback2 : IDisposable {
   public AndroidAppListCallback2(AndroidAppListCallback2Impl arg0) : this(ServicesPINVOKE.new_AndroidAppListCallback2__SWIG_1(AndroidAppListCallback2Impl.getCPtr(arg0)), true) {
   }
 
-  public void call(AndroidAppVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(AndroidAppVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesPINVOKE.AndroidAppListCallback2_call(swigCPtr, AndroidAppVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

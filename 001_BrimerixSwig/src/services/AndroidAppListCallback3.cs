@@ -52,7 +52,8 @@ public class AndroidAppListCallback3 : IDisposable {
   public AndroidAppListCallback3(AndroidAppListCallback3Impl arg0) : this(ServicesPINVOKE.new_AndroidAppListCallback3__SWIG_1(AndroidAppListCallback3Impl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1, AndroidAppListCallback2.Delegate arg2) {
+  public virtual void call(int arg0, int arg1, AndroidAppListCallback2.Delegate arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     ServicesPINVOKE.AndroidAppListCallback3_call(swigCPtr, arg0, arg1, (arg2 != null) ? AndroidAppListCallback2.getCPtr(AndroidAppListCallback2.makeNative(new AndroidAppListCallback2(arg2))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -83,7 +83,8 @@ public Action<AndroidAppVector> AsDelegate() {
   public AndroidAppListCallbackInternal(AndroidAppListCallbackInternalImpl arg0) : this(ServicesPINVOKE.new_AndroidAppListCallbackInternal__SWIG_1(AndroidAppListCallbackInternalImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(AndroidAppVector arg0) {
+  public virtual void call(AndroidAppVector arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesPINVOKE.AndroidAppListCallbackInternal_call(swigCPtr, AndroidAppVector.getCPtr(arg0));
   }
 

@@ -68,7 +68,8 @@ public class AndroidAppListWCallback : global::System.IDisposable {
   public AndroidAppListWCallback(AndroidAppListWCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidAppListWCallback__SWIG_1(AndroidAppListWCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1, AndoirdAppListWCallbackInternal.Delegate arg2) {
+  public virtual void call(int arg0, int arg1, AndoirdAppListWCallbackInternal.Delegate arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     // The delegate is turned into a native callback object before the call; exceptions native code
     // records during the call are rethrown below.
     ServicesPINVOKE.AndroidAppListWCallback_call(swigCPtr, arg0, arg1, AndoirdAppListWCallbackInternal.getCPtr(AndoirdAppListWCallbackInternal.makeNative(new AndoirdAppListWCallbackInternal(arg2))));

@@ -68,7 +68,8 @@ public class AndroidAppListWCallback2 : global::System.IDisposable {
   public AndroidAppListWCallback2(AndroidAppListWCallback2Impl arg0) : this(ServicesPINVOKE.new_AndroidAppListWCallback2__SWIG_1(AndroidAppListWCallback2Impl.getCPtr(arg0)), true) {
   }
 
-  public void call(AndroidAppVectorW arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(AndroidAppVectorW arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesPINVOKE.AndroidAppListWCallback2_call(swigCPtr, AndroidAppVectorW.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
     // Rethrows any exception native code recorded while handling the call.
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();

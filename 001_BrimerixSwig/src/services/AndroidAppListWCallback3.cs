@@ -68,7 +68,8 @@ public class AndroidAppListWCallback3 : global::System.IDisposable {
   public AndroidAppListWCallback3(AndroidAppListWCallback3Impl arg0) : this(ServicesPINVOKE.new_AndroidAppListWCallback3__SWIG_1(AndroidAppListWCallback3Impl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1, AndroidAppListWCallback2.Delegate arg2) {
+  public virtual void call(int arg0, int arg1, AndroidAppListWCallback2.Delegate arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     // The nested delegate is wrapped as a native AndroidAppListWCallback2 before the call;
     // recorded native exceptions are rethrown below.
     ServicesPINVOKE.AndroidAppListWCallback3_call(swigCPtr, arg0, arg1, AndroidAppListWCallback2.getCPtr(AndroidAppListWCallback2.makeNative(new AndroidAppListWCallback2(arg2))));

@@ -88,7 +88,8 @@ public Action<AudioFileInfoVector, Brimerix.Swig.common.error_code> AsDelegate()
   public AndroidAudioListErrorCallback(AndroidAudioListErrorCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidAudioListErrorCallback__SWIG_1(AndroidAudioListErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(AudioFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(AudioFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesPINVOKE.AndroidAudioListErrorCallback_call(swigCPtr, AudioFileInfoVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

@@ -91,7 +91,8 @@ public Action<DocumentFileInfoVector, Brimerix.Swig.common.error_code> AsDelegat
   public AndroidDocumentListErrorCallback(AndroidDocumentListErrorCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidDocumentListErrorCallback__SWIG_1(AndroidDocumentListErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(DocumentFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(DocumentFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesPINVOKE.AndroidDocumentListErrorCallback_call(swigCPtr, DocumentFileInfoVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

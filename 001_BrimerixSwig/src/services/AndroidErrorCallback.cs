@@ -75,7 +75,8 @@ public class AndroidErrorCallback : IDisposable {
   public AndroidErrorCallback(AndroidErrorCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidErrorCallback__SWIG_1(AndroidErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(Brimerix.Swig.common.ErrorCodeCallback.Delegate arg0) {
+  public virtual void call(Brimerix.Swig.common.ErrorCodeCallback.Delegate arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesPINVOKE.AndroidErrorCallback_call(swigCPtr, Brimerix.Swig.common.ErrorCodeCallback.getCPtr(Brimerix.Swig.common.ErrorCodeCallback.makeNative(new Brimerix.Swig.common.ErrorCodeCallback(arg0))));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

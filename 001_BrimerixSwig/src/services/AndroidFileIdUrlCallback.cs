@@ -55,7 +55,8 @@ public class AndroidFileIdUrlCallback : IDisposable {
   public AndroidFileIdUrlCallback(AndroidFileIdUrlCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidFileIdUrlCallback__SWIG_1(AndroidFileIdUrlCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, System.Action<string> arg1) {
+  public virtual void call(int arg0, System.Action<string> arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesPINVOKE.AndroidFileIdUrlCallback_call(swigCPtr, arg0, (arg1 != null) ? Brimerix.Swig.common.StringCallback.getCPtr(Brimerix.Swig.common.StringCallback.makeNative(new Brimerix.Swig.common.StringCallback(arg1))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -55,7 +55,8 @@ public class AndroidFileListCallback : IDisposable {
   public AndroidFileListCallback(AndroidFileListCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidFileListCallback__SWIG_1(AndroidFileListCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1, System.Action<SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t> arg2) {
+  public virtual void call(int arg0, int arg1, System.Action<SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t> arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     ServicesPINVOKE.AndroidFileListCallback_call(swigCPtr, arg0, arg1, (arg2 != null) ? AndroidFileListCallbackInternal.getCPtr(AndroidFileListCallbackInternal.makeNative(new AndroidFileListCallbackInternal(arg2))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -55,7 +55,8 @@ public class AndroidFileListCallbackInternal : IDisposable {
   public AndroidFileListCallbackInternal(AndroidFileListCallbackInternalImpl arg0) : this(ServicesPINVOKE.new_AndroidFileListCallbackInternal__SWIG_1(AndroidFileListCallbackInternalImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t arg0) {
+  public virtual void call(SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesPINVOKE.AndroidFileListCallbackInternal_call(swigCPtr, SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t.getCPtr(arg0));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

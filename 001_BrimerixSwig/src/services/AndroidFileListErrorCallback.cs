@@ -119,7 +119,8 @@ public class AndroidFileListErrorCallbackImplPrivate : AndroidFileListErrorCallb
   public AndroidFileListErrorCallback(AndroidFileListErrorCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidFileListErrorCallback__SWIG_1(AndroidFileListErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesPINVOKE.AndroidFileListErrorCallback_call(swigCPtr, SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 }

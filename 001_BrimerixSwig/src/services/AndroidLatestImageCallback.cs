@@ -115,7 +115,8 @@ public class AndroidLatestImageCallbackImplPrivate : AndroidLatestImageCallbackI
   public AndroidLatestImageCallback(AndroidLatestImageCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidLatestImageCallback__SWIG_1(AndroidLatestImageCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(Action<SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t> arg0) {
+  public virtual void call(Action<SWIGTYPE_p_std__vectorT_brimerix__FileInfo_t> arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     // The managed Action is wrapped as a native file-list callback before it crosses over. A null
     // Action crosses as a zero handle.
     ServicesPINVOKE.AndroidLatestImageCallback_call(swigCPtr, (arg0 != null) ? AndroidFileListCallbackInternal.getCPtr(AndroidFileListCallbackInternal.makeNative(new AndroidFileListCallbackInternal(arg0))) : new HandleRef(null, IntPtr.Zero));

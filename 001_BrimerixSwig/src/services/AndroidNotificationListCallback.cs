@@ -104,7 +104,8 @@ public class AndroidNotificationListCallback : IDisposable {
   public AndroidNotificationListCallback(AndroidNotificationListCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidNotificationListCallback__SWIG_1(AndroidNotificationListCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1, AndroidNotificationListCallbackInternal.Delegate arg2) {
+  public virtual void call(int arg0, int arg1, AndroidNotificationListCallbackInternal.Delegate arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     ServicesPINVOKE.AndroidNotificationListCallback_call(swigCPtr, arg0, arg1, AndroidNotificationListCallbackInternal.getCPtr(AndroidNotificationListCallbackInternal.makeNative(new AndroidNotificationListCallbackInternal(arg2))));
     // Errors raised in native code are held pending and rethrown here once the call returns.
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();

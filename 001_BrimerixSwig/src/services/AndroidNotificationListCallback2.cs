@@ -78,7 +78,8 @@ namespace Brimerix.Swig.services {
     public AndroidNotificationListCallback2(AndroidNotificationListCallback2Impl arg0) : this(ServicesPINVOKE.new_AndroidNotificationListCallback2__SWIG_1(AndroidNotificationListCallback2Impl.getCPtr(arg0)), true) {
     }
 
-    public void call(AndroidNotificationVector arg0, Brimerix.Swig.common.error_code arg1) {
+    public virtual void call(AndroidNotificationVector arg0, Brimerix.Swig.common.error_code arg1) {
+      if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
       ServicesPINVOKE.AndroidNotificationListCallback2_call(swigCPtr, AndroidNotificationVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
       // An exception thrown by a managed callback during the native call is held as pending and
       // rethrown here.

@@ -78,7 +78,8 @@ namespace Brimerix.Swig.services {
     public AndroidNotificationListCallback3(AndroidNotificationListCallback3Impl arg0) : this(ServicesPINVOKE.new_AndroidNotificationListCallback3__SWIG_1(AndroidNotificationListCallback3Impl.getCPtr(arg0)), true) {
     }
 
-    public void call(int arg0, int arg1, AndroidNotificationListCallback2.Delegate arg2) {
+    public virtual void call(int arg0, int arg1, AndroidNotificationListCallback2.Delegate arg2) {
+      if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
       // The managed arg2 delegate cannot cross as is. It is wrapped in a list callback and made
       // native, and that object's pointer is passed.
       ServicesPINVOKE.AndroidNotificationListCallback3_call(swigCPtr, arg0, arg1, AndroidNotificationListCallback2.getCPtr(AndroidNotificationListCallback2.makeNative(new AndroidNotificationListCallback2(arg2))));

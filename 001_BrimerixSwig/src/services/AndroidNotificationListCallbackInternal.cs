@@ -78,7 +78,8 @@ namespace Brimerix.Swig.services {
     public AndroidNotificationListCallbackInternal(AndroidNotificationListCallbackInternalImpl arg0) : this(ServicesPINVOKE.new_AndroidNotificationListCallbackInternal__SWIG_1(AndroidNotificationListCallbackInternalImpl.getCPtr(arg0)), true) {
     }
 
-    public void call(AndroidNotificationVector arg0) {
+    public virtual void call(AndroidNotificationVector arg0) {
+      if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
       ServicesPINVOKE.AndroidNotificationListCallbackInternal_call(swigCPtr, AndroidNotificationVector.getCPtr(arg0));
       // An exception raised by a managed callback during the native call is kept pending and
       // rethrown here.

@@ -83,7 +83,8 @@ public class AndroidPackageErrorCallback : IDisposable {
   public AndroidPackageErrorCallback(AndroidPackageErrorCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidPackageErrorCallback__SWIG_1(AndroidPackageErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, Brimerix.Swig.common.ErrorCodeCallback.Delegate arg1) {
+  public virtual void call(string arg0, Brimerix.Swig.common.ErrorCodeCallback.Delegate arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // The delegate is wrapped and made native on each call, so native code gets a pointer it can
     // call back through.
     ServicesPINVOKE.AndroidPackageErrorCallback_call(swigCPtr, arg0, Brimerix.Swig.common.ErrorCodeCallback.getCPtr(Brimerix.Swig.common.ErrorCodeCallback.makeNative(new Brimerix.Swig.common.ErrorCodeCallback(arg1))));

@@ -115,7 +115,8 @@ public class AndroidPhotoListErrorCallback : IDisposable {
   public AndroidPhotoListErrorCallback(AndroidPhotoListErrorCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidPhotoListErrorCallback__SWIG_1(AndroidPhotoListErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(PhotoFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(PhotoFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesPINVOKE.AndroidPhotoListErrorCallback_call(swigCPtr, PhotoFileInfoVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

@@ -106,7 +106,8 @@ public class AndroidStringIntBoolString : IDisposable {
   public AndroidStringIntBoolString(AndroidStringIntBoolStringImpl arg0) : this(ServicesPINVOKE.new_AndroidStringIntBoolString__SWIG_1(AndroidStringIntBoolStringImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(System.String arg0, int arg1, bool arg2, System.String arg3, Action<Brimerix.Swig.common.error_code> arg4) {
+  public virtual void call(System.String arg0, int arg1, bool arg2, System.String arg3, Action<Brimerix.Swig.common.error_code> arg4) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2, arg3, arg4); return; }
     // arg4 becomes a native error-code callback made for this call. A null arg4 is sent as a zero
     // handle.
     ServicesPINVOKE.AndroidStringIntBoolString_call(swigCPtr, arg0, arg1, arg2, arg3, arg4!=null ? Brimerix.Swig.common.ErrorCodeCallback.getCPtr(Brimerix.Swig.common.ErrorCodeCallback.makeNative(new Brimerix.Swig.common.ErrorCodeCallback(arg4))) : new HandleRef(null, IntPtr.Zero));

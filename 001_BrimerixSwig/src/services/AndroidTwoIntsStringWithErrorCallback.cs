@@ -81,7 +81,8 @@ public class AndroidTwoIntsStringWithErrorCallback : IDisposable {
   public AndroidTwoIntsStringWithErrorCallback(AndroidTwoIntsStringWithErrorCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidTwoIntsStringWithErrorCallback__SWIG_1(AndroidTwoIntsStringWithErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1, Brimerix.Swig.common.StringWithErrorCallback.Delegate arg2) {
+  public virtual void call(int arg0, int arg1, Brimerix.Swig.common.StringWithErrorCallback.Delegate arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     // A new native reply wrapper is built around arg2 for every call. Both ints pass through
     // unchanged.
     ServicesPINVOKE.AndroidTwoIntsStringWithErrorCallback_call(swigCPtr, arg0, arg1, Brimerix.Swig.common.StringWithErrorCallback.getCPtr(Brimerix.Swig.common.StringWithErrorCallback.makeNative(new Brimerix.Swig.common.StringWithErrorCallback(arg2))));

@@ -84,7 +84,8 @@ public class AndroidTwoStringsBoolStringWithErrorCallback : IDisposable {
   public AndroidTwoStringsBoolStringWithErrorCallback(AndroidTwoStringsBoolStringWithErrorCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidTwoStringsBoolStringWithErrorCallback__SWIG_1(AndroidTwoStringsBoolStringWithErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1, bool arg2, System.Action<string, Brimerix.Swig.common.error_code> arg3) {
+  public virtual void call(string arg0, string arg1, bool arg2, System.Action<string, Brimerix.Swig.common.error_code> arg3) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2, arg3); return; }
     // A null reply callback is passed as a null pointer. Any other is wrapped in a new
     // native-backed StringWithErrorCallback.
     ServicesPINVOKE.AndroidTwoStringsBoolStringWithErrorCallback_call(swigCPtr, arg0, arg1, arg2, arg3 == null ? new HandleRef(null, IntPtr.Zero) : Brimerix.Swig.common.StringWithErrorCallback.getCPtr(Brimerix.Swig.common.StringWithErrorCallback.makeNative(new Brimerix.Swig.common.StringWithErrorCallback(arg3))));

@@ -82,7 +82,8 @@ public class AndroidTwoStringsErrorCallback : IDisposable {
   public AndroidTwoStringsErrorCallback(AndroidTwoStringsErrorCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidTwoStringsErrorCallback__SWIG_1(AndroidTwoStringsErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1, Brimerix.Swig.common.ErrorCodeCallback.Delegate arg2) {
+  public virtual void call(string arg0, string arg1, Brimerix.Swig.common.ErrorCodeCallback.Delegate arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     // The reply delegate is wrapped and made native on each call, and both strings are passed
     // along as given.
     ServicesPINVOKE.AndroidTwoStringsErrorCallback_call(swigCPtr, arg0, arg1, Brimerix.Swig.common.ErrorCodeCallback.getCPtr(Brimerix.Swig.common.ErrorCodeCallback.makeNative(new Brimerix.Swig.common.ErrorCodeCallback(arg2))));

@@ -74,7 +74,8 @@ public class AndroidTwoStringsStringWithErrorCallback : IDisposable {
   public AndroidTwoStringsStringWithErrorCallback(AndroidTwoStringsStringWithErrorCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidTwoStringsStringWithErrorCallback__SWIG_1(AndroidTwoStringsStringWithErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1, StringWithErrorCallback.Delegate arg2) {
+  public virtual void call(string arg0, string arg1, StringWithErrorCallback.Delegate arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     // The reply delegate is wrapped and made native so the core receives a pointer it can call
     // back through.
     ServicesPINVOKE.AndroidTwoStringsStringWithErrorCallback_call(swigCPtr, arg0, arg1, StringWithErrorCallback.getCPtr(StringWithErrorCallback.makeNative(new StringWithErrorCallback(arg2))));

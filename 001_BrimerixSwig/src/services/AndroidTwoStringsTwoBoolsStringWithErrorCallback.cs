@@ -82,7 +82,8 @@ public class AndroidTwoStringsTwoBoolsStringWithErrorCallback : IDisposable {
   public AndroidTwoStringsTwoBoolsStringWithErrorCallback(AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidTwoStringsTwoBoolsStringWithErrorCallback__SWIG_1(AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1, bool arg2, bool arg3, System.Action<string, Brimerix.Swig.common.error_code> arg4) {
+  public virtual void call(string arg0, string arg1, bool arg2, bool arg3, System.Action<string, Brimerix.Swig.common.error_code> arg4) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2, arg3, arg4); return; }
     // A null reply callback is passed as a null pointer. Any other is wrapped in a new
     // native-backed StringWithErrorCallback.
     ServicesPINVOKE.AndroidTwoStringsTwoBoolsStringWithErrorCallback_call(swigCPtr, arg0, arg1, arg2, arg3, arg4 == null ? new HandleRef(null, IntPtr.Zero) : Brimerix.Swig.common.StringWithErrorCallback.getCPtr(Brimerix.Swig.common.StringWithErrorCallback.makeNative(new Brimerix.Swig.common.StringWithErrorCallback(arg4))));

@@ -77,7 +77,8 @@ public class AndroidVideoListErrorCallback : IDisposable {
   public AndroidVideoListErrorCallback(AndroidVideoListErrorCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidVideoListErrorCallback__SWIG_1(AndroidVideoListErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(VideoFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(VideoFileInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // Both arguments are passed to native code as their wrappers' pointers.
     ServicesPINVOKE.AndroidVideoListErrorCallback_call(swigCPtr, VideoFileInfoVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }

@@ -68,6 +68,7 @@ public class BoolRequestCallback : IDisposable {
   }
 
   public virtual bool call() {
+    if (swigCPtr.Handle == IntPtr.Zero) return del != null && del();
     return ServicesPINVOKE.BoolRequestCallback_call(swigCPtr);
   }
 

@@ -78,7 +78,8 @@ public class CallLogAppEntryCallback : IDisposable {
   public CallLogAppEntryCallback(CallLogAppEntryCallbackImpl arg0) : this(ServicesPINVOKE.new_CallLogAppEntryCallback__SWIG_1(CallLogAppEntryCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(CallLogAppEntry arg0) {
+  public virtual void call(CallLogAppEntry arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesPINVOKE.CallLogAppEntryCallback_call(swigCPtr, CallLogAppEntry.getCPtr(arg0));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

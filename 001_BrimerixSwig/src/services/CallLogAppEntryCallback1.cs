@@ -78,7 +78,8 @@ public class CallLogAppEntryCallback1 : IDisposable {
   public CallLogAppEntryCallback1(CallLogAppEntryCallback1Impl arg0) : this(ServicesPINVOKE.new_CallLogAppEntryCallback1__SWIG_1(CallLogAppEntryCallback1Impl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1, System.Action<CallLogAppEntryVector> arg2) {
+  public virtual void call(int arg0, int arg1, System.Action<CallLogAppEntryVector> arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     // A null reply Action crosses as a zero handle. Otherwise it is wrapped in a native-backed
     // CallLogAppEntryCallbackInternal that native code can invoke later.
     ServicesPINVOKE.CallLogAppEntryCallback1_call(swigCPtr, arg0, arg1, (arg2 != null) ? CallLogAppEntryCallbackInternal.getCPtr(CallLogAppEntryCallbackInternal.makeNative(new CallLogAppEntryCallbackInternal(arg2))) : new HandleRef(null, IntPtr.Zero));

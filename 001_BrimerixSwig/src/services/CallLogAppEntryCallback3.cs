@@ -55,7 +55,8 @@ public class CallLogAppEntryCallback3 : IDisposable {
   public CallLogAppEntryCallback3(CallLogAppEntryCallback3Impl arg0) : this(ServicesPINVOKE.new_CallLogAppEntryCallback3__SWIG_1(CallLogAppEntryCallback3Impl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, int arg1, System.Action<CallLogAppEntryVector, Brimerix.Swig.common.error_code> arg2) {
+  public virtual void call(int arg0, int arg1, System.Action<CallLogAppEntryVector, Brimerix.Swig.common.error_code> arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     ServicesPINVOKE.CallLogAppEntryCallback3_call(swigCPtr, arg0, arg1, (arg2 != null) ? CallLogAppEntryCallback2.getCPtr(CallLogAppEntryCallback2.makeNative(new CallLogAppEntryCallback2(arg2))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

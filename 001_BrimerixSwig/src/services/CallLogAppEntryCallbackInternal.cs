@@ -55,7 +55,8 @@ public class CallLogAppEntryCallbackInternal : IDisposable {
   public CallLogAppEntryCallbackInternal(CallLogAppEntryCallbackInternalImpl arg0) : this(ServicesPINVOKE.new_CallLogAppEntryCallbackInternal__SWIG_1(CallLogAppEntryCallbackInternalImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(CallLogAppEntryVector arg0) {
+  public virtual void call(CallLogAppEntryVector arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesPINVOKE.CallLogAppEntryCallbackInternal_call(swigCPtr, CallLogAppEntryVector.getCPtr(arg0));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

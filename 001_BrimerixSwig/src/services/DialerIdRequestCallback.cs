@@ -52,7 +52,8 @@ public class DialerIdRequestCallback : IDisposable {
   public DialerIdRequestCallback(DialerIdRequestCallbackImpl arg0) : this(ServicesPINVOKE.new_DialerIdRequestCallback__SWIG_1(DialerIdRequestCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1, Brimerix.Swig.common.StringCallback.Delegate arg2) {
+  public virtual void call(string arg0, string arg1, Brimerix.Swig.common.StringCallback.Delegate arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     ServicesPINVOKE.DialerIdRequestCallback_call(swigCPtr, arg0, arg1, (arg2 != null) ? Brimerix.Swig.common.StringCallback.getCPtr(Brimerix.Swig.common.StringCallback.makeNative(new Brimerix.Swig.common.StringCallback(arg2))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -55,7 +55,8 @@ public class HotspotStartCallback : IDisposable {
   public HotspotStartCallback(HotspotStartCallbackImpl arg0) : this(ServicesPINVOKE.new_HotspotStartCallback__SWIG_1(HotspotStartCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(System.Action<string, string, Brimerix.Swig.common.error_code> arg0) {
+  public virtual void call(System.Action<string, string, Brimerix.Swig.common.error_code> arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesPINVOKE.HotspotStartCallback_call(swigCPtr, (arg0 != null) ? HotspotStartCallbackInternal.getCPtr(HotspotStartCallbackInternal.makeNative(new HotspotStartCallbackInternal(arg0))) : new HandleRef(null, IntPtr.Zero));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

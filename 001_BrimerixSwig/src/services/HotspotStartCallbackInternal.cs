@@ -55,7 +55,8 @@ public class HotspotStartCallbackInternal : IDisposable {
   public HotspotStartCallbackInternal(HotspotStartCallbackInternalImpl arg0) : this(ServicesPINVOKE.new_HotspotStartCallbackInternal__SWIG_1(HotspotStartCallbackInternalImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, string arg1, Brimerix.Swig.common.error_code arg2) {
+  public virtual void call(string arg0, string arg1, Brimerix.Swig.common.error_code arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     ServicesPINVOKE.HotspotStartCallbackInternal_call(swigCPtr, arg0, arg1, Brimerix.Swig.common.error_code.getCPtr(arg2));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

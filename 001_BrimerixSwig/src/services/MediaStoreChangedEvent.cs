@@ -76,7 +76,8 @@ namespace Brimerix.Swig.services {
     public MediaStoreChangedEvent(MediaStoreChangedEventImpl arg0) : this(ServicesPINVOKE.new_MediaStoreChangedEvent__SWIG_1(MediaStoreChangedEventImpl.getCPtr(arg0)), true) {
     }
 
-    public void call(IAndroidStorageRmiService.MediaType arg0, int arg1, int arg2) {
+    public virtual void call(IAndroidStorageRmiService.MediaType arg0, int arg1, int arg2) {
+      if (swigCPtr.Handle == global::System.IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
       ServicesPINVOKE.MediaStoreChangedEvent_call(swigCPtr, (int)arg0, arg1, arg2);
     }
 

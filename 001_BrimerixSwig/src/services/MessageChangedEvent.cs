@@ -134,7 +134,8 @@ public class MessageChangedEvent : IDisposable {
   public MessageChangedEvent(MessageChangedEventImpl arg0) : this(ServicesPINVOKE.new_MessageChangedEvent__SWIG_1(MessageChangedEventImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(Brimerix.Swig.obex.SmsMessage arg0, Brimerix.Swig.obex.SmsMessage arg1, Brimerix.Swig.obex.SmsMessage arg2) {
+  public virtual void call(Brimerix.Swig.obex.SmsMessage arg0, Brimerix.Swig.obex.SmsMessage arg1, Brimerix.Swig.obex.SmsMessage arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     ServicesPINVOKE.MessageChangedEvent_call(swigCPtr, Brimerix.Swig.obex.SmsMessage.getCPtr(arg0), Brimerix.Swig.obex.SmsMessage.getCPtr(arg1), Brimerix.Swig.obex.SmsMessage.getCPtr(arg2));
   }
 }

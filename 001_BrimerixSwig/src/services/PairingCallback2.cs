@@ -104,7 +104,8 @@ public class PairingCallback2 : IDisposable {
   public PairingCallback2(PairingCallback2Impl arg0) : this(ServicesPINVOKE.new_PairingCallback2__SWIG_1(PairingCallback2Impl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, Brimerix.Swig.common.StringCallback.Delegate arg1) {
+  public virtual void call(string arg0, Brimerix.Swig.common.StringCallback.Delegate arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // The managed string callback is wrapped as a native callback before the native call.
     ServicesPINVOKE.PairingCallback2_call(swigCPtr, arg0, Brimerix.Swig.common.StringCallback.getCPtr(Brimerix.Swig.common.StringCallback.makeNative(new Brimerix.Swig.common.StringCallback(arg1))));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();

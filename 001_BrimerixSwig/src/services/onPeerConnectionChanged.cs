@@ -131,7 +131,8 @@ public class onPeerConnectionChanged : IDisposable {
   public onPeerConnectionChanged(onPeerConnectionChangedImpl arg0) : this(ServicesPINVOKE.new_onPeerConnectionChanged__SWIG_1(onPeerConnectionChangedImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(Action<bool, Brimerix.Swig.common.error_code> arg0) {
+  public virtual void call(Action<bool, Brimerix.Swig.common.error_code> arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     // A null callback goes across as a zero pointer. Otherwise every call builds a new
     // BoolWithErrorCallback and converts it with makeNative.
     ServicesPINVOKE.onPeerConnectionChanged_call(swigCPtr, (arg0 == null) ? new HandleRef(null, IntPtr.Zero) : Brimerix.Swig.common.BoolWithErrorCallback.getCPtr(Brimerix.Swig.common.BoolWithErrorCallback.makeNative(new Brimerix.Swig.common.BoolWithErrorCallback(arg0))));

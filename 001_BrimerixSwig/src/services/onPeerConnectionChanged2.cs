@@ -131,7 +131,8 @@ public class onPeerConnectionChanged2 : IDisposable {
   public onPeerConnectionChanged2(onPeerConnectionChanged2Impl arg0) : this(ServicesPINVOKE.new_onPeerConnectionChanged2__SWIG_1(onPeerConnectionChanged2Impl.getCPtr(arg0)), true) {
   }
 
-  public void call(Action<bool> arg0) {
+  public virtual void call(Action<bool> arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     // A null callback is sent as a zero pointer. Otherwise each call wraps it in a new
     // BoolCallback passed through makeNative.
     ServicesPINVOKE.onPeerConnectionChanged2_call(swigCPtr, (arg0 == null) ? new HandleRef(null, IntPtr.Zero) : Brimerix.Swig.common.BoolCallback.getCPtr(Brimerix.Swig.common.BoolCallback.makeNative(new Brimerix.Swig.common.BoolCallback(new Brimerix.Swig.common.BoolCallback.Delegate(arg0)))));

@@ -199,7 +199,8 @@ public class AndroidStringIntActionInputErrorCallback : IDisposable {
   public AndroidStringIntActionInputErrorCallback(AndroidStringIntActionInputErrorCallbackImpl arg0) : this(ServicesPINVOKE.new_AndroidStringIntActionInputErrorCallback__SWIG_1(AndroidStringIntActionInputErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, bool arg1, ActionInput arg2, System.Action<Brimerix.Swig.common.error_code> arg3) {
+  public virtual void call(string arg0, bool arg1, ActionInput arg2, System.Action<Brimerix.Swig.common.error_code> arg3) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2, arg3); return; }
     // A null arg3 is passed as a null native callback. Otherwise it is wrapped in a native-backed
     // ErrorCodeCallback.
     ServicesPINVOKE.AndroidStringIntActionInputErrorCallback_call(swigCPtr, arg0, arg1, ActionInput.getCPtr(arg2), (arg3 != null) ? Brimerix.Swig.common.ErrorCodeCallback.getCPtr(Brimerix.Swig.common.ErrorCodeCallback.makeNative(new Brimerix.Swig.common.ErrorCodeCallback(arg3))) : new HandleRef(null, IntPtr.Zero));

@@ -378,7 +378,8 @@ public class NotificationEventCallback : IDisposable {
   public NotificationEventCallback(NotificationEventCallbackImpl arg0) : this(ServicesPINVOKE.new_NotificationEventCallback__SWIG_1(NotificationEventCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(NotificationEventW arg0) {
+  public virtual void call(NotificationEventW arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesPINVOKE.NotificationEventCallback_call(swigCPtr, NotificationEventW.getCPtr(arg0));
     if (ServicesPINVOKE.SWIGPendingException.Pending) throw ServicesPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -76,7 +76,8 @@ public class SmsConversationCallback : IDisposable {
   public SmsConversationCallback(SmsConversationCallbackImpl arg0) : this(sms_modelPINVOKE.new_SmsConversationCallback__SWIG_1(SmsConversationCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(SmsConversation arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(SmsConversation arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     sms_modelPINVOKE.SmsConversationCallback_call(swigCPtr, (arg0 == null) ? new HandleRef(null, IntPtr.Zero) : SmsConversation.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

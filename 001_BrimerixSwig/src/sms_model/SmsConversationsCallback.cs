@@ -76,7 +76,8 @@ public class SmsConversationsCallback : IDisposable {
   public SmsConversationsCallback(SmsConversationsCallbackImpl arg0) : this(sms_modelPINVOKE.new_SmsConversationsCallback__SWIG_1(SmsConversationsCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(SmsConversationVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(SmsConversationVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     sms_modelPINVOKE.SmsConversationsCallback_call(swigCPtr, SmsConversationVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

@@ -72,7 +72,8 @@ public partial class SmsMessageCallback : IDisposable {
   public SmsMessageCallback(SmsMessageCallbackImpl arg0) : this(sms_modelPINVOKE.new_SmsMessageCallback__SWIG_1(SmsMessageCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(SmsMessage arg0) {
+  public virtual void call(SmsMessage arg0) {
+    if (swigCPtr.Handle == global::System.IntPtr.Zero) { if (del != null) del(arg0); return; }
     sms_modelPINVOKE.SmsMessageCallback_call(swigCPtr, SmsMessage.getCPtr(arg0));
   }
 

@@ -54,7 +54,8 @@ public partial class SmsMessageWithErrorCodeCallback : IDisposable {
   public SmsMessageWithErrorCodeCallback(SmsMessageWithErrorCodeCallbackImpl arg0) : this(sms_modelPINVOKE.new_SmsMessageWithErrorCodeCallback__SWIG_1(SmsMessageWithErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(SmsMessage arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(SmsMessage arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == global::System.IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     sms_modelPINVOKE.SmsMessageWithErrorCodeCallback_call(swigCPtr, SmsMessage.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

@@ -75,7 +75,8 @@ public partial class SmsMessagesCallback : IDisposable {
   public SmsMessagesCallback(SmsMessagesCallbackImpl arg0) : this(sms_modelPINVOKE.new_SmsMessagesCallback__SWIG_1(SmsMessagesCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(SmsMessageVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(SmsMessageVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == global::System.IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     sms_modelPINVOKE.SmsMessagesCallback_call(swigCPtr, SmsMessageVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

@@ -75,7 +75,8 @@ namespace Brimerix.Swig.utils {
         }
       }
         
-        public void call(CallHistoryRecordVector arg0, int arg1, error_code arg2) {
+        public virtual void call(CallHistoryRecordVector arg0, int arg1, error_code arg2) {
+            if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
             UtilsPINVOKE.CallHistoryRecordVectorCallback_call(swigCPtr, CallHistoryRecordVector.getCPtr(arg0), arg1, error_code.getCPtr(arg2));
         }
         

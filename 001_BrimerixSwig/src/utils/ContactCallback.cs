@@ -79,7 +79,8 @@ public class ContactCallback : global::System.IDisposable {
   public ContactCallback(ContactCallbackImpl arg0) : this(UtilsPINVOKE.new_ContactCallback__SWIG_1(ContactCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(Contact arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(Contact arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     UtilsPINVOKE.ContactCallback_call(swigCPtr, Contact.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

@@ -78,7 +78,8 @@ public class ContactChangedCallback : global::System.IDisposable {
   public ContactChangedCallback(ContactChangedCallbackImpl arg0) : this(UtilsPINVOKE.new_ContactChangedCallback__SWIG_1(ContactChangedCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(ContactEntry arg0, ContactChange arg1) {
+  public virtual void call(ContactEntry arg0, ContactChange arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     UtilsPINVOKE.ContactChangedCallback_call(swigCPtr, ContactEntry.getCPtr(arg0), (int)arg1);
   }
 

@@ -60,7 +60,8 @@ public class ContactEntryVectorCallback : IDisposable {
   public ContactEntryVectorCallback(ContactEntryVectorCallbackImpl arg0) : this(UtilsPINVOKE.new_ContactEntryVectorCallback__SWIG_1(ContactEntryVectorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(ContactEntryVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(ContactEntryVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     UtilsPINVOKE.ContactEntryVectorCallback_call(swigCPtr, ContactEntryVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

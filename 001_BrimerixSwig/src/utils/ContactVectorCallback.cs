@@ -120,7 +120,8 @@ public class ContactVectorCallback : IDisposable {
   public ContactVectorCallback(ContactVectorCallbackImpl arg0) : this(UtilsPINVOKE.new_ContactVectorCallback__SWIG_1(ContactVectorCallbackImpl.getCPtr(arg0)), true) {
   }
   
-  public void call(ContactVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(ContactVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     UtilsPINVOKE.ContactVectorCallback_call(swigCPtr, ContactVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

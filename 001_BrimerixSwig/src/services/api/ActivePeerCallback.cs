@@ -114,7 +114,8 @@ public class ActivePeerCallback : System.IDisposable {
   public ActivePeerCallback(ActivePeerCallbackImpl arg0) : this(ServicesApiPINVOKE.new_ActivePeerCallback__SWIG_1(ActivePeerCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(Peer arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(Peer arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesApiPINVOKE.ActivePeerCallback_call(swigCPtr, Peer.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

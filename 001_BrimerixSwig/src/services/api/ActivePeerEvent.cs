@@ -114,7 +114,8 @@ public class ActivePeerEvent : System.IDisposable {
   public ActivePeerEvent(ActivePeerEventImpl arg0) : this(ServicesApiPINVOKE.new_ActivePeerEvent__SWIG_1(ActivePeerEventImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(Peer arg0) {
+  public virtual void call(Peer arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesApiPINVOKE.ActivePeerEvent_call(swigCPtr, Peer.getCPtr(arg0));
   }
 

@@ -76,7 +76,8 @@ public class AndroidAppPairingStateCallback : IDisposable {
   public AndroidAppPairingStateCallback(AndroidAppPairingStateCallbackImpl arg0) : this(ServicesApiPINVOKE.new_AndroidAppPairingStateCallback__SWIG_1(AndroidAppPairingStateCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(AndroidAppPairingState arg0) {
+  public virtual void call(AndroidAppPairingState arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesApiPINVOKE.AndroidAppPairingStateCallback_call(swigCPtr, (int)arg0);
   }
 

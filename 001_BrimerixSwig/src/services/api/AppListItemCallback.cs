@@ -74,7 +74,8 @@ public class AppListItemCallback : IDisposable {
   public AppListItemCallback(AppListItemCallbackImpl arg0) : this(ServicesApiPINVOKE.new_AppListItemCallback__SWIG_1(AppListItemCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(AppListItem arg0) {
+  public virtual void call(AppListItem arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     // A null item is passed as a zero pointer.
     ServicesApiPINVOKE.AppListItemCallback_call(swigCPtr, AppListItem.getCPtr(arg0));
   }

@@ -76,7 +76,8 @@ public class AppListItemErrorCodeCallback : IDisposable {
   public AppListItemErrorCodeCallback(AppListItemErrorCodeCallbackImpl arg0) : this(ServicesApiPINVOKE.new_AppListItemErrorCodeCallback__SWIG_1(AppListItemErrorCodeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(AppListItemVector arg0, error_code arg1) {
+  public virtual void call(AppListItemVector arg0, error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // Either argument may be null, in which case it is passed as a zero pointer.
     ServicesApiPINVOKE.AppListItemErrorCodeCallback_call(swigCPtr, AppListItemVector.getCPtr(arg0), error_code.getCPtr(arg1));
   }

@@ -67,7 +67,8 @@ public class AudioInfoCallback : IDisposable {
   public AudioInfoCallback(AudioInfoCallbackImpl arg0) : this(ServicesApiPINVOKE.new_AudioInfoCallback__SWIG_1(AudioInfoCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(AudioFileInfo arg0) {
+  public virtual void call(AudioFileInfo arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesApiPINVOKE.AudioInfoCallback_call(swigCPtr, AudioFileInfo.getCPtr(arg0));
   }
 

@@ -135,7 +135,8 @@ public class ShowMessageBoxCallback : IDisposable {
   public ShowMessageBoxCallback(ShowMessageBoxCallbackImpl arg0) : this(ServicesApiPINVOKE.new_ShowMessageBoxCallback__SWIG_1(ShowMessageBoxCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(Brimerix.Swig.common.WStringVector arg0, int arg1) {
+  public virtual void call(Brimerix.Swig.common.WStringVector arg0, int arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesApiPINVOKE.ShowMessageBoxCallback_call(swigCPtr, Brimerix.Swig.common.WStringVector.getCPtr(arg0), arg1);
   }
 

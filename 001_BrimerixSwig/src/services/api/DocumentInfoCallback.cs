@@ -77,7 +77,8 @@ public class DocumentInfoCallback : IDisposable {
   public DocumentInfoCallback(DocumentInfoCallbackImpl arg0) : this(ServicesApiPINVOKE.new_DocumentInfoCallback__SWIG_1(DocumentInfoCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(DocumentFileInfo arg0) {
+  public virtual void call(DocumentFileInfo arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesApiPINVOKE.DocumentInfoCallback_call(swigCPtr, (arg0 != null ? DocumentFileInfo.getCPtr(arg0) : new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero)));
   }
 

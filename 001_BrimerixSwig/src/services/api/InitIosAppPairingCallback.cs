@@ -126,7 +126,8 @@ public static InitIosAppPairingCallback makeNative(InitIosAppPairingCallback tgt
   public InitIosAppPairingCallback(InitIosAppPairingCallbackImpl arg0) : this(ServicesApiPINVOKE.new_InitIosAppPairingCallback__SWIG_1(InitIosAppPairingCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(PairingDeviceInfo arg0, bool arg1) {
+  public virtual void call(PairingDeviceInfo arg0, bool arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesApiPINVOKE.InitIosAppPairingCallback_call(swigCPtr, (arg0 == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : PairingDeviceInfo.getCPtr(arg0), arg1);
   }
 

@@ -125,7 +125,8 @@ public static InitiateBtPairingCallback makeNative(InitiateBtPairingCallback tgt
   public InitiateBtPairingCallback(InitiateBtPairingCallbackImpl arg0) : this(ServicesApiPINVOKE.new_InitiateBtPairingCallback__SWIG_1(InitiateBtPairingCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(PairingDeviceInfo arg0, string arg1, Brimerix.Swig.common.error_code arg2) {
+  public virtual void call(PairingDeviceInfo arg0, string arg1, Brimerix.Swig.common.error_code arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     // A null arg0 is passed as a zero pointer.
     ServicesApiPINVOKE.InitiateBtPairingCallback_call(swigCPtr, (arg0 == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : PairingDeviceInfo.getCPtr(arg0), arg1, Brimerix.Swig.common.error_code.getCPtr(arg2));
   }

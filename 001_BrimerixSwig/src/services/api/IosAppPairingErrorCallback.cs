@@ -74,7 +74,8 @@ public class IosAppPairingErrorCallback : IDisposable {
   public IosAppPairingErrorCallback(IosAppPairingErrorCallbackImpl arg0) : this(ServicesApiPINVOKE.new_IosAppPairingErrorCallback__SWIG_1(IosAppPairingErrorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(Brimerix.Swig.common.IosErrors.ErrorCode arg0, bool arg1, bool arg2) {
+  public virtual void call(Brimerix.Swig.common.IosErrors.ErrorCode arg0, bool arg1, bool arg2) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1, arg2); return; }
     ServicesApiPINVOKE.IosAppPairingErrorCallback_call(swigCPtr, (int)arg0, arg1, arg2);
   }
 

@@ -74,7 +74,8 @@ public class IosAppPairingStateCallback : IDisposable {
   public IosAppPairingStateCallback(IosAppPairingStateCallbackImpl arg0) : this(ServicesApiPINVOKE.new_IosAppPairingStateCallback__SWIG_1(IosAppPairingStateCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(IosAppPairingState arg0) {
+  public virtual void call(IosAppPairingState arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesApiPINVOKE.IosAppPairingStateCallback_call(swigCPtr, (int)arg0);
   }
 

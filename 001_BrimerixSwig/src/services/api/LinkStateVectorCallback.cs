@@ -114,7 +114,8 @@ public class LinkStateVectorCallback : System.IDisposable {
   public LinkStateVectorCallback(LinkStateVectorCallbackImpl arg0) : this(ServicesApiPINVOKE.new_LinkStateVectorCallback__SWIG_1(LinkStateVectorCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(LinkInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(LinkInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesApiPINVOKE.LinkStateVectorCallback_call(swigCPtr, LinkInfoVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

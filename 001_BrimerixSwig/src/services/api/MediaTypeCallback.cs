@@ -114,7 +114,8 @@ public class MediaTypeCallback : System.IDisposable {
   public MediaTypeCallback(MediaTypeCallbackImpl arg0) : this(ServicesApiPINVOKE.new_MediaTypeCallback__SWIG_1(MediaTypeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(IAndroidStorageRmiService.MediaType arg0) {
+  public virtual void call(IAndroidStorageRmiService.MediaType arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesApiPINVOKE.MediaTypeCallback_call(swigCPtr, (int)arg0);
   }
 

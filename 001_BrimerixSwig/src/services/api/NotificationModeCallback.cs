@@ -55,7 +55,8 @@ public class NotificationModeCallback : IDisposable {
   public NotificationModeCallback(NotificationModeCallbackImpl arg0) : this(ServicesApiPINVOKE.new_NotificationModeCallback__SWIG_1(NotificationModeCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(NotificationMode arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(NotificationMode arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesApiPINVOKE.NotificationModeCallback_call(swigCPtr, (int)arg0, Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
   public delegate void Delegate(NotificationMode arg0, Brimerix.Swig.common.error_code arg1);

@@ -115,7 +115,8 @@ public class NotificationsCallback : IDisposable {
   public NotificationsCallback(NotificationsCallbackImpl arg0) : this(ServicesApiPINVOKE.new_NotificationsCallback__SWIG_1(NotificationsCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(NotifGroupVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(NotifGroupVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesApiPINVOKE.NotificationsCallback_call(swigCPtr, NotifGroupVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

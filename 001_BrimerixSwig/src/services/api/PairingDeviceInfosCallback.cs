@@ -114,7 +114,8 @@ public class PairingDeviceInfosCallback : System.IDisposable {
   public PairingDeviceInfosCallback(PairingDeviceInfosCallbackImpl arg0) : this(ServicesApiPINVOKE.new_PairingDeviceInfosCallback__SWIG_1(PairingDeviceInfosCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(PairingDeviceInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(PairingDeviceInfoVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesApiPINVOKE.PairingDeviceInfosCallback_call(swigCPtr, PairingDeviceInfoVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

@@ -114,7 +114,8 @@ public class PairingDeviceSearchCompletedCallback : System.IDisposable {
   public PairingDeviceSearchCompletedCallback(PairingDeviceSearchCompletedCallbackImpl arg0) : this(ServicesApiPINVOKE.new_PairingDeviceSearchCompletedCallback__SWIG_1(PairingDeviceSearchCompletedCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(PairingDeviceInfo arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(PairingDeviceInfo arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesApiPINVOKE.PairingDeviceSearchCompletedCallback_call(swigCPtr, PairingDeviceInfo.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

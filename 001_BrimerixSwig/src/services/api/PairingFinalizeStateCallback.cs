@@ -114,7 +114,8 @@ public class PairingFinalizeStateCallback : System.IDisposable {
   public PairingFinalizeStateCallback(PairingFinalizeStateCallbackImpl arg0) : this(ServicesApiPINVOKE.new_PairingFinalizeStateCallback__SWIG_1(PairingFinalizeStateCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(PairingConnectionCheckState arg0) {
+  public virtual void call(PairingConnectionCheckState arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesApiPINVOKE.PairingFinalizeStateCallback_call(swigCPtr, (int)arg0);
   }
 

@@ -114,7 +114,8 @@ public class PeersCallback : System.IDisposable {
   public PeersCallback(PeersCallbackImpl arg0) : this(ServicesApiPINVOKE.new_PeersCallback__SWIG_1(PeersCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(PeerVector arg0) {
+  public virtual void call(PeerVector arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesApiPINVOKE.PeersCallback_call(swigCPtr, PeerVector.getCPtr(arg0));
   }
 

@@ -114,7 +114,8 @@ public class PeersCallbackErrorCode : System.IDisposable {
   public PeersCallbackErrorCode(PeersCallbackErrorCodeImpl arg0) : this(ServicesApiPINVOKE.new_PeersCallbackErrorCode__SWIG_1(PeersCallbackErrorCodeImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(PeerVector arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(PeerVector arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesApiPINVOKE.PeersCallbackErrorCode_call(swigCPtr, PeerVector.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

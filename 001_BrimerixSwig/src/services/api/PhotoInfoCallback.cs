@@ -114,7 +114,8 @@ public class PhotoInfoCallback : System.IDisposable {
   public PhotoInfoCallback(PhotoInfoCallbackImpl arg0) : this(ServicesApiPINVOKE.new_PhotoInfoCallback__SWIG_1(PhotoInfoCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(PhotoFileInfo arg0) {
+  public virtual void call(PhotoFileInfo arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesApiPINVOKE.PhotoInfoCallback_call(swigCPtr, PhotoFileInfo.getCPtr(arg0));
   }
 

@@ -114,7 +114,8 @@ public class PopulateAddressCallback : System.IDisposable {
   public PopulateAddressCallback(PopulateAddressCallbackImpl arg0) : this(ServicesApiPINVOKE.new_PopulateAddressCallback__SWIG_1(PopulateAddressCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(PairingDeviceInfo arg0, System.Action<PairingDeviceInfo,Brimerix.Swig.common.error_code> arg1) {
+  public virtual void call(PairingDeviceInfo arg0, System.Action<PairingDeviceInfo,Brimerix.Swig.common.error_code> arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesApiPINVOKE.PopulateAddressCallback_call(swigCPtr, PairingDeviceInfo.getCPtr(arg0), (arg1 != null) ? PairingDeviceSearchCompletedCallback.getCPtr(PairingDeviceSearchCompletedCallback.makeNative(new PairingDeviceSearchCompletedCallback(arg1))) : new HandleRef(null, IntPtr.Zero));
   }
 

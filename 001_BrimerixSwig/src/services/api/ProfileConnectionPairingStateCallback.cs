@@ -114,7 +114,8 @@ public class ProfileConnectionPairingStateCallback : System.IDisposable {
   public ProfileConnectionPairingStateCallback(ProfileConnectionPairingStateCallbackImpl arg0) : this(ServicesApiPINVOKE.new_ProfileConnectionPairingStateCallback__SWIG_1(ProfileConnectionPairingStateCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(ProfileConnectionPairingState arg0) {
+  public virtual void call(ProfileConnectionPairingState arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesApiPINVOKE.ProfileConnectionPairingStateCallback_call(swigCPtr, (int)arg0);
   }
 

@@ -114,7 +114,8 @@ public class SelectFeedbackActionCallback : System.IDisposable {
   public SelectFeedbackActionCallback(SelectFeedbackActionCallbackImpl arg0) : this(ServicesApiPINVOKE.new_SelectFeedbackActionCallback__SWIG_1(SelectFeedbackActionCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(FeedbackAction arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(FeedbackAction arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesApiPINVOKE.SelectFeedbackActionCallback_call(swigCPtr, (int)arg0, Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

@@ -114,7 +114,8 @@ public class ServiceAvailabilityCallback : System.IDisposable {
   public ServiceAvailabilityCallback(ServiceAvailabilityCallbackImpl arg0) : this(ServicesApiPINVOKE.new_ServiceAvailabilityCallback__SWIG_1(ServiceAvailabilityCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(ServiceType arg0, ServiceAvailability arg1) {
+  public virtual void call(ServiceType arg0, ServiceAvailability arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesApiPINVOKE.ServiceAvailabilityCallback_call(swigCPtr, (int)arg0, (int)arg1);
   }
 

@@ -70,7 +70,8 @@ public class SingleServiceAvailabilityCallback : IDisposable {
   public SingleServiceAvailabilityCallback(SingleServiceAvailabilityCallbackImpl arg0) : this(ServicesApiPINVOKE.new_SingleServiceAvailabilityCallback__SWIG_1(SingleServiceAvailabilityCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(ServiceAvailability arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(ServiceAvailability arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesApiPINVOKE.SingleServiceAvailabilityCallback_call(swigCPtr, (int)arg0, Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

@@ -132,7 +132,8 @@ public class TroubleshootingCallback : System.IDisposable {
   public TroubleshootingCallback(TroubleshootingCallbackImpl arg0) : this(ServicesApiPINVOKE.new_TroubleshootingCallback__SWIG_1(services.api.TroubleshootingCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(TroubleshootingInfo arg0, Brimerix.Swig.common.error_code arg1) {
+  public virtual void call(TroubleshootingInfo arg0, Brimerix.Swig.common.error_code arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesApiPINVOKE.TroubleshootingCallback_call(swigCPtr, services.api.TroubleshootingInfo.getCPtr(arg0), Brimerix.Swig.common.error_code.getCPtr(arg1));
   }
 

@@ -125,7 +125,8 @@ public class UnpairBtCallback : System.IDisposable {
   public UnpairBtCallback(UnpairBtCallbackImpl arg0) : this(ServicesApiPINVOKE.new_UnpairBtCallback__SWIG_1(UnpairBtCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(PairingDeviceInfo arg0, System.Action<Brimerix.Swig.common.error_code> arg1) {
+  public virtual void call(PairingDeviceInfo arg0, System.Action<Brimerix.Swig.common.error_code> arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // A null completion is sent as a zero handle. Otherwise it is wrapped in a native
     // ErrorCodeCallback made on each call.
     ServicesApiPINVOKE.UnpairBtCallback_call(swigCPtr, services.api.PairingDeviceInfo.getCPtr(arg0), (arg1 != null) ? Brimerix.Swig.common.ErrorCodeCallback.getCPtr(Brimerix.Swig.common.ErrorCodeCallback.makeNative(new Brimerix.Swig.common.ErrorCodeCallback(arg1))) : new HandleRef(null, IntPtr.Zero));

@@ -114,7 +114,8 @@ public class VideoInfoCallback : System.IDisposable {
   public VideoInfoCallback(VideoInfoCallbackImpl arg0) : this(ServicesApiPINVOKE.new_VideoInfoCallback__SWIG_1(VideoInfoCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(VideoFileInfo arg0) {
+  public virtual void call(VideoFileInfo arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesApiPINVOKE.VideoInfoCallback_call(swigCPtr, VideoFileInfo.getCPtr(arg0));
   }
 

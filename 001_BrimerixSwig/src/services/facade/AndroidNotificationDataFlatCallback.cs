@@ -78,7 +78,8 @@ public class AndroidNotificationDataFlatCallback : IDisposable {
   public AndroidNotificationDataFlatCallback(AndroidNotificationDataFlatCallbackImpl arg0) : this(ServicesFacadePINVOKE.new_AndroidNotificationDataFlatCallback__SWIG_1(AndroidNotificationDataFlatCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(global::Brimerix.Swig.services.facade.NotificationDataFlat arg0) {
+  public virtual void call(global::Brimerix.Swig.services.facade.NotificationDataFlat arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesFacadePINVOKE.AndroidNotificationDataFlatCallback_call(swigCPtr, NotificationDataFlat.getCPtr(arg0));
   }
 

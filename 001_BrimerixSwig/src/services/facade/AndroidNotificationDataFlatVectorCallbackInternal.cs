@@ -81,7 +81,8 @@ public class AndroidNotificationDataFlatVectorCallbackInternal : IDisposable {
   public AndroidNotificationDataFlatVectorCallbackInternal(AndroidNotificationDataFlatVectorCallbackInternalImpl arg0) : this(ServicesFacadePINVOKE.new_AndroidNotificationDataFlatVectorCallbackInternal__SWIG_1(AndroidNotificationDataFlatVectorCallbackInternalImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(global::Brimerix.Swig.services.facade.NotificationDataFlatVector arg0) {
+  public virtual void call(global::Brimerix.Swig.services.facade.NotificationDataFlatVector arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesFacadePINVOKE.AndroidNotificationDataFlatVectorCallbackInternal_call(swigCPtr, NotificationDataFlatVector.getCPtr(arg0));
   }
 

@@ -80,7 +80,8 @@ public class AndroidNotificationDataFlatVectorCallbackInternal2 : IDisposable {
   public AndroidNotificationDataFlatVectorCallbackInternal2(AndroidNotificationDataFlatVectorCallbackInternal2Impl arg0) : this(ServicesFacadePINVOKE.new_AndroidNotificationDataFlatVectorCallbackInternal2__SWIG_1(AndroidNotificationDataFlatVectorCallbackInternal2Impl.getCPtr(arg0)), true) {
   }
 
-  public void call(System.Action<global::Brimerix.Swig.services.facade.NotificationDataFlatVector> arg0) {
+  public virtual void call(System.Action<global::Brimerix.Swig.services.facade.NotificationDataFlatVector> arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     // A null action becomes a zero handle. Otherwise the action is wrapped in an
     // AndroidNotificationDataFlatVectorCallbackInternal, and makeNative turns that wrapper into a
     // native-backed callback whose pointer is passed on. Neither wrapper is stored in a field

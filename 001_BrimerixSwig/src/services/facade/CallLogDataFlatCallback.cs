@@ -117,7 +117,8 @@ public class CallLogDataFlatCallback : global::System.IDisposable {
   public CallLogDataFlatCallback(CallLogDataFlatCallbackImpl arg0) : this(ServicesFacadePINVOKE.new_CallLogDataFlatCallback__SWIG_1(CallLogDataFlatCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(CallLogEntryDataFlat arg0) {
+  public virtual void call(CallLogEntryDataFlat arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesFacadePINVOKE.CallLogDataFlatCallback_call(swigCPtr, CallLogEntryDataFlat.getCPtr(arg0));
   }
 

@@ -81,7 +81,8 @@ public class CallLogDataFlatVectorCallbackInternal : IDisposable {
   public CallLogDataFlatVectorCallbackInternal(CallLogDataFlatVectorCallbackInternalImpl arg0) : this(ServicesFacadePINVOKE.new_CallLogDataFlatVectorCallbackInternal__SWIG_1(CallLogDataFlatVectorCallbackInternalImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(global::Brimerix.Swig.services.facade.CallLogEntryDataFlatVector arg0) {
+  public virtual void call(global::Brimerix.Swig.services.facade.CallLogEntryDataFlatVector arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesFacadePINVOKE.CallLogDataFlatVectorCallbackInternal_call(swigCPtr, CallLogEntryDataFlatVector.getCPtr(arg0));
   }
 

@@ -80,7 +80,8 @@ public class CallLogDataFlatVectorCallbackInternal2 : IDisposable {
   public CallLogDataFlatVectorCallbackInternal2(CallLogDataFlatVectorCallbackInternal2Impl arg0) : this(ServicesFacadePINVOKE.new_CallLogDataFlatVectorCallbackInternal2__SWIG_1(CallLogDataFlatVectorCallbackInternal2Impl.getCPtr(arg0)), true) {
   }
 
-  public void call(System.Action<global::Brimerix.Swig.services.facade.CallLogEntryDataFlatVector> arg0) {
+  public virtual void call(System.Action<global::Brimerix.Swig.services.facade.CallLogEntryDataFlatVector> arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     // A null action becomes a zero handle. Otherwise the action is wrapped in an
     // CallLogDataFlatVectorCallbackInternal, and makeNative turns that wrapper into a
     // native-backed callback whose pointer is passed on. Neither wrapper is stored in a field

@@ -114,7 +114,8 @@ public class CallStateChanged : System.IDisposable {
   public CallStateChanged(CallStateChangedImpl arg0) : this(ServicesFacadePINVOKE.new_CallStateChanged__SWIG_1(CallStateChangedImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(CallState arg0) {
+  public virtual void call(CallState arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesFacadePINVOKE.CallStateChanged_call(swigCPtr, CallState.getCPtr(arg0));
   }
 

@@ -68,7 +68,8 @@ public class ChangeBeamingOrientation : IDisposable {
   public ChangeBeamingOrientation(ChangeBeamingOrientationImpl arg0) : this(ServicesFacadePINVOKE.new_ChangeBeamingOrientation__SWIG_1(ChangeBeamingOrientationImpl.getCPtr(arg0)), true) { 
   }
   
-  public void call(PhoneOrientation arg0, Action<Brimerix.Swig.common.error_code> arg1) {
+  public virtual void call(PhoneOrientation arg0, Action<Brimerix.Swig.common.error_code> arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // A null callback is sent as a zero pointer. Otherwise the Action is wrapped and made native
     // so native code receives a native-backed callback.
     ServicesFacadePINVOKE.ChangeBeamingOrientation_call(swigCPtr, (int)arg0, arg1 != null ? Brimerix.Swig.common.ErrorCodeCallback.getCPtr(Brimerix.Swig.common.ErrorCodeCallback.makeNative(new Brimerix.Swig.common.ErrorCodeCallback(arg1))) : new HandleRef(null, IntPtr.Zero));

@@ -84,7 +84,8 @@ public class GetContactDetailsFlat : IDisposable {
   public GetContactDetailsFlat(GetContactDetailsFlatImpl arg0) : this(ServicesFacadePINVOKE.new_GetContactDetailsFlat__SWIG_1(GetContactDetailsFlatImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, System.Action<ContactDetailsFlat> arg1) {
+  public virtual void call(string arg0, System.Action<ContactDetailsFlat> arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // A null callback passes a zero handle. Otherwise the callback is wrapped and made native
     // before the call.
     ServicesFacadePINVOKE.GetContactDetailsFlat_call(swigCPtr, arg0, arg1 == null ? new HandleRef(null, IntPtr.Zero) : ContactDetailsFlatUpdated.getCPtr(ContactDetailsFlatUpdated.makeNative(new ContactDetailsFlatUpdated(arg1))));

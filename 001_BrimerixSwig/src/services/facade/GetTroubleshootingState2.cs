@@ -90,7 +90,8 @@ public class GetTroubleshootingState2 : IDisposable {
   public GetTroubleshootingState2(GetTroubleshootingState2Impl arg0) : this(ServicesFacadePINVOKE.new_GetTroubleshootingState2__SWIG_1(GetTroubleshootingState2Impl.getCPtr(arg0)), true) {
   }
 
-  public void call(int arg0, System.Action<int, Brimerix.Swig.common.error_code> arg1) {
+  public virtual void call(int arg0, System.Action<int, Brimerix.Swig.common.error_code> arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // A null arg1 is sent as a zero handle. A non-null one is wrapped in IntErrorCodeCallback and
     // made native.
     ServicesFacadePINVOKE.GetTroubleshootingState2_call(swigCPtr, arg0, arg1 == null ? new HandleRef(null, IntPtr.Zero) : Brimerix.Swig.common.IntErrorCodeCallback.getCPtr(Brimerix.Swig.common.IntErrorCodeCallback.makeNative(new Brimerix.Swig.common.IntErrorCodeCallback(arg1))));

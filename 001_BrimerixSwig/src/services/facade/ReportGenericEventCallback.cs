@@ -114,7 +114,8 @@ public class ReportGenericEventCallback : System.IDisposable {
   public ReportGenericEventCallback(ReportGenericEventCallbackImpl arg0) : this(ServicesFacadePINVOKE.new_ReportGenericEventCallback__SWIG_1(ReportGenericEventCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(string arg0, Brimerix.Swig.common.MapWstringWstring arg1) {
+  public virtual void call(string arg0, Brimerix.Swig.common.MapWstringWstring arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     ServicesFacadePINVOKE.ReportGenericEventCallback_call(swigCPtr, arg0, Brimerix.Swig.common.MapWstringWstring.getCPtr(arg1));
   }
 

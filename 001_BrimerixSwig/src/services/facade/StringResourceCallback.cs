@@ -134,7 +134,8 @@ public StringResourceCallback(StringResourceCallbackImpl arg0) : this(ServicesFa
 
 
 
-	public void call(System.Action<MapUintWString> arg0) {
+	public virtual void call(System.Action<MapUintWString> arg0) {
+	  if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
 	  ServicesFacadePINVOKE.StringResourceCallback_call(swigCPtr, arg0 != null ? UintWStringMapCallback.getCPtr(UintWStringMapCallback.makeNative(new UintWStringMapCallback(arg0))) : new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero));
 	}
 

@@ -114,7 +114,8 @@ public class onTroubleshootingStateChanged : System.IDisposable {
   public onTroubleshootingStateChanged(onTroubleshootingStateChangedImpl arg0) : this(ServicesFacadePINVOKE.new_onTroubleshootingStateChanged__SWIG_1(onTroubleshootingStateChangedImpl.getCPtr(arg0)), true) {
   }
 
-  public void call(System.Action<int,int> arg0) {
+  public virtual void call(System.Action<int,int> arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesFacadePINVOKE.onTroubleshootingStateChanged_call(swigCPtr, (arg0 != null) ? Brimerix.Swig.common.TwoIntCallback.getCPtr(Brimerix.Swig.common.TwoIntCallback.makeNative(new Brimerix.Swig.common.TwoIntCallback(arg0))) : new HandleRef(null, IntPtr.Zero));
   }
 

@@ -94,7 +94,8 @@ public class ContactDetailsFlatUpdated : IDisposable {
   public ContactDetailsFlatUpdated(ContactDetailsFlatUpdatedImpl arg0) : this(ServicesFacadePINVOKE.new_ContactDetailsFlatUpdated__SWIG_1(ContactDetailsFlatUpdatedImpl.getCPtr(arg0)), true) { 
   }
   
-  public void call(ContactDetailsFlat  arg0) {
+  public virtual void call(ContactDetailsFlat  arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     ServicesFacadePINVOKE.ContactDetailsFlatUpdated_call(swigCPtr, ContactDetailsFlat.getCPtr(arg0));
     if (ServicesFacadePINVOKE.SWIGPendingException.Pending) throw ServicesFacadePINVOKE.SWIGPendingException.Retrieve();
   }
@@ -329,7 +330,8 @@ public class DialNumber : IDisposable {
   public DialNumber(DialNumberImpl arg0) : this(ServicesFacadePINVOKE.new_DialNumber__SWIG_1(DialNumberImpl.getCPtr(arg0)), true) { 
   }
   
-  public void call(string arg0, Action<bool> arg1) {
+  public virtual void call(string arg0, Action<bool> arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // A null callback is sent as a zero pointer. Otherwise the Action is wrapped and made native
     // so native code receives a native-backed callback.
     ServicesFacadePINVOKE.DialNumber_call(swigCPtr, arg0, arg1 != null ? Brimerix.Swig.common.BoolCallback.getCPtr(Brimerix.Swig.common.BoolCallback.makeNative(new Brimerix.Swig.common.BoolCallback(new Brimerix.Swig.common.BoolCallback.Delegate(arg1)))) : new HandleRef(null, IntPtr.Zero));
@@ -449,7 +451,8 @@ public class DialNumber2 : IDisposable {
   public DialNumber2(DialNumber2Impl arg0) : this(ServicesFacadePINVOKE.new_DialNumber2__SWIG_1(DialNumber2Impl.getCPtr(arg0)), true) { 
   }
   
-  public void call(string arg0, Action<bool, Brimerix.Swig.common.error_code> arg1) {
+  public virtual void call(string arg0, Action<bool, Brimerix.Swig.common.error_code> arg1) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0, arg1); return; }
     // A null callback is sent as a zero pointer. Otherwise the Action is wrapped and made native
     // so native code receives a native-backed callback.
     ServicesFacadePINVOKE.DialNumber2_call(swigCPtr, arg0, arg1 != null ? Brimerix.Swig.common.BoolWithErrorCallback.getCPtr(Brimerix.Swig.common.BoolWithErrorCallback.makeNative(new Brimerix.Swig.common.BoolWithErrorCallback(arg1))) : new HandleRef(null, IntPtr.Zero));
@@ -761,7 +764,8 @@ public class GetCallState : IDisposable {
   public GetCallState(GetCallStateImpl arg0) : this(ServicesFacadePINVOKE.new_GetCallState__SWIG_1(GetCallStateImpl.getCPtr(arg0)), true) { 
   }
   
-  public void call(Action<CallState>  arg0) {
+  public virtual void call(Action<CallState>  arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     // A null callback is sent as a zero pointer. Otherwise the Action is wrapped as a
     // native-backed CallStateChanged.
     ServicesFacadePINVOKE.GetCallState_call(swigCPtr, arg0 != null ? CallStateChanged.getCPtr(CallStateChanged.makeNative(new CallStateChanged(arg0))) : new HandleRef(null, IntPtr.Zero));
