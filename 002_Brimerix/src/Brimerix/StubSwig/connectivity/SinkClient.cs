@@ -37,14 +37,14 @@ namespace Brimerix.StubSwig.connectivity
         {
             if (_window != null)
             {
-                ControlWindow window = _window;
-                if (window.Dispatcher.CheckAccess())
+                var window = _window;
+                if (window.CheckAccess())
                 {
                     window.Close();
                 }
                 else
                 {
-                    window.Dispatcher.BeginInvoke(new Action(() => window.Close()));
+                    window.Dispatcher.BeginInvoke(new Action(window.Close));
                 }
             }
             base.Dispose();
