@@ -104,11 +104,9 @@ namespace Brimerix.BluePhoneClient.common
         {
             if (data != null && data.Length > 0)
             {
-                Image result;
                 // The stream stays open for the lifetime of the image, as GDI+ requires.
                 MemoryStream ms = new MemoryStream(data);
-                result = Image.FromStream(ms);
-                return result;
+                return Image.FromStream(ms);
             }
             else
             {

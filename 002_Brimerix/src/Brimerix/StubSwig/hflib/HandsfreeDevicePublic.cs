@@ -318,8 +318,7 @@ namespace Brimerix.StubSwig.hflib
                 // The csDialing event is raised before the caller ID event for the dialed number.
                 updateCallState(CallState.CALLSTATE_OUTGOINGRING);
 
-                string callerId = phoneNumber;
-                setCallerId(callerId);
+                setCallerId(phoneNumber);
 
                 var timer = new DispatcherTimer();
                 timer.Tick += (sender, e) =>
