@@ -195,7 +195,7 @@ namespace Brimerix.BluePhoneClient.common
                 // The PNG payload length, then its offset: a 6-byte header plus one 16-byte entry
                 // gives 22.
                 writer.Write((int)stream.Length);
-                writer.Write((int)22);
+                writer.Write(22);
                 writer.Write(stream.ToArray());
                 writer.Flush();
                 return true;

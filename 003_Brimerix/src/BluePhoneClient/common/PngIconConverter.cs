@@ -48,7 +48,7 @@ namespace Brimerix.BluePhoneClient.common
                         writer.Write((int)stream.Length);
                         // Offset 22 is the 6-byte header plus one 16-byte directory entry; a width
                         // of 256 is written as 0.
-                        writer.Write((int)22);
+                        writer.Write(22);
                         writer.Write(stream.ToArray());
                         writer.Flush();
                         return true;
