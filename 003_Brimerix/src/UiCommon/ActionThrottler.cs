@@ -24,17 +24,17 @@ namespace Brimerix.UiCommon
         public async Task WaitToPerformAction(TimeSpan minInterval, CancellationToken cancellationToken)
         {
             // Example: last action 300ms ago with a 1s interval leaves 700ms to wait.
-            var whateIsLeftToWait = (_lastActionTime - DateTime.Now) + minInterval;
-            if (whateIsLeftToWait.TotalMilliseconds <= 0)
+            var timeLeftToWait = (_lastActionTime - DateTime.Now) + minInterval;
+            if (timeLeftToWait.TotalMilliseconds <= 0)
             {
                 _lastActionTime = DateTime.Now;
                 return;
             }
 
             Logger.Log(
-                $"waiting {whateIsLeftToWait.TotalMilliseconds}ms");
+                $"waiting {timeLeftToWait.TotalMilliseconds}ms");
             // Cancelling throws here and leaves the last action time unchanged.
-            await Task.Delay(whateIsLeftToWait, cancellationToken);
+            await Task.Delay(timeLeftToWait, cancellationToken);
             _lastActionTime = DateTime.Now;
         }
 
