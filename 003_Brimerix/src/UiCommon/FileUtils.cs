@@ -123,11 +123,11 @@ namespace Brimerix.UiCommon
                 return null;
             }
 
-            var indexOfLastSplitter = fileName.LastIndexOf('.');
+            var indexOfLastDot = fileName.LastIndexOf('.');
             // "a.tar.gz" gives "gz". ".gitignore" (dot at index 0) and "file." give null.
-            if (indexOfLastSplitter > 0 && indexOfLastSplitter + 1 < fileName.Length)
+            if (indexOfLastDot > 0 && indexOfLastDot + 1 < fileName.Length)
             {
-                extension = fileName.Substring(indexOfLastSplitter + 1);
+                extension = fileName.Substring(indexOfLastDot + 1);
             }
             return extension;
         }
