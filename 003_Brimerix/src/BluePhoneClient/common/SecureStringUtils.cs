@@ -28,9 +28,9 @@ namespace Brimerix.BluePhoneClient.common
         {
             try
             {
-                var outString = ProtectedData.Unprotect(
+                var decryptedBytes = ProtectedData.Unprotect(
                     Convert.FromBase64String(encryptedData), entropy, DataProtectionScope.CurrentUser);
-                return Encoding.Unicode.GetString(outString);
+                return Encoding.Unicode.GetString(decryptedBytes);
             }
             catch
             {
