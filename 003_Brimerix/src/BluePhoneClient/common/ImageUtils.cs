@@ -167,15 +167,15 @@ namespace Brimerix.BluePhoneClient.common
             {
                 iconwidth = iconheight = size;
             }
-            System.Drawing.Bitmap myBitmap = new Bitmap(img, new Size(iconwidth, iconheight));
-            if (myBitmap == null)
+            System.Drawing.Bitmap iconBitmap = new Bitmap(img, new Size(iconwidth, iconheight));
+            if (iconBitmap == null)
             {
                 return false;
             }
 
             using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
             {
-                myBitmap.Save(stream, ImageFormat.Png);
+                iconBitmap.Save(stream, ImageFormat.Png);
                 System.IO.BinaryWriter writer = new System.IO.BinaryWriter(output);
 
                 // ICONDIR header: two reserved zero bytes, type 1 for icon, then an image count of
@@ -244,28 +244,28 @@ namespace Brimerix.BluePhoneClient.common
             if (image is BitmapImage)
             {
                 BitmapImage source = (BitmapImage)image;
-                Bitmap src;
+                Bitmap bitmap;
                 using (MemoryStream stream = new MemoryStream())
                 {
                     BmpBitmapEncoder encoder = new BmpBitmapEncoder();
                     encoder.Frames.Add(BitmapFrame.Create(source));
                     encoder.Save(stream);
 
-                    src = new Bitmap(stream);
+                    bitmap = new Bitmap(stream);
                     // With no argument, MakeTransparent makes the colour of the bottom-left pixel
                     // transparent across the whole bitmap.
-                    src.MakeTransparent();
+                    bitmap.MakeTransparent();
                 }
 
-                BitmapData bmpdata = src.LockBits(new Rectangle(0, 0, src.Width, src.Height),
+                BitmapData bmpdata = bitmap.LockBits(new Rectangle(0, 0, bitmap.Width, bitmap.Height),
                                                   ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 
                 // 32bpp rows carry no padding, so the buffer is width*height*4 bytes: 16x16 gives
                 // 1024.
                 result = new byte[bmpdata.Width * bmpdata.Height * 4];
                 Marshal.Copy(bmpdata.Scan0, result, 0, result.Length);
-                src.UnlockBits(bmpdata);
-                src.Dispose();
+                bitmap.UnlockBits(bmpdata);
+                bitmap.Dispose();
             }
             return result;
         }
@@ -279,18 +279,18 @@ namespace Brimerix.BluePhoneClient.common
             using (var ms = new MemoryStream(data))
             {
                 var srcImage = System.Drawing.Image.FromStream(ms);
-                var ret = new Bitmap(srcImage);
+                var bitmap = new Bitmap(srcImage);
                 srcImage.Dispose();
-                ret.MakeTransparent();
+                bitmap.MakeTransparent();
 
-                BitmapData bmpdata = ret.LockBits(new Rectangle(0, 0, ret.Width, ret.Height),
+                BitmapData bmpdata = bitmap.LockBits(new Rectangle(0, 0, bitmap.Width, bitmap.Height),
                                                   ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
                 width = bmpdata.Width;
                 height = bmpdata.Height;
                 byte[] buffer = new byte[bmpdata.Width * bmpdata.Height * 4];
                 Marshal.Copy(bmpdata.Scan0, buffer, 0, buffer.Length);
-                ret.UnlockBits(bmpdata);
-                ret.Dispose();
+                bitmap.UnlockBits(bmpdata);
+                bitmap.Dispose();
                 return buffer;
             }
         }

@@ -27,11 +27,11 @@ namespace Brimerix.BluePhoneClient.common
                 {
                     iconwidth = iconheight = size;
                 }
-                Bitmap myBitmap = new Bitmap(bitmap, new Size(iconwidth, iconheight));
-                if (myBitmap != null)
+                Bitmap iconBitmap = new Bitmap(bitmap, new Size(iconwidth, iconheight));
+                if (iconBitmap != null)
                 {
                     MemoryStream stream = new MemoryStream();
-                    myBitmap.Save(stream, ImageFormat.Png);
+                    iconBitmap.Save(stream, ImageFormat.Png);
                     BinaryWriter writer = new BinaryWriter(output_stream);
                     if (output_stream != null && writer != null)
                     {
