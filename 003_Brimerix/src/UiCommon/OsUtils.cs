@@ -122,10 +122,10 @@ namespace Brimerix.UiCommon
         /// </summary>
         public static bool TryGetRegistryValueBool(string path, string value, out bool result, RegistryHiveType hive = RegistryHiveType.HKEY_LOCAL_MACHINE)
         {
-            var valToObj = TryGetRegistryKeyString(path, value, hive);
+            var valueText = TryGetRegistryKeyString(path, value, hive);
             int int_result;
 
-            if (int.TryParse(valToObj, out int_result))
+            if (int.TryParse(valueText, out int_result))
             {
                 if (int_result == 1 || int_result == 0)
                 {
@@ -134,7 +134,7 @@ namespace Brimerix.UiCommon
                 }
             }
 
-            return bool.TryParse(valToObj, out result);
+            return bool.TryParse(valueText, out result);
         }
 
         /// <summary>
