@@ -75,13 +75,13 @@ namespace Brimerix.StubSwig.bluetooth
             timer.Start();
 
             // After that a fresh random list arrives every 180 seconds, i.e. 3 minutes.
-            var timer2 = new DispatcherTimer();
-            timer2.Tick += (sender, e) =>
+            var refreshTimer = new DispatcherTimer();
+            refreshTimer.Tick += (sender, e) =>
             {
                 dispatchPeerListChanged(true);
             };
-            timer2.Interval = new TimeSpan(0, 0, 180);
-            timer2.Start();
+            refreshTimer.Interval = new TimeSpan(0, 0, 180);
+            refreshTimer.Start();
         }
 
         public override void stop()
