@@ -27,11 +27,11 @@ namespace Brimerix.BluePhoneClient.common
                 {
                     iconwidth = iconheight = size;
                 }
-                Bitmap myBitmap = new Bitmap(bitmap, new Size(iconwidth, iconheight));
-                if (myBitmap != null)
+                Bitmap iconBitmap = new Bitmap(bitmap, new Size(iconwidth, iconheight));
+                if (iconBitmap != null)
                 {
                     MemoryStream stream = new MemoryStream();
-                    myBitmap.Save(stream, ImageFormat.Png);
+                    iconBitmap.Save(stream, ImageFormat.Png);
                     BinaryWriter writer = new BinaryWriter(output_stream);
                     if (output_stream != null && writer != null)
                     {
@@ -48,7 +48,7 @@ namespace Brimerix.BluePhoneClient.common
                         writer.Write((int)stream.Length);
                         // Offset 22 is the 6-byte header plus one 16-byte directory entry; a width
                         // of 256 is written as 0.
-                        writer.Write((int)22);
+                        writer.Write(22);
                         writer.Write(stream.ToArray());
                         writer.Flush();
                         return true;
