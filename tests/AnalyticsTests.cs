@@ -9,7 +9,7 @@ using Xunit;
 namespace Brimerix.Tests
 {
     /// <summary>
-    /// J15. The stand-in's analytics endpoint is the core log: each report made while analytics is
+    /// The stand-in's analytics endpoint is the core log: each report made while analytics is
     /// enabled is one "analytics" line there.
     /// </summary>
     public class AnalyticsTests

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J24: the program's own audio player and injector, reached through the core's stand-in.</summary>
+    /// <summary>The program's own audio player and injector, reached through the core's stand-in.</summary>
     public class AudioDirectorTests
     {
         private class ProgramPlayer : IAudioPlayer

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J24: an AV sink session through the binding's avstack classes on the core's stand-in.</summary>
+    /// <summary>An AV sink session through the binding's avstack classes on the core's stand-in.</summary>
     public class AvSessionTests
     {
         // A managed stage behind the session's video pipeline.

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J9: the AV stack through the binding's avstack classes on the core's stand-in.</summary>
+    /// <summary>The AV stack through the binding's avstack classes on the core's stand-in.</summary>
     public class AvStackTests
     {
         // A managed stage: the pipeline hands it frames through the element's director.

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J24: the beaming input adapter's views reach the adapter itself and its managed overrides.</summary>
+    /// <summary>The beaming input adapter's views reach the adapter itself and its managed overrides.</summary>
     public class BeamingAdapterTests
     {
         // A managed adapter: it hears each key, then lets the adapter pass it to its input context.

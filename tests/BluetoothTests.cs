@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J2: Bluetooth peers through the binding's classes on the core's stand-in.</summary>
+    /// <summary>Bluetooth peers through the binding's classes on the core's stand-in.</summary>
     public class BluetoothTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J1: the binding's common base on the core's stand-in.</summary>
+    /// <summary>The binding's common base on the core's stand-in.</summary>
     public class CommonTests
     {
         private sealed class ErrorCodeRecorder : ErrorCodeCallback

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J6: connectivity RMI, mirroring sink and links through the binding's classes on the core's stand-in.</summary>
+    /// <summary>Connectivity RMI, mirroring sink and links through the binding's classes on the core's stand-in.</summary>
     public class ConnectivityTests
     {
         private static readonly BluetoothPeer Phone = new BluetoothPeer(new CMacAddress("00:00:5E:00:53:01"), "phone", 512, true);

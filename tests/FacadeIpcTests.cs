@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J14: the UI facade over IPC, IpcServer and IpcClient joined by endpoint and key.</summary>
+    /// <summary>The UI facade over IPC, IpcServer and IpcClient joined by endpoint and key.</summary>
     public class FacadeIpcTests
     {
         static readonly byte[] Key = { 7, 1, 2, 9 };

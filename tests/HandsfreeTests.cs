@@ -10,7 +10,7 @@ using ConnectionState = Brimerix.Swig.hflib.HandsfreeDevicePublic.ConnectionStat
 
 namespace Brimerix.Tests
 {
-    /// <summary>J3: hands-free calls through the binding's classes on the core's stand-in.</summary>
+    /// <summary>Hands-free calls through the binding's classes on the core's stand-in.</summary>
     public class HandsfreeTests
     {
         private static readonly BluetoothPeer Phone = new BluetoothPeer(new CMacAddress("00:00:5E:00:53:01"), "phone", 512, true);

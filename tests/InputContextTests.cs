@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J24: input contexts and hands-free audio resampling through the binding's classes on the core's stand-in.</summary>
+    /// <summary>Input contexts and hands-free audio resampling through the binding's classes on the core's stand-in.</summary>
     public class InputContextTests
     {
         // A managed input context: the composite reaches its overrides through the context's director.

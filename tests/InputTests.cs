@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J8: HID input through the binding's classes on the core's stand-in.</summary>
+    /// <summary>HID input through the binding's classes on the core's stand-in.</summary>
     public class InputTests
     {
         private static readonly BluetoothPeer Phone = new BluetoothPeer(new CMacAddress("00:00:5E:00:53:01"), "phone", 512, true);

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J23: connectivity management, the link manager over link kinds, and SourceServer as the source half of SinkClient.</summary>
+    /// <summary>Connectivity management, the link manager over link kinds, and SourceServer as the source half of SinkClient.</summary>
     public class LinkManagementTests
     {
         private static readonly BluetoothPeer Phone = new BluetoothPeer(new CMacAddress("00:00:5E:00:53:01"), "phone", 512, true);

@@ -15,7 +15,7 @@ using MediaType = Brimerix.Swig.services.IAndroidStorageRmiService.MediaType;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J10: media model and the phone's storage through the binding's classes on the core's stand-in.</summary>
+    /// <summary>Media model and the phone's storage through the binding's classes on the core's stand-in.</summary>
     public class MediaTests
     {
         private static readonly BluetoothPeer Phone = new BluetoothPeer(new CMacAddress("00:00:5E:00:53:01"), "phone", 512, true);

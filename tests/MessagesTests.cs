@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J5: messages on the core's stand-in.</summary>
+    /// <summary>Messages on the core's stand-in.</summary>
     public class MessagesTests
     {
         static BluetoothPeer Peer() => new BluetoothPeer(new CMacAddress("00:00:5E:00:53:01"), "phone", 0x5A020C, true);

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J25: MMS attachment names round-trip, a PointerClient disconnects and connects again, Obex loads.</summary>
+    /// <summary>MMS attachment names round-trip, a PointerClient disconnects and connects again, Obex loads.</summary>
     public class MmsPointerObexTests
     {
         [Fact]

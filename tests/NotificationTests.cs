@@ -7,7 +7,7 @@ using Xunit;
 namespace Brimerix.Tests
 {
     /// <summary>
-    /// J11. The phone's notifications reach the client as its onNotificationEvent events (the
+    /// The phone's notifications reach the client as its onNotificationEvent events (the
     /// project has no usable server half for them); the client's requests answer from those.
     /// </summary>
     public class NotificationTests

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J25: an sms_model message handed back by a C# IObexSmsService reaches its caller with its fields.</summary>
+    /// <summary>An sms_model message handed back by a C# IObexSmsService reaches its caller with its fields.</summary>
     public class ObexModelTests
     {
         /// <summary>The program's OBEX message service: a conversation holds the message it was given.</summary>

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J26: the program's socket (a C# IOsapiSocket) called by the core's stand-in.</summary>
+    /// <summary>The program's socket (a C# IOsapiSocket) called by the core's stand-in.</summary>
     public class OsapiSocketTests
     {
         private class ProgramSocket : IOsapiSocket

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J12. Pairing, external dialers and the Android phonebook client, routed in-process.</summary>
+    /// <summary>Pairing, external dialers and the Android phonebook client, routed in-process.</summary>
     public class PairingTests
     {
         static BluetoothPeer Peer() => new BluetoothPeer(new CMacAddress("00:00:5E:00:53:01"));

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J4: phone book and call history on the core's stand-in.</summary>
+    /// <summary>Phone book and call history on the core's stand-in.</summary>
     public class PhoneBookTests
     {
         static BluetoothPeer Peer() => new BluetoothPeer(new CMacAddress("00:00:5E:00:53:01"), "phone", 0x5A020C, true);

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J26: the error categories, the core's error information and the driver checks on the core's stand-in.</summary>
+    /// <summary>The error categories, the core's error information and the driver checks on the core's stand-in.</summary>
     public class PlatformErrorsTests
     {
         [Fact]

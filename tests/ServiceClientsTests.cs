@@ -7,7 +7,7 @@ using Xunit;
 namespace Brimerix.Tests
 {
     /// <summary>
-    /// J25: call-log entries keep their fields, the share client connects over an RMI client and
+    /// Call-log entries keep their fields, the share client connects over an RMI client and
     /// hears what the phone shares, and what only the phone can tell answers with an error.
     /// </summary>
     public class ServiceClientsTests

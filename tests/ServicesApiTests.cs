@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J13: BluePhoneServer hosts managed service implementations; BluePhoneClient's proxies reach them.</summary>
+    /// <summary>BluePhoneServer hosts managed service implementations; BluePhoneClient's proxies reach them.</summary>
     public class ServicesApiTests
     {
         class CallService : ICallService

@@ -11,9 +11,6 @@ using CallState = Brimerix.Swig.hflib.HandsfreeDevicePublic.CallState;
 
 namespace Brimerix.Tests
 {
-    /// <summary>
-    /// J16.
-    /// </summary>
     public class StubSwigTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J26: the program's platform factories registered through SwigFactory on the core's stand-in.</summary>
+    /// <summary>The program's platform factories registered through SwigFactory on the core's stand-in.</summary>
     public class SwigFactoryTests
     {
         /// <summary>The program's factory: it creates the Wi-Fi Direct client it is given.</summary>

@@ -9,9 +9,6 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>
-    /// J19.
-    /// </summary>
     public class UiCommonAsyncTests
     {
         [Fact]

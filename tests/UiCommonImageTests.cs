@@ -10,7 +10,7 @@ using Xunit;
 namespace Brimerix.Tests
 {
     /// <summary>
-    /// J21, on Mono's libgdiplus. The WPF members of ImageUtils (ImageSource, BitmapImage,
+    /// On Mono's libgdiplus. The WPF members of ImageUtils (ImageSource, BitmapImage,
     /// TransformGroup) are followed through the code.
     /// </summary>
     public class UiCommonImageTests

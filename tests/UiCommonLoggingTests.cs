@@ -8,7 +8,7 @@ using level_enum = Brimerix.Swig.common.level_enum;
 namespace Brimerix.Tests
 {
     /// <summary>
-    /// J17. Logger.LoggerImpl is process-wide, so the tests that replace it share one collection.
+    /// Logger.LoggerImpl is process-wide, so the tests that replace it share one collection.
     /// </summary>
     [Collection("Logger")]
     public class UiCommonLoggingTests

@@ -5,7 +5,7 @@ using Xunit;
 namespace Brimerix.Tests
 {
     /// <summary>
-    /// J18. Messenger registrations are process-wide, so its tests stay in this one class.
+    /// Messenger registrations are process-wide, so its tests stay in this one class.
     /// </summary>
     public class UiCommonMessagingTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 namespace Brimerix.Tests
 {
     /// <summary>
-    /// J22: the registry is Mono's, and the Windows-runtime calls go to stubs/Windows. The WMI parts
+    /// The registry is Mono's, and the Windows-runtime calls go to stubs/Windows. The WMI parts
     /// of OsUtils (listeners, OS version, boot time), its Wldp and COM calls, and
     /// CertificateVerifier's wintrust call are the Windows host: followed through the code.
     /// </summary>

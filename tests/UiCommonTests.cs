@@ -9,7 +9,7 @@ using Xunit;
 namespace Brimerix.Tests
 {
     /// <summary>
-    /// J20. The wininet branch of InternetAvailability is the Windows host: followed through the
+    /// The wininet branch of InternetAvailability is the Windows host: followed through the
     /// code.
     /// </summary>
     public class UiCommonTests

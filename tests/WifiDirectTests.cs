@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Brimerix.Tests
 {
-    /// <summary>J7: Wi-Fi Direct (the program implements IWifiDirectClient) and netcast on the core's stand-in.</summary>
+    /// <summary>Wi-Fi Direct (the program implements IWifiDirectClient) and netcast on the core's stand-in.</summary>
     public class WifiDirectTests
     {
         /// <summary>The program's side: what the radio finds is what the test gives it.</summary>

@@ -43,7 +43,7 @@ CALLBACK_TYPE(common, IntErrorCodeCallback, (, int a0, ErrorCode* a1), (, a0, OW
 CALLBACK_TYPE(common, UintWStringMapCallback, (, void* a0), (, a0))
 CALLBACK_TYPE(common, UintCallback, (, unsigned a0), (, a0))
 CALLBACK_TYPE(common, WStringCallback, (, const char16_t* a0), (, a0))
-// Used by the other modules' signals and requests (J26). Directors that own what they get (an error_code, a
+// Used by the other modules' signals and requests. Directors that own what they get (an error_code, a
 // callback, a map) are handed a copy on each call; the others borrow.
 #define OWN_CB(c) ((c) ? new Callback(*(Callback*)(c)) : (Callback*)nullptr)
 // A signal whose slots each get their own copies: ARGS is evaluated once per slot.
