@@ -51,10 +51,11 @@ namespace Brimerix.BluePhoneClient.common
             else
             {
                 using (MemoryStream ms = new MemoryStream(imgBytes))
+                using (System.Drawing.Image image = System.Drawing.Image.FromStream(ms))
                 {
-                    // Copying into a new Bitmap detaches the result from the memory stream, which
-                    // is disposed on return.
-                    return new System.Drawing.Bitmap(System.Drawing.Image.FromStream(ms));
+                    // Copying into a new Bitmap detaches the result from the memory stream and the
+                    // decoded image, which are disposed on return.
+                    return new System.Drawing.Bitmap(image);
                 }
             }
         }
@@ -125,8 +126,9 @@ namespace Brimerix.BluePhoneClient.common
                 using (FileStream fs = new FileStream(path, FileMode.Create))
                 {
                     using (MemoryStream ms = new MemoryStream(data))
+                    using (System.Drawing.Image image = System.Drawing.Image.FromStream(ms))
                     {
-                        System.Drawing.Image.FromStream(ms).Save(fs, format);
+                        image.Save(fs, format);
                     }
                 }
             }
