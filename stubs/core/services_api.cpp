@@ -2,6 +2,7 @@
 #include "core.h"
 #include "obex_types.h"
 #include <algorithm>
+#include <optional>
 
 struct CallsInfo;  // hflib's (hflib.cpp): copied through its copy constructor's export
 CORE_API void* FN(hflib, new_CallsInfo__SWIG_1)(CallsInfo* o);
@@ -170,7 +171,7 @@ typedef std::vector<std::vector<NotificationItem>> NotifGroups;  // the notifica
 // Troubleshooting info: its error code and readiness by name, its resolution actions and its peer.
 struct TroubleshootingInfo : Object {
   std::vector<int> actions;
-  std::shared_ptr<Object> peer;
+  std::optional<Object> peer;
 };
 
 // Calls each slot of s with args, Own<T> ones as a copy of their own (the slot's wrapper owns it).
@@ -302,8 +303,8 @@ DATA_OBJECT(TroubleshootingInfo, TroubleshootingInfo)
 DATA_NUMBER(TroubleshootingInfo, int, errorCode) DATA_NUMBER(TroubleshootingInfo, BOOL, isReady)
 CORE_API void API(TroubleshootingInfo_resolutionActions_set)(TroubleshootingInfo* t, std::vector<int>* a) { t->actions = a ? *a : std::vector<int>(); }
 CORE_API void* API(TroubleshootingInfo_resolutionActions_get)(TroubleshootingInfo* t) { return &t->actions; }
-CORE_API void API(TroubleshootingInfo_peer_set)(TroubleshootingInfo* t, Object* p) { t->peer = p ? std::make_shared<Object>(*p) : nullptr; }
-CORE_API void* API(TroubleshootingInfo_peer_get)(TroubleshootingInfo* t) { return t->peer.get(); }  // the info's own
+CORE_API void API(TroubleshootingInfo_peer_set)(TroubleshootingInfo* t, Object* p) { t->peer = p ? std::optional<Object>(*p) : std::nullopt; }
+CORE_API void* API(TroubleshootingInfo_peer_get)(TroubleshootingInfo* t) { return t->peer ? &*t->peer : nullptr; }  // the info's own
 // Each item read is the reader's own copy; the vectors the binding only disposes are deleted.
 VECTOR_TYPE(servicesfapi, AppListItemVector, Object, Object*, COPY_OF, NEW_COPY, NEW_COPY)
 VECTOR_OF_VALUES(servicesfapi, TroubleshootingActionVector, int)
