@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Threading;
 using Brimerix.Swig.bluetooth;
 using Brimerix.Swig.common;
@@ -127,6 +128,28 @@ namespace Brimerix.Tests
                 Assert.Equal(new[] { "360x640", "640x360" }, sizes.ToArray());
                 Assert.Equal(Swig.connectivity.SinkClient.STATE_READY, sink.getState());
             }
+            GC.KeepAlive(peers);
+        }
+
+        [Fact]
+        public void ControlWindowsCloseWhenTheirOwnersAreDisposedOnAnotherThreadAsByTheFinalizer()
+        {
+            BluetoothPeerVector peers = new StubSwig.bluetooth.BluetoothPeerManager().getPeers();
+            var hf = new StubSwig.hflib.HandsfreeDevicePublic();
+            hf.connect(peers[0], e => { });
+            var sink = new StubSwig.connectivity.SinkClient();
+            sink.connect(peers[0], e => { });
+            sink.startBeaming(e => { });
+            // The windows belong to this thread; the finalizer thread posts their Close to it.
+            System.Exception thrown = null;
+            var finalizer = new Thread(() =>
+            {
+                try { hf.Dispose(); sink.Dispose(); }
+                catch (System.Exception e) { thrown = e; }
+            });
+            finalizer.Start();
+            finalizer.Join();
+            Assert.Null(thrown);
             GC.KeepAlive(peers);
         }
     }

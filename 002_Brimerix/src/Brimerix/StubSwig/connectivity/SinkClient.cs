@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Threading;
 
 using Brimerix.Swig.bluetooth;
 using Brimerix.Swig.connectivity;
@@ -44,7 +45,7 @@ namespace Brimerix.StubSwig.connectivity
                 }
                 else
                 {
-                    window.Dispatcher.BeginInvoke(new Action(window.Close));
+                    window.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(window.Close));
                 }
             }
             base.Dispose();

@@ -65,7 +65,7 @@ namespace Brimerix.StubSwig.hflib
                 }
                 else
                 {
-                    window.Dispatcher.BeginInvoke(new Action(window.Close));
+                    window.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(window.Close));
                 }
             }
             stopDrivingDeviceChanges();
