@@ -142,11 +142,7 @@ namespace Brimerix.Tests
             sink.startBeaming(e => { });
             // The windows belong to this thread; the finalizer thread posts their Close to it.
             System.Exception thrown = null;
-            var finalizer = new Thread(() =>
-            {
-                try { hf.Dispose(); sink.Dispose(); }
-                catch (System.Exception e) { thrown = e; }
-            });
+            var finalizer = new Thread(() => thrown = Record.Exception(() => { hf.Dispose(); sink.Dispose(); }));
             finalizer.Start();
             finalizer.Join();
             Assert.Null(thrown);
