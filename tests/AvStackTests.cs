@@ -76,6 +76,12 @@ namespace Brimerix.Tests
             manager.stop(e => stopped = e.value());
             Assert.Equal(0, stopped);
             Assert.Null(manager.getVideoPipeline());
+
+            // Interlaced is a flag of its own, apart from the stereoscopic modes and protected content.
+            format.flags = (uint)VideoFormat.Flags.kFlagsInterlaced;
+            Assert.Equal(0u, format.flags & (uint)(VideoFormat.Flags.kFlagsStereoscopicMask | VideoFormat.Flags.kFlagsProtectedContent));
+            // A format callback with neither a delegate nor an override does nothing when the core calls it.
+            VideoFormatCallback.makeNative(new VideoFormatCallback()).call(format);
         }
 
     }

@@ -371,7 +371,7 @@ public class VideoFormat : IDisposable {
     kFlagsStereoscopicFrameSequential = 4,
     kFlagsStereoscopicMask = 7,
     kFlagsProtectedContent = 8,
-    kFlagsInterlaced = 9
+    kFlagsInterlaced = 16
   }
 
 }

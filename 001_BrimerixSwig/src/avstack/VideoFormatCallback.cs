@@ -114,7 +114,8 @@ public class VideoFormatCallback : IDisposable {
   public VideoFormatCallback(VideoFormatCallbackImpl arg0) : this(AVStackPINVOKE.new_VideoFormatCallback__SWIG_1(VideoFormatCallbackImpl.getCPtr(arg0)), true) {
   }
 
-  public  void call(VideoFormat arg0) {
+  public virtual void call(VideoFormat arg0) {
+    if (swigCPtr.Handle == IntPtr.Zero) { if (del != null) del(arg0); return; }
     AVStackPINVOKE.VideoFormatCallback_call(swigCPtr, VideoFormat.getCPtr(arg0));
     if (AVStackPINVOKE.SWIGPendingException.Pending) throw AVStackPINVOKE.SWIGPendingException.Retrieve();
   }
