@@ -108,6 +108,7 @@ namespace Brimerix.Tests
                     LegalDocs.OpenDocument("", "flavor", "terms", "fr", "pdf", true);
                     Assert.Equal(new[] { document }, await opener.Opened(1));
                     Assert.True(await FileUtils.OpenFileFromPath(document));
+                    Assert.False(await FileUtils.OpenFileFromPath(Path.Combine(resources, "missing.pdf")));
                     Assert.Equal(new[] { document, document }, await opener.Opened(2));
 
                     // With it present, the document in the asked language is opened.

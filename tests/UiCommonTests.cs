@@ -54,6 +54,7 @@ namespace Brimerix.Tests
             Assert.Equal("a.txt", FileUtils.GetFileNameFromFullPath(@"C:\dir\a.txt"));
             Assert.Equal("gz", FileUtils.GetFileExtension("a.tar.gz"));
             Assert.Equal("z.pdf", FileUtils.GetFileNameFromUri(new Uri("http://example.com/y/z.pdf")));
+            Assert.Equal("z.pdf", FileUtils.GetFileNameFromUri(new Uri("http://example.com/z.pdf")));
             Assert.Equal("a_b", FileUtils.CleanFileNameFromIllegalChars("a/b"));
 
             // Off unless the registry says so: the key is missing here.

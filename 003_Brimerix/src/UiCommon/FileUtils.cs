@@ -100,7 +100,14 @@ namespace Brimerix.UiCommon
                 return false;
             }
 
-            var file = await StorageFile.GetFileFromPathAsync(path);
+            StorageFile file = null;
+            try
+            {
+                file = await StorageFile.GetFileFromPathAsync(path);
+            }
+            catch (FileNotFoundException)
+            {
+            }
             if (file == null)
             {
                 Logger.Log(level_enum.err, "can't open file at path: " + path);
@@ -144,7 +151,7 @@ namespace Brimerix.UiCommon
             var splitter = "/";
 
             var indexOfLastSplitter = urlPath.LastIndexOf(splitter);
-            if (indexOfLastSplitter > 0 && indexOfLastSplitter < urlPath.Length - 1)
+            if (indexOfLastSplitter >= 0 && indexOfLastSplitter < urlPath.Length - 1)
             {
                 return urlPath.Substring(indexOfLastSplitter + 1);
             }
