@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Brimerix.Swig.avstack;
 using Brimerix.Swig.common;
 using Brimerix.Swig.common_osal;
 using Brimerix.Swig.p2p;
@@ -23,6 +24,18 @@ namespace Brimerix.Tests
             }
         }
 
+        /// <summary>The program's renderer factory: it records that its create was reached.</summary>
+        private class ProgramRendererFactory : SwigFactory.ISwigFactory_VideoRenderer
+        {
+            public int Calls;
+
+            public override IVideoRenderer create(KVStore context, VideoFormat p)
+            {
+                Calls++;
+                return null;
+            }
+        }
+
         [Fact]
         public void RegisteredFactoryCreatesThroughTheProgramsOverride()
         {
@@ -40,6 +53,13 @@ namespace Brimerix.Tests
 
             Assert.Equal(new[] { "p2p0" }, factory.Contexts);
             Assert.Equal(IWifiDirectClient.getCPtr(client).Handle, IWifiDirectClient.getCPtr(created).Handle);
+
+            // The renderer's factory is reached the same way.
+            var renderers = new ProgramRendererFactory();
+            SwigFactory.registerFactory_VideoRenderer(renderers);
+            var coreRenderers = new SwigFactory.ISwigFactory_VideoRenderer(SwigFactory.ISwigFactory_VideoRenderer.getCPtr(renderers).Handle, false);
+            Assert.Null(coreRenderers.create(new KVStore(), new VideoFormat(640, 480, 30)));
+            Assert.Equal(1, renderers.Calls);
         }
     }
 }

@@ -1105,6 +1105,31 @@ public class SwigFactory : global::System.IDisposable {
       if (CommonPINVOKE.SWIGPendingException.Pending) throw CommonPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
+
+    public ISwigFactory_VideoRenderer() : this(CommonPINVOKE.new_SwigFactory_ISwigFactory_VideoRenderer(), true) {
+      SwigDirectorConnect();
+    }
+
+    private void SwigDirectorConnect() {
+      if (SwigDerivedClassHasMethod("create", swigMethodTypes0))
+        swigDelegate0 = new SwigDelegateISwigFactory_VideoRenderer_0(SwigDirectorcreate);
+      CommonPINVOKE.SwigFactory_ISwigFactory_VideoRenderer_director_connect(swigCPtr, swigDelegate0);
+    }
+
+    private bool SwigDerivedClassHasMethod(string methodName, global::System.Type[] methodTypes) {
+      global::System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+      bool hasDerivedMethod = methodInfo.DeclaringType.IsSubclassOf(typeof(ISwigFactory_VideoRenderer));
+      return hasDerivedMethod;
+    }
+
+    private global::System.IntPtr SwigDirectorcreate(global::System.IntPtr context, global::System.IntPtr p) {
+      return (global::System.IntPtr)Brimerix.Swig.avstack.IVideoRenderer.getCPtr(create(new KVStore(context, false), new Brimerix.Swig.avstack.VideoFormat(p, false)));
+    }
+
+    public delegate global::System.IntPtr SwigDelegateISwigFactory_VideoRenderer_0(global::System.IntPtr context, global::System.IntPtr p);
+    private SwigDelegateISwigFactory_VideoRenderer_0 swigDelegate0;
+
+    private static Type[] swigMethodTypes0 = new global::System.Type[]{typeof(KVStore), typeof(Brimerix.Swig.avstack.VideoFormat)};
   }
 
   /// <summary>

@@ -305,6 +305,12 @@ partial class CommonOsalPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_osal_SwigFactory_ISwigFactory_VideoRenderer_create___")]
   public static extern IntPtr SwigFactory_ISwigFactory_VideoRenderer_create(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_osal_new_SwigFactory_ISwigFactory_VideoRenderer___")]
+  public static extern IntPtr new_SwigFactory_ISwigFactory_VideoRenderer();
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_osal_SwigFactory_ISwigFactory_VideoRenderer_director_connect___")]
+  public static extern void SwigFactory_ISwigFactory_VideoRenderer_director_connect(HandleRef jarg1, SwigFactory.ISwigFactory_VideoRenderer.SwigDelegateISwigFactory_VideoRenderer_0 jarg2);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_osal_delete_SwigFactory_ISwigFactory_VideoEncoder___")]
   public static extern void delete_SwigFactory_ISwigFactory_VideoEncoder(HandleRef jarg1);
 
