@@ -69,6 +69,12 @@ namespace Brimerix.Tests
             packer.stop();
             packer.onFrame(new IInputMediaBufferKeyboard((byte)ScanCodes.WIN_SCAN_B, 0));
             Assert.Equal(4, target.Frames.Count);
+
+            // A buffer hands back its bytes, and so does its copy (a plain IMediaBuffer).
+            var key = new IInputMediaBufferKeyboard((byte)ScanCodes.WIN_SCAN_A, 1, 0, true);
+            var keyBytes = new byte[] { (byte)ScanCodes.WIN_SCAN_A, 1, 0, 0, 0, 0 };
+            Assert.Equal(keyBytes, key.map());
+            Assert.Equal(keyBytes, key.copy(1, 9).getRawBuffer());
         }
 
         private class ProgramSdpController : IBluetoothSDPController

@@ -55,12 +55,12 @@ BUFFER_COPY(copySwigExplicitIMediaBuffer, COPY, true)
 BUFFER_COPY(soft_copy, SOFT_COPY, false)
 BUFFER_COPY(soft_copySwigExplicitIMediaBuffer, SOFT_COPY, true)
 
-CORE_API unsigned char* FN(avstack, IMediaBuffer_map__SWIG_0)(void* h) { return bytes_out(B(h)->bytes()); }
-CORE_API unsigned char* FN(avstack, IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_0)(void* h) { return bytes_out(B(h)->ownBytes()); }
-CORE_API unsigned char* FN(avstack, IMediaBuffer_map__SWIG_1)(void* h, int) { return bytes_out(B(h)->bytes()); }
-CORE_API unsigned char* FN(avstack, IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_1)(void* h, int) { return bytes_out(B(h)->ownBytes()); }
-CORE_API unsigned char* FN(avstack, IMediaBuffer_getRawBuffer)(void* h) { return bytes_out(B(h)->bytes()); }
-CORE_API unsigned char* FN(avstack, IMediaBuffer_getRawBufferSwigExplicitIMediaBuffer)(void* h) { return bytes_out(B(h)->ownBytes()); }
+CORE_API unsigned char* FN(avstack, IMediaBuffer_map__SWIG_0)(void* h) { return bytes_out(B(h), B(h)->bytes()); }
+CORE_API unsigned char* FN(avstack, IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_0)(void* h) { return bytes_out(B(h), B(h)->ownBytes()); }
+CORE_API unsigned char* FN(avstack, IMediaBuffer_map__SWIG_1)(void* h, int) { return bytes_out(B(h), B(h)->bytes()); }
+CORE_API unsigned char* FN(avstack, IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_1)(void* h, int) { return bytes_out(B(h), B(h)->ownBytes()); }
+CORE_API unsigned char* FN(avstack, IMediaBuffer_getRawBuffer)(void* h) { return bytes_out(B(h), B(h)->bytes()); }
+CORE_API unsigned char* FN(avstack, IMediaBuffer_getRawBufferSwigExplicitIMediaBuffer)(void* h) { return bytes_out(B(h), B(h)->ownBytes()); }
 CORE_API void FN(avstack, IMediaBuffer_unmap)(void* h) { if (B(h)->overridden(MediaBuffer::UNMAP)) B(h)->director.call(MediaBuffer::UNMAP); }
 CORE_API void FN(avstack, IMediaBuffer_unmapSwigExplicitIMediaBuffer)(void*) {}
 CORE_API unsigned char FN(avstack, IMediaBuffer_getType)(void* h) { return B(h)->getType(); }

@@ -14,6 +14,8 @@ struct MediaBuffer {
   unsigned long long timestamp = 0;
   unsigned width = 0, height = 0, stride = 0;
   std::vector<unsigned char> data;
+  // The bytes the last map / getRawBuffer handed out; they stay valid until the next such call.
+  std::vector<unsigned char> mapped;
   virtual ~MediaBuffer() {}
   bool overridden(Slot s) const { return director.slots[s] != nullptr; }
 
@@ -66,10 +68,12 @@ inline void* copy_of(MediaBuffer* b, MediaBuffer::Slot slot, bool explicitly, in
   if (argc < 1) t = b->getType();
   return buffer_handle(b->ownCopy(t, ts));
 }
-// map / getRawBuffer: the binding declares a byte[] return, which Mono does not marshal (it takes the
-// returned pointer as the managed array object itself), so no native memory can cross there: the
-// managed caller gets null. The bytes still reach native readers (the packer, copies) through bytes().
-inline unsigned char* bytes_out(const std::vector<unsigned char>&) { return nullptr; }
+// map / getRawBuffer: the binding takes the returned pointer and copies getSize() bytes from it, so the
+// bytes are kept in the buffer (mapped) and outlive the call; no bytes give a null pointer.
+inline unsigned char* bytes_out(MediaBuffer* b, std::vector<unsigned char> bytes) {
+  b->mapped = std::move(bytes);
+  return b->mapped.empty() ? nullptr : b->mapped.data();
+}
 
 // ---- IMediaElement: a stage that takes frames and hands them to its registered target ----
 struct MediaElement {

@@ -186,14 +186,14 @@ CORE_API void* FN(input, new_IInputMediaBufferTouch__SWIG_2)(unsigned char id, u
   INPUT_BUFFER_COPY(B, copySwigExplicit##B, COPY, true)                                                             \
   INPUT_BUFFER_COPY(B, soft_copy, SOFT_COPY, false)                                                                 \
   INPUT_BUFFER_COPY(B, soft_copySwigExplicit##B, SOFT_COPY, true)                                                   \
-  CORE_API unsigned char* FN(input, B##_map)(BufferPtr* h) { return bytes_out((*h)->bytes()); }                     \
-  CORE_API unsigned char* FN(input, B##_mapSwigExplicit##B)(BufferPtr* h) { return bytes_out((*h)->ownBytes()); }   \
+  CORE_API unsigned char* FN(input, B##_map)(BufferPtr* h) { return bytes_out(h->get(), (*h)->bytes()); }           \
+  CORE_API unsigned char* FN(input, B##_mapSwigExplicit##B)(BufferPtr* h) { return bytes_out(h->get(), (*h)->ownBytes()); } \
   CORE_API void FN(input, B##_unmap)(BufferPtr* h) {                                                                \
     if ((*h)->overridden(MediaBuffer::UNMAP)) (*h)->director.call(MediaBuffer::UNMAP);                              \
   }                                                                                                                 \
   CORE_API void FN(input, B##_unmapSwigExplicit##B)(BufferPtr*) {}                                                  \
-  CORE_API unsigned char* FN(input, B##_getRawBuffer)(BufferPtr* h) { return bytes_out((*h)->bytes()); }            \
-  CORE_API unsigned char* FN(input, B##_getRawBufferSwigExplicit##B)(BufferPtr* h) { return bytes_out((*h)->ownBytes()); } \
+  CORE_API unsigned char* FN(input, B##_getRawBuffer)(BufferPtr* h) { return bytes_out(h->get(), (*h)->bytes()); }  \
+  CORE_API unsigned char* FN(input, B##_getRawBufferSwigExplicit##B)(BufferPtr* h) { return bytes_out(h->get(), (*h)->ownBytes()); } \
   CORE_API void* FN(input, B##_getRawMediaContext)(BufferPtr* h) {                                                  \
     return (*h)->overridden(MediaBuffer::RAW_CONTEXT) ? (*h)->director.call<void*>(MediaBuffer::RAW_CONTEXT) : nullptr; \
   }                                                                                                                 \

@@ -442,16 +442,16 @@ partial class AVStackPINVOKE {
   /// Mapped access is paired with unmap below. Call unmap once the mapped data is no longer used.
   /// </summary>
   [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_IMediaBuffer_map__SWIG_0___")]
-  public static extern byte[] IMediaBuffer_map__SWIG_0(HandleRef jarg1);
+  public static extern IntPtr IMediaBuffer_map__SWIG_0(HandleRef jarg1);
 
   [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_0___")]
-  public static extern byte[] IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_0(HandleRef jarg1);
+  public static extern IntPtr IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_0(HandleRef jarg1);
 
   [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_IMediaBuffer_map__SWIG_1___")]
-  public static extern byte[] IMediaBuffer_map__SWIG_1(HandleRef jarg1, int jarg2);
+  public static extern IntPtr IMediaBuffer_map__SWIG_1(HandleRef jarg1, int jarg2);
 
   [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_1___")]
-  public static extern byte[] IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_1(HandleRef jarg1, int jarg2);
+  public static extern IntPtr IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_1(HandleRef jarg1, int jarg2);
 
   [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_IMediaBuffer_unmap___")]
   public static extern void IMediaBuffer_unmap(HandleRef jarg1);
@@ -517,10 +517,10 @@ partial class AVStackPINVOKE {
   public static extern void IMediaBuffer_setTimestampSwigExplicitIMediaBuffer(HandleRef jarg1, ulong jarg2);
 
   [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_IMediaBuffer_getRawBuffer___")]
-  public static extern byte[] IMediaBuffer_getRawBuffer(HandleRef jarg1);
+  public static extern IntPtr IMediaBuffer_getRawBuffer(HandleRef jarg1);
 
   [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_IMediaBuffer_getRawBufferSwigExplicitIMediaBuffer___")]
-  public static extern byte[] IMediaBuffer_getRawBufferSwigExplicitIMediaBuffer(HandleRef jarg1);
+  public static extern IntPtr IMediaBuffer_getRawBufferSwigExplicitIMediaBuffer(HandleRef jarg1);
 
   /// <summary>
   /// Returns a raw native context pointer with no owning proxy. It is only valid while the buffer
@@ -2243,6 +2243,18 @@ partial class AVStackPINVOKE {
     static SWIGWStringHelper() {
       SWIGRegisterWStringCallback___(wstringDelegate);
     }
+  }
+
+  /// <summary>
+  /// Copies size bytes from the native memory that map or getRawBuffer returned into a new managed
+  /// array, which the caller then owns. A zero pointer gives null. The buffer wrappers of avstack
+  /// and input call it right after the native call, while the pointer is still valid.
+  /// </summary>
+  internal static byte[] SwigBytes(IntPtr p, uint size) {
+    if (p == IntPtr.Zero) return null;
+    byte[] ret = new byte[size];
+    Marshal.Copy(p, ret, 0, (int)size);
+    return ret;
   }
 
   /// <summary>

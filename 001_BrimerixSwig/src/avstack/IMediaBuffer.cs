@@ -112,19 +112,19 @@ public class IMediaBuffer : global::System.IDisposable {
   }
 
   /// <summary>
-  /// The array comes back through the marshaller for the native map call, unless a subclass
-  /// override supplies its own.
+  /// The array is a copy of the getSize() bytes that the native map call points to, unless a
+  /// subclass override supplies its own.
   /// </summary>
   public virtual byte[] map() {
-    byte[] ret = (SwigDerivedClassHasMethod("map", swigMethodTypes6) ? AVStackPINVOKE.IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_0(swigCPtr) : AVStackPINVOKE.IMediaBuffer_map__SWIG_0(swigCPtr));
+    global::System.IntPtr cPtr = (SwigDerivedClassHasMethod("map", swigMethodTypes6) ? AVStackPINVOKE.IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_0(swigCPtr) : AVStackPINVOKE.IMediaBuffer_map__SWIG_0(swigCPtr));
     if (AVStackPINVOKE.SWIGPendingException.Pending) throw AVStackPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    return AVStackPINVOKE.SwigBytes(cPtr, getSize());
   }
 
   public virtual byte[] map(int index) {
-    byte[] ret = (SwigDerivedClassHasMethod("map", swigMethodTypes7) ? AVStackPINVOKE.IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_1(swigCPtr, index) : AVStackPINVOKE.IMediaBuffer_map__SWIG_1(swigCPtr, index));
+    global::System.IntPtr cPtr = (SwigDerivedClassHasMethod("map", swigMethodTypes7) ? AVStackPINVOKE.IMediaBuffer_mapSwigExplicitIMediaBuffer__SWIG_1(swigCPtr, index) : AVStackPINVOKE.IMediaBuffer_map__SWIG_1(swigCPtr, index));
     if (AVStackPINVOKE.SWIGPendingException.Pending) throw AVStackPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    return AVStackPINVOKE.SwigBytes(cPtr, getSize());
   }
 
   /// <summary>
@@ -194,9 +194,9 @@ public class IMediaBuffer : global::System.IDisposable {
   /// of the native buffer.
   /// </summary>
   public virtual byte[] getRawBuffer() {
-    byte[] ret = (SwigDerivedClassHasMethod("getRawBuffer", swigMethodTypes17) ? AVStackPINVOKE.IMediaBuffer_getRawBufferSwigExplicitIMediaBuffer(swigCPtr) : AVStackPINVOKE.IMediaBuffer_getRawBuffer(swigCPtr));
+    global::System.IntPtr cPtr = (SwigDerivedClassHasMethod("getRawBuffer", swigMethodTypes17) ? AVStackPINVOKE.IMediaBuffer_getRawBufferSwigExplicitIMediaBuffer(swigCPtr) : AVStackPINVOKE.IMediaBuffer_getRawBuffer(swigCPtr));
     if (AVStackPINVOKE.SWIGPendingException.Pending) throw AVStackPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    return AVStackPINVOKE.SwigBytes(cPtr, getSize());
   }
 
   /// <summary>

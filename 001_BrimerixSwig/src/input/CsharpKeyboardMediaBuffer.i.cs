@@ -252,9 +252,9 @@ namespace Brimerix.Swig.input {
     /// override-or-native dispatch.
     /// </summary>
     public override byte[] map() {
-      byte[] ret = SwigDerivedClassHasMethod("map", swigMethodTypes6) ? InputPINVOKE.IInputMediaBufferKeyboard_mapSwigExplicitIInputMediaBufferKeyboard(swigCPtr) : InputPINVOKE.IInputMediaBufferKeyboard_map(swigCPtr);
+      System.IntPtr cPtr = SwigDerivedClassHasMethod("map", swigMethodTypes6) ? InputPINVOKE.IInputMediaBufferKeyboard_mapSwigExplicitIInputMediaBufferKeyboard(swigCPtr) : InputPINVOKE.IInputMediaBufferKeyboard_map(swigCPtr);
       if (InputPINVOKE.SWIGPendingException.Pending) throw InputPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
+      return Brimerix.Swig.avstack.AVStackPINVOKE.SwigBytes(cPtr, getSize());
     }
 
     public override void unmap() {
@@ -285,9 +285,9 @@ namespace Brimerix.Swig.input {
     }
 
     public override byte[] getRawBuffer() {
-      byte[] ret = SwigDerivedClassHasMethod("getRawBuffer", swigMethodTypes17) ? InputPINVOKE.IInputMediaBufferKeyboard_getRawBufferSwigExplicitIInputMediaBufferKeyboard(swigCPtr) : InputPINVOKE.IInputMediaBufferKeyboard_getRawBuffer(swigCPtr);
+      System.IntPtr cPtr = SwigDerivedClassHasMethod("getRawBuffer", swigMethodTypes17) ? InputPINVOKE.IInputMediaBufferKeyboard_getRawBufferSwigExplicitIInputMediaBufferKeyboard(swigCPtr) : InputPINVOKE.IInputMediaBufferKeyboard_getRawBuffer(swigCPtr);
       if (InputPINVOKE.SWIGPendingException.Pending) throw InputPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
+      return Brimerix.Swig.avstack.AVStackPINVOKE.SwigBytes(cPtr, getSize());
     }
 
     /// <summary>

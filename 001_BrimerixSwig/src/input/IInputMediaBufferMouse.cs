@@ -129,9 +129,9 @@ public class IInputMediaBufferMouse : Brimerix.Swig.avstack.IMediaBuffer {
   }
 
   public override byte[] map() {
-    byte[] ret = SwigDerivedClassHasMethod("map", swigMethodTypes6) ? InputPINVOKE.IInputMediaBufferMouse_mapSwigExplicitIInputMediaBufferMouse(swigCPtr) : InputPINVOKE.IInputMediaBufferMouse_map(swigCPtr);
+    IntPtr cPtr = SwigDerivedClassHasMethod("map", swigMethodTypes6) ? InputPINVOKE.IInputMediaBufferMouse_mapSwigExplicitIInputMediaBufferMouse(swigCPtr) : InputPINVOKE.IInputMediaBufferMouse_map(swigCPtr);
     if (InputPINVOKE.SWIGPendingException.Pending) throw InputPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    return Brimerix.Swig.avstack.AVStackPINVOKE.SwigBytes(cPtr, getSize());
   }
 
   public override void unmap() {
@@ -160,9 +160,9 @@ public class IInputMediaBufferMouse : Brimerix.Swig.avstack.IMediaBuffer {
   }
 
   public override byte[] getRawBuffer() {
-    byte[] ret = SwigDerivedClassHasMethod("getRawBuffer", swigMethodTypes17) ? InputPINVOKE.IInputMediaBufferMouse_getRawBufferSwigExplicitIInputMediaBufferMouse(swigCPtr) : InputPINVOKE.IInputMediaBufferMouse_getRawBuffer(swigCPtr);
+    IntPtr cPtr = SwigDerivedClassHasMethod("getRawBuffer", swigMethodTypes17) ? InputPINVOKE.IInputMediaBufferMouse_getRawBufferSwigExplicitIInputMediaBufferMouse(swigCPtr) : InputPINVOKE.IInputMediaBufferMouse_getRawBuffer(swigCPtr);
     if (InputPINVOKE.SWIGPendingException.Pending) throw InputPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    return Brimerix.Swig.avstack.AVStackPINVOKE.SwigBytes(cPtr, getSize());
   }
 
   public override IntPtr getRawMediaContext() {

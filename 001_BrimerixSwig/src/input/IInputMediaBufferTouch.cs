@@ -158,9 +158,9 @@ public class IInputMediaBufferTouch : Brimerix.Swig.avstack.IMediaBuffer {
   }
 
   public override byte[] map() {
-    byte[] ret = (SwigDerivedClassHasMethod("map", swigMethodTypes6) ? InputPINVOKE.IInputMediaBufferTouch_mapSwigExplicitIInputMediaBufferTouch(swigCPtr) : InputPINVOKE.IInputMediaBufferTouch_map(swigCPtr));
+    IntPtr ret = (SwigDerivedClassHasMethod("map", swigMethodTypes6) ? InputPINVOKE.IInputMediaBufferTouch_mapSwigExplicitIInputMediaBufferTouch(swigCPtr) : InputPINVOKE.IInputMediaBufferTouch_map(swigCPtr));
     if (InputPINVOKE.SWIGPendingException.Pending) throw InputPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    return Brimerix.Swig.avstack.AVStackPINVOKE.SwigBytes(ret, getSize());
   }
 
   public override void unmap() {
@@ -188,9 +188,9 @@ public class IInputMediaBufferTouch : Brimerix.Swig.avstack.IMediaBuffer {
   }
 
   public override byte[] getRawBuffer() {
-    byte[] ret = (SwigDerivedClassHasMethod("getRawBuffer", swigMethodTypes17) ? InputPINVOKE.IInputMediaBufferTouch_getRawBufferSwigExplicitIInputMediaBufferTouch(swigCPtr) : InputPINVOKE.IInputMediaBufferTouch_getRawBuffer(swigCPtr));
+    IntPtr ret = (SwigDerivedClassHasMethod("getRawBuffer", swigMethodTypes17) ? InputPINVOKE.IInputMediaBufferTouch_getRawBufferSwigExplicitIInputMediaBufferTouch(swigCPtr) : InputPINVOKE.IInputMediaBufferTouch_getRawBuffer(swigCPtr));
     if (InputPINVOKE.SWIGPendingException.Pending) throw InputPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    return Brimerix.Swig.avstack.AVStackPINVOKE.SwigBytes(ret, getSize());
   }
 
   public override IntPtr getRawMediaContext() {

@@ -387,10 +387,10 @@ partial class InputPINVOKE {
   public static extern IntPtr IInputMediaBufferKeyboard_soft_copy__SWIG_2(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferKeyboard_mapSwigExplicitIInputMediaBufferKeyboard___")]
-  public static extern byte[] IInputMediaBufferKeyboard_mapSwigExplicitIInputMediaBufferKeyboard(HandleRef jarg1);
+  public static extern IntPtr IInputMediaBufferKeyboard_mapSwigExplicitIInputMediaBufferKeyboard(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferKeyboard_map___")]
-  public static extern byte[] IInputMediaBufferKeyboard_map(HandleRef jarg1);
+  public static extern IntPtr IInputMediaBufferKeyboard_map(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferKeyboard_unmapSwigExplicitIInputMediaBufferKeyboard___")]
   public static extern void IInputMediaBufferKeyboard_unmapSwigExplicitIInputMediaBufferKeyboard(HandleRef jarg1);
@@ -417,10 +417,10 @@ partial class InputPINVOKE {
   public static extern ulong IInputMediaBufferKeyboard_getTimestamp(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferKeyboard_getRawBufferSwigExplicitIInputMediaBufferKeyboard___")]
-  public static extern byte[] IInputMediaBufferKeyboard_getRawBufferSwigExplicitIInputMediaBufferKeyboard(HandleRef jarg1);
+  public static extern IntPtr IInputMediaBufferKeyboard_getRawBufferSwigExplicitIInputMediaBufferKeyboard(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferKeyboard_getRawBuffer___")]
-  public static extern byte[] IInputMediaBufferKeyboard_getRawBuffer(HandleRef jarg1);
+  public static extern IntPtr IInputMediaBufferKeyboard_getRawBuffer(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferKeyboard_getRawMediaContextSwigExplicitIInputMediaBufferKeyboard___")]
   public static extern IntPtr IInputMediaBufferKeyboard_getRawMediaContextSwigExplicitIInputMediaBufferKeyboard(HandleRef jarg1);
@@ -621,10 +621,10 @@ partial class InputPINVOKE {
   public static extern IntPtr IInputMediaBufferMouse_soft_copy__SWIG_2(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferMouse_mapSwigExplicitIInputMediaBufferMouse___")]
-  public static extern byte[] IInputMediaBufferMouse_mapSwigExplicitIInputMediaBufferMouse(HandleRef jarg1);
+  public static extern IntPtr IInputMediaBufferMouse_mapSwigExplicitIInputMediaBufferMouse(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferMouse_map___")]
-  public static extern byte[] IInputMediaBufferMouse_map(HandleRef jarg1);
+  public static extern IntPtr IInputMediaBufferMouse_map(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferMouse_unmapSwigExplicitIInputMediaBufferMouse___")]
   public static extern void IInputMediaBufferMouse_unmapSwigExplicitIInputMediaBufferMouse(HandleRef jarg1);
@@ -651,10 +651,10 @@ partial class InputPINVOKE {
   public static extern ulong IInputMediaBufferMouse_getTimestamp(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferMouse_getRawBufferSwigExplicitIInputMediaBufferMouse___")]
-  public static extern byte[] IInputMediaBufferMouse_getRawBufferSwigExplicitIInputMediaBufferMouse(HandleRef jarg1);
+  public static extern IntPtr IInputMediaBufferMouse_getRawBufferSwigExplicitIInputMediaBufferMouse(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferMouse_getRawBuffer___")]
-  public static extern byte[] IInputMediaBufferMouse_getRawBuffer(HandleRef jarg1);
+  public static extern IntPtr IInputMediaBufferMouse_getRawBuffer(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferMouse_getRawMediaContextSwigExplicitIInputMediaBufferMouse___")]
   public static extern IntPtr IInputMediaBufferMouse_getRawMediaContextSwigExplicitIInputMediaBufferMouse(HandleRef jarg1);
@@ -1146,10 +1146,10 @@ partial class InputPINVOKE {
   public static extern IntPtr IInputMediaBufferTouch_soft_copy__SWIG_2(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferTouch_mapSwigExplicitIInputMediaBufferTouch___")]
-  public static extern byte[] IInputMediaBufferTouch_mapSwigExplicitIInputMediaBufferTouch(HandleRef jarg1);
+  public static extern IntPtr IInputMediaBufferTouch_mapSwigExplicitIInputMediaBufferTouch(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferTouch_map___")]
-  public static extern byte[] IInputMediaBufferTouch_map(HandleRef jarg1);
+  public static extern IntPtr IInputMediaBufferTouch_map(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferTouch_unmapSwigExplicitIInputMediaBufferTouch___")]
   public static extern void IInputMediaBufferTouch_unmapSwigExplicitIInputMediaBufferTouch(HandleRef jarg1);
@@ -1176,10 +1176,10 @@ partial class InputPINVOKE {
   public static extern ulong IInputMediaBufferTouch_getTimestamp(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferTouch_getRawBufferSwigExplicitIInputMediaBufferTouch___")]
-  public static extern byte[] IInputMediaBufferTouch_getRawBufferSwigExplicitIInputMediaBufferTouch(HandleRef jarg1);
+  public static extern IntPtr IInputMediaBufferTouch_getRawBufferSwigExplicitIInputMediaBufferTouch(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferTouch_getRawBuffer___")]
-  public static extern byte[] IInputMediaBufferTouch_getRawBuffer(HandleRef jarg1);
+  public static extern IntPtr IInputMediaBufferTouch_getRawBuffer(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_IInputMediaBufferTouch_getRawMediaContextSwigExplicitIInputMediaBufferTouch___")]
   public static extern IntPtr IInputMediaBufferTouch_getRawMediaContextSwigExplicitIInputMediaBufferTouch(HandleRef jarg1);
