@@ -24,6 +24,15 @@ namespace Brimerix.Tests
             return v;
         }
 
+        // A director whose pin and unpin overrides chain to the base, as a subclass of an Impl may.
+        private class PinCounting : ConnectivityStateCallbackImpl
+        {
+            public int Pins;
+            public override void pin() { Pins++; base.pin(); }
+            public override bool unpin() { return base.unpin(); }
+            protected override void call(ConnectivityManager.State arg0) { }
+        }
+
         [Fact]
         public void RmiClientConnectsToThePhonesServerAndGetsItsAppInfo()
         {
@@ -58,6 +67,12 @@ namespace Brimerix.Tests
             reconnectable.connect(Phone, ec => result = ec.value());
             Assert.Equal(0, result);
             Assert.Equal("4.2.1", reconnectable.getAppInfo().appVersion);
+
+            // The base pin and unpin run the native core's own methods, not the overrides again.
+            var pinning = new PinCounting();
+            pinning.pin();
+            Assert.Equal(1, pinning.Pins);
+            Assert.False(pinning.unpin());
         }
 
         [Fact]

@@ -112,8 +112,10 @@ SIGNAL_PER_SLOT(common, SignalStringWithErrorCallback, (, const char* a0, ErrorC
 // StringTwoIntCallback has no value class in the binding: only its director base.
 CORE_API void* FN(common, new_StringTwoIntCallbackImpl)() { return new Director(); }
 CORE_API void FN(common, StringTwoIntCallbackImpl_director_connect)(Director* d, void* d0, void* d1, void* d2) { d->connect({d0, d1, d2}); }
-CORE_API void FN(common, StringTwoIntCallbackImpl_pin)(Director*) {}
-CORE_API BOOL FN(common, StringTwoIntCallbackImpl_unpin)(Director*) { return 0; }
+CORE_API void FN(common, StringTwoIntCallbackImpl_pin)(Director* d) { d->call(0); }
+CORE_API void FN(common, StringTwoIntCallbackImpl_pinSwigExplicitStringTwoIntCallbackImpl)(Director*) {}
+CORE_API BOOL FN(common, StringTwoIntCallbackImpl_unpin)(Director* d) { return d->call<BOOL>(1); }
+CORE_API BOOL FN(common, StringTwoIntCallbackImpl_unpinSwigExplicitStringTwoIntCallbackImpl)(Director*) { return 0; }
 CORE_API void FN(common, delete_StringTwoIntCallbackImpl)(Director* d) { delete d; }
 // Signals the other modules hand out that the binding only disposes.
 CORE_API void FN(common, delete_SignalAddressCallback)(Signal* s) { delete s; }

@@ -128,14 +128,19 @@ struct Object {
 };
 
 // Exports for a callback family X / XImpl but its call: new_XImpl, XImpl_director_connect, XImpl_pin,
-// XImpl_unpin, delete_XImpl, new_X__SWIG_0 (copy), new_X__SWIG_1 (from XImpl), delete_X.
+// XImpl_unpin, XImpl_pinSwigExplicitXImpl, XImpl_unpinSwigExplicitXImpl, delete_XImpl, new_X__SWIG_0
+// (copy), new_X__SWIG_1 (from XImpl), delete_X. XImpl_pin and XImpl_unpin are virtual: they call the
+// managed override when director_connect registered one (slots 0 and 1), else the director's own;
+// the SwigExplicit ones are that own behaviour (pin does nothing, unpin answers false).
 #define CALLBACK_BASE(ns, X)                                                                        \
   CORE_API void* FN(ns, new_##X##Impl)() { return new Director(); }                                \
   CORE_API void FN(ns, X##Impl_director_connect)(Director* d, void* d0, void* d1, void* d2) {      \
     d->connect({d0, d1, d2});                                                                       \
   }                                                                                                 \
-  CORE_API void FN(ns, X##Impl_pin)(Director*) {}                                                   \
-  CORE_API BOOL FN(ns, X##Impl_unpin)(Director*) { return 0; }                                      \
+  CORE_API void FN(ns, X##Impl_pin)(Director* d) { d->call(0); }                                    \
+  CORE_API void FN(ns, X##Impl_pinSwigExplicit##X##Impl)(Director*) {}                              \
+  CORE_API BOOL FN(ns, X##Impl_unpin)(Director* d) { return d->call<BOOL>(1); }                     \
+  CORE_API BOOL FN(ns, X##Impl_unpinSwigExplicit##X##Impl)(Director*) { return 0; }                 \
   CORE_API void FN(ns, delete_##X##Impl)(Director* d) { delete d; }                                 \
   CORE_API void* FN(ns, new_##X##__SWIG_0)(Callback* c) { return new Callback(*c); }                \
   CORE_API void* FN(ns, new_##X##__SWIG_1)(Director* d) { return new Callback{d}; }                 \

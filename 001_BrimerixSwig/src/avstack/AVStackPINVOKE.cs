@@ -25,8 +25,14 @@ partial class AVStackPINVOKE {
   [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_VideoFormatCallbackImpl_pin___")]
   public static extern void VideoFormatCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_VideoFormatCallbackImpl_pinSwigExplicitVideoFormatCallbackImpl___")]
+  public static extern void VideoFormatCallbackImpl_pinSwigExplicitVideoFormatCallbackImpl(HandleRef jarg1);
+
   [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_VideoFormatCallbackImpl_unpin___")]
   public static extern bool VideoFormatCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_VideoFormatCallbackImpl_unpinSwigExplicitVideoFormatCallbackImpl___")]
+  public static extern bool VideoFormatCallbackImpl_unpinSwigExplicitVideoFormatCallbackImpl(HandleRef jarg1);
 
   [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_VideoFormatCallbackImpl_call___")]
   public static extern void VideoFormatCallbackImpl_call(HandleRef jarg1, HandleRef jarg2);
@@ -104,8 +110,14 @@ partial class AVStackPINVOKE {
   [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_ParameterNegotiationCallbackImpl_pin___")]
   public static extern void ParameterNegotiationCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_ParameterNegotiationCallbackImpl_pinSwigExplicitParameterNegotiationCallbackImpl___")]
+  public static extern void ParameterNegotiationCallbackImpl_pinSwigExplicitParameterNegotiationCallbackImpl(HandleRef jarg1);
+
   [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_ParameterNegotiationCallbackImpl_unpin___")]
   public static extern bool ParameterNegotiationCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfavstack_ParameterNegotiationCallbackImpl_unpinSwigExplicitParameterNegotiationCallbackImpl___")]
+  public static extern bool ParameterNegotiationCallbackImpl_unpinSwigExplicitParameterNegotiationCallbackImpl(HandleRef jarg1);
 
   /// <summary>
   /// Unlike the video-format callback, negotiation callbacks return a bool.

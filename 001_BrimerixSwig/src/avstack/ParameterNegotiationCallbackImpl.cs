@@ -42,11 +42,11 @@ public abstract class ParameterNegotiationCallbackImpl : IDisposable {
   /// forwards to the native implementation.
   /// </summary>
   public virtual void pin() {
-    AVStackPINVOKE.ParameterNegotiationCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) AVStackPINVOKE.ParameterNegotiationCallbackImpl_pinSwigExplicitParameterNegotiationCallbackImpl(swigCPtr); else AVStackPINVOKE.ParameterNegotiationCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return AVStackPINVOKE.ParameterNegotiationCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? AVStackPINVOKE.ParameterNegotiationCallbackImpl_unpinSwigExplicitParameterNegotiationCallbackImpl(swigCPtr) : AVStackPINVOKE.ParameterNegotiationCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

@@ -38,11 +38,11 @@ public abstract class VideoFormatCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    AVStackPINVOKE.VideoFormatCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) AVStackPINVOKE.VideoFormatCallbackImpl_pinSwigExplicitVideoFormatCallbackImpl(swigCPtr); else AVStackPINVOKE.VideoFormatCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return AVStackPINVOKE.VideoFormatCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? AVStackPINVOKE.VideoFormatCallbackImpl_unpinSwigExplicitVideoFormatCallbackImpl(swigCPtr) : AVStackPINVOKE.VideoFormatCallbackImpl_unpin(swigCPtr);
   }
 
   public VideoFormatCallbackImpl() : this(AVStackPINVOKE.new_VideoFormatCallbackImpl(), true) {

@@ -269,8 +269,14 @@ partial class BluetoothPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_PeerCallbackImpl_pin___")]
   public static extern void PeerCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_PeerCallbackImpl_pinSwigExplicitPeerCallbackImpl___")]
+  public static extern void PeerCallbackImpl_pinSwigExplicitPeerCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_PeerCallbackImpl_unpin___")]
   public static extern bool PeerCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_PeerCallbackImpl_unpinSwigExplicitPeerCallbackImpl___")]
+  public static extern bool PeerCallbackImpl_unpinSwigExplicitPeerCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_new_PeerCallbackImpl___")]
   public static extern IntPtr new_PeerCallbackImpl();
@@ -344,8 +350,14 @@ partial class BluetoothPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_PeerCallbackErrorImpl_pin___")]
   public static extern void PeerCallbackErrorImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_PeerCallbackErrorImpl_pinSwigExplicitPeerCallbackErrorImpl___")]
+  public static extern void PeerCallbackErrorImpl_pinSwigExplicitPeerCallbackErrorImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_PeerCallbackErrorImpl_unpin___")]
   public static extern bool PeerCallbackErrorImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_PeerCallbackErrorImpl_unpinSwigExplicitPeerCallbackErrorImpl___")]
+  public static extern bool PeerCallbackErrorImpl_unpinSwigExplicitPeerCallbackErrorImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_new_PeerCallbackErrorImpl___")]
   public static extern IntPtr new_PeerCallbackErrorImpl();
@@ -413,8 +425,14 @@ partial class BluetoothPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_PeerListUpdateCallbackImpl_pin___")]
   public static extern void PeerListUpdateCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_PeerListUpdateCallbackImpl_pinSwigExplicitPeerListUpdateCallbackImpl___")]
+  public static extern void PeerListUpdateCallbackImpl_pinSwigExplicitPeerListUpdateCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_PeerListUpdateCallbackImpl_unpin___")]
   public static extern bool PeerListUpdateCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_PeerListUpdateCallbackImpl_unpinSwigExplicitPeerListUpdateCallbackImpl___")]
+  public static extern bool PeerListUpdateCallbackImpl_unpinSwigExplicitPeerListUpdateCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfbluetooth_new_PeerListUpdateCallbackImpl___")]
   public static extern IntPtr new_PeerListUpdateCallbackImpl();

@@ -37,11 +37,11 @@ public abstract class PeerCallbackErrorImpl : IDisposable {
   }
 
   public virtual void pin() {
-    BluetoothPINVOKE.PeerCallbackErrorImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) BluetoothPINVOKE.PeerCallbackErrorImpl_pinSwigExplicitPeerCallbackErrorImpl(swigCPtr); else BluetoothPINVOKE.PeerCallbackErrorImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return BluetoothPINVOKE.PeerCallbackErrorImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? BluetoothPINVOKE.PeerCallbackErrorImpl_unpinSwigExplicitPeerCallbackErrorImpl(swigCPtr) : BluetoothPINVOKE.PeerCallbackErrorImpl_unpin(swigCPtr);
   }
 
   /// <summary>

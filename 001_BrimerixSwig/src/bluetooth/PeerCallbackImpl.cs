@@ -37,11 +37,11 @@ public abstract class PeerCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    BluetoothPINVOKE.PeerCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) BluetoothPINVOKE.PeerCallbackImpl_pinSwigExplicitPeerCallbackImpl(swigCPtr); else BluetoothPINVOKE.PeerCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return BluetoothPINVOKE.PeerCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? BluetoothPINVOKE.PeerCallbackImpl_unpinSwigExplicitPeerCallbackImpl(swigCPtr) : BluetoothPINVOKE.PeerCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

@@ -37,11 +37,11 @@ public abstract class PeerListUpdateCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    BluetoothPINVOKE.PeerListUpdateCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) BluetoothPINVOKE.PeerListUpdateCallbackImpl_pinSwigExplicitPeerListUpdateCallbackImpl(swigCPtr); else BluetoothPINVOKE.PeerListUpdateCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return BluetoothPINVOKE.PeerListUpdateCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? BluetoothPINVOKE.PeerListUpdateCallbackImpl_unpinSwigExplicitPeerListUpdateCallbackImpl(swigCPtr) : BluetoothPINVOKE.PeerListUpdateCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

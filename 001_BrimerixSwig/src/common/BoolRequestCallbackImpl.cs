@@ -38,11 +38,11 @@ public abstract class BoolRequestCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.BoolRequestCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.BoolRequestCallbackImpl_pinSwigExplicitBoolRequestCallbackImpl(swigCPtr); else CommonPINVOKE.BoolRequestCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return CommonPINVOKE.BoolRequestCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.BoolRequestCallbackImpl_unpinSwigExplicitBoolRequestCallbackImpl(swigCPtr) : CommonPINVOKE.BoolRequestCallbackImpl_unpin(swigCPtr);
   }
 
   protected abstract bool call();

@@ -48,11 +48,11 @@ public delegate void SwigDelegateBoolStringCallbackImpl_2(bool arg0, string arg1
   }
 
   public virtual void pin() {
-    CommonPINVOKE.BoolStringCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.BoolStringCallbackImpl_pinSwigExplicitBoolStringCallbackImpl(swigCPtr); else CommonPINVOKE.BoolStringCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.BoolStringCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.BoolStringCallbackImpl_unpinSwigExplicitBoolStringCallbackImpl(swigCPtr) : CommonPINVOKE.BoolStringCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

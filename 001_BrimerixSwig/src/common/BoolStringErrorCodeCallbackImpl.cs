@@ -34,11 +34,11 @@ public abstract class BoolStringErrorCodeCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.BoolStringErrorCodeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.BoolStringErrorCodeCallbackImpl_pinSwigExplicitBoolStringErrorCodeCallbackImpl(swigCPtr); else CommonPINVOKE.BoolStringErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return CommonPINVOKE.BoolStringErrorCodeCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.BoolStringErrorCodeCallbackImpl_unpinSwigExplicitBoolStringErrorCodeCallbackImpl(swigCPtr) : CommonPINVOKE.BoolStringErrorCodeCallbackImpl_unpin(swigCPtr);
   }
 
   protected abstract void call(bool arg0, string arg1, error_code arg2);

@@ -48,11 +48,11 @@ public delegate void SwigDelegateBoolWithErrorCallbackImpl_2(bool arg0, IntPtr a
   }
 
   public virtual void pin() {
-    CommonPINVOKE.BoolWithErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.BoolWithErrorCallbackImpl_pinSwigExplicitBoolWithErrorCallbackImpl(swigCPtr); else CommonPINVOKE.BoolWithErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.BoolWithErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.BoolWithErrorCallbackImpl_unpinSwigExplicitBoolWithErrorCallbackImpl(swigCPtr) : CommonPINVOKE.BoolWithErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

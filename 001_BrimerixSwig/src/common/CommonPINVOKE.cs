@@ -309,8 +309,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWStringMapErrorCallbackImpl_pin___")]
   public static extern void StringWStringMapErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWStringMapErrorCallbackImpl_pinSwigExplicitStringWStringMapErrorCallbackImpl___")]
+  public static extern void StringWStringMapErrorCallbackImpl_pinSwigExplicitStringWStringMapErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWStringMapErrorCallbackImpl_unpin___")]
   public static extern bool StringWStringMapErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWStringMapErrorCallbackImpl_unpinSwigExplicitStringWStringMapErrorCallbackImpl___")]
+  public static extern bool StringWStringMapErrorCallbackImpl_unpinSwigExplicitStringWStringMapErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringWStringMapErrorCallbackImpl___")]
   public static extern IntPtr new_StringWStringMapErrorCallbackImpl();
@@ -363,8 +369,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ThreeIntCallbackImpl_pin___")]
   public static extern void ThreeIntCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ThreeIntCallbackImpl_pinSwigExplicitThreeIntCallbackImpl___")]
+  public static extern void ThreeIntCallbackImpl_pinSwigExplicitThreeIntCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ThreeIntCallbackImpl_unpin___")]
   public static extern bool ThreeIntCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ThreeIntCallbackImpl_unpinSwigExplicitThreeIntCallbackImpl___")]
+  public static extern bool ThreeIntCallbackImpl_unpinSwigExplicitThreeIntCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_ThreeIntCallbackImpl___")]
   public static extern IntPtr new_ThreeIntCallbackImpl();
@@ -423,8 +435,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntErrorCodeCallbackImpl_pin___")]
   public static extern void IntErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntErrorCodeCallbackImpl_pinSwigExplicitIntErrorCodeCallbackImpl___")]
+  public static extern void IntErrorCodeCallbackImpl_pinSwigExplicitIntErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntErrorCodeCallbackImpl_unpin___")]
   public static extern bool IntErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntErrorCodeCallbackImpl_unpinSwigExplicitIntErrorCodeCallbackImpl___")]
+  public static extern bool IntErrorCodeCallbackImpl_unpinSwigExplicitIntErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_IntErrorCodeCallbackImpl___")]
   public static extern IntPtr new_IntErrorCodeCallbackImpl();
@@ -502,8 +520,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_VoidCallbackImpl_pin___")]
   public static extern void VoidCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_VoidCallbackImpl_pinSwigExplicitVoidCallbackImpl___")]
+  public static extern void VoidCallbackImpl_pinSwigExplicitVoidCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_VoidCallbackImpl_unpin___")]
   public static extern bool VoidCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_VoidCallbackImpl_unpinSwigExplicitVoidCallbackImpl___")]
+  public static extern bool VoidCallbackImpl_unpinSwigExplicitVoidCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_VoidCallbackImpl___")]
   public static extern IntPtr new_VoidCallbackImpl();
@@ -517,8 +541,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_FourStringCallbackImpl_pin___")]
   public static extern void FourStringCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_FourStringCallbackImpl_pinSwigExplicitFourStringCallbackImpl___")]
+  public static extern void FourStringCallbackImpl_pinSwigExplicitFourStringCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_FourStringCallbackImpl_unpin___")]
   public static extern bool FourStringCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_FourStringCallbackImpl_unpinSwigExplicitFourStringCallbackImpl___")]
+  public static extern bool FourStringCallbackImpl_unpinSwigExplicitFourStringCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_FourStringCallbackImpl___")]
   public static extern IntPtr new_FourStringCallbackImpl();
@@ -553,8 +583,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UintCallbackImpl_pin___")]
   public static extern void UintCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UintCallbackImpl_pinSwigExplicitUintCallbackImpl___")]
+  public static extern void UintCallbackImpl_pinSwigExplicitUintCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UintCallbackImpl_unpin___")]
   public static extern bool UintCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UintCallbackImpl_unpinSwigExplicitUintCallbackImpl___")]
+  public static extern bool UintCallbackImpl_unpinSwigExplicitUintCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_UintCallbackImpl___")]
   public static extern IntPtr new_UintCallbackImpl();
@@ -622,8 +658,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UlongCallbackImpl_pin___")]
   public static extern void UlongCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UlongCallbackImpl_pinSwigExplicitUlongCallbackImpl___")]
+  public static extern void UlongCallbackImpl_pinSwigExplicitUlongCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UlongCallbackImpl_unpin___")]
   public static extern bool UlongCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UlongCallbackImpl_unpinSwigExplicitUlongCallbackImpl___")]
+  public static extern bool UlongCallbackImpl_unpinSwigExplicitUlongCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_UlongCallbackImpl___")]
   public static extern IntPtr new_UlongCallbackImpl();
@@ -688,8 +730,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoIntCallbackImpl_pin___")]
   public static extern void StringTwoIntCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoIntCallbackImpl_pinSwigExplicitStringTwoIntCallbackImpl___")]
+  public static extern void StringTwoIntCallbackImpl_pinSwigExplicitStringTwoIntCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoIntCallbackImpl_unpin___")]
   public static extern bool StringTwoIntCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoIntCallbackImpl_unpinSwigExplicitStringTwoIntCallbackImpl___")]
+  public static extern bool StringTwoIntCallbackImpl_unpinSwigExplicitStringTwoIntCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringTwoIntCallbackImpl___")]
   public static extern IntPtr new_StringTwoIntCallbackImpl();
@@ -724,8 +772,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoStringErrorCodeCallbackImpl_pin___")]
   public static extern void TwoStringErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoStringErrorCodeCallbackImpl_pinSwigExplicitTwoStringErrorCodeCallbackImpl___")]
+  public static extern void TwoStringErrorCodeCallbackImpl_pinSwigExplicitTwoStringErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoStringErrorCodeCallbackImpl_unpin___")]
   public static extern bool TwoStringErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoStringErrorCodeCallbackImpl_unpinSwigExplicitTwoStringErrorCodeCallbackImpl___")]
+  public static extern bool TwoStringErrorCodeCallbackImpl_unpinSwigExplicitTwoStringErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_TwoStringErrorCodeCallbackImpl___")]
   public static extern IntPtr new_TwoStringErrorCodeCallbackImpl();
@@ -816,8 +870,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntCallbackFunctionImpl_pin___")]
   public static extern void IntCallbackFunctionImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntCallbackFunctionImpl_pinSwigExplicitIntCallbackFunctionImpl___")]
+  public static extern void IntCallbackFunctionImpl_pinSwigExplicitIntCallbackFunctionImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntCallbackFunctionImpl_unpin___")]
   public static extern bool IntCallbackFunctionImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntCallbackFunctionImpl_unpinSwigExplicitIntCallbackFunctionImpl___")]
+  public static extern bool IntCallbackFunctionImpl_unpinSwigExplicitIntCallbackFunctionImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_IntCallbackFunctionImpl___")]
   public static extern IntPtr new_IntCallbackFunctionImpl();
@@ -831,8 +891,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWithErrorCallbackImpl_pin___")]
   public static extern void StringWithErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWithErrorCallbackImpl_pinSwigExplicitStringWithErrorCallbackImpl___")]
+  public static extern void StringWithErrorCallbackImpl_pinSwigExplicitStringWithErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWithErrorCallbackImpl_unpin___")]
   public static extern bool StringWithErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWithErrorCallbackImpl_unpinSwigExplicitStringWithErrorCallbackImpl___")]
+  public static extern bool StringWithErrorCallbackImpl_unpinSwigExplicitStringWithErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringWithErrorCallbackImpl___")]
   public static extern IntPtr new_StringWithErrorCallbackImpl();
@@ -867,8 +933,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringBoolCallbackImpl_pin___")]
   public static extern void StringBoolCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringBoolCallbackImpl_pinSwigExplicitStringBoolCallbackImpl___")]
+  public static extern void StringBoolCallbackImpl_pinSwigExplicitStringBoolCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringBoolCallbackImpl_unpin___")]
   public static extern bool StringBoolCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringBoolCallbackImpl_unpinSwigExplicitStringBoolCallbackImpl___")]
+  public static extern bool StringBoolCallbackImpl_unpinSwigExplicitStringBoolCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringBoolCallbackImpl___")]
   public static extern IntPtr new_StringBoolCallbackImpl();
@@ -882,8 +954,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_LongCallbackImpl_pin___")]
   public static extern void LongCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_LongCallbackImpl_pinSwigExplicitLongCallbackImpl___")]
+  public static extern void LongCallbackImpl_pinSwigExplicitLongCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_LongCallbackImpl_unpin___")]
   public static extern bool LongCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_LongCallbackImpl_unpinSwigExplicitLongCallbackImpl___")]
+  public static extern bool LongCallbackImpl_unpinSwigExplicitLongCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_LongCallbackImpl___")]
   public static extern IntPtr new_LongCallbackImpl();
@@ -963,8 +1041,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolWithErrorCallbackImpl_pin___")]
   public static extern void BoolWithErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolWithErrorCallbackImpl_pinSwigExplicitBoolWithErrorCallbackImpl___")]
+  public static extern void BoolWithErrorCallbackImpl_pinSwigExplicitBoolWithErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolWithErrorCallbackImpl_unpin___")]
   public static extern bool BoolWithErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolWithErrorCallbackImpl_unpinSwigExplicitBoolWithErrorCallbackImpl___")]
+  public static extern bool BoolWithErrorCallbackImpl_unpinSwigExplicitBoolWithErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_BoolWithErrorCallbackImpl___")]
   public static extern IntPtr new_BoolWithErrorCallbackImpl();
@@ -1083,8 +1167,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolStringErrorCodeCallbackImpl_pin___")]
   public static extern void BoolStringErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolStringErrorCodeCallbackImpl_pinSwigExplicitBoolStringErrorCodeCallbackImpl___")]
+  public static extern void BoolStringErrorCodeCallbackImpl_pinSwigExplicitBoolStringErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolStringErrorCodeCallbackImpl_unpin___")]
   public static extern bool BoolStringErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolStringErrorCodeCallbackImpl_unpinSwigExplicitBoolStringErrorCodeCallbackImpl___")]
+  public static extern bool BoolStringErrorCodeCallbackImpl_unpinSwigExplicitBoolStringErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_BoolStringErrorCodeCallbackImpl___")]
   public static extern IntPtr new_BoolStringErrorCodeCallbackImpl();
@@ -1257,8 +1347,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntWithIntCallbackImpl_pin___")]
   public static extern void IntWithIntCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntWithIntCallbackImpl_pinSwigExplicitIntWithIntCallbackImpl___")]
+  public static extern void IntWithIntCallbackImpl_pinSwigExplicitIntWithIntCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntWithIntCallbackImpl_unpin___")]
   public static extern bool IntWithIntCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntWithIntCallbackImpl_unpinSwigExplicitIntWithIntCallbackImpl___")]
+  public static extern bool IntWithIntCallbackImpl_unpinSwigExplicitIntWithIntCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_IntWithIntCallbackImpl___")]
   public static extern IntPtr new_IntWithIntCallbackImpl();
@@ -1326,8 +1422,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntCallbackImpl_pin___")]
   public static extern void IntCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntCallbackImpl_pinSwigExplicitIntCallbackImpl___")]
+  public static extern void IntCallbackImpl_pinSwigExplicitIntCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntCallbackImpl_unpin___")]
   public static extern bool IntCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntCallbackImpl_unpinSwigExplicitIntCallbackImpl___")]
+  public static extern bool IntCallbackImpl_unpinSwigExplicitIntCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_IntCallbackImpl___")]
   public static extern IntPtr new_IntCallbackImpl();
@@ -1353,8 +1455,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringIntWithErrorCallbackImpl_pin___")]
   public static extern void StringIntWithErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringIntWithErrorCallbackImpl_pinSwigExplicitStringIntWithErrorCallbackImpl___")]
+  public static extern void StringIntWithErrorCallbackImpl_pinSwigExplicitStringIntWithErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringIntWithErrorCallbackImpl_unpin___")]
   public static extern bool StringIntWithErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringIntWithErrorCallbackImpl_unpinSwigExplicitStringIntWithErrorCallbackImpl___")]
+  public static extern bool StringIntWithErrorCallbackImpl_unpinSwigExplicitStringIntWithErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringIntWithErrorCallbackImpl___")]
   public static extern IntPtr new_StringIntWithErrorCallbackImpl();
@@ -1389,8 +1497,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_DoubleAddressCallbackErrorCodeCallbackImpl_pin___")]
   public static extern void DoubleAddressCallbackErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_DoubleAddressCallbackErrorCodeCallbackImpl_pinSwigExplicitDoubleAddressCallbackErrorCodeCallbackImpl___")]
+  public static extern void DoubleAddressCallbackErrorCodeCallbackImpl_pinSwigExplicitDoubleAddressCallbackErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_DoubleAddressCallbackErrorCodeCallbackImpl_unpin___")]
   public static extern bool DoubleAddressCallbackErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_DoubleAddressCallbackErrorCodeCallbackImpl_unpinSwigExplicitDoubleAddressCallbackErrorCodeCallbackImpl___")]
+  public static extern bool DoubleAddressCallbackErrorCodeCallbackImpl_unpinSwigExplicitDoubleAddressCallbackErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_DoubleAddressCallbackErrorCodeCallbackImpl___")]
   public static extern IntPtr new_DoubleAddressCallbackErrorCodeCallbackImpl();
@@ -1404,8 +1518,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUIntReturnBoolCallbackImpl_pin___")]
   public static extern void TwoUIntReturnBoolCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUIntReturnBoolCallbackImpl_pinSwigExplicitTwoUIntReturnBoolCallbackImpl___")]
+  public static extern void TwoUIntReturnBoolCallbackImpl_pinSwigExplicitTwoUIntReturnBoolCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUIntReturnBoolCallbackImpl_unpin___")]
   public static extern bool TwoUIntReturnBoolCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUIntReturnBoolCallbackImpl_unpinSwigExplicitTwoUIntReturnBoolCallbackImpl___")]
+  public static extern bool TwoUIntReturnBoolCallbackImpl_unpinSwigExplicitTwoUIntReturnBoolCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_TwoUIntReturnBoolCallbackImpl___")]
   public static extern IntPtr new_TwoUIntReturnBoolCallbackImpl();
@@ -1428,8 +1548,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoIntErrorCodeCallbackImpl_pin___")]
   public static extern void TwoIntErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoIntErrorCodeCallbackImpl_pinSwigExplicitTwoIntErrorCodeCallbackImpl___")]
+  public static extern void TwoIntErrorCodeCallbackImpl_pinSwigExplicitTwoIntErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoIntErrorCodeCallbackImpl_unpin___")]
   public static extern bool TwoIntErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoIntErrorCodeCallbackImpl_unpinSwigExplicitTwoIntErrorCodeCallbackImpl___")]
+  public static extern bool TwoIntErrorCodeCallbackImpl_unpinSwigExplicitTwoIntErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_TwoIntErrorCodeCallbackImpl___")]
   public static extern IntPtr new_TwoIntErrorCodeCallbackImpl();
@@ -1555,8 +1681,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoUintStringErrorCodeCallbackImpl_pin___")]
   public static extern void StringTwoUintStringErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoUintStringErrorCodeCallbackImpl_pinSwigExplicitStringTwoUintStringErrorCodeCallbackImpl___")]
+  public static extern void StringTwoUintStringErrorCodeCallbackImpl_pinSwigExplicitStringTwoUintStringErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoUintStringErrorCodeCallbackImpl_unpin___")]
   public static extern bool StringTwoUintStringErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoUintStringErrorCodeCallbackImpl_unpinSwigExplicitStringTwoUintStringErrorCodeCallbackImpl___")]
+  public static extern bool StringTwoUintStringErrorCodeCallbackImpl_unpinSwigExplicitStringTwoUintStringErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringTwoUintStringErrorCodeCallbackImpl___")]
   public static extern IntPtr new_StringTwoUintStringErrorCodeCallbackImpl();
@@ -1570,8 +1702,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WStringWStringMapErrorCallbackImpl_pin___")]
   public static extern void WStringWStringMapErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WStringWStringMapErrorCallbackImpl_pinSwigExplicitWStringWStringMapErrorCallbackImpl___")]
+  public static extern void WStringWStringMapErrorCallbackImpl_pinSwigExplicitWStringWStringMapErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WStringWStringMapErrorCallbackImpl_unpin___")]
   public static extern bool WStringWStringMapErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WStringWStringMapErrorCallbackImpl_unpinSwigExplicitWStringWStringMapErrorCallbackImpl___")]
+  public static extern bool WStringWStringMapErrorCallbackImpl_unpinSwigExplicitWStringWStringMapErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_WStringWStringMapErrorCallbackImpl___")]
   public static extern IntPtr new_WStringWStringMapErrorCallbackImpl();
@@ -1666,8 +1804,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringStringMapCallbackImpl_pin___")]
   public static extern void StringStringMapCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringStringMapCallbackImpl_pinSwigExplicitStringStringMapCallbackImpl___")]
+  public static extern void StringStringMapCallbackImpl_pinSwigExplicitStringStringMapCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringStringMapCallbackImpl_unpin___")]
   public static extern bool StringStringMapCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringStringMapCallbackImpl_unpinSwigExplicitStringStringMapCallbackImpl___")]
+  public static extern bool StringStringMapCallbackImpl_unpinSwigExplicitStringStringMapCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringStringMapCallbackImpl___")]
   public static extern IntPtr new_StringStringMapCallbackImpl();
@@ -1747,8 +1891,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoStringIntErrorCodeCallbackImpl_pin___")]
   public static extern void TwoStringIntErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoStringIntErrorCodeCallbackImpl_pinSwigExplicitTwoStringIntErrorCodeCallbackImpl___")]
+  public static extern void TwoStringIntErrorCodeCallbackImpl_pinSwigExplicitTwoStringIntErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoStringIntErrorCodeCallbackImpl_unpin___")]
   public static extern bool TwoStringIntErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoStringIntErrorCodeCallbackImpl_unpinSwigExplicitTwoStringIntErrorCodeCallbackImpl___")]
+  public static extern bool TwoStringIntErrorCodeCallbackImpl_unpinSwigExplicitTwoStringIntErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_TwoStringIntErrorCodeCallbackImpl___")]
   public static extern IntPtr new_TwoStringIntErrorCodeCallbackImpl();
@@ -1762,8 +1912,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUintsIntCallbackImpl_pin___")]
   public static extern void TwoUintsIntCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUintsIntCallbackImpl_pinSwigExplicitTwoUintsIntCallbackImpl___")]
+  public static extern void TwoUintsIntCallbackImpl_pinSwigExplicitTwoUintsIntCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUintsIntCallbackImpl_unpin___")]
   public static extern bool TwoUintsIntCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUintsIntCallbackImpl_unpinSwigExplicitTwoUintsIntCallbackImpl___")]
+  public static extern bool TwoUintsIntCallbackImpl_unpinSwigExplicitTwoUintsIntCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_TwoUintsIntCallbackImpl___")]
   public static extern IntPtr new_TwoUintsIntCallbackImpl();
@@ -1777,8 +1933,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoWstringCallbackImpl_pin___")]
   public static extern void TwoWstringCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoWstringCallbackImpl_pinSwigExplicitTwoWstringCallbackImpl___")]
+  public static extern void TwoWstringCallbackImpl_pinSwigExplicitTwoWstringCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoWstringCallbackImpl_unpin___")]
   public static extern bool TwoWstringCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoWstringCallbackImpl_unpinSwigExplicitTwoWstringCallbackImpl___")]
+  public static extern bool TwoWstringCallbackImpl_unpinSwigExplicitTwoWstringCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_TwoWstringCallbackImpl___")]
   public static extern IntPtr new_TwoWstringCallbackImpl();
@@ -1834,8 +1996,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWstringMapCallbackImpl_pin___")]
   public static extern void StringWstringMapCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWstringMapCallbackImpl_pinSwigExplicitStringWstringMapCallbackImpl___")]
+  public static extern void StringWstringMapCallbackImpl_pinSwigExplicitStringWstringMapCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWstringMapCallbackImpl_unpin___")]
   public static extern bool StringWstringMapCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWstringMapCallbackImpl_unpinSwigExplicitStringWstringMapCallbackImpl___")]
+  public static extern bool StringWstringMapCallbackImpl_unpinSwigExplicitStringWstringMapCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringWstringMapCallbackImpl___")]
   public static extern IntPtr new_StringWstringMapCallbackImpl();
@@ -1870,8 +2038,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WStringIntWithErrorCallbackImpl_pin___")]
   public static extern void WStringIntWithErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WStringIntWithErrorCallbackImpl_pinSwigExplicitWStringIntWithErrorCallbackImpl___")]
+  public static extern void WStringIntWithErrorCallbackImpl_pinSwigExplicitWStringIntWithErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WStringIntWithErrorCallbackImpl_unpin___")]
   public static extern bool WStringIntWithErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WStringIntWithErrorCallbackImpl_unpinSwigExplicitWStringIntWithErrorCallbackImpl___")]
+  public static extern bool WStringIntWithErrorCallbackImpl_unpinSwigExplicitWStringIntWithErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_WStringIntWithErrorCallbackImpl___")]
   public static extern IntPtr new_WStringIntWithErrorCallbackImpl();
@@ -1885,8 +2059,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoStringCallbackImpl_pin___")]
   public static extern void TwoStringCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoStringCallbackImpl_pinSwigExplicitTwoStringCallbackImpl___")]
+  public static extern void TwoStringCallbackImpl_pinSwigExplicitTwoStringCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoStringCallbackImpl_unpin___")]
   public static extern bool TwoStringCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoStringCallbackImpl_unpinSwigExplicitTwoStringCallbackImpl___")]
+  public static extern bool TwoStringCallbackImpl_unpinSwigExplicitTwoStringCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_TwoStringCallbackImpl___")]
   public static extern IntPtr new_TwoStringCallbackImpl();
@@ -1954,8 +2134,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntBoolCallbackImpl_pin___")]
   public static extern void IntBoolCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntBoolCallbackImpl_pinSwigExplicitIntBoolCallbackImpl___")]
+  public static extern void IntBoolCallbackImpl_pinSwigExplicitIntBoolCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntBoolCallbackImpl_unpin___")]
   public static extern bool IntBoolCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntBoolCallbackImpl_unpinSwigExplicitIntBoolCallbackImpl___")]
+  public static extern bool IntBoolCallbackImpl_unpinSwigExplicitIntBoolCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_IntBoolCallbackImpl___")]
   public static extern IntPtr new_IntBoolCallbackImpl();
@@ -2057,8 +2243,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringCallbackImpl_pin___")]
   public static extern void StringCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringCallbackImpl_pinSwigExplicitStringCallbackImpl___")]
+  public static extern void StringCallbackImpl_pinSwigExplicitStringCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringCallbackImpl_unpin___")]
   public static extern bool StringCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringCallbackImpl_unpinSwigExplicitStringCallbackImpl___")]
+  public static extern bool StringCallbackImpl_unpinSwigExplicitStringCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringCallbackImpl___")]
   public static extern IntPtr new_StringCallbackImpl();
@@ -2093,8 +2285,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUIntOneIntReturnBoolCallbackImpl_pin___")]
   public static extern void TwoUIntOneIntReturnBoolCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUIntOneIntReturnBoolCallbackImpl_pinSwigExplicitTwoUIntOneIntReturnBoolCallbackImpl___")]
+  public static extern void TwoUIntOneIntReturnBoolCallbackImpl_pinSwigExplicitTwoUIntOneIntReturnBoolCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUIntOneIntReturnBoolCallbackImpl_unpin___")]
   public static extern bool TwoUIntOneIntReturnBoolCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUIntOneIntReturnBoolCallbackImpl_unpinSwigExplicitTwoUIntOneIntReturnBoolCallbackImpl___")]
+  public static extern bool TwoUIntOneIntReturnBoolCallbackImpl_unpinSwigExplicitTwoUIntOneIntReturnBoolCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUIntOneIntReturnBoolCallbackImpl_director_connect___")]
   public static extern void TwoUIntOneIntReturnBoolCallbackImpl_director_connect(HandleRef jarg1, TwoUIntOneIntReturnBoolCallbackImpl.SwigDelegateTwoUIntOneIntReturnBoolCallbackImpl_0 jarg2, TwoUIntOneIntReturnBoolCallbackImpl.SwigDelegateTwoUIntOneIntReturnBoolCallbackImpl_1 jarg3, TwoUIntOneIntReturnBoolCallbackImpl.SwigDelegateTwoUIntOneIntReturnBoolCallbackImpl_2 jarg4);
@@ -2192,8 +2390,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WstringWithErrorCallbackImpl_pin___")]
   public static extern void WstringWithErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WstringWithErrorCallbackImpl_pinSwigExplicitWstringWithErrorCallbackImpl___")]
+  public static extern void WstringWithErrorCallbackImpl_pinSwigExplicitWstringWithErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WstringWithErrorCallbackImpl_unpin___")]
   public static extern bool WstringWithErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WstringWithErrorCallbackImpl_unpinSwigExplicitWstringWithErrorCallbackImpl___")]
+  public static extern bool WstringWithErrorCallbackImpl_unpinSwigExplicitWstringWithErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_WstringWithErrorCallbackImpl___")]
   public static extern IntPtr new_WstringWithErrorCallbackImpl();
@@ -2207,8 +2411,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntCallbackEventImpl_pin___")]
   public static extern void IntCallbackEventImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntCallbackEventImpl_pinSwigExplicitIntCallbackEventImpl___")]
+  public static extern void IntCallbackEventImpl_pinSwigExplicitIntCallbackEventImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntCallbackEventImpl_unpin___")]
   public static extern bool IntCallbackEventImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntCallbackEventImpl_unpinSwigExplicitIntCallbackEventImpl___")]
+  public static extern bool IntCallbackEventImpl_unpinSwigExplicitIntCallbackEventImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_IntCallbackEventImpl___")]
   public static extern IntPtr new_IntCallbackEventImpl();
@@ -2243,8 +2453,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ErrorCodeCallbackImpl_pin___")]
   public static extern void ErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ErrorCodeCallbackImpl_pinSwigExplicitErrorCodeCallbackImpl___")]
+  public static extern void ErrorCodeCallbackImpl_pinSwigExplicitErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ErrorCodeCallbackImpl_unpin___")]
   public static extern bool ErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ErrorCodeCallbackImpl_unpinSwigExplicitErrorCodeCallbackImpl___")]
+  public static extern bool ErrorCodeCallbackImpl_unpinSwigExplicitErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_ErrorCodeCallbackImpl___")]
   public static extern IntPtr new_ErrorCodeCallbackImpl();
@@ -2273,8 +2489,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UintWStringMapCallbackImpl_pin___")]
   public static extern void UintWStringMapCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UintWStringMapCallbackImpl_pinSwigExplicitUintWStringMapCallbackImpl___")]
+  public static extern void UintWStringMapCallbackImpl_pinSwigExplicitUintWStringMapCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UintWStringMapCallbackImpl_unpin___")]
   public static extern bool UintWStringMapCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UintWStringMapCallbackImpl_unpinSwigExplicitUintWStringMapCallbackImpl___")]
+  public static extern bool UintWStringMapCallbackImpl_unpinSwigExplicitUintWStringMapCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_UintWStringMapCallbackImpl___")]
   public static extern IntPtr new_UintWStringMapCallbackImpl();
@@ -2366,8 +2588,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoIntCallbackImpl_pin___")]
   public static extern void TwoIntCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoIntCallbackImpl_pinSwigExplicitTwoIntCallbackImpl___")]
+  public static extern void TwoIntCallbackImpl_pinSwigExplicitTwoIntCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoIntCallbackImpl_unpin___")]
   public static extern bool TwoIntCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoIntCallbackImpl_unpinSwigExplicitTwoIntCallbackImpl___")]
+  public static extern bool TwoIntCallbackImpl_unpinSwigExplicitTwoIntCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_TwoIntCallbackImpl___")]
   public static extern IntPtr new_TwoIntCallbackImpl();
@@ -2477,8 +2705,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWstringCallbackImpl_pin___")]
   public static extern void StringWstringCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWstringCallbackImpl_pinSwigExplicitStringWstringCallbackImpl___")]
+  public static extern void StringWstringCallbackImpl_pinSwigExplicitStringWstringCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWstringCallbackImpl_unpin___")]
   public static extern bool StringWstringCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWstringCallbackImpl_unpinSwigExplicitStringWstringCallbackImpl___")]
+  public static extern bool StringWstringCallbackImpl_unpinSwigExplicitStringWstringCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringWstringCallbackImpl___")]
   public static extern IntPtr new_StringWstringCallbackImpl();
@@ -2534,8 +2768,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringIntCallbackImpl_pin___")]
   public static extern void StringIntCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringIntCallbackImpl_pinSwigExplicitStringIntCallbackImpl___")]
+  public static extern void StringIntCallbackImpl_pinSwigExplicitStringIntCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringIntCallbackImpl_unpin___")]
   public static extern bool StringIntCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringIntCallbackImpl_unpinSwigExplicitStringIntCallbackImpl___")]
+  public static extern bool StringIntCallbackImpl_unpinSwigExplicitStringIntCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringIntCallbackImpl___")]
   public static extern IntPtr new_StringIntCallbackImpl();
@@ -2612,8 +2852,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoIntErrorCodeCallbackImpl_pin___")]
   public static extern void StringTwoIntErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoIntErrorCodeCallbackImpl_pinSwigExplicitStringTwoIntErrorCodeCallbackImpl___")]
+  public static extern void StringTwoIntErrorCodeCallbackImpl_pinSwigExplicitStringTwoIntErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoIntErrorCodeCallbackImpl_unpin___")]
   public static extern bool StringTwoIntErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoIntErrorCodeCallbackImpl_unpinSwigExplicitStringTwoIntErrorCodeCallbackImpl___")]
+  public static extern bool StringTwoIntErrorCodeCallbackImpl_unpinSwigExplicitStringTwoIntErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringTwoIntErrorCodeCallbackImpl___")]
   public static extern IntPtr new_StringTwoIntErrorCodeCallbackImpl();
@@ -2627,8 +2873,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_DoubleAddressErrorCodeCallbackImpl_pin___")]
   public static extern void DoubleAddressErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_DoubleAddressErrorCodeCallbackImpl_pinSwigExplicitDoubleAddressErrorCodeCallbackImpl___")]
+  public static extern void DoubleAddressErrorCodeCallbackImpl_pinSwigExplicitDoubleAddressErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_DoubleAddressErrorCodeCallbackImpl_unpin___")]
   public static extern bool DoubleAddressErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_DoubleAddressErrorCodeCallbackImpl_unpinSwigExplicitDoubleAddressErrorCodeCallbackImpl___")]
+  public static extern bool DoubleAddressErrorCodeCallbackImpl_unpinSwigExplicitDoubleAddressErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_DoubleAddressErrorCodeCallbackImpl___")]
   public static extern IntPtr new_DoubleAddressErrorCodeCallbackImpl();
@@ -2651,8 +2903,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWithErrorCallbackEventImpl_pin___")]
   public static extern void StringWithErrorCallbackEventImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWithErrorCallbackEventImpl_pinSwigExplicitStringWithErrorCallbackEventImpl___")]
+  public static extern void StringWithErrorCallbackEventImpl_pinSwigExplicitStringWithErrorCallbackEventImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWithErrorCallbackEventImpl_unpin___")]
   public static extern bool StringWithErrorCallbackEventImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringWithErrorCallbackEventImpl_unpinSwigExplicitStringWithErrorCallbackEventImpl___")]
+  public static extern bool StringWithErrorCallbackEventImpl_unpinSwigExplicitStringWithErrorCallbackEventImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringWithErrorCallbackEventImpl___")]
   public static extern IntPtr new_StringWithErrorCallbackEventImpl();
@@ -2675,8 +2933,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ThreeIntErrorCodeCallbackImpl_pin___")]
   public static extern void ThreeIntErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ThreeIntErrorCodeCallbackImpl_pinSwigExplicitThreeIntErrorCodeCallbackImpl___")]
+  public static extern void ThreeIntErrorCodeCallbackImpl_pinSwigExplicitThreeIntErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ThreeIntErrorCodeCallbackImpl_unpin___")]
   public static extern bool ThreeIntErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ThreeIntErrorCodeCallbackImpl_unpinSwigExplicitThreeIntErrorCodeCallbackImpl___")]
+  public static extern bool ThreeIntErrorCodeCallbackImpl_unpinSwigExplicitThreeIntErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_delete_ThreeIntErrorCodeCallbackImpl___")]
   public static extern void delete_ThreeIntErrorCodeCallbackImpl(HandleRef jarg1);
@@ -2702,8 +2966,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ThreeStringCallbackImpl_pin___")]
   public static extern void ThreeStringCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ThreeStringCallbackImpl_pinSwigExplicitThreeStringCallbackImpl___")]
+  public static extern void ThreeStringCallbackImpl_pinSwigExplicitThreeStringCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ThreeStringCallbackImpl_unpin___")]
   public static extern bool ThreeStringCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ThreeStringCallbackImpl_unpinSwigExplicitThreeStringCallbackImpl___")]
+  public static extern bool ThreeStringCallbackImpl_unpinSwigExplicitThreeStringCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_delete_ThreeStringCallbackImpl___")]
   public static extern void delete_ThreeStringCallbackImpl(HandleRef jarg1);
@@ -2738,8 +3008,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoBoolCallbackImpl_pin___")]
   public static extern void TwoBoolCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoBoolCallbackImpl_pinSwigExplicitTwoBoolCallbackImpl___")]
+  public static extern void TwoBoolCallbackImpl_pinSwigExplicitTwoBoolCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoBoolCallbackImpl_unpin___")]
   public static extern bool TwoBoolCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoBoolCallbackImpl_unpinSwigExplicitTwoBoolCallbackImpl___")]
+  public static extern bool TwoBoolCallbackImpl_unpinSwigExplicitTwoBoolCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_delete_TwoBoolCallbackImpl___")]
   public static extern void delete_TwoBoolCallbackImpl(HandleRef jarg1);
@@ -2801,8 +3077,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringStringMapErrorCallbackImpl_pin___")]
   public static extern void StringStringMapErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringStringMapErrorCallbackImpl_pinSwigExplicitStringStringMapErrorCallbackImpl___")]
+  public static extern void StringStringMapErrorCallbackImpl_pinSwigExplicitStringStringMapErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringStringMapErrorCallbackImpl_unpin___")]
   public static extern bool StringStringMapErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringStringMapErrorCallbackImpl_unpinSwigExplicitStringStringMapErrorCallbackImpl___")]
+  public static extern bool StringStringMapErrorCallbackImpl_unpinSwigExplicitStringStringMapErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringStringMapErrorCallbackImpl___")]
   public static extern IntPtr new_StringStringMapErrorCallbackImpl();
@@ -2816,8 +3098,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoUintErrorCodeCallbackImpl_pin___")]
   public static extern void StringTwoUintErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoUintErrorCodeCallbackImpl_pinSwigExplicitStringTwoUintErrorCodeCallbackImpl___")]
+  public static extern void StringTwoUintErrorCodeCallbackImpl_pinSwigExplicitStringTwoUintErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoUintErrorCodeCallbackImpl_unpin___")]
   public static extern bool StringTwoUintErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringTwoUintErrorCodeCallbackImpl_unpinSwigExplicitStringTwoUintErrorCodeCallbackImpl___")]
+  public static extern bool StringTwoUintErrorCodeCallbackImpl_unpinSwigExplicitStringTwoUintErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringTwoUintErrorCodeCallbackImpl___")]
   public static extern IntPtr new_StringTwoUintErrorCodeCallbackImpl();
@@ -2843,8 +3131,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolRequestCallbackImpl_pin___")]
   public static extern void BoolRequestCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolRequestCallbackImpl_pinSwigExplicitBoolRequestCallbackImpl___")]
+  public static extern void BoolRequestCallbackImpl_pinSwigExplicitBoolRequestCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolRequestCallbackImpl_unpin___")]
   public static extern bool BoolRequestCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolRequestCallbackImpl_unpinSwigExplicitBoolRequestCallbackImpl___")]
+  public static extern bool BoolRequestCallbackImpl_unpinSwigExplicitBoolRequestCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_BoolRequestCallbackImpl___")]
   public static extern IntPtr new_BoolRequestCallbackImpl();
@@ -2858,8 +3152,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UintErrorCodeCallbackImpl_pin___")]
   public static extern void UintErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UintErrorCodeCallbackImpl_pinSwigExplicitUintErrorCodeCallbackImpl___")]
+  public static extern void UintErrorCodeCallbackImpl_pinSwigExplicitUintErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UintErrorCodeCallbackImpl_unpin___")]
   public static extern bool UintErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_UintErrorCodeCallbackImpl_unpinSwigExplicitUintErrorCodeCallbackImpl___")]
+  public static extern bool UintErrorCodeCallbackImpl_unpinSwigExplicitUintErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_UintErrorCodeCallbackImpl___")]
   public static extern IntPtr new_UintErrorCodeCallbackImpl();
@@ -2924,8 +3224,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoIntDoubleIntCallbackImpl_pin___")]
   public static extern void TwoIntDoubleIntCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoIntDoubleIntCallbackImpl_pinSwigExplicitTwoIntDoubleIntCallbackImpl___")]
+  public static extern void TwoIntDoubleIntCallbackImpl_pinSwigExplicitTwoIntDoubleIntCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoIntDoubleIntCallbackImpl_unpin___")]
   public static extern bool TwoIntDoubleIntCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoIntDoubleIntCallbackImpl_unpinSwigExplicitTwoIntDoubleIntCallbackImpl___")]
+  public static extern bool TwoIntDoubleIntCallbackImpl_unpinSwigExplicitTwoIntDoubleIntCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_TwoIntDoubleIntCallbackImpl___")]
   public static extern IntPtr new_TwoIntDoubleIntCallbackImpl();
@@ -2939,8 +3245,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUintCallbackImpl_pin___")]
   public static extern void TwoUintCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUintCallbackImpl_pinSwigExplicitTwoUintCallbackImpl___")]
+  public static extern void TwoUintCallbackImpl_pinSwigExplicitTwoUintCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUintCallbackImpl_unpin___")]
   public static extern bool TwoUintCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUintCallbackImpl_unpinSwigExplicitTwoUintCallbackImpl___")]
+  public static extern bool TwoUintCallbackImpl_unpinSwigExplicitTwoUintCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_TwoUintCallbackImpl_director_connect___")]
   public static extern void TwoUintCallbackImpl_director_connect(HandleRef jarg1, TwoUintCallbackImpl.SwigDelegateTwoUintCallbackImpl_0 jarg2, TwoUintCallbackImpl.SwigDelegateTwoUintCallbackImpl_1 jarg3, TwoUintCallbackImpl.SwigDelegateTwoUintCallbackImpl_2 jarg4);
@@ -3035,8 +3347,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolStringCallbackImpl_pin___")]
   public static extern void BoolStringCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolStringCallbackImpl_pinSwigExplicitBoolStringCallbackImpl___")]
+  public static extern void BoolStringCallbackImpl_pinSwigExplicitBoolStringCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolStringCallbackImpl_unpin___")]
   public static extern bool BoolStringCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolStringCallbackImpl_unpinSwigExplicitBoolStringCallbackImpl___")]
+  public static extern bool BoolStringCallbackImpl_unpinSwigExplicitBoolStringCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_BoolStringCallbackImpl___")]
   public static extern IntPtr new_BoolStringCallbackImpl();
@@ -3050,8 +3368,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WStringCallbackImpl_pin___")]
   public static extern void WStringCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WStringCallbackImpl_pinSwigExplicitWStringCallbackImpl___")]
+  public static extern void WStringCallbackImpl_pinSwigExplicitWStringCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WStringCallbackImpl_unpin___")]
   public static extern bool WStringCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_WStringCallbackImpl_unpinSwigExplicitWStringCallbackImpl___")]
+  public static extern bool WStringCallbackImpl_unpinSwigExplicitWStringCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_WStringCallbackImpl___")]
   public static extern IntPtr new_WStringCallbackImpl();
@@ -3110,8 +3434,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringIntStringWithErrorCallbackImpl_pin___")]
   public static extern void StringIntStringWithErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringIntStringWithErrorCallbackImpl_pinSwigExplicitStringIntStringWithErrorCallbackImpl___")]
+  public static extern void StringIntStringWithErrorCallbackImpl_pinSwigExplicitStringIntStringWithErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringIntStringWithErrorCallbackImpl_unpin___")]
   public static extern bool StringIntStringWithErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringIntStringWithErrorCallbackImpl_unpinSwigExplicitStringIntStringWithErrorCallbackImpl___")]
+  public static extern bool StringIntStringWithErrorCallbackImpl_unpinSwigExplicitStringIntStringWithErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringIntStringWithErrorCallbackImpl___")]
   public static extern IntPtr new_StringIntStringWithErrorCallbackImpl();
@@ -3155,8 +3485,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ErrorCodeConstRefCallbackImpl_pin___")]
   public static extern void ErrorCodeConstRefCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ErrorCodeConstRefCallbackImpl_pinSwigExplicitErrorCodeConstRefCallbackImpl___")]
+  public static extern void ErrorCodeConstRefCallbackImpl_pinSwigExplicitErrorCodeConstRefCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ErrorCodeConstRefCallbackImpl_unpin___")]
   public static extern bool ErrorCodeConstRefCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_ErrorCodeConstRefCallbackImpl_unpinSwigExplicitErrorCodeConstRefCallbackImpl___")]
+  public static extern bool ErrorCodeConstRefCallbackImpl_unpinSwigExplicitErrorCodeConstRefCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_ErrorCodeConstRefCallbackImpl___")]
   public static extern IntPtr new_ErrorCodeConstRefCallbackImpl();
@@ -3236,8 +3572,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringCallbackEventImpl_pin___")]
   public static extern void StringCallbackEventImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringCallbackEventImpl_pinSwigExplicitStringCallbackEventImpl___")]
+  public static extern void StringCallbackEventImpl_pinSwigExplicitStringCallbackEventImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringCallbackEventImpl_unpin___")]
   public static extern bool StringCallbackEventImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_StringCallbackEventImpl_unpinSwigExplicitStringCallbackEventImpl___")]
+  public static extern bool StringCallbackEventImpl_unpinSwigExplicitStringCallbackEventImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_StringCallbackEventImpl___")]
   public static extern IntPtr new_StringCallbackEventImpl();
@@ -3458,8 +3800,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntIntStringImpl_pin___")]
   public static extern void IntIntStringImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntIntStringImpl_pinSwigExplicitIntIntStringImpl___")]
+  public static extern void IntIntStringImpl_pinSwigExplicitIntIntStringImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntIntStringImpl_unpin___")]
   public static extern bool IntIntStringImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_IntIntStringImpl_unpinSwigExplicitIntIntStringImpl___")]
+  public static extern bool IntIntStringImpl_unpinSwigExplicitIntIntStringImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_IntIntStringImpl___")]
   public static extern IntPtr new_IntIntStringImpl();
@@ -3569,8 +3917,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_AddressCallbackImpl_pin___")]
   public static extern void AddressCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_AddressCallbackImpl_pinSwigExplicitAddressCallbackImpl___")]
+  public static extern void AddressCallbackImpl_pinSwigExplicitAddressCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_AddressCallbackImpl_unpin___")]
   public static extern bool AddressCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_AddressCallbackImpl_unpinSwigExplicitAddressCallbackImpl___")]
+  public static extern bool AddressCallbackImpl_unpinSwigExplicitAddressCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_AddressCallbackImpl___")]
   public static extern IntPtr new_AddressCallbackImpl();
@@ -3596,8 +3950,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_AddressErrorCodeCallbackImpl_pin___")]
   public static extern void AddressErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_AddressErrorCodeCallbackImpl_pinSwigExplicitAddressErrorCodeCallbackImpl___")]
+  public static extern void AddressErrorCodeCallbackImpl_pinSwigExplicitAddressErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_AddressErrorCodeCallbackImpl_unpin___")]
   public static extern bool AddressErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_AddressErrorCodeCallbackImpl_unpinSwigExplicitAddressErrorCodeCallbackImpl___")]
+  public static extern bool AddressErrorCodeCallbackImpl_unpinSwigExplicitAddressErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_AddressErrorCodeCallbackImpl___")]
   public static extern IntPtr new_AddressErrorCodeCallbackImpl();
@@ -3623,8 +3983,14 @@ partial class CommonPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolCallbackImpl_pin___")]
   public static extern void BoolCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolCallbackImpl_pinSwigExplicitBoolCallbackImpl___")]
+  public static extern void BoolCallbackImpl_pinSwigExplicitBoolCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolCallbackImpl_unpin___")]
   public static extern bool BoolCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_BoolCallbackImpl_unpinSwigExplicitBoolCallbackImpl___")]
+  public static extern bool BoolCallbackImpl_unpinSwigExplicitBoolCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfcommon_new_BoolCallbackImpl___")]
   public static extern IntPtr new_BoolCallbackImpl();

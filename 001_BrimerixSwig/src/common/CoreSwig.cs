@@ -56,11 +56,11 @@ public delegate void SwigDelegateStringWithErrorCallbackEventImpl_2(global::Syst
   }
 
   public virtual void pin() {
-    CommonPINVOKE.StringWithErrorCallbackEventImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringWithErrorCallbackEventImpl_pinSwigExplicitStringWithErrorCallbackEventImpl(swigCPtr); else CommonPINVOKE.StringWithErrorCallbackEventImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return CommonPINVOKE.StringWithErrorCallbackEventImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringWithErrorCallbackEventImpl_unpinSwigExplicitStringWithErrorCallbackEventImpl(swigCPtr) : CommonPINVOKE.StringWithErrorCallbackEventImpl_unpin(swigCPtr);
   }
 
   /// <summary>
@@ -304,10 +304,10 @@ public delegate void SwigDelegateThreeIntErrorCodeCallbackImpl_2(int arg0, int a
   private SwigDelegateThreeIntErrorCodeCallbackImpl_1 swigDelegate1;
   private SwigDelegateThreeIntErrorCodeCallbackImpl_2 swigDelegate2;
   virtual public void pin() {
-    CommonPINVOKE.ThreeIntErrorCodeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.ThreeIntErrorCodeCallbackImpl_pinSwigExplicitThreeIntErrorCodeCallbackImpl(swigCPtr); else CommonPINVOKE.ThreeIntErrorCodeCallbackImpl_pin(swigCPtr);
   }
   virtual public bool unpin() {
-    return CommonPINVOKE.ThreeIntErrorCodeCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.ThreeIntErrorCodeCallbackImpl_unpinSwigExplicitThreeIntErrorCodeCallbackImpl(swigCPtr) : CommonPINVOKE.ThreeIntErrorCodeCallbackImpl_unpin(swigCPtr);
   }
   internal ThreeIntErrorCodeCallbackImpl(global::System.IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
@@ -535,10 +535,10 @@ public delegate void SwigDelegateThreeStringCallbackImpl_2(System.String arg0, S
   private SwigDelegateThreeStringCallbackImpl_1 swigDelegate1;
   private SwigDelegateThreeStringCallbackImpl_2 swigDelegate2;
   virtual public void pin() {
-    CommonPINVOKE.ThreeStringCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.ThreeStringCallbackImpl_pinSwigExplicitThreeStringCallbackImpl(swigCPtr); else CommonPINVOKE.ThreeStringCallbackImpl_pin(swigCPtr);
   }
   virtual public bool unpin() {
-    return CommonPINVOKE.ThreeStringCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.ThreeStringCallbackImpl_unpinSwigExplicitThreeStringCallbackImpl(swigCPtr) : CommonPINVOKE.ThreeStringCallbackImpl_unpin(swigCPtr);
   }
   internal ThreeStringCallbackImpl(global::System.IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
@@ -819,10 +819,10 @@ public delegate void SwigDelegateTwoBoolCallbackImpl_2(bool arg0, bool arg1);
   private SwigDelegateTwoBoolCallbackImpl_1 swigDelegate1;
   private SwigDelegateTwoBoolCallbackImpl_2 swigDelegate2;
   virtual public void pin() {
-    CommonPINVOKE.TwoBoolCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.TwoBoolCallbackImpl_pinSwigExplicitTwoBoolCallbackImpl(swigCPtr); else CommonPINVOKE.TwoBoolCallbackImpl_pin(swigCPtr);
   }
   virtual public bool unpin() {
-    return CommonPINVOKE.TwoBoolCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.TwoBoolCallbackImpl_unpinSwigExplicitTwoBoolCallbackImpl(swigCPtr) : CommonPINVOKE.TwoBoolCallbackImpl_unpin(swigCPtr);
   }
   internal TwoBoolCallbackImpl(global::System.IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;

@@ -48,11 +48,11 @@ public delegate void SwigDelegateDoubleAddressCallbackErrorCodeCallbackImpl_2(st
   }
 
   public virtual void pin() {
-    CommonPINVOKE.DoubleAddressCallbackErrorCodeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.DoubleAddressCallbackErrorCodeCallbackImpl_pinSwigExplicitDoubleAddressCallbackErrorCodeCallbackImpl(swigCPtr); else CommonPINVOKE.DoubleAddressCallbackErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.DoubleAddressCallbackErrorCodeCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.DoubleAddressCallbackErrorCodeCallbackImpl_unpinSwigExplicitDoubleAddressCallbackErrorCodeCallbackImpl(swigCPtr) : CommonPINVOKE.DoubleAddressCallbackErrorCodeCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

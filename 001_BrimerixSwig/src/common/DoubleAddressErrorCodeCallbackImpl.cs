@@ -49,11 +49,11 @@ public abstract class DoubleAddressErrorCodeCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.DoubleAddressErrorCodeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.DoubleAddressErrorCodeCallbackImpl_pinSwigExplicitDoubleAddressErrorCodeCallbackImpl(swigCPtr); else CommonPINVOKE.DoubleAddressErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.DoubleAddressErrorCodeCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.DoubleAddressErrorCodeCallbackImpl_unpinSwigExplicitDoubleAddressErrorCodeCallbackImpl(swigCPtr) : CommonPINVOKE.DoubleAddressErrorCodeCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -48,11 +48,11 @@ public abstract class ErrorCodeCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.ErrorCodeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.ErrorCodeCallbackImpl_pinSwigExplicitErrorCodeCallbackImpl(swigCPtr); else CommonPINVOKE.ErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.ErrorCodeCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.ErrorCodeCallbackImpl_unpinSwigExplicitErrorCodeCallbackImpl(swigCPtr) : CommonPINVOKE.ErrorCodeCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -48,11 +48,11 @@ public delegate void SwigDelegateErrorCodeConstRefCallbackImpl_2(IntPtr arg0);
   }
 
   public virtual void pin() {
-    CommonPINVOKE.ErrorCodeConstRefCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.ErrorCodeConstRefCallbackImpl_pinSwigExplicitErrorCodeConstRefCallbackImpl(swigCPtr); else CommonPINVOKE.ErrorCodeConstRefCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.ErrorCodeConstRefCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.ErrorCodeConstRefCallbackImpl_unpinSwigExplicitErrorCodeConstRefCallbackImpl(swigCPtr) : CommonPINVOKE.ErrorCodeConstRefCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

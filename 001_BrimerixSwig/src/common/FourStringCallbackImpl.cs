@@ -48,11 +48,11 @@ public delegate void SwigDelegateFourStringCallbackImpl_2(string arg0, string ar
   }
 
   public virtual void pin() {
-    CommonPINVOKE.FourStringCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.FourStringCallbackImpl_pinSwigExplicitFourStringCallbackImpl(swigCPtr); else CommonPINVOKE.FourStringCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.FourStringCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.FourStringCallbackImpl_unpinSwigExplicitFourStringCallbackImpl(swigCPtr) : CommonPINVOKE.FourStringCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -38,11 +38,11 @@ public abstract class IntBoolCallbackImpl : IDisposable {
   }
 
   public virtual void pin()  {
-    CommonPINVOKE.IntBoolCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.IntBoolCallbackImpl_pinSwigExplicitIntBoolCallbackImpl(swigCPtr); else CommonPINVOKE.IntBoolCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin()  {
-    bool ret = CommonPINVOKE.IntBoolCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.IntBoolCallbackImpl_unpinSwigExplicitIntBoolCallbackImpl(swigCPtr) : CommonPINVOKE.IntBoolCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

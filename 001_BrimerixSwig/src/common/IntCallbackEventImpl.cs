@@ -38,11 +38,11 @@ public abstract class IntCallbackEventImpl : IDisposable {
   }
 
   public virtual void pin()  {
-    CommonPINVOKE.IntCallbackEventImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.IntCallbackEventImpl_pinSwigExplicitIntCallbackEventImpl(swigCPtr); else CommonPINVOKE.IntCallbackEventImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin()  {
-    bool ret = CommonPINVOKE.IntCallbackEventImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.IntCallbackEventImpl_unpinSwigExplicitIntCallbackEventImpl(swigCPtr) : CommonPINVOKE.IntCallbackEventImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -48,11 +48,11 @@ public delegate void SwigDelegateIntCallbackFunctionImpl_2(int arg0, IntPtr arg1
   }
 
   public virtual void pin() {
-    CommonPINVOKE.IntCallbackFunctionImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.IntCallbackFunctionImpl_pinSwigExplicitIntCallbackFunctionImpl(swigCPtr); else CommonPINVOKE.IntCallbackFunctionImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.IntCallbackFunctionImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.IntCallbackFunctionImpl_unpinSwigExplicitIntCallbackFunctionImpl(swigCPtr) : CommonPINVOKE.IntCallbackFunctionImpl_unpin(swigCPtr);
     return ret;
   }
 

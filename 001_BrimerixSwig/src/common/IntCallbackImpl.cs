@@ -48,11 +48,11 @@ public delegate void SwigDelegateIntCallbackImpl_2(int arg0);
   }
 
   public virtual void pin() {
-    CommonPINVOKE.IntCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.IntCallbackImpl_pinSwigExplicitIntCallbackImpl(swigCPtr); else CommonPINVOKE.IntCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.IntCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.IntCallbackImpl_unpinSwigExplicitIntCallbackImpl(swigCPtr) : CommonPINVOKE.IntCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

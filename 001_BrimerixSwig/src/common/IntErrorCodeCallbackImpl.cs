@@ -48,11 +48,11 @@ public delegate void SwigDelegateIntErrorCodeCallbackImpl_2(int arg0, IntPtr arg
   }
 
   public virtual void pin() {
-    CommonPINVOKE.IntErrorCodeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.IntErrorCodeCallbackImpl_pinSwigExplicitIntErrorCodeCallbackImpl(swigCPtr); else CommonPINVOKE.IntErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.IntErrorCodeCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.IntErrorCodeCallbackImpl_unpinSwigExplicitIntErrorCodeCallbackImpl(swigCPtr) : CommonPINVOKE.IntErrorCodeCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

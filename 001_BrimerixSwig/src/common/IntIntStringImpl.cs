@@ -48,11 +48,11 @@ public delegate void SwigDelegateIntIntStringImpl_2(int arg0, int arg1, string a
   }
 
   public virtual void pin() {
-    CommonPINVOKE.IntIntStringImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.IntIntStringImpl_pinSwigExplicitIntIntStringImpl(swigCPtr); else CommonPINVOKE.IntIntStringImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.IntIntStringImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.IntIntStringImpl_unpinSwigExplicitIntIntStringImpl(swigCPtr) : CommonPINVOKE.IntIntStringImpl_unpin(swigCPtr);
     return ret;
   }
 

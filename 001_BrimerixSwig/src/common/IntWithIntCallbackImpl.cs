@@ -39,11 +39,11 @@ public abstract class IntWithIntCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.IntWithIntCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.IntWithIntCallbackImpl_pinSwigExplicitIntWithIntCallbackImpl(swigCPtr); else CommonPINVOKE.IntWithIntCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.IntWithIntCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.IntWithIntCallbackImpl_unpinSwigExplicitIntWithIntCallbackImpl(swigCPtr) : CommonPINVOKE.IntWithIntCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

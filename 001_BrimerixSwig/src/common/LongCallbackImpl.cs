@@ -48,11 +48,11 @@ public delegate void SwigDelegateLongCallbackImpl_2(long arg0);
   }
 
   public virtual void pin() {
-    CommonPINVOKE.LongCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.LongCallbackImpl_pinSwigExplicitLongCallbackImpl(swigCPtr); else CommonPINVOKE.LongCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.LongCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.LongCallbackImpl_unpinSwigExplicitLongCallbackImpl(swigCPtr) : CommonPINVOKE.LongCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

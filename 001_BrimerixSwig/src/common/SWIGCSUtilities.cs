@@ -530,11 +530,11 @@ public abstract class TwoStringIntErrorCodeCallbackImpl : IDisposable {
   /// The base versions forward to the native side; the ImplPrivate classes override them.
   /// </summary>
   public virtual void pin() {
-    CommonPINVOKE.TwoStringIntErrorCodeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.TwoStringIntErrorCodeCallbackImpl_pinSwigExplicitTwoStringIntErrorCodeCallbackImpl(swigCPtr); else CommonPINVOKE.TwoStringIntErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return CommonPINVOKE.TwoStringIntErrorCodeCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.TwoStringIntErrorCodeCallbackImpl_unpinSwigExplicitTwoStringIntErrorCodeCallbackImpl(swigCPtr) : CommonPINVOKE.TwoStringIntErrorCodeCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>
@@ -641,11 +641,11 @@ public abstract class TwoUintsIntCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.TwoUintsIntCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.TwoUintsIntCallbackImpl_pinSwigExplicitTwoUintsIntCallbackImpl(swigCPtr); else CommonPINVOKE.TwoUintsIntCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return CommonPINVOKE.TwoUintsIntCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.TwoUintsIntCallbackImpl_unpinSwigExplicitTwoUintsIntCallbackImpl(swigCPtr) : CommonPINVOKE.TwoUintsIntCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>
@@ -737,11 +737,11 @@ public abstract class TwoWstringCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.TwoWstringCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.TwoWstringCallbackImpl_pinSwigExplicitTwoWstringCallbackImpl(swigCPtr); else CommonPINVOKE.TwoWstringCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return CommonPINVOKE.TwoWstringCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.TwoWstringCallbackImpl_unpinSwigExplicitTwoWstringCallbackImpl(swigCPtr) : CommonPINVOKE.TwoWstringCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

@@ -54,11 +54,11 @@ public delegate void SwigDelegateStringBoolCallbackImpl_2(String arg0, bool arg1
   }
 
   public virtual void pin() {
-    CommonPINVOKE.StringBoolCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringBoolCallbackImpl_pinSwigExplicitStringBoolCallbackImpl(swigCPtr); else CommonPINVOKE.StringBoolCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.StringBoolCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringBoolCallbackImpl_unpinSwigExplicitStringBoolCallbackImpl(swigCPtr) : CommonPINVOKE.StringBoolCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

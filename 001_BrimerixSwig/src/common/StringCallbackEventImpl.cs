@@ -53,11 +53,11 @@ public delegate void SwigDelegateStringCallbackEventImpl_2(IntPtr arg0);
   }
 
   public virtual void pin() {
-    CommonPINVOKE.StringCallbackEventImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringCallbackEventImpl_pinSwigExplicitStringCallbackEventImpl(swigCPtr); else CommonPINVOKE.StringCallbackEventImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.StringCallbackEventImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringCallbackEventImpl_unpinSwigExplicitStringCallbackEventImpl(swigCPtr) : CommonPINVOKE.StringCallbackEventImpl_unpin(swigCPtr);
     return ret;
   }
 

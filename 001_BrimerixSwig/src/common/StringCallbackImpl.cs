@@ -38,11 +38,11 @@ public abstract class StringCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.StringCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringCallbackImpl_pinSwigExplicitStringCallbackImpl(swigCPtr); else CommonPINVOKE.StringCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.StringCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringCallbackImpl_unpinSwigExplicitStringCallbackImpl(swigCPtr) : CommonPINVOKE.StringCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

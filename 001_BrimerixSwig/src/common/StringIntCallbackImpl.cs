@@ -53,11 +53,11 @@ public delegate void SwigDelegateStringIntCallbackImpl_2(String arg0, int arg1);
   }
 
   public virtual void pin() {
-    CommonPINVOKE.StringIntCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringIntCallbackImpl_pinSwigExplicitStringIntCallbackImpl(swigCPtr); else CommonPINVOKE.StringIntCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.StringIntCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringIntCallbackImpl_unpinSwigExplicitStringIntCallbackImpl(swigCPtr) : CommonPINVOKE.StringIntCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -53,11 +53,11 @@ public delegate void SwigDelegateStringIntStringWithErrorCallbackImpl_2(String a
   }
 
   public virtual void pin() {
-    CommonPINVOKE.StringIntStringWithErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringIntStringWithErrorCallbackImpl_pinSwigExplicitStringIntStringWithErrorCallbackImpl(swigCPtr); else CommonPINVOKE.StringIntStringWithErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.StringIntStringWithErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringIntStringWithErrorCallbackImpl_unpinSwigExplicitStringIntStringWithErrorCallbackImpl(swigCPtr) : CommonPINVOKE.StringIntStringWithErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -48,11 +48,11 @@ public delegate void SwigDelegateStringIntWithErrorCallbackImpl_2(string arg0, i
   }
 
   public virtual void pin() {
-    CommonPINVOKE.StringIntWithErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringIntWithErrorCallbackImpl_pinSwigExplicitStringIntWithErrorCallbackImpl(swigCPtr); else CommonPINVOKE.StringIntWithErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.StringIntWithErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringIntWithErrorCallbackImpl_unpinSwigExplicitStringIntWithErrorCallbackImpl(swigCPtr) : CommonPINVOKE.StringIntWithErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -48,11 +48,11 @@ public delegate void SwigDelegateStringStringMapCallbackImpl_2(IntPtr arg0);
   }
 
   public virtual void pin() {
-    CommonPINVOKE.StringStringMapCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringStringMapCallbackImpl_pinSwigExplicitStringStringMapCallbackImpl(swigCPtr); else CommonPINVOKE.StringStringMapCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.StringStringMapCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringStringMapCallbackImpl_unpinSwigExplicitStringStringMapCallbackImpl(swigCPtr) : CommonPINVOKE.StringStringMapCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -48,11 +48,11 @@ public delegate void SwigDelegateStringStringMapErrorCallbackImpl_2(IntPtr arg0,
   }
 
   public virtual void pin() {
-    CommonPINVOKE.StringStringMapErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringStringMapErrorCallbackImpl_pinSwigExplicitStringStringMapErrorCallbackImpl(swigCPtr); else CommonPINVOKE.StringStringMapErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.StringStringMapErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringStringMapErrorCallbackImpl_unpinSwigExplicitStringStringMapErrorCallbackImpl(swigCPtr) : CommonPINVOKE.StringStringMapErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

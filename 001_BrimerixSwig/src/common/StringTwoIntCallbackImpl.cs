@@ -49,11 +49,11 @@ public abstract class StringTwoIntCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-      CommonPINVOKE.StringTwoIntCallbackImpl_pin(swigCPtr);
+      if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringTwoIntCallbackImpl_pinSwigExplicitStringTwoIntCallbackImpl(swigCPtr); else CommonPINVOKE.StringTwoIntCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return CommonPINVOKE.StringTwoIntCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringTwoIntCallbackImpl_unpinSwigExplicitStringTwoIntCallbackImpl(swigCPtr) : CommonPINVOKE.StringTwoIntCallbackImpl_unpin(swigCPtr);
   }
 
   public StringTwoIntCallbackImpl() : this(CommonPINVOKE.new_StringTwoIntCallbackImpl(), true) {

@@ -38,11 +38,11 @@ public abstract class StringTwoIntErrorCodeCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.StringTwoIntErrorCodeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringTwoIntErrorCodeCallbackImpl_pinSwigExplicitStringTwoIntErrorCodeCallbackImpl(swigCPtr); else CommonPINVOKE.StringTwoIntErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.StringTwoIntErrorCodeCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringTwoIntErrorCodeCallbackImpl_unpinSwigExplicitStringTwoIntErrorCodeCallbackImpl(swigCPtr) : CommonPINVOKE.StringTwoIntErrorCodeCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -50,11 +50,11 @@ public abstract class StringTwoUintErrorCodeCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-      CommonPINVOKE.StringTwoUintErrorCodeCallbackImpl_pin(swigCPtr);
+      if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringTwoUintErrorCodeCallbackImpl_pinSwigExplicitStringTwoUintErrorCodeCallbackImpl(swigCPtr); else CommonPINVOKE.StringTwoUintErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return CommonPINVOKE.StringTwoUintErrorCodeCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringTwoUintErrorCodeCallbackImpl_unpinSwigExplicitStringTwoUintErrorCodeCallbackImpl(swigCPtr) : CommonPINVOKE.StringTwoUintErrorCodeCallbackImpl_unpin(swigCPtr);
   }
 
   public StringTwoUintErrorCodeCallbackImpl() : this(CommonPINVOKE.new_StringTwoUintErrorCodeCallbackImpl(), true) {

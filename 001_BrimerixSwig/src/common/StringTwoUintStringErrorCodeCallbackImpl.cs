@@ -50,11 +50,11 @@ public abstract class StringTwoUintStringErrorCodeCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-      CommonPINVOKE.StringTwoUintStringErrorCodeCallbackImpl_pin(swigCPtr);
+      if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringTwoUintStringErrorCodeCallbackImpl_pinSwigExplicitStringTwoUintStringErrorCodeCallbackImpl(swigCPtr); else CommonPINVOKE.StringTwoUintStringErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return CommonPINVOKE.StringTwoUintStringErrorCodeCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringTwoUintStringErrorCodeCallbackImpl_unpinSwigExplicitStringTwoUintStringErrorCodeCallbackImpl(swigCPtr) : CommonPINVOKE.StringTwoUintStringErrorCodeCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

@@ -48,11 +48,11 @@ public delegate void SwigDelegateStringWStringMapErrorCallbackImpl_2(IntPtr arg0
   }
 
   public virtual void pin() {
-    CommonPINVOKE.StringWStringMapErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringWStringMapErrorCallbackImpl_pinSwigExplicitStringWStringMapErrorCallbackImpl(swigCPtr); else CommonPINVOKE.StringWStringMapErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.StringWStringMapErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringWStringMapErrorCallbackImpl_unpinSwigExplicitStringWStringMapErrorCallbackImpl(swigCPtr) : CommonPINVOKE.StringWStringMapErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -48,11 +48,11 @@ public delegate void SwigDelegateStringWithErrorCallbackImpl_2(string arg0, IntP
   }
 
   public virtual void pin() {
-    CommonPINVOKE.StringWithErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringWithErrorCallbackImpl_pinSwigExplicitStringWithErrorCallbackImpl(swigCPtr); else CommonPINVOKE.StringWithErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.StringWithErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringWithErrorCallbackImpl_unpinSwigExplicitStringWithErrorCallbackImpl(swigCPtr) : CommonPINVOKE.StringWithErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

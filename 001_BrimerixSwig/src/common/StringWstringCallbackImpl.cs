@@ -38,11 +38,11 @@ public abstract class StringWstringCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.StringWstringCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringWstringCallbackImpl_pinSwigExplicitStringWstringCallbackImpl(swigCPtr); else CommonPINVOKE.StringWstringCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.StringWstringCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringWstringCallbackImpl_unpinSwigExplicitStringWstringCallbackImpl(swigCPtr) : CommonPINVOKE.StringWstringCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -38,11 +38,11 @@ public abstract class StringWstringMapCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.StringWstringMapCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.StringWstringMapCallbackImpl_pinSwigExplicitStringWstringMapCallbackImpl(swigCPtr); else CommonPINVOKE.StringWstringMapCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.StringWstringMapCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.StringWstringMapCallbackImpl_unpinSwigExplicitStringWstringMapCallbackImpl(swigCPtr) : CommonPINVOKE.StringWstringMapCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

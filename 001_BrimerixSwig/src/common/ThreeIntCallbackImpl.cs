@@ -48,11 +48,11 @@ public delegate void SwigDelegateThreeIntCallbackImpl_2(int arg0, int arg1, int 
   }
 
   public virtual void pin() {
-    CommonPINVOKE.ThreeIntCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.ThreeIntCallbackImpl_pinSwigExplicitThreeIntCallbackImpl(swigCPtr); else CommonPINVOKE.ThreeIntCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.ThreeIntCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.ThreeIntCallbackImpl_unpinSwigExplicitThreeIntCallbackImpl(swigCPtr) : CommonPINVOKE.ThreeIntCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -51,11 +51,11 @@ public abstract class TwoIntCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.TwoIntCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.TwoIntCallbackImpl_pinSwigExplicitTwoIntCallbackImpl(swigCPtr); else CommonPINVOKE.TwoIntCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.TwoIntCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.TwoIntCallbackImpl_unpinSwigExplicitTwoIntCallbackImpl(swigCPtr) : CommonPINVOKE.TwoIntCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

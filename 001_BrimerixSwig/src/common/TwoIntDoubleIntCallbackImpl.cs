@@ -48,11 +48,11 @@ public delegate void SwigDelegateTwoIntDoubleIntCallbackImpl_2(int arg0, int arg
   }
 
   public virtual void pin() {
-    CommonPINVOKE.TwoIntDoubleIntCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.TwoIntDoubleIntCallbackImpl_pinSwigExplicitTwoIntDoubleIntCallbackImpl(swigCPtr); else CommonPINVOKE.TwoIntDoubleIntCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.TwoIntDoubleIntCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.TwoIntDoubleIntCallbackImpl_unpinSwigExplicitTwoIntDoubleIntCallbackImpl(swigCPtr) : CommonPINVOKE.TwoIntDoubleIntCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

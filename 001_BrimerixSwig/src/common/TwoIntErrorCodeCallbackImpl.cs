@@ -41,11 +41,11 @@ public abstract class TwoIntErrorCodeCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.TwoIntErrorCodeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.TwoIntErrorCodeCallbackImpl_pinSwigExplicitTwoIntErrorCodeCallbackImpl(swigCPtr); else CommonPINVOKE.TwoIntErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return CommonPINVOKE.TwoIntErrorCodeCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.TwoIntErrorCodeCallbackImpl_unpinSwigExplicitTwoIntErrorCodeCallbackImpl(swigCPtr) : CommonPINVOKE.TwoIntErrorCodeCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

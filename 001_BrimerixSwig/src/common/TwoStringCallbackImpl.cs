@@ -51,11 +51,11 @@ public abstract class TwoStringCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.TwoStringCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.TwoStringCallbackImpl_pinSwigExplicitTwoStringCallbackImpl(swigCPtr); else CommonPINVOKE.TwoStringCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.TwoStringCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.TwoStringCallbackImpl_unpinSwigExplicitTwoStringCallbackImpl(swigCPtr) : CommonPINVOKE.TwoStringCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -48,11 +48,11 @@ public delegate void SwigDelegateTwoStringErrorCodeCallbackImpl_2(string arg0, s
   }
 
   public virtual void pin() {
-    CommonPINVOKE.TwoStringErrorCodeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.TwoStringErrorCodeCallbackImpl_pinSwigExplicitTwoStringErrorCodeCallbackImpl(swigCPtr); else CommonPINVOKE.TwoStringErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.TwoStringErrorCodeCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.TwoStringErrorCodeCallbackImpl_unpinSwigExplicitTwoStringErrorCodeCallbackImpl(swigCPtr) : CommonPINVOKE.TwoStringErrorCodeCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

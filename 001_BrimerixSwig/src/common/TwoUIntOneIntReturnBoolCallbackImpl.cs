@@ -59,11 +59,11 @@ public abstract class TwoUIntOneIntReturnBoolCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.TwoUIntOneIntReturnBoolCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.TwoUIntOneIntReturnBoolCallbackImpl_pinSwigExplicitTwoUIntOneIntReturnBoolCallbackImpl(swigCPtr); else CommonPINVOKE.TwoUIntOneIntReturnBoolCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.TwoUIntOneIntReturnBoolCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.TwoUIntOneIntReturnBoolCallbackImpl_unpinSwigExplicitTwoUIntOneIntReturnBoolCallbackImpl(swigCPtr) : CommonPINVOKE.TwoUIntOneIntReturnBoolCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

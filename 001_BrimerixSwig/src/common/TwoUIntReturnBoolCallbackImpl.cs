@@ -48,11 +48,11 @@ public delegate bool SwigDelegateTwoUIntReturnBoolCallbackImpl_2(uint arg0, uint
   }
 
   public virtual void pin() {
-    CommonPINVOKE.TwoUIntReturnBoolCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.TwoUIntReturnBoolCallbackImpl_pinSwigExplicitTwoUIntReturnBoolCallbackImpl(swigCPtr); else CommonPINVOKE.TwoUIntReturnBoolCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.TwoUIntReturnBoolCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.TwoUIntReturnBoolCallbackImpl_unpinSwigExplicitTwoUIntReturnBoolCallbackImpl(swigCPtr) : CommonPINVOKE.TwoUIntReturnBoolCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

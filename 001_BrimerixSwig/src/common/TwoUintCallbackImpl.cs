@@ -55,11 +55,11 @@ public abstract class TwoUintCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.TwoUintCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.TwoUintCallbackImpl_pinSwigExplicitTwoUintCallbackImpl(swigCPtr); else CommonPINVOKE.TwoUintCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.TwoUintCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.TwoUintCallbackImpl_unpinSwigExplicitTwoUintCallbackImpl(swigCPtr) : CommonPINVOKE.TwoUintCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -51,11 +51,11 @@ public abstract class UintCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.UintCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.UintCallbackImpl_pinSwigExplicitUintCallbackImpl(swigCPtr); else CommonPINVOKE.UintCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.UintCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.UintCallbackImpl_unpinSwigExplicitUintCallbackImpl(swigCPtr) : CommonPINVOKE.UintCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -48,11 +48,11 @@ public delegate void SwigDelegateUintErrorCodeCallbackImpl_2(uint arg0, IntPtr a
   }
 
   public virtual void pin() {
-    CommonPINVOKE.UintErrorCodeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.UintErrorCodeCallbackImpl_pinSwigExplicitUintErrorCodeCallbackImpl(swigCPtr); else CommonPINVOKE.UintErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.UintErrorCodeCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.UintErrorCodeCallbackImpl_unpinSwigExplicitUintErrorCodeCallbackImpl(swigCPtr) : CommonPINVOKE.UintErrorCodeCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

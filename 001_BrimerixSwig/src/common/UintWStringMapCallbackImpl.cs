@@ -48,11 +48,11 @@ public delegate void SwigDelegateUintWStringMapCallbackImpl_2(IntPtr arg0);
   }
 
   public virtual void pin() {
-    CommonPINVOKE.UintWStringMapCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.UintWStringMapCallbackImpl_pinSwigExplicitUintWStringMapCallbackImpl(swigCPtr); else CommonPINVOKE.UintWStringMapCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.UintWStringMapCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.UintWStringMapCallbackImpl_unpinSwigExplicitUintWStringMapCallbackImpl(swigCPtr) : CommonPINVOKE.UintWStringMapCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

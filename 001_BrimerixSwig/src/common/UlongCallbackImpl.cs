@@ -48,11 +48,11 @@ public delegate void SwigDelegateUlongCallbackImpl_2(ulong arg0);
   }
 
   public virtual void pin() {
-    CommonPINVOKE.UlongCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.UlongCallbackImpl_pinSwigExplicitUlongCallbackImpl(swigCPtr); else CommonPINVOKE.UlongCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.UlongCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.UlongCallbackImpl_unpinSwigExplicitUlongCallbackImpl(swigCPtr) : CommonPINVOKE.UlongCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -50,11 +50,11 @@ public abstract class VoidCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.VoidCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.VoidCallbackImpl_pinSwigExplicitVoidCallbackImpl(swigCPtr); else CommonPINVOKE.VoidCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.VoidCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.VoidCallbackImpl_unpinSwigExplicitVoidCallbackImpl(swigCPtr) : CommonPINVOKE.VoidCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -48,11 +48,11 @@ public delegate void SwigDelegateWStringCallbackImpl_2(IntPtr arg0);
   }
 
   public virtual void pin() {
-    CommonPINVOKE.WStringCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.WStringCallbackImpl_pinSwigExplicitWStringCallbackImpl(swigCPtr); else CommonPINVOKE.WStringCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.WStringCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.WStringCallbackImpl_unpinSwigExplicitWStringCallbackImpl(swigCPtr) : CommonPINVOKE.WStringCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

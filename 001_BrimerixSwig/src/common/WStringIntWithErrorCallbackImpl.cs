@@ -48,11 +48,11 @@ public delegate void SwigDelegateWStringIntWithErrorCallbackImpl_2(IntPtr arg0, 
   }
 
   public virtual void pin() {
-    CommonPINVOKE.WStringIntWithErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.WStringIntWithErrorCallbackImpl_pinSwigExplicitWStringIntWithErrorCallbackImpl(swigCPtr); else CommonPINVOKE.WStringIntWithErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.WStringIntWithErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.WStringIntWithErrorCallbackImpl_unpinSwigExplicitWStringIntWithErrorCallbackImpl(swigCPtr) : CommonPINVOKE.WStringIntWithErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -48,11 +48,11 @@ public delegate void SwigDelegateWStringWStringMapErrorCallbackImpl_2(IntPtr arg
   }
 
   public virtual void pin() {
-    CommonPINVOKE.WStringWStringMapErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.WStringWStringMapErrorCallbackImpl_pinSwigExplicitWStringWStringMapErrorCallbackImpl(swigCPtr); else CommonPINVOKE.WStringWStringMapErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.WStringWStringMapErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.WStringWStringMapErrorCallbackImpl_unpinSwigExplicitWStringWStringMapErrorCallbackImpl(swigCPtr) : CommonPINVOKE.WStringWStringMapErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -45,11 +45,11 @@ public abstract class WstringWithErrorCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    CommonPINVOKE.WstringWithErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.WstringWithErrorCallbackImpl_pinSwigExplicitWstringWithErrorCallbackImpl(swigCPtr); else CommonPINVOKE.WstringWithErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = CommonPINVOKE.WstringWithErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.WstringWithErrorCallbackImpl_unpinSwigExplicitWstringWithErrorCallbackImpl(swigCPtr) : CommonPINVOKE.WstringWithErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -42,11 +42,11 @@ public abstract class AppInfoCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ConnectivityPINVOKE.AppInfoCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ConnectivityPINVOKE.AppInfoCallbackImpl_pinSwigExplicitAppInfoCallbackImpl(swigCPtr); else ConnectivityPINVOKE.AppInfoCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ConnectivityPINVOKE.AppInfoCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ConnectivityPINVOKE.AppInfoCallbackImpl_unpinSwigExplicitAppInfoCallbackImpl(swigCPtr) : ConnectivityPINVOKE.AppInfoCallbackImpl_unpin(swigCPtr);
   }
 
   public AppInfoCallbackImpl() : this(ConnectivityPINVOKE.new_AppInfoCallbackImpl(), true) {

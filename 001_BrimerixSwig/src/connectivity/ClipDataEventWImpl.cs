@@ -42,11 +42,11 @@ public abstract class ClipDataEventWImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ConnectivityPINVOKE.ClipDataEventWImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ConnectivityPINVOKE.ClipDataEventWImpl_pinSwigExplicitClipDataEventWImpl(swigCPtr); else ConnectivityPINVOKE.ClipDataEventWImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ConnectivityPINVOKE.ClipDataEventWImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ConnectivityPINVOKE.ClipDataEventWImpl_unpinSwigExplicitClipDataEventWImpl(swigCPtr) : ConnectivityPINVOKE.ClipDataEventWImpl_unpin(swigCPtr);
   }
 
   public ClipDataEventWImpl() : this(ConnectivityPINVOKE.new_ClipDataEventWImpl(), true) {

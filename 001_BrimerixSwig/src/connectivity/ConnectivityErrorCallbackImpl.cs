@@ -42,11 +42,11 @@ public abstract class ConnectivityErrorCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ConnectivityPINVOKE.ConnectivityErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ConnectivityPINVOKE.ConnectivityErrorCallbackImpl_pinSwigExplicitConnectivityErrorCallbackImpl(swigCPtr); else ConnectivityPINVOKE.ConnectivityErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ConnectivityPINVOKE.ConnectivityErrorCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ConnectivityPINVOKE.ConnectivityErrorCallbackImpl_unpinSwigExplicitConnectivityErrorCallbackImpl(swigCPtr) : ConnectivityPINVOKE.ConnectivityErrorCallbackImpl_unpin(swigCPtr);
   }
 
   public ConnectivityErrorCallbackImpl() : this(ConnectivityPINVOKE.new_ConnectivityErrorCallbackImpl(), true) {

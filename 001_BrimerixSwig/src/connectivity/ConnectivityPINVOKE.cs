@@ -320,8 +320,14 @@ partial class ConnectivityPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_WifiNetworkCallbackImpl_pin___")]
   public static extern void WifiNetworkCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_WifiNetworkCallbackImpl_pinSwigExplicitWifiNetworkCallbackImpl___")]
+  public static extern void WifiNetworkCallbackImpl_pinSwigExplicitWifiNetworkCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_WifiNetworkCallbackImpl_unpin___")]
   public static extern bool WifiNetworkCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_WifiNetworkCallbackImpl_unpinSwigExplicitWifiNetworkCallbackImpl___")]
+  public static extern bool WifiNetworkCallbackImpl_unpinSwigExplicitWifiNetworkCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_new_WifiNetworkCallbackImpl___")]
   public static extern IntPtr new_WifiNetworkCallbackImpl();
@@ -398,8 +404,14 @@ partial class ConnectivityPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ClipDataEventWImpl_pin___")]
   public static extern void ClipDataEventWImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ClipDataEventWImpl_pinSwigExplicitClipDataEventWImpl___")]
+  public static extern void ClipDataEventWImpl_pinSwigExplicitClipDataEventWImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ClipDataEventWImpl_unpin___")]
   public static extern bool ClipDataEventWImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ClipDataEventWImpl_unpinSwigExplicitClipDataEventWImpl___")]
+  public static extern bool ClipDataEventWImpl_unpinSwigExplicitClipDataEventWImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_new_ClipDataEventWImpl___")]
   public static extern IntPtr new_ClipDataEventWImpl();
@@ -749,8 +761,14 @@ partial class ConnectivityPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_GetServiceNameCallbackImpl_pin___")]
   public static extern void GetServiceNameCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_GetServiceNameCallbackImpl_pinSwigExplicitGetServiceNameCallbackImpl___")]
+  public static extern void GetServiceNameCallbackImpl_pinSwigExplicitGetServiceNameCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_GetServiceNameCallbackImpl_unpin___")]
   public static extern bool GetServiceNameCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_GetServiceNameCallbackImpl_unpinSwigExplicitGetServiceNameCallbackImpl___")]
+  public static extern bool GetServiceNameCallbackImpl_unpinSwigExplicitGetServiceNameCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_new_GetServiceNameCallbackImpl___")]
   public static extern IntPtr new_GetServiceNameCallbackImpl();
@@ -764,8 +782,14 @@ partial class ConnectivityPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_SinkStateCallbackImpl_pin___")]
   public static extern void SinkStateCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_SinkStateCallbackImpl_pinSwigExplicitSinkStateCallbackImpl___")]
+  public static extern void SinkStateCallbackImpl_pinSwigExplicitSinkStateCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_SinkStateCallbackImpl_unpin___")]
   public static extern bool SinkStateCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_SinkStateCallbackImpl_unpinSwigExplicitSinkStateCallbackImpl___")]
+  public static extern bool SinkStateCallbackImpl_unpinSwigExplicitSinkStateCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_new_SinkStateCallbackImpl___")]
   public static extern IntPtr new_SinkStateCallbackImpl();
@@ -779,8 +803,14 @@ partial class ConnectivityPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_DimensionCallbackImpl_pin___")]
   public static extern void DimensionCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_DimensionCallbackImpl_pinSwigExplicitDimensionCallbackImpl___")]
+  public static extern void DimensionCallbackImpl_pinSwigExplicitDimensionCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_DimensionCallbackImpl_unpin___")]
   public static extern bool DimensionCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_DimensionCallbackImpl_unpinSwigExplicitDimensionCallbackImpl___")]
+  public static extern bool DimensionCallbackImpl_unpinSwigExplicitDimensionCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_new_DimensionCallbackImpl___")]
   public static extern IntPtr new_DimensionCallbackImpl();
@@ -794,8 +824,14 @@ partial class ConnectivityPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_DeviceLockStateEventImpl_pin___")]
   public static extern void DeviceLockStateEventImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_DeviceLockStateEventImpl_pinSwigExplicitDeviceLockStateEventImpl___")]
+  public static extern void DeviceLockStateEventImpl_pinSwigExplicitDeviceLockStateEventImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_DeviceLockStateEventImpl_unpin___")]
   public static extern bool DeviceLockStateEventImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_DeviceLockStateEventImpl_unpinSwigExplicitDeviceLockStateEventImpl___")]
+  public static extern bool DeviceLockStateEventImpl_unpinSwigExplicitDeviceLockStateEventImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_new_DeviceLockStateEventImpl___")]
   public static extern IntPtr new_DeviceLockStateEventImpl();
@@ -1145,8 +1181,14 @@ partial class ConnectivityPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ScoConnectionStateEventImpl_pin___")]
   public static extern void ScoConnectionStateEventImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ScoConnectionStateEventImpl_pinSwigExplicitScoConnectionStateEventImpl___")]
+  public static extern void ScoConnectionStateEventImpl_pinSwigExplicitScoConnectionStateEventImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ScoConnectionStateEventImpl_unpin___")]
   public static extern bool ScoConnectionStateEventImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ScoConnectionStateEventImpl_unpinSwigExplicitScoConnectionStateEventImpl___")]
+  public static extern bool ScoConnectionStateEventImpl_unpinSwigExplicitScoConnectionStateEventImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_new_ScoConnectionStateEventImpl___")]
   public static extern IntPtr new_ScoConnectionStateEventImpl();
@@ -1394,8 +1436,14 @@ partial class ConnectivityPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_AppInfoCallbackImpl_pin___")]
   public static extern void AppInfoCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_AppInfoCallbackImpl_pinSwigExplicitAppInfoCallbackImpl___")]
+  public static extern void AppInfoCallbackImpl_pinSwigExplicitAppInfoCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_AppInfoCallbackImpl_unpin___")]
   public static extern bool AppInfoCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_AppInfoCallbackImpl_unpinSwigExplicitAppInfoCallbackImpl___")]
+  public static extern bool AppInfoCallbackImpl_unpinSwigExplicitAppInfoCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_new_AppInfoCallbackImpl___")]
   public static extern IntPtr new_AppInfoCallbackImpl();
@@ -1604,8 +1652,14 @@ partial class ConnectivityPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_WStringEventImpl_pin___")]
   public static extern void WStringEventImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_WStringEventImpl_pinSwigExplicitWStringEventImpl___")]
+  public static extern void WStringEventImpl_pinSwigExplicitWStringEventImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_WStringEventImpl_unpin___")]
   public static extern bool WStringEventImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_WStringEventImpl_unpinSwigExplicitWStringEventImpl___")]
+  public static extern bool WStringEventImpl_unpinSwigExplicitWStringEventImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_new_WStringEventImpl___")]
   public static extern IntPtr new_WStringEventImpl();
@@ -1619,8 +1673,14 @@ partial class ConnectivityPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ConnectivityStateCallbackImpl_pin___")]
   public static extern void ConnectivityStateCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ConnectivityStateCallbackImpl_pinSwigExplicitConnectivityStateCallbackImpl___")]
+  public static extern void ConnectivityStateCallbackImpl_pinSwigExplicitConnectivityStateCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ConnectivityStateCallbackImpl_unpin___")]
   public static extern bool ConnectivityStateCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ConnectivityStateCallbackImpl_unpinSwigExplicitConnectivityStateCallbackImpl___")]
+  public static extern bool ConnectivityStateCallbackImpl_unpinSwigExplicitConnectivityStateCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_new_ConnectivityStateCallbackImpl___")]
   public static extern IntPtr new_ConnectivityStateCallbackImpl();
@@ -1835,8 +1895,14 @@ partial class ConnectivityPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ConnectivityErrorCallbackImpl_pin___")]
   public static extern void ConnectivityErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ConnectivityErrorCallbackImpl_pinSwigExplicitConnectivityErrorCallbackImpl___")]
+  public static extern void ConnectivityErrorCallbackImpl_pinSwigExplicitConnectivityErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ConnectivityErrorCallbackImpl_unpin___")]
   public static extern bool ConnectivityErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_ConnectivityErrorCallbackImpl_unpinSwigExplicitConnectivityErrorCallbackImpl___")]
+  public static extern bool ConnectivityErrorCallbackImpl_unpinSwigExplicitConnectivityErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfconnectivity_new_ConnectivityErrorCallbackImpl___")]
   public static extern IntPtr new_ConnectivityErrorCallbackImpl();

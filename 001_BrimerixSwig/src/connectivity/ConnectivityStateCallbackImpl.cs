@@ -40,11 +40,11 @@ public abstract class ConnectivityStateCallbackImpl : IDisposable {
   /// The defaults for pin and unpin forward to the native implementation.
   /// </summary>
   public virtual void pin() {
-    ConnectivityPINVOKE.ConnectivityStateCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ConnectivityPINVOKE.ConnectivityStateCallbackImpl_pinSwigExplicitConnectivityStateCallbackImpl(swigCPtr); else ConnectivityPINVOKE.ConnectivityStateCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ConnectivityPINVOKE.ConnectivityStateCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ConnectivityPINVOKE.ConnectivityStateCallbackImpl_unpinSwigExplicitConnectivityStateCallbackImpl(swigCPtr) : ConnectivityPINVOKE.ConnectivityStateCallbackImpl_unpin(swigCPtr);
   }
 
   protected abstract void call(ConnectivityManager.State arg0);

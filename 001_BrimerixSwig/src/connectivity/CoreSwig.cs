@@ -214,11 +214,11 @@ namespace Brimerix.Swig.connectivity {
         /// Unless a subclass overrides them, these go straight to the native pin and unpin.
         /// </summary>
         public virtual void pin() {
-            ConnectivityPINVOKE.WStringEventImpl_pin(swigCPtr);
+            if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ConnectivityPINVOKE.WStringEventImpl_pinSwigExplicitWStringEventImpl(swigCPtr); else ConnectivityPINVOKE.WStringEventImpl_pin(swigCPtr);
         }
 
         public virtual bool unpin() {
-            return ConnectivityPINVOKE.WStringEventImpl_unpin(swigCPtr);
+            return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ConnectivityPINVOKE.WStringEventImpl_unpinSwigExplicitWStringEventImpl(swigCPtr) : ConnectivityPINVOKE.WStringEventImpl_unpin(swigCPtr);
         }
 
         /// <summary>
@@ -438,11 +438,11 @@ namespace Brimerix.Swig.common {
         }
 
         public virtual void pin() {
-            CommonPINVOKE.AddressCallbackImpl_pin(swigCPtr);
+            if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.AddressCallbackImpl_pinSwigExplicitAddressCallbackImpl(swigCPtr); else CommonPINVOKE.AddressCallbackImpl_pin(swigCPtr);
         }
 
         public virtual bool unpin() {
-            return CommonPINVOKE.AddressCallbackImpl_unpin(swigCPtr);
+            return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.AddressCallbackImpl_unpinSwigExplicitAddressCallbackImpl(swigCPtr) : CommonPINVOKE.AddressCallbackImpl_unpin(swigCPtr);
         }
 
         public AddressCallbackImpl() : this(CommonPINVOKE.new_AddressCallbackImpl(), true) {
@@ -652,11 +652,11 @@ namespace Brimerix.Swig.common {
         }
 
         public virtual void pin() {
-            CommonPINVOKE.AddressErrorCodeCallbackImpl_pin(swigCPtr);
+            if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.AddressErrorCodeCallbackImpl_pinSwigExplicitAddressErrorCodeCallbackImpl(swigCPtr); else CommonPINVOKE.AddressErrorCodeCallbackImpl_pin(swigCPtr);
         }
 
         public virtual bool unpin() {
-            return CommonPINVOKE.AddressErrorCodeCallbackImpl_unpin(swigCPtr);
+            return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.AddressErrorCodeCallbackImpl_unpinSwigExplicitAddressErrorCodeCallbackImpl(swigCPtr) : CommonPINVOKE.AddressErrorCodeCallbackImpl_unpin(swigCPtr);
         }
 
         public AddressErrorCodeCallbackImpl() : this(CommonPINVOKE.new_AddressErrorCodeCallbackImpl(), true) {
@@ -860,11 +860,11 @@ namespace Brimerix.Swig.common {
         }
 
         public virtual void pin() {
-            CommonPINVOKE.BoolCallbackImpl_pin(swigCPtr);
+            if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) CommonPINVOKE.BoolCallbackImpl_pinSwigExplicitBoolCallbackImpl(swigCPtr); else CommonPINVOKE.BoolCallbackImpl_pin(swigCPtr);
         }
 
         public virtual bool unpin() {
-            return CommonPINVOKE.BoolCallbackImpl_unpin(swigCPtr);
+            return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? CommonPINVOKE.BoolCallbackImpl_unpinSwigExplicitBoolCallbackImpl(swigCPtr) : CommonPINVOKE.BoolCallbackImpl_unpin(swigCPtr);
         }
 
         /// <summary>

@@ -38,11 +38,11 @@ public abstract class DeviceLockStateEventImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ConnectivityPINVOKE.DeviceLockStateEventImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ConnectivityPINVOKE.DeviceLockStateEventImpl_pinSwigExplicitDeviceLockStateEventImpl(swigCPtr); else ConnectivityPINVOKE.DeviceLockStateEventImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ConnectivityPINVOKE.DeviceLockStateEventImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ConnectivityPINVOKE.DeviceLockStateEventImpl_unpinSwigExplicitDeviceLockStateEventImpl(swigCPtr) : ConnectivityPINVOKE.DeviceLockStateEventImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -43,11 +43,11 @@ public abstract class DimensionCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ConnectivityPINVOKE.DimensionCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ConnectivityPINVOKE.DimensionCallbackImpl_pinSwigExplicitDimensionCallbackImpl(swigCPtr); else ConnectivityPINVOKE.DimensionCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ConnectivityPINVOKE.DimensionCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ConnectivityPINVOKE.DimensionCallbackImpl_unpinSwigExplicitDimensionCallbackImpl(swigCPtr) : ConnectivityPINVOKE.DimensionCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

@@ -45,11 +45,11 @@ public delegate void SwigDelegateGetServiceNameCallbackImpl_2(string arg0, ulong
     }
   }
   public virtual void pin() {
-    ConnectivityPINVOKE.GetServiceNameCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ConnectivityPINVOKE.GetServiceNameCallbackImpl_pinSwigExplicitGetServiceNameCallbackImpl(swigCPtr); else ConnectivityPINVOKE.GetServiceNameCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ConnectivityPINVOKE.GetServiceNameCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ConnectivityPINVOKE.GetServiceNameCallbackImpl_unpinSwigExplicitGetServiceNameCallbackImpl(swigCPtr) : ConnectivityPINVOKE.GetServiceNameCallbackImpl_unpin(swigCPtr);
   }
 
   public GetServiceNameCallbackImpl() : this(ConnectivityPINVOKE.new_GetServiceNameCallbackImpl(), true) {

@@ -47,11 +47,11 @@ namespace Brimerix.Swig.connectivity {
         }
     
         public virtual void pin() {
-            ConnectivityPINVOKE.ScoConnectionStateEventImpl_pin(swigCPtr);
+            if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ConnectivityPINVOKE.ScoConnectionStateEventImpl_pinSwigExplicitScoConnectionStateEventImpl(swigCPtr); else ConnectivityPINVOKE.ScoConnectionStateEventImpl_pin(swigCPtr);
         }
     
         public virtual bool unpin() {
-            bool ret = ConnectivityPINVOKE.ScoConnectionStateEventImpl_unpin(swigCPtr);
+            bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ConnectivityPINVOKE.ScoConnectionStateEventImpl_unpinSwigExplicitScoConnectionStateEventImpl(swigCPtr) : ConnectivityPINVOKE.ScoConnectionStateEventImpl_unpin(swigCPtr);
             return ret;
         }
     

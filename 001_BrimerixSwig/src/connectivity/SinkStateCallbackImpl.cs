@@ -41,11 +41,11 @@ public abstract class SinkStateCallbackImpl : IDisposable {
   public delegate void SwigDelegateSinkStateCallbackImpl_2(int arg0);
   
   public virtual void pin() {
-    ConnectivityPINVOKE.SinkStateCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ConnectivityPINVOKE.SinkStateCallbackImpl_pinSwigExplicitSinkStateCallbackImpl(swigCPtr); else ConnectivityPINVOKE.SinkStateCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ConnectivityPINVOKE.SinkStateCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ConnectivityPINVOKE.SinkStateCallbackImpl_unpinSwigExplicitSinkStateCallbackImpl(swigCPtr) : ConnectivityPINVOKE.SinkStateCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -40,11 +40,11 @@ namespace Brimerix.Swig.connectivity {
     }
 
     public virtual void pin() {
-      ConnectivityPINVOKE.WifiNetworkCallbackImpl_pin(swigCPtr);
+      if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ConnectivityPINVOKE.WifiNetworkCallbackImpl_pinSwigExplicitWifiNetworkCallbackImpl(swigCPtr); else ConnectivityPINVOKE.WifiNetworkCallbackImpl_pin(swigCPtr);
     }
 
     public virtual bool unpin() {
-      return ConnectivityPINVOKE.WifiNetworkCallbackImpl_unpin(swigCPtr);
+      return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ConnectivityPINVOKE.WifiNetworkCallbackImpl_unpinSwigExplicitWifiNetworkCallbackImpl(swigCPtr) : ConnectivityPINVOKE.WifiNetworkCallbackImpl_unpin(swigCPtr);
     }
 
     protected abstract void call(string arg0, uint arg1, Brimerix.Swig.common.error_code arg2);

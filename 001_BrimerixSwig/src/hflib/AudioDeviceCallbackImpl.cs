@@ -41,11 +41,11 @@ public abstract class AudioDeviceCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    HfLibPINVOKE.AudioDeviceCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) HfLibPINVOKE.AudioDeviceCallbackImpl_pinSwigExplicitAudioDeviceCallbackImpl(swigCPtr); else HfLibPINVOKE.AudioDeviceCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return HfLibPINVOKE.AudioDeviceCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? HfLibPINVOKE.AudioDeviceCallbackImpl_unpinSwigExplicitAudioDeviceCallbackImpl(swigCPtr) : HfLibPINVOKE.AudioDeviceCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

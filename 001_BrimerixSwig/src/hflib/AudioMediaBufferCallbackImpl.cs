@@ -41,11 +41,11 @@ public abstract class AudioMediaBufferCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    HfLibPINVOKE.AudioMediaBufferCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) HfLibPINVOKE.AudioMediaBufferCallbackImpl_pinSwigExplicitAudioMediaBufferCallbackImpl(swigCPtr); else HfLibPINVOKE.AudioMediaBufferCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return HfLibPINVOKE.AudioMediaBufferCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? HfLibPINVOKE.AudioMediaBufferCallbackImpl_unpinSwigExplicitAudioMediaBufferCallbackImpl(swigCPtr) : HfLibPINVOKE.AudioMediaBufferCallbackImpl_unpin(swigCPtr);
   }
 
   public AudioMediaBufferCallbackImpl() : this(HfLibPINVOKE.new_AudioMediaBufferCallbackImpl(), true) {

@@ -39,11 +39,11 @@ namespace Brimerix.Swig.hflib {
         }
 
         public virtual void pin() {
-            HfLibPINVOKE.AudioStateCallbackImpl_pin(swigCPtr);
+            if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) HfLibPINVOKE.AudioStateCallbackImpl_pinSwigExplicitAudioStateCallbackImpl(swigCPtr); else HfLibPINVOKE.AudioStateCallbackImpl_pin(swigCPtr);
         }
 
         public virtual bool unpin() {
-            return HfLibPINVOKE.AudioStateCallbackImpl_unpin(swigCPtr);
+            return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? HfLibPINVOKE.AudioStateCallbackImpl_unpinSwigExplicitAudioStateCallbackImpl(swigCPtr) : HfLibPINVOKE.AudioStateCallbackImpl_unpin(swigCPtr);
         }
 
         /// <summary>

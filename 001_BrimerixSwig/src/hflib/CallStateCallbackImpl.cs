@@ -42,11 +42,11 @@ public abstract class CallStateCallbackImpl : IDisposable {
   /// unpin to manage a GCHandle instead.
   /// </summary>
   public virtual void pin() {
-    HfLibPINVOKE.CallStateCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) HfLibPINVOKE.CallStateCallbackImpl_pinSwigExplicitCallStateCallbackImpl(swigCPtr); else HfLibPINVOKE.CallStateCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return HfLibPINVOKE.CallStateCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? HfLibPINVOKE.CallStateCallbackImpl_unpinSwigExplicitCallStateCallbackImpl(swigCPtr) : HfLibPINVOKE.CallStateCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

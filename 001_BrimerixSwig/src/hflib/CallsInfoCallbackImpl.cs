@@ -39,11 +39,11 @@ namespace Brimerix.Swig.hflib {
         }
 
         public virtual void pin() {
-            HfLibPINVOKE.CallsInfoCallbackImpl_pin(swigCPtr);
+            if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) HfLibPINVOKE.CallsInfoCallbackImpl_pinSwigExplicitCallsInfoCallbackImpl(swigCPtr); else HfLibPINVOKE.CallsInfoCallbackImpl_pin(swigCPtr);
         }
 
         public virtual bool unpin() {
-            return HfLibPINVOKE.CallsInfoCallbackImpl_unpin(swigCPtr);
+            return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? HfLibPINVOKE.CallsInfoCallbackImpl_unpinSwigExplicitCallsInfoCallbackImpl(swigCPtr) : HfLibPINVOKE.CallsInfoCallbackImpl_unpin(swigCPtr);
         }
 
         /// <summary>

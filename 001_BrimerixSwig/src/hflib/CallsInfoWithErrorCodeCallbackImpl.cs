@@ -87,11 +87,11 @@ public abstract class CallsInfoWithErrorCodeCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    HfLibPINVOKE.CallsInfoWithErrorCodeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) HfLibPINVOKE.CallsInfoWithErrorCodeCallbackImpl_pinSwigExplicitCallsInfoWithErrorCodeCallbackImpl(swigCPtr); else HfLibPINVOKE.CallsInfoWithErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return HfLibPINVOKE.CallsInfoWithErrorCodeCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? HfLibPINVOKE.CallsInfoWithErrorCodeCallbackImpl_unpinSwigExplicitCallsInfoWithErrorCodeCallbackImpl(swigCPtr) : HfLibPINVOKE.CallsInfoWithErrorCodeCallbackImpl_unpin(swigCPtr);
   }
 
   protected abstract void call(CallsInfo arg0, Brimerix.Swig.common.error_code arg1);

@@ -48,11 +48,11 @@ public abstract class CodecIdCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    HfLibPINVOKE.CodecIdCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) HfLibPINVOKE.CodecIdCallbackImpl_pinSwigExplicitCodecIdCallbackImpl(swigCPtr); else HfLibPINVOKE.CodecIdCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return HfLibPINVOKE.CodecIdCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? HfLibPINVOKE.CodecIdCallbackImpl_unpinSwigExplicitCodecIdCallbackImpl(swigCPtr) : HfLibPINVOKE.CodecIdCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

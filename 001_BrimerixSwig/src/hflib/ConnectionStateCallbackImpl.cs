@@ -51,11 +51,11 @@ public abstract class ConnectionStateCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    HfLibPINVOKE.ConnectionStateCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) HfLibPINVOKE.ConnectionStateCallbackImpl_pinSwigExplicitConnectionStateCallbackImpl(swigCPtr); else HfLibPINVOKE.ConnectionStateCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return HfLibPINVOKE.ConnectionStateCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? HfLibPINVOKE.ConnectionStateCallbackImpl_unpinSwigExplicitConnectionStateCallbackImpl(swigCPtr) : HfLibPINVOKE.ConnectionStateCallbackImpl_unpin(swigCPtr);
   }
 
   public ConnectionStateCallbackImpl() : this(HfLibPINVOKE.new_ConnectionStateCallbackImpl(), true) {

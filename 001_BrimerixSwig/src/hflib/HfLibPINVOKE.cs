@@ -308,8 +308,14 @@ partial class HfLibPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CodecIdCallbackImpl_pin___")]
   public static extern void CodecIdCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CodecIdCallbackImpl_pinSwigExplicitCodecIdCallbackImpl___")]
+  public static extern void CodecIdCallbackImpl_pinSwigExplicitCodecIdCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CodecIdCallbackImpl_unpin___")]
   public static extern bool CodecIdCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CodecIdCallbackImpl_unpinSwigExplicitCodecIdCallbackImpl___")]
+  public static extern bool CodecIdCallbackImpl_unpinSwigExplicitCodecIdCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_new_CodecIdCallbackImpl___")]
   public static extern IntPtr new_CodecIdCallbackImpl();
@@ -323,8 +329,14 @@ partial class HfLibPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_ConnectionStateCallbackImpl_pin___")]
   public static extern void ConnectionStateCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_ConnectionStateCallbackImpl_pinSwigExplicitConnectionStateCallbackImpl___")]
+  public static extern void ConnectionStateCallbackImpl_pinSwigExplicitConnectionStateCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_ConnectionStateCallbackImpl_unpin___")]
   public static extern bool ConnectionStateCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_ConnectionStateCallbackImpl_unpinSwigExplicitConnectionStateCallbackImpl___")]
+  public static extern bool ConnectionStateCallbackImpl_unpinSwigExplicitConnectionStateCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_new_ConnectionStateCallbackImpl___")]
   public static extern IntPtr new_ConnectionStateCallbackImpl();
@@ -350,8 +362,14 @@ partial class HfLibPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_AudioDeviceCallbackImpl_pin___")]
   public static extern void AudioDeviceCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_AudioDeviceCallbackImpl_pinSwigExplicitAudioDeviceCallbackImpl___")]
+  public static extern void AudioDeviceCallbackImpl_pinSwigExplicitAudioDeviceCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_AudioDeviceCallbackImpl_unpin___")]
   public static extern bool AudioDeviceCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_AudioDeviceCallbackImpl_unpinSwigExplicitAudioDeviceCallbackImpl___")]
+  public static extern bool AudioDeviceCallbackImpl_unpinSwigExplicitAudioDeviceCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_new_AudioDeviceCallbackImpl___")]
   public static extern IntPtr new_AudioDeviceCallbackImpl();
@@ -365,8 +383,14 @@ partial class HfLibPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_ResampledCallbackImpl_pin___")]
   public static extern void ResampledCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_ResampledCallbackImpl_pinSwigExplicitResampledCallbackImpl___")]
+  public static extern void ResampledCallbackImpl_pinSwigExplicitResampledCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_ResampledCallbackImpl_unpin___")]
   public static extern bool ResampledCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_ResampledCallbackImpl_unpinSwigExplicitResampledCallbackImpl___")]
+  public static extern bool ResampledCallbackImpl_unpinSwigExplicitResampledCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_new_ResampledCallbackImpl___")]
   public static extern IntPtr new_ResampledCallbackImpl();
@@ -743,8 +767,14 @@ partial class HfLibPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CallsInfoWithErrorCodeCallbackImpl_pin___")]
   public static extern void CallsInfoWithErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CallsInfoWithErrorCodeCallbackImpl_pinSwigExplicitCallsInfoWithErrorCodeCallbackImpl___")]
+  public static extern void CallsInfoWithErrorCodeCallbackImpl_pinSwigExplicitCallsInfoWithErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CallsInfoWithErrorCodeCallbackImpl_unpin___")]
   public static extern bool CallsInfoWithErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CallsInfoWithErrorCodeCallbackImpl_unpinSwigExplicitCallsInfoWithErrorCodeCallbackImpl___")]
+  public static extern bool CallsInfoWithErrorCodeCallbackImpl_unpinSwigExplicitCallsInfoWithErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_new_CallsInfoWithErrorCodeCallbackImpl___")]
   public static extern IntPtr new_CallsInfoWithErrorCodeCallbackImpl();
@@ -755,8 +785,14 @@ partial class HfLibPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CallStateCallbackImpl_pin___")]
   public static extern void CallStateCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CallStateCallbackImpl_pinSwigExplicitCallStateCallbackImpl___")]
+  public static extern void CallStateCallbackImpl_pinSwigExplicitCallStateCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CallStateCallbackImpl_unpin___")]
   public static extern bool CallStateCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CallStateCallbackImpl_unpinSwigExplicitCallStateCallbackImpl___")]
+  public static extern bool CallStateCallbackImpl_unpinSwigExplicitCallStateCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_new_CallStateCallbackImpl___")]
   public static extern IntPtr new_CallStateCallbackImpl();
@@ -821,8 +857,14 @@ partial class HfLibPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_AudioStateCallbackImpl_pin___")]
   public static extern void AudioStateCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_AudioStateCallbackImpl_pinSwigExplicitAudioStateCallbackImpl___")]
+  public static extern void AudioStateCallbackImpl_pinSwigExplicitAudioStateCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_AudioStateCallbackImpl_unpin___")]
   public static extern bool AudioStateCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_AudioStateCallbackImpl_unpinSwigExplicitAudioStateCallbackImpl___")]
+  public static extern bool AudioStateCallbackImpl_unpinSwigExplicitAudioStateCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_new_AudioStateCallbackImpl___")]
   public static extern IntPtr new_AudioStateCallbackImpl();
@@ -956,8 +998,14 @@ partial class HfLibPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_AudioMediaBufferCallbackImpl_pin___")]
   public static extern void AudioMediaBufferCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_AudioMediaBufferCallbackImpl_pinSwigExplicitAudioMediaBufferCallbackImpl___")]
+  public static extern void AudioMediaBufferCallbackImpl_pinSwigExplicitAudioMediaBufferCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_AudioMediaBufferCallbackImpl_unpin___")]
   public static extern bool AudioMediaBufferCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_AudioMediaBufferCallbackImpl_unpinSwigExplicitAudioMediaBufferCallbackImpl___")]
+  public static extern bool AudioMediaBufferCallbackImpl_unpinSwigExplicitAudioMediaBufferCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_new_AudioMediaBufferCallbackImpl___")]
   public static extern IntPtr new_AudioMediaBufferCallbackImpl();
@@ -1040,8 +1088,14 @@ partial class HfLibPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_SiriAvailabilityCallbackImpl_pin___")]
   public static extern void SiriAvailabilityCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_SiriAvailabilityCallbackImpl_pinSwigExplicitSiriAvailabilityCallbackImpl___")]
+  public static extern void SiriAvailabilityCallbackImpl_pinSwigExplicitSiriAvailabilityCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_SiriAvailabilityCallbackImpl_unpin___")]
   public static extern bool SiriAvailabilityCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_SiriAvailabilityCallbackImpl_unpinSwigExplicitSiriAvailabilityCallbackImpl___")]
+  public static extern bool SiriAvailabilityCallbackImpl_unpinSwigExplicitSiriAvailabilityCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_new_SiriAvailabilityCallbackImpl___")]
   public static extern IntPtr new_SiriAvailabilityCallbackImpl();
@@ -1097,8 +1151,14 @@ partial class HfLibPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CallsInfoCallbackImpl_pin___")]
   public static extern void CallsInfoCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CallsInfoCallbackImpl_pinSwigExplicitCallsInfoCallbackImpl___")]
+  public static extern void CallsInfoCallbackImpl_pinSwigExplicitCallsInfoCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CallsInfoCallbackImpl_unpin___")]
   public static extern bool CallsInfoCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_CallsInfoCallbackImpl_unpinSwigExplicitCallsInfoCallbackImpl___")]
+  public static extern bool CallsInfoCallbackImpl_unpinSwigExplicitCallsInfoCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfhflib_new_CallsInfoCallbackImpl___")]
   public static extern IntPtr new_CallsInfoCallbackImpl();

@@ -34,11 +34,11 @@ public abstract class ResampledCallbackImpl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    HfLibPINVOKE.ResampledCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) HfLibPINVOKE.ResampledCallbackImpl_pinSwigExplicitResampledCallbackImpl(swigCPtr); else HfLibPINVOKE.ResampledCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return HfLibPINVOKE.ResampledCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? HfLibPINVOKE.ResampledCallbackImpl_unpinSwigExplicitResampledCallbackImpl(swigCPtr) : HfLibPINVOKE.ResampledCallbackImpl_unpin(swigCPtr);
   }
 
   protected abstract void call(global::Brimerix.Swig.common.ByteVector arg0);

@@ -38,11 +38,11 @@ public abstract class SiriAvailabilityCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    HfLibPINVOKE.SiriAvailabilityCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) HfLibPINVOKE.SiriAvailabilityCallbackImpl_pinSwigExplicitSiriAvailabilityCallbackImpl(swigCPtr); else HfLibPINVOKE.SiriAvailabilityCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = HfLibPINVOKE.SiriAvailabilityCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? HfLibPINVOKE.SiriAvailabilityCallbackImpl_unpinSwigExplicitSiriAvailabilityCallbackImpl(swigCPtr) : HfLibPINVOKE.SiriAvailabilityCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -1079,8 +1079,14 @@ partial class InputPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_TwoUintsAndIntImpl_pin___")]
   public static extern void TwoUintsAndIntImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_TwoUintsAndIntImpl_pinSwigExplicitTwoUintsAndIntImpl___")]
+  public static extern void TwoUintsAndIntImpl_pinSwigExplicitTwoUintsAndIntImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_TwoUintsAndIntImpl_unpin___")]
   public static extern bool TwoUintsAndIntImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_TwoUintsAndIntImpl_unpinSwigExplicitTwoUintsAndIntImpl___")]
+  public static extern bool TwoUintsAndIntImpl_unpinSwigExplicitTwoUintsAndIntImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfinput_new_TwoUintsAndIntImpl___")]
   public static extern IntPtr new_TwoUintsAndIntImpl();

@@ -37,11 +37,11 @@ public abstract class TwoUintsAndIntImpl : IDisposable {
     }
 
     public virtual void pin() {
-      InputPINVOKE.TwoUintsAndIntImpl_pin(swigCPtr);
+      if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) InputPINVOKE.TwoUintsAndIntImpl_pinSwigExplicitTwoUintsAndIntImpl(swigCPtr); else InputPINVOKE.TwoUintsAndIntImpl_pin(swigCPtr);
     }
 
     public virtual bool unpin() {
-      return InputPINVOKE.TwoUintsAndIntImpl_unpin(swigCPtr);
+      return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? InputPINVOKE.TwoUintsAndIntImpl_unpinSwigExplicitTwoUintsAndIntImpl(swigCPtr) : InputPINVOKE.TwoUintsAndIntImpl_unpin(swigCPtr);
     }
 
     protected abstract void call(uint arg0, uint arg1, int arg2);

@@ -37,11 +37,11 @@ public abstract class AudioInfoCallbackImpl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.AudioInfoCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.AudioInfoCallbackImpl_pinSwigExplicitAudioInfoCallbackImpl(swigCPtr); else media_modelPINVOKE.AudioInfoCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = media_modelPINVOKE.AudioInfoCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.AudioInfoCallbackImpl_unpinSwigExplicitAudioInfoCallbackImpl(swigCPtr) : media_modelPINVOKE.AudioInfoCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

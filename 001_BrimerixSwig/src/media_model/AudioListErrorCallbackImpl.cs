@@ -37,11 +37,11 @@ public abstract class AudioListErrorCallbackImpl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.AudioListErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.AudioListErrorCallbackImpl_pinSwigExplicitAudioListErrorCallbackImpl(swigCPtr); else media_modelPINVOKE.AudioListErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = media_modelPINVOKE.AudioListErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.AudioListErrorCallbackImpl_unpinSwigExplicitAudioListErrorCallbackImpl(swigCPtr) : media_modelPINVOKE.AudioListErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

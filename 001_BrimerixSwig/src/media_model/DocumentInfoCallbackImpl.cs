@@ -38,11 +38,11 @@ public abstract class DocumentInfoCallbackImpl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.DocumentInfoCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.DocumentInfoCallbackImpl_pinSwigExplicitDocumentInfoCallbackImpl(swigCPtr); else media_modelPINVOKE.DocumentInfoCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = media_modelPINVOKE.DocumentInfoCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.DocumentInfoCallbackImpl_unpinSwigExplicitDocumentInfoCallbackImpl(swigCPtr) : media_modelPINVOKE.DocumentInfoCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -39,11 +39,11 @@ public abstract class DocumentListErrorCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.DocumentListErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.DocumentListErrorCallbackImpl_pinSwigExplicitDocumentListErrorCallbackImpl(swigCPtr); else media_modelPINVOKE.DocumentListErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return media_modelPINVOKE.DocumentListErrorCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.DocumentListErrorCallbackImpl_unpinSwigExplicitDocumentListErrorCallbackImpl(swigCPtr) : media_modelPINVOKE.DocumentListErrorCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

@@ -38,11 +38,11 @@ public abstract class FileIdUrlCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.FileIdUrlCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.FileIdUrlCallbackImpl_pinSwigExplicitFileIdUrlCallbackImpl(swigCPtr); else media_modelPINVOKE.FileIdUrlCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return media_modelPINVOKE.FileIdUrlCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.FileIdUrlCallbackImpl_unpinSwigExplicitFileIdUrlCallbackImpl(swigCPtr) : media_modelPINVOKE.FileIdUrlCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

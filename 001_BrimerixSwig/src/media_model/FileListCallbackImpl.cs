@@ -36,11 +36,11 @@ namespace Brimerix.Swig.media_model {
     }
 
     public virtual void pin() {
-      media_modelPINVOKE.FileListCallbackImpl_pin(swigCPtr);
+      if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.FileListCallbackImpl_pinSwigExplicitFileListCallbackImpl(swigCPtr); else media_modelPINVOKE.FileListCallbackImpl_pin(swigCPtr);
     }
 
     public virtual bool unpin() {
-      return media_modelPINVOKE.FileListCallbackImpl_unpin(swigCPtr);
+      return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.FileListCallbackImpl_unpinSwigExplicitFileListCallbackImpl(swigCPtr) : media_modelPINVOKE.FileListCallbackImpl_unpin(swigCPtr);
     }
 
     /// <summary>

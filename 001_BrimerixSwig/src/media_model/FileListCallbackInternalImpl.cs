@@ -37,11 +37,11 @@ namespace Brimerix.Swig.media_model {
     }
 
     public virtual void pin() {
-      media_modelPINVOKE.FileListCallbackInternalImpl_pin(swigCPtr);
+      if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.FileListCallbackInternalImpl_pinSwigExplicitFileListCallbackInternalImpl(swigCPtr); else media_modelPINVOKE.FileListCallbackInternalImpl_pin(swigCPtr);
     }
 
     public virtual bool unpin() {
-      return media_modelPINVOKE.FileListCallbackInternalImpl_unpin(swigCPtr);
+      return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.FileListCallbackInternalImpl_unpinSwigExplicitFileListCallbackInternalImpl(swigCPtr) : media_modelPINVOKE.FileListCallbackInternalImpl_unpin(swigCPtr);
     }
 
     /// <summary>

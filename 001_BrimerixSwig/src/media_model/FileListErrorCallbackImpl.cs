@@ -39,11 +39,11 @@ public abstract class FileListErrorCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.FileListErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.FileListErrorCallbackImpl_pinSwigExplicitFileListErrorCallbackImpl(swigCPtr); else media_modelPINVOKE.FileListErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return media_modelPINVOKE.FileListErrorCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.FileListErrorCallbackImpl_unpinSwigExplicitFileListErrorCallbackImpl(swigCPtr) : media_modelPINVOKE.FileListErrorCallbackImpl_unpin(swigCPtr);
   }
   public delegate void SwigDelegateFileListErrorCallbackImpl_0();
   public delegate bool SwigDelegateFileListErrorCallbackImpl_1();

@@ -39,11 +39,11 @@ public abstract class LatestImageCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.LatestImageCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.LatestImageCallbackImpl_pinSwigExplicitLatestImageCallbackImpl(swigCPtr); else media_modelPINVOKE.LatestImageCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return media_modelPINVOKE.LatestImageCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.LatestImageCallbackImpl_unpinSwigExplicitLatestImageCallbackImpl(swigCPtr) : media_modelPINVOKE.LatestImageCallbackImpl_unpin(swigCPtr);
   }
   public delegate void SwigDelegateLatestImageCallbackImpl_0();
   public delegate bool SwigDelegateLatestImageCallbackImpl_1();

@@ -39,11 +39,11 @@ public abstract class MediaStoreChanged2EventImpl : IDisposable {
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.MediaStoreChanged2EventImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.MediaStoreChanged2EventImpl_pinSwigExplicitMediaStoreChanged2EventImpl(swigCPtr); else media_modelPINVOKE.MediaStoreChanged2EventImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return media_modelPINVOKE.MediaStoreChanged2EventImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.MediaStoreChanged2EventImpl_unpinSwigExplicitMediaStoreChanged2EventImpl(swigCPtr) : media_modelPINVOKE.MediaStoreChanged2EventImpl_unpin(swigCPtr);
   }
   public delegate void SwigDelegateMediaStoreChanged2EventImpl_0();
   public delegate bool SwigDelegateMediaStoreChanged2EventImpl_1();

@@ -37,11 +37,11 @@ public abstract class MmsAttachmentInfoCallbackImpl : global::System.IDisposable
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.MmsAttachmentInfoCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.MmsAttachmentInfoCallbackImpl_pinSwigExplicitMmsAttachmentInfoCallbackImpl(swigCPtr); else media_modelPINVOKE.MmsAttachmentInfoCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = media_modelPINVOKE.MmsAttachmentInfoCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.MmsAttachmentInfoCallbackImpl_unpinSwigExplicitMmsAttachmentInfoCallbackImpl(swigCPtr) : media_modelPINVOKE.MmsAttachmentInfoCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -37,11 +37,11 @@ public abstract class MmsAttachmentListErrorCallbackImpl : global::System.IDispo
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.MmsAttachmentListErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.MmsAttachmentListErrorCallbackImpl_pinSwigExplicitMmsAttachmentListErrorCallbackImpl(swigCPtr); else media_modelPINVOKE.MmsAttachmentListErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = media_modelPINVOKE.MmsAttachmentListErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.MmsAttachmentListErrorCallbackImpl_unpinSwigExplicitMmsAttachmentListErrorCallbackImpl(swigCPtr) : media_modelPINVOKE.MmsAttachmentListErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

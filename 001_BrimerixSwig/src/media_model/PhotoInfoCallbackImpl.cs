@@ -38,11 +38,11 @@ public abstract class PhotoInfoCallbackImpl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.PhotoInfoCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.PhotoInfoCallbackImpl_pinSwigExplicitPhotoInfoCallbackImpl(swigCPtr); else media_modelPINVOKE.PhotoInfoCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = media_modelPINVOKE.PhotoInfoCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.PhotoInfoCallbackImpl_unpinSwigExplicitPhotoInfoCallbackImpl(swigCPtr) : media_modelPINVOKE.PhotoInfoCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -38,11 +38,11 @@ public abstract class PhotoListErrorCallbackImpl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.PhotoListErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.PhotoListErrorCallbackImpl_pinSwigExplicitPhotoListErrorCallbackImpl(swigCPtr); else media_modelPINVOKE.PhotoListErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = media_modelPINVOKE.PhotoListErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.PhotoListErrorCallbackImpl_unpinSwigExplicitPhotoListErrorCallbackImpl(swigCPtr) : media_modelPINVOKE.PhotoListErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

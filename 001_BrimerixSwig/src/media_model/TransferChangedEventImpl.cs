@@ -38,11 +38,11 @@ public abstract class TransferChangedEventImpl : IDisposable {
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.TransferChangedEventImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.TransferChangedEventImpl_pinSwigExplicitTransferChangedEventImpl(swigCPtr); else media_modelPINVOKE.TransferChangedEventImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return media_modelPINVOKE.TransferChangedEventImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.TransferChangedEventImpl_unpinSwigExplicitTransferChangedEventImpl(swigCPtr) : media_modelPINVOKE.TransferChangedEventImpl_unpin(swigCPtr);
   }
 
   protected abstract void call(TransferInfo arg0);

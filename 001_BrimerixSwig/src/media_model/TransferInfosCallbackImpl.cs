@@ -42,11 +42,11 @@ public abstract class TransferInfosCallbackImpl : IDisposable {
   public virtual void pin() {
     // These base versions forward to native code. TransferInfosCallbackImplPrivate overrides both
     // with GCHandle bookkeeping.
-    media_modelPINVOKE.TransferInfosCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.TransferInfosCallbackImpl_pinSwigExplicitTransferInfosCallbackImpl(swigCPtr); else media_modelPINVOKE.TransferInfosCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return media_modelPINVOKE.TransferInfosCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.TransferInfosCallbackImpl_unpinSwigExplicitTransferInfosCallbackImpl(swigCPtr) : media_modelPINVOKE.TransferInfosCallbackImpl_unpin(swigCPtr);
   }
 
   protected abstract void call(TransferInfoVector arg0, Brimerix.Swig.common.error_code arg1);

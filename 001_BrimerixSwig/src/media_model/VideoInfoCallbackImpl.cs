@@ -43,11 +43,11 @@ public abstract class VideoInfoCallbackImpl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.VideoInfoCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.VideoInfoCallbackImpl_pinSwigExplicitVideoInfoCallbackImpl(swigCPtr); else media_modelPINVOKE.VideoInfoCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = media_modelPINVOKE.VideoInfoCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.VideoInfoCallbackImpl_unpinSwigExplicitVideoInfoCallbackImpl(swigCPtr) : media_modelPINVOKE.VideoInfoCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

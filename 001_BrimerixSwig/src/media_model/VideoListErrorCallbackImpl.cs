@@ -43,11 +43,11 @@ public abstract class VideoListErrorCallbackImpl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.VideoListErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.VideoListErrorCallbackImpl_pinSwigExplicitVideoListErrorCallbackImpl(swigCPtr); else media_modelPINVOKE.VideoListErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = media_modelPINVOKE.VideoListErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.VideoListErrorCallbackImpl_unpinSwigExplicitVideoListErrorCallbackImpl(swigCPtr) : media_modelPINVOKE.VideoListErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

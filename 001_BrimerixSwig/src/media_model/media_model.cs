@@ -50,11 +50,11 @@ namespace Brimerix.Swig.media_model {
         }
         
         public virtual void pin() {
-            media_modelPINVOKE.MediaStoreChangedEventImpl_pin(swigCPtr);
+            if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.MediaStoreChangedEventImpl_pinSwigExplicitMediaStoreChangedEventImpl(swigCPtr); else media_modelPINVOKE.MediaStoreChangedEventImpl_pin(swigCPtr);
         }
         
         public virtual bool unpin() {
-            bool ret = media_modelPINVOKE.MediaStoreChangedEventImpl_unpin(swigCPtr);
+            bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.MediaStoreChangedEventImpl_unpinSwigExplicitMediaStoreChangedEventImpl(swigCPtr) : media_modelPINVOKE.MediaStoreChangedEventImpl_unpin(swigCPtr);
             return ret;
         }
         
@@ -294,11 +294,11 @@ namespace Brimerix.Swig.media_model {
         }
         
         public virtual void pin() {
-            media_modelPINVOKE.MediaTypeCallbackImpl_pin(swigCPtr);
+            if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.MediaTypeCallbackImpl_pinSwigExplicitMediaTypeCallbackImpl(swigCPtr); else media_modelPINVOKE.MediaTypeCallbackImpl_pin(swigCPtr);
         }
         
         public virtual bool unpin() {
-            bool ret = media_modelPINVOKE.MediaTypeCallbackImpl_unpin(swigCPtr);
+            bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.MediaTypeCallbackImpl_unpinSwigExplicitMediaTypeCallbackImpl(swigCPtr) : media_modelPINVOKE.MediaTypeCallbackImpl_unpin(swigCPtr);
             return ret;
         }
         

@@ -28,8 +28,14 @@ public static extern void delete_FileListCallbackInternalImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileListCallbackInternalImpl_pin___")]
 public static extern void FileListCallbackInternalImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileListCallbackInternalImpl_pinSwigExplicitFileListCallbackInternalImpl___")]
+public static extern void FileListCallbackInternalImpl_pinSwigExplicitFileListCallbackInternalImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileListCallbackInternalImpl_unpin___")]
 public static extern bool FileListCallbackInternalImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileListCallbackInternalImpl_unpinSwigExplicitFileListCallbackInternalImpl___")]
+public static extern bool FileListCallbackInternalImpl_unpinSwigExplicitFileListCallbackInternalImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileListCallbackInternalImpl_call___")]
 public static extern void FileListCallbackInternalImpl_call(HandleRef jarg1, HandleRef jarg2);
@@ -103,8 +109,14 @@ public static extern void delete_FileListCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileListCallbackImpl_pin___")]
 public static extern void FileListCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileListCallbackImpl_pinSwigExplicitFileListCallbackImpl___")]
+public static extern void FileListCallbackImpl_pinSwigExplicitFileListCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileListCallbackImpl_unpin___")]
 public static extern bool FileListCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileListCallbackImpl_unpinSwigExplicitFileListCallbackImpl___")]
+public static extern bool FileListCallbackImpl_unpinSwigExplicitFileListCallbackImpl(HandleRef jarg1);
 
 /// <summary>
 /// The two ints sit before the handle, and their order must match the native signature. The
@@ -158,8 +170,14 @@ public static extern void delete_FileListErrorCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileListErrorCallbackImpl_pin___")]
 public static extern void FileListErrorCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileListErrorCallbackImpl_pinSwigExplicitFileListErrorCallbackImpl___")]
+public static extern void FileListErrorCallbackImpl_pinSwigExplicitFileListErrorCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileListErrorCallbackImpl_unpin___")]
 public static extern bool FileListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileListErrorCallbackImpl_unpinSwigExplicitFileListErrorCallbackImpl___")]
+public static extern bool FileListErrorCallbackImpl_unpinSwigExplicitFileListErrorCallbackImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileListErrorCallbackImpl_call___")]
 public static extern void FileListErrorCallbackImpl_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
@@ -209,8 +227,14 @@ public static extern void delete_LatestImageCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_LatestImageCallbackImpl_pin___")]
 public static extern void LatestImageCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_LatestImageCallbackImpl_pinSwigExplicitLatestImageCallbackImpl___")]
+public static extern void LatestImageCallbackImpl_pinSwigExplicitLatestImageCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_LatestImageCallbackImpl_unpin___")]
 public static extern bool LatestImageCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_LatestImageCallbackImpl_unpinSwigExplicitLatestImageCallbackImpl___")]
+public static extern bool LatestImageCallbackImpl_unpinSwigExplicitLatestImageCallbackImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_LatestImageCallbackImpl_call___")]
 public static extern void LatestImageCallbackImpl_call(HandleRef jarg1, HandleRef jarg2);
@@ -260,8 +284,14 @@ public static extern void delete_DocumentListErrorCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_DocumentListErrorCallbackImpl_pin___")]
 public static extern void DocumentListErrorCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_DocumentListErrorCallbackImpl_pinSwigExplicitDocumentListErrorCallbackImpl___")]
+public static extern void DocumentListErrorCallbackImpl_pinSwigExplicitDocumentListErrorCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_DocumentListErrorCallbackImpl_unpin___")]
 public static extern bool DocumentListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_DocumentListErrorCallbackImpl_unpinSwigExplicitDocumentListErrorCallbackImpl___")]
+public static extern bool DocumentListErrorCallbackImpl_unpinSwigExplicitDocumentListErrorCallbackImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_DocumentListErrorCallbackImpl_call___")]
 public static extern void DocumentListErrorCallbackImpl_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
@@ -311,8 +341,14 @@ public static extern void delete_AudioListErrorCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_AudioListErrorCallbackImpl_pin___")]
 public static extern void AudioListErrorCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_AudioListErrorCallbackImpl_pinSwigExplicitAudioListErrorCallbackImpl___")]
+public static extern void AudioListErrorCallbackImpl_pinSwigExplicitAudioListErrorCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_AudioListErrorCallbackImpl_unpin___")]
 public static extern bool AudioListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_AudioListErrorCallbackImpl_unpinSwigExplicitAudioListErrorCallbackImpl___")]
+public static extern bool AudioListErrorCallbackImpl_unpinSwigExplicitAudioListErrorCallbackImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_AudioListErrorCallbackImpl_call___")]
 public static extern void AudioListErrorCallbackImpl_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
@@ -362,8 +398,14 @@ public static extern void delete_VideoListErrorCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_VideoListErrorCallbackImpl_pin___")]
 public static extern void VideoListErrorCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_VideoListErrorCallbackImpl_pinSwigExplicitVideoListErrorCallbackImpl___")]
+public static extern void VideoListErrorCallbackImpl_pinSwigExplicitVideoListErrorCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_VideoListErrorCallbackImpl_unpin___")]
 public static extern bool VideoListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_VideoListErrorCallbackImpl_unpinSwigExplicitVideoListErrorCallbackImpl___")]
+public static extern bool VideoListErrorCallbackImpl_unpinSwigExplicitVideoListErrorCallbackImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_VideoListErrorCallbackImpl_call___")]
 public static extern void VideoListErrorCallbackImpl_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
@@ -413,8 +455,14 @@ public static extern void delete_PhotoListErrorCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_PhotoListErrorCallbackImpl_pin___")]
 public static extern void PhotoListErrorCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_PhotoListErrorCallbackImpl_pinSwigExplicitPhotoListErrorCallbackImpl___")]
+public static extern void PhotoListErrorCallbackImpl_pinSwigExplicitPhotoListErrorCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_PhotoListErrorCallbackImpl_unpin___")]
 public static extern bool PhotoListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_PhotoListErrorCallbackImpl_unpinSwigExplicitPhotoListErrorCallbackImpl___")]
+public static extern bool PhotoListErrorCallbackImpl_unpinSwigExplicitPhotoListErrorCallbackImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_PhotoListErrorCallbackImpl_call___")]
 public static extern void PhotoListErrorCallbackImpl_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
@@ -464,8 +512,14 @@ public static extern void delete_MmsAttachmentListErrorCallbackImpl(HandleRef ja
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MmsAttachmentListErrorCallbackImpl_pin___")]
 public static extern void MmsAttachmentListErrorCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MmsAttachmentListErrorCallbackImpl_pinSwigExplicitMmsAttachmentListErrorCallbackImpl___")]
+public static extern void MmsAttachmentListErrorCallbackImpl_pinSwigExplicitMmsAttachmentListErrorCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MmsAttachmentListErrorCallbackImpl_unpin___")]
 public static extern bool MmsAttachmentListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MmsAttachmentListErrorCallbackImpl_unpinSwigExplicitMmsAttachmentListErrorCallbackImpl___")]
+public static extern bool MmsAttachmentListErrorCallbackImpl_unpinSwigExplicitMmsAttachmentListErrorCallbackImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MmsAttachmentListErrorCallbackImpl_call___")]
 public static extern void MmsAttachmentListErrorCallbackImpl_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
@@ -515,8 +569,14 @@ public static extern void delete_FileIdUrlCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileIdUrlCallbackImpl_pin___")]
 public static extern void FileIdUrlCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileIdUrlCallbackImpl_pinSwigExplicitFileIdUrlCallbackImpl___")]
+public static extern void FileIdUrlCallbackImpl_pinSwigExplicitFileIdUrlCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileIdUrlCallbackImpl_unpin___")]
 public static extern bool FileIdUrlCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_FileIdUrlCallbackImpl_unpinSwigExplicitFileIdUrlCallbackImpl___")]
+public static extern bool FileIdUrlCallbackImpl_unpinSwigExplicitFileIdUrlCallbackImpl(HandleRef jarg1);
 
 /// <summary>
 /// The int comes first and the handle second. A swapped order would still compile, because the
@@ -570,8 +630,14 @@ public static extern void delete_DocumentInfoCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_DocumentInfoCallbackImpl_pin___")]
 public static extern void DocumentInfoCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_DocumentInfoCallbackImpl_pinSwigExplicitDocumentInfoCallbackImpl___")]
+public static extern void DocumentInfoCallbackImpl_pinSwigExplicitDocumentInfoCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_DocumentInfoCallbackImpl_unpin___")]
 public static extern bool DocumentInfoCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_DocumentInfoCallbackImpl_unpinSwigExplicitDocumentInfoCallbackImpl___")]
+public static extern bool DocumentInfoCallbackImpl_unpinSwigExplicitDocumentInfoCallbackImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_DocumentInfoCallbackImpl_call___")]
 public static extern void DocumentInfoCallbackImpl_call(HandleRef jarg1, HandleRef jarg2);
@@ -621,8 +687,14 @@ public static extern void delete_VideoInfoCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_VideoInfoCallbackImpl_pin___")]
 public static extern void VideoInfoCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_VideoInfoCallbackImpl_pinSwigExplicitVideoInfoCallbackImpl___")]
+public static extern void VideoInfoCallbackImpl_pinSwigExplicitVideoInfoCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_VideoInfoCallbackImpl_unpin___")]
 public static extern bool VideoInfoCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_VideoInfoCallbackImpl_unpinSwigExplicitVideoInfoCallbackImpl___")]
+public static extern bool VideoInfoCallbackImpl_unpinSwigExplicitVideoInfoCallbackImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_VideoInfoCallbackImpl_call___")]
 public static extern void VideoInfoCallbackImpl_call(HandleRef jarg1, HandleRef jarg2);
@@ -672,8 +744,14 @@ public static extern void delete_AudioInfoCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_AudioInfoCallbackImpl_pin___")]
 public static extern void AudioInfoCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_AudioInfoCallbackImpl_pinSwigExplicitAudioInfoCallbackImpl___")]
+public static extern void AudioInfoCallbackImpl_pinSwigExplicitAudioInfoCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_AudioInfoCallbackImpl_unpin___")]
 public static extern bool AudioInfoCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_AudioInfoCallbackImpl_unpinSwigExplicitAudioInfoCallbackImpl___")]
+public static extern bool AudioInfoCallbackImpl_unpinSwigExplicitAudioInfoCallbackImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_AudioInfoCallbackImpl_call___")]
 public static extern void AudioInfoCallbackImpl_call(HandleRef jarg1, HandleRef jarg2);
@@ -723,8 +801,14 @@ public static extern void delete_PhotoInfoCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_PhotoInfoCallbackImpl_pin___")]
 public static extern void PhotoInfoCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_PhotoInfoCallbackImpl_pinSwigExplicitPhotoInfoCallbackImpl___")]
+public static extern void PhotoInfoCallbackImpl_pinSwigExplicitPhotoInfoCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_PhotoInfoCallbackImpl_unpin___")]
 public static extern bool PhotoInfoCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_PhotoInfoCallbackImpl_unpinSwigExplicitPhotoInfoCallbackImpl___")]
+public static extern bool PhotoInfoCallbackImpl_unpinSwigExplicitPhotoInfoCallbackImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_PhotoInfoCallbackImpl_call___")]
 public static extern void PhotoInfoCallbackImpl_call(HandleRef jarg1, HandleRef jarg2);
@@ -774,8 +858,14 @@ public static extern void delete_MmsAttachmentInfoCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MmsAttachmentInfoCallbackImpl_pin___")]
 public static extern void MmsAttachmentInfoCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MmsAttachmentInfoCallbackImpl_pinSwigExplicitMmsAttachmentInfoCallbackImpl___")]
+public static extern void MmsAttachmentInfoCallbackImpl_pinSwigExplicitMmsAttachmentInfoCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MmsAttachmentInfoCallbackImpl_unpin___")]
 public static extern bool MmsAttachmentInfoCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MmsAttachmentInfoCallbackImpl_unpinSwigExplicitMmsAttachmentInfoCallbackImpl___")]
+public static extern bool MmsAttachmentInfoCallbackImpl_unpinSwigExplicitMmsAttachmentInfoCallbackImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MmsAttachmentInfoCallbackImpl_call___")]
 public static extern void MmsAttachmentInfoCallbackImpl_call(HandleRef jarg1, HandleRef jarg2);
@@ -825,8 +915,14 @@ public static extern void delete_MediaTypeCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MediaTypeCallbackImpl_pin___")]
 public static extern void MediaTypeCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MediaTypeCallbackImpl_pinSwigExplicitMediaTypeCallbackImpl___")]
+public static extern void MediaTypeCallbackImpl_pinSwigExplicitMediaTypeCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MediaTypeCallbackImpl_unpin___")]
 public static extern bool MediaTypeCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MediaTypeCallbackImpl_unpinSwigExplicitMediaTypeCallbackImpl___")]
+public static extern bool MediaTypeCallbackImpl_unpinSwigExplicitMediaTypeCallbackImpl(HandleRef jarg1);
 
 /// <summary>
 /// The media type travels as a plain int. Any enum mapping has to match the native numbering
@@ -880,8 +976,14 @@ public static extern void delete_MediaStoreChangedEventImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MediaStoreChangedEventImpl_pin___")]
 public static extern void MediaStoreChangedEventImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MediaStoreChangedEventImpl_pinSwigExplicitMediaStoreChangedEventImpl___")]
+public static extern void MediaStoreChangedEventImpl_pinSwigExplicitMediaStoreChangedEventImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MediaStoreChangedEventImpl_unpin___")]
 public static extern bool MediaStoreChangedEventImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MediaStoreChangedEventImpl_unpinSwigExplicitMediaStoreChangedEventImpl___")]
+public static extern bool MediaStoreChangedEventImpl_unpinSwigExplicitMediaStoreChangedEventImpl(HandleRef jarg1);
 
 /// <summary>
 /// Three ints in a fixed order. Swapping any two of them still compiles and still marshals.
@@ -934,8 +1036,14 @@ public static extern void delete_MediaStoreChanged2EventImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MediaStoreChanged2EventImpl_pin___")]
 public static extern void MediaStoreChanged2EventImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MediaStoreChanged2EventImpl_pinSwigExplicitMediaStoreChanged2EventImpl___")]
+public static extern void MediaStoreChanged2EventImpl_pinSwigExplicitMediaStoreChanged2EventImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MediaStoreChanged2EventImpl_unpin___")]
 public static extern bool MediaStoreChanged2EventImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_MediaStoreChanged2EventImpl_unpinSwigExplicitMediaStoreChanged2EventImpl___")]
+public static extern bool MediaStoreChanged2EventImpl_unpinSwigExplicitMediaStoreChanged2EventImpl(HandleRef jarg1);
 
 /// <summary>
 /// A string with no MarshalAs attribute is marshalled as ANSI under the default CharSet. Characters
@@ -989,8 +1097,14 @@ public static extern void delete_TransferInfosCallbackImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_TransferInfosCallbackImpl_pin___")]
 public static extern void TransferInfosCallbackImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_TransferInfosCallbackImpl_pinSwigExplicitTransferInfosCallbackImpl___")]
+public static extern void TransferInfosCallbackImpl_pinSwigExplicitTransferInfosCallbackImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_TransferInfosCallbackImpl_unpin___")]
 public static extern bool TransferInfosCallbackImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_TransferInfosCallbackImpl_unpinSwigExplicitTransferInfosCallbackImpl___")]
+public static extern bool TransferInfosCallbackImpl_unpinSwigExplicitTransferInfosCallbackImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_TransferInfosCallbackImpl_call___")]
 public static extern void TransferInfosCallbackImpl_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
@@ -1040,8 +1154,14 @@ public static extern void delete_TransferChangedEventImpl(HandleRef jarg1);
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_TransferChangedEventImpl_pin___")]
 public static extern void TransferChangedEventImpl_pin(HandleRef jarg1);
 
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_TransferChangedEventImpl_pinSwigExplicitTransferChangedEventImpl___")]
+public static extern void TransferChangedEventImpl_pinSwigExplicitTransferChangedEventImpl(HandleRef jarg1);
+
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_TransferChangedEventImpl_unpin___")]
 public static extern bool TransferChangedEventImpl_unpin(HandleRef jarg1);
+
+[DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_TransferChangedEventImpl_unpinSwigExplicitTransferChangedEventImpl___")]
+public static extern bool TransferChangedEventImpl_unpinSwigExplicitTransferChangedEventImpl(HandleRef jarg1);
 
 [DllImport("core.dll", EntryPoint="CSharp_BrimerixfSwigfmedia_model_TransferChangedEventImpl_call___")]
 public static extern void TransferChangedEventImpl_call(HandleRef jarg1, HandleRef jarg2);

@@ -174,11 +174,11 @@ public abstract class SystemMessageCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ObexPINVOKE.SystemMessageCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ObexPINVOKE.SystemMessageCallbackImpl_pinSwigExplicitSystemMessageCallbackImpl(swigCPtr); else ObexPINVOKE.SystemMessageCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ObexPINVOKE.SystemMessageCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ObexPINVOKE.SystemMessageCallbackImpl_unpinSwigExplicitSystemMessageCallbackImpl(swigCPtr) : ObexPINVOKE.SystemMessageCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -26,11 +26,11 @@ public abstract class MessageShiftCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ObexPINVOKE.MessageShiftCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ObexPINVOKE.MessageShiftCallbackImpl_pinSwigExplicitMessageShiftCallbackImpl(swigCPtr); else ObexPINVOKE.MessageShiftCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ObexPINVOKE.MessageShiftCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ObexPINVOKE.MessageShiftCallbackImpl_unpinSwigExplicitMessageShiftCallbackImpl(swigCPtr) : ObexPINVOKE.MessageShiftCallbackImpl_unpin(swigCPtr);
   }
 
 

@@ -26,11 +26,11 @@ public abstract class MessasgeChangedCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ObexPINVOKE.MessasgeChangedCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ObexPINVOKE.MessasgeChangedCallbackImpl_pinSwigExplicitMessasgeChangedCallbackImpl(swigCPtr); else ObexPINVOKE.MessasgeChangedCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ObexPINVOKE.MessasgeChangedCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ObexPINVOKE.MessasgeChangedCallbackImpl_unpinSwigExplicitMessasgeChangedCallbackImpl(swigCPtr) : ObexPINVOKE.MessasgeChangedCallbackImpl_unpin(swigCPtr);
   }
 
 

@@ -684,8 +684,14 @@ partial class ObexPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsMessageWithErrorCodeCallbackImpl_pin___")]
   public static extern void SmsMessageWithErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsMessageWithErrorCodeCallbackImpl_pinSwigExplicitSmsMessageWithErrorCodeCallbackImpl___")]
+  public static extern void SmsMessageWithErrorCodeCallbackImpl_pinSwigExplicitSmsMessageWithErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsMessageWithErrorCodeCallbackImpl_unpin___")]
   public static extern bool SmsMessageWithErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsMessageWithErrorCodeCallbackImpl_unpinSwigExplicitSmsMessageWithErrorCodeCallbackImpl___")]
+  public static extern bool SmsMessageWithErrorCodeCallbackImpl_unpinSwigExplicitSmsMessageWithErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_new_SmsMessageWithErrorCodeCallbackImpl___")]
   public static extern IntPtr new_SmsMessageWithErrorCodeCallbackImpl();
@@ -822,8 +828,14 @@ partial class ObexPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsConversationsRequestCallbackImpl_pin___")]
   public static extern void SmsConversationsRequestCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsConversationsRequestCallbackImpl_pinSwigExplicitSmsConversationsRequestCallbackImpl___")]
+  public static extern void SmsConversationsRequestCallbackImpl_pinSwigExplicitSmsConversationsRequestCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsConversationsRequestCallbackImpl_unpin___")]
   public static extern bool SmsConversationsRequestCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsConversationsRequestCallbackImpl_unpinSwigExplicitSmsConversationsRequestCallbackImpl___")]
+  public static extern bool SmsConversationsRequestCallbackImpl_unpinSwigExplicitSmsConversationsRequestCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_new_SmsConversationsRequestCallbackImpl___")]
   public static extern IntPtr new_SmsConversationsRequestCallbackImpl();
@@ -879,8 +891,14 @@ partial class ObexPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsMessageCallbackImpl_pin___")]
   public static extern void SmsMessageCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsMessageCallbackImpl_pinSwigExplicitSmsMessageCallbackImpl___")]
+  public static extern void SmsMessageCallbackImpl_pinSwigExplicitSmsMessageCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsMessageCallbackImpl_unpin___")]
   public static extern bool SmsMessageCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsMessageCallbackImpl_unpinSwigExplicitSmsMessageCallbackImpl___")]
+  public static extern bool SmsMessageCallbackImpl_unpinSwigExplicitSmsMessageCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_new_SmsMessageCallbackImpl___")]
   public static extern IntPtr new_SmsMessageCallbackImpl();
@@ -972,8 +990,14 @@ partial class ObexPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsConversationCallbackImpl_pin___")]
   public static extern void SmsConversationCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsConversationCallbackImpl_pinSwigExplicitSmsConversationCallbackImpl___")]
+  public static extern void SmsConversationCallbackImpl_pinSwigExplicitSmsConversationCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsConversationCallbackImpl_unpin___")]
   public static extern bool SmsConversationCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsConversationCallbackImpl_unpinSwigExplicitSmsConversationCallbackImpl___")]
+  public static extern bool SmsConversationCallbackImpl_unpinSwigExplicitSmsConversationCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_new_SmsConversationCallbackImpl___")]
   public static extern IntPtr new_SmsConversationCallbackImpl();
@@ -1170,8 +1194,14 @@ partial class ObexPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsMessagesCallbackImpl_pin___")]
   public static extern void SmsMessagesCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsMessagesCallbackImpl_pinSwigExplicitSmsMessagesCallbackImpl___")]
+  public static extern void SmsMessagesCallbackImpl_pinSwigExplicitSmsMessagesCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsMessagesCallbackImpl_unpin___")]
   public static extern bool SmsMessagesCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsMessagesCallbackImpl_unpinSwigExplicitSmsMessagesCallbackImpl___")]
+  public static extern bool SmsMessagesCallbackImpl_unpinSwigExplicitSmsMessagesCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_new_SmsMessagesCallbackImpl___")]
   public static extern IntPtr new_SmsMessagesCallbackImpl();
@@ -1197,8 +1227,14 @@ partial class ObexPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SystemMessageCallbackImpl_pin___")]
   public static extern void SystemMessageCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SystemMessageCallbackImpl_pinSwigExplicitSystemMessageCallbackImpl___")]
+  public static extern void SystemMessageCallbackImpl_pinSwigExplicitSystemMessageCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SystemMessageCallbackImpl_unpin___")]
   public static extern bool SystemMessageCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SystemMessageCallbackImpl_unpinSwigExplicitSystemMessageCallbackImpl___")]
+  public static extern bool SystemMessageCallbackImpl_unpinSwigExplicitSystemMessageCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_new_SystemMessageCallbackImpl___")]
   public static extern IntPtr new_SystemMessageCallbackImpl();
@@ -1239,8 +1275,14 @@ partial class ObexPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsConversationsCallbackImpl_pin___")]
   public static extern void SmsConversationsCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsConversationsCallbackImpl_pinSwigExplicitSmsConversationsCallbackImpl___")]
+  public static extern void SmsConversationsCallbackImpl_pinSwigExplicitSmsConversationsCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsConversationsCallbackImpl_unpin___")]
   public static extern bool SmsConversationsCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_SmsConversationsCallbackImpl_unpinSwigExplicitSmsConversationsCallbackImpl___")]
+  public static extern bool SmsConversationsCallbackImpl_unpinSwigExplicitSmsConversationsCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_new_SmsConversationsCallbackImpl___")]
   public static extern IntPtr new_SmsConversationsCallbackImpl();
@@ -1296,8 +1338,14 @@ partial class ObexPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_MessageShiftCallbackImpl_pin___")]
   public static extern void MessageShiftCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_MessageShiftCallbackImpl_pinSwigExplicitMessageShiftCallbackImpl___")]
+  public static extern void MessageShiftCallbackImpl_pinSwigExplicitMessageShiftCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_MessageShiftCallbackImpl_unpin___")]
   public static extern bool MessageShiftCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_MessageShiftCallbackImpl_unpinSwigExplicitMessageShiftCallbackImpl___")]
+  public static extern bool MessageShiftCallbackImpl_unpinSwigExplicitMessageShiftCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_new_MessageShiftCallbackImpl___")]
   public static extern IntPtr new_MessageShiftCallbackImpl();
@@ -1443,8 +1491,14 @@ partial class ObexPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_MessasgeChangedCallbackImpl_pin___")]
   public static extern void MessasgeChangedCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_MessasgeChangedCallbackImpl_pinSwigExplicitMessasgeChangedCallbackImpl___")]
+  public static extern void MessasgeChangedCallbackImpl_pinSwigExplicitMessasgeChangedCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_MessasgeChangedCallbackImpl_unpin___")]
   public static extern bool MessasgeChangedCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_MessasgeChangedCallbackImpl_unpinSwigExplicitMessasgeChangedCallbackImpl___")]
+  public static extern bool MessasgeChangedCallbackImpl_unpinSwigExplicitMessasgeChangedCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfobex_new_MessasgeChangedCallbackImpl___")]
   public static extern IntPtr new_MessasgeChangedCallbackImpl();

@@ -45,11 +45,11 @@ public abstract class SmsConversationCallbackImpl : IDisposable {
 
 
   public virtual void pin() {
-    ObexPINVOKE.SmsConversationCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ObexPINVOKE.SmsConversationCallbackImpl_pinSwigExplicitSmsConversationCallbackImpl(swigCPtr); else ObexPINVOKE.SmsConversationCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ObexPINVOKE.SmsConversationCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ObexPINVOKE.SmsConversationCallbackImpl_unpinSwigExplicitSmsConversationCallbackImpl(swigCPtr) : ObexPINVOKE.SmsConversationCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

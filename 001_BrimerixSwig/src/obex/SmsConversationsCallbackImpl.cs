@@ -38,11 +38,11 @@ public abstract class SmsConversationsCallbackImpl : IDisposable {
   }
 
 public virtual void pin() {
-  ObexPINVOKE.SmsConversationsCallbackImpl_pin(swigCPtr);
+  if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ObexPINVOKE.SmsConversationsCallbackImpl_pinSwigExplicitSmsConversationsCallbackImpl(swigCPtr); else ObexPINVOKE.SmsConversationsCallbackImpl_pin(swigCPtr);
 }
 
 public virtual bool unpin() {
-    return ObexPINVOKE.SmsConversationsCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ObexPINVOKE.SmsConversationsCallbackImpl_unpinSwigExplicitSmsConversationsCallbackImpl(swigCPtr) : ObexPINVOKE.SmsConversationsCallbackImpl_unpin(swigCPtr);
 }
 
 protected abstract void call(Brimerix.Swig.obex.SmsConversationVector arg0, Brimerix.Swig.common.error_code arg1);

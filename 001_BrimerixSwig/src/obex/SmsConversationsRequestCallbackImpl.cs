@@ -38,11 +38,11 @@ public abstract class SmsConversationsRequestCallbackImpl : IDisposable {
   }
 
 public virtual void pin() {
-  ObexPINVOKE.SmsConversationsRequestCallbackImpl_pin(swigCPtr);
+  if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ObexPINVOKE.SmsConversationsRequestCallbackImpl_pinSwigExplicitSmsConversationsRequestCallbackImpl(swigCPtr); else ObexPINVOKE.SmsConversationsRequestCallbackImpl_pin(swigCPtr);
 }
 
 public virtual bool unpin() {
-    return ObexPINVOKE.SmsConversationsRequestCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ObexPINVOKE.SmsConversationsRequestCallbackImpl_unpinSwigExplicitSmsConversationsRequestCallbackImpl(swigCPtr) : ObexPINVOKE.SmsConversationsRequestCallbackImpl_unpin(swigCPtr);
 }
 
 protected abstract void call(int arg0, int arg1, SWIGTYPE_p_boost__functionT_void_fboost__shared_ptrT_std__vectorT_brimerix__SmsConversation_t_t_boost__system__error_codeF_t arg2);

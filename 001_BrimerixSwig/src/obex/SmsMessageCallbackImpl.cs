@@ -41,11 +41,11 @@ public abstract class SmsMessageCallbackImpl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    ObexPINVOKE.SmsMessageCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ObexPINVOKE.SmsMessageCallbackImpl_pinSwigExplicitSmsMessageCallbackImpl(swigCPtr); else ObexPINVOKE.SmsMessageCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ObexPINVOKE.SmsMessageCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ObexPINVOKE.SmsMessageCallbackImpl_unpinSwigExplicitSmsMessageCallbackImpl(swigCPtr) : ObexPINVOKE.SmsMessageCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

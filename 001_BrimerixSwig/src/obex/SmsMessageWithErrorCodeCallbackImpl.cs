@@ -41,11 +41,11 @@ namespace Brimerix.Swig.obex {
         }
 
         public virtual void pin() {
-            ObexPINVOKE.SmsMessageWithErrorCodeCallbackImpl_pin(swigCPtr);
+            if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ObexPINVOKE.SmsMessageWithErrorCodeCallbackImpl_pinSwigExplicitSmsMessageWithErrorCodeCallbackImpl(swigCPtr); else ObexPINVOKE.SmsMessageWithErrorCodeCallbackImpl_pin(swigCPtr);
         }
 
         public virtual bool unpin() {
-            bool ret = ObexPINVOKE.SmsMessageWithErrorCodeCallbackImpl_unpin(swigCPtr);
+            bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ObexPINVOKE.SmsMessageWithErrorCodeCallbackImpl_unpinSwigExplicitSmsMessageWithErrorCodeCallbackImpl(swigCPtr) : ObexPINVOKE.SmsMessageWithErrorCodeCallbackImpl_unpin(swigCPtr);
             return ret;
         }
 

@@ -41,11 +41,11 @@ public abstract class SmsMessagesCallbackImpl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    ObexPINVOKE.SmsMessagesCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ObexPINVOKE.SmsMessagesCallbackImpl_pinSwigExplicitSmsMessagesCallbackImpl(swigCPtr); else ObexPINVOKE.SmsMessagesCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ObexPINVOKE.SmsMessagesCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ObexPINVOKE.SmsMessagesCallbackImpl_unpinSwigExplicitSmsMessagesCallbackImpl(swigCPtr) : ObexPINVOKE.SmsMessagesCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

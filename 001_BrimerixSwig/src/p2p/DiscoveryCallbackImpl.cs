@@ -42,11 +42,11 @@ public abstract class DiscoveryCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    P2pPINVOKE.DiscoveryCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) P2pPINVOKE.DiscoveryCallbackImpl_pinSwigExplicitDiscoveryCallbackImpl(swigCPtr); else P2pPINVOKE.DiscoveryCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return P2pPINVOKE.DiscoveryCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? P2pPINVOKE.DiscoveryCallbackImpl_unpinSwigExplicitDiscoveryCallbackImpl(swigCPtr) : P2pPINVOKE.DiscoveryCallbackImpl_unpin(swigCPtr);
   }
 
   public DiscoveryCallbackImpl() : this(P2pPINVOKE.new_DiscoveryCallbackImpl(), true) {

@@ -422,8 +422,14 @@ partial class P2pPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_DiscoveryCallbackImpl_pin___")]
   public static extern void DiscoveryCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_DiscoveryCallbackImpl_pinSwigExplicitDiscoveryCallbackImpl___")]
+  public static extern void DiscoveryCallbackImpl_pinSwigExplicitDiscoveryCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_DiscoveryCallbackImpl_unpin___")]
   public static extern bool DiscoveryCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_DiscoveryCallbackImpl_unpinSwigExplicitDiscoveryCallbackImpl___")]
+  public static extern bool DiscoveryCallbackImpl_unpinSwigExplicitDiscoveryCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_new_DiscoveryCallbackImpl___")]
   public static extern IntPtr new_DiscoveryCallbackImpl();
@@ -437,8 +443,14 @@ partial class P2pPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_WifiDirectAuthenticationRequestImpl_pin___")]
   public static extern void WifiDirectAuthenticationRequestImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_WifiDirectAuthenticationRequestImpl_pinSwigExplicitWifiDirectAuthenticationRequestImpl___")]
+  public static extern void WifiDirectAuthenticationRequestImpl_pinSwigExplicitWifiDirectAuthenticationRequestImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_WifiDirectAuthenticationRequestImpl_unpin___")]
   public static extern bool WifiDirectAuthenticationRequestImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_WifiDirectAuthenticationRequestImpl_unpinSwigExplicitWifiDirectAuthenticationRequestImpl___")]
+  public static extern bool WifiDirectAuthenticationRequestImpl_unpinSwigExplicitWifiDirectAuthenticationRequestImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_new_WifiDirectAuthenticationRequestImpl___")]
   public static extern IntPtr new_WifiDirectAuthenticationRequestImpl();
@@ -494,8 +506,14 @@ partial class P2pPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_WifiDirectConnectedSignalImpl_pin___")]
   public static extern void WifiDirectConnectedSignalImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_WifiDirectConnectedSignalImpl_pinSwigExplicitWifiDirectConnectedSignalImpl___")]
+  public static extern void WifiDirectConnectedSignalImpl_pinSwigExplicitWifiDirectConnectedSignalImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_WifiDirectConnectedSignalImpl_unpin___")]
   public static extern bool WifiDirectConnectedSignalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_WifiDirectConnectedSignalImpl_unpinSwigExplicitWifiDirectConnectedSignalImpl___")]
+  public static extern bool WifiDirectConnectedSignalImpl_unpinSwigExplicitWifiDirectConnectedSignalImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfp2p_new_WifiDirectConnectedSignalImpl___")]
   public static extern IntPtr new_WifiDirectConnectedSignalImpl();

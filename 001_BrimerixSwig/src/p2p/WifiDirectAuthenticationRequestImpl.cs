@@ -43,11 +43,11 @@ public abstract class WifiDirectAuthenticationRequestImpl : IDisposable {
   }
 
   public virtual void pin() {
-    P2pPINVOKE.WifiDirectAuthenticationRequestImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) P2pPINVOKE.WifiDirectAuthenticationRequestImpl_pinSwigExplicitWifiDirectAuthenticationRequestImpl(swigCPtr); else P2pPINVOKE.WifiDirectAuthenticationRequestImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return P2pPINVOKE.WifiDirectAuthenticationRequestImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? P2pPINVOKE.WifiDirectAuthenticationRequestImpl_unpinSwigExplicitWifiDirectAuthenticationRequestImpl(swigCPtr) : P2pPINVOKE.WifiDirectAuthenticationRequestImpl_unpin(swigCPtr);
   }
 
   public WifiDirectAuthenticationRequestImpl() : this(P2pPINVOKE.new_WifiDirectAuthenticationRequestImpl(), true) {

@@ -42,11 +42,11 @@ public abstract class WifiDirectConnectedSignalImpl : IDisposable {
   }
 
   public virtual void pin() {
-    P2pPINVOKE.WifiDirectConnectedSignalImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) P2pPINVOKE.WifiDirectConnectedSignalImpl_pinSwigExplicitWifiDirectConnectedSignalImpl(swigCPtr); else P2pPINVOKE.WifiDirectConnectedSignalImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return P2pPINVOKE.WifiDirectConnectedSignalImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? P2pPINVOKE.WifiDirectConnectedSignalImpl_unpinSwigExplicitWifiDirectConnectedSignalImpl(swigCPtr) : P2pPINVOKE.WifiDirectConnectedSignalImpl_unpin(swigCPtr);
   }
 
   public WifiDirectConnectedSignalImpl() : this(P2pPINVOKE.new_WifiDirectConnectedSignalImpl(), true) {

@@ -37,11 +37,11 @@ namespace Brimerix.Swig.services {
         /// pointer to them.
         /// </summary>
         public virtual void pin() {
-            ServicesPINVOKE.AndoirdAppListCallbackInternalImpl_pin(swigCPtr);
+            if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndoirdAppListCallbackInternalImpl_pinSwigExplicitAndoirdAppListCallbackInternalImpl(swigCPtr); else ServicesPINVOKE.AndoirdAppListCallbackInternalImpl_pin(swigCPtr);
         }
 
         public virtual bool unpin() {
-            return ServicesPINVOKE.AndoirdAppListCallbackInternalImpl_unpin(swigCPtr);
+            return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndoirdAppListCallbackInternalImpl_unpinSwigExplicitAndoirdAppListCallbackInternalImpl(swigCPtr) : ServicesPINVOKE.AndoirdAppListCallbackInternalImpl_unpin(swigCPtr);
         }
 
         protected abstract void call(AndroidAppVector arg0);

@@ -41,11 +41,11 @@ public abstract class AndoirdAppListWCallbackInternalImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndoirdAppListWCallbackInternalImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndoirdAppListWCallbackInternalImpl_pinSwigExplicitAndoirdAppListWCallbackInternalImpl(swigCPtr); else ServicesPINVOKE.AndoirdAppListWCallbackInternalImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesPINVOKE.AndoirdAppListWCallbackInternalImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndoirdAppListWCallbackInternalImpl_unpinSwigExplicitAndoirdAppListWCallbackInternalImpl(swigCPtr) : ServicesPINVOKE.AndoirdAppListWCallbackInternalImpl_unpin(swigCPtr);
   }
 
   public AndoirdAppListWCallbackInternalImpl() : this(ServicesPINVOKE.new_AndoirdAppListWCallbackInternalImpl(), true) {

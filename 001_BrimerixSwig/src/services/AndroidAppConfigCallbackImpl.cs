@@ -41,11 +41,11 @@ public abstract class AndroidAppConfigCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidAppConfigCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidAppConfigCallbackImpl_pinSwigExplicitAndroidAppConfigCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidAppConfigCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesPINVOKE.AndroidAppConfigCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidAppConfigCallbackImpl_unpinSwigExplicitAndroidAppConfigCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidAppConfigCallbackImpl_unpin(swigCPtr);
   }
 
   public AndroidAppConfigCallbackImpl() : this(ServicesPINVOKE.new_AndroidAppConfigCallbackImpl(), true) {

@@ -40,11 +40,11 @@ public abstract class AndroidAppListCallback2Impl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidAppListCallback2Impl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidAppListCallback2Impl_pinSwigExplicitAndroidAppListCallback2Impl(swigCPtr); else ServicesPINVOKE.AndroidAppListCallback2Impl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidAppListCallback2Impl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidAppListCallback2Impl_unpinSwigExplicitAndroidAppListCallback2Impl(swigCPtr) : ServicesPINVOKE.AndroidAppListCallback2Impl_unpin(swigCPtr);
     return ret;
   }
 

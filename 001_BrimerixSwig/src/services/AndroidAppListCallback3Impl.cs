@@ -40,11 +40,11 @@ public abstract class AndroidAppListCallback3Impl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidAppListCallback3Impl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidAppListCallback3Impl_pinSwigExplicitAndroidAppListCallback3Impl(swigCPtr); else ServicesPINVOKE.AndroidAppListCallback3Impl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidAppListCallback3Impl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidAppListCallback3Impl_unpinSwigExplicitAndroidAppListCallback3Impl(swigCPtr) : ServicesPINVOKE.AndroidAppListCallback3Impl_unpin(swigCPtr);
     return ret;
   }
 

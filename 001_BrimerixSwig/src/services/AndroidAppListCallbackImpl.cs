@@ -40,11 +40,11 @@ public abstract class AndroidAppListCallbackImpl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidAppListCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidAppListCallbackImpl_pinSwigExplicitAndroidAppListCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidAppListCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidAppListCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidAppListCallbackImpl_unpinSwigExplicitAndroidAppListCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidAppListCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -49,11 +49,11 @@ public abstract class AndroidAppListCallbackInternalImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidAppListCallbackInternalImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidAppListCallbackInternalImpl_pinSwigExplicitAndroidAppListCallbackInternalImpl(swigCPtr); else ServicesPINVOKE.AndroidAppListCallbackInternalImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidAppListCallbackInternalImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidAppListCallbackInternalImpl_unpinSwigExplicitAndroidAppListCallbackInternalImpl(swigCPtr) : ServicesPINVOKE.AndroidAppListCallbackInternalImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -40,11 +40,11 @@ public abstract class AndroidAppListWCallback2Impl : global::System.IDisposable 
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidAppListWCallback2Impl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidAppListWCallback2Impl_pinSwigExplicitAndroidAppListWCallback2Impl(swigCPtr); else ServicesPINVOKE.AndroidAppListWCallback2Impl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidAppListWCallback2Impl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidAppListWCallback2Impl_unpinSwigExplicitAndroidAppListWCallback2Impl(swigCPtr) : ServicesPINVOKE.AndroidAppListWCallback2Impl_unpin(swigCPtr);
     return ret;
   }
 

@@ -40,11 +40,11 @@ public abstract class AndroidAppListWCallback3Impl : global::System.IDisposable 
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidAppListWCallback3Impl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidAppListWCallback3Impl_pinSwigExplicitAndroidAppListWCallback3Impl(swigCPtr); else ServicesPINVOKE.AndroidAppListWCallback3Impl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidAppListWCallback3Impl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidAppListWCallback3Impl_unpinSwigExplicitAndroidAppListWCallback3Impl(swigCPtr) : ServicesPINVOKE.AndroidAppListWCallback3Impl_unpin(swigCPtr);
     return ret;
   }
 

@@ -51,11 +51,11 @@ public abstract class AndroidAppListWCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidAppListWCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidAppListWCallbackImpl_pinSwigExplicitAndroidAppListWCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidAppListWCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidAppListWCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidAppListWCallbackImpl_unpinSwigExplicitAndroidAppListWCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidAppListWCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -48,11 +48,11 @@ public abstract class AndroidAudioListErrorCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidAudioListErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidAudioListErrorCallbackImpl_pinSwigExplicitAndroidAudioListErrorCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidAudioListErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidAudioListErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidAudioListErrorCallbackImpl_unpinSwigExplicitAndroidAudioListErrorCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidAudioListErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -48,11 +48,11 @@ public abstract class AndroidDocumentListErrorCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidDocumentListErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidDocumentListErrorCallbackImpl_pinSwigExplicitAndroidDocumentListErrorCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidDocumentListErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidDocumentListErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidDocumentListErrorCallbackImpl_unpinSwigExplicitAndroidDocumentListErrorCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidDocumentListErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -46,11 +46,11 @@ public abstract class AndroidErrorCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidErrorCallbackImpl_pinSwigExplicitAndroidErrorCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesPINVOKE.AndroidErrorCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidErrorCallbackImpl_unpinSwigExplicitAndroidErrorCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidErrorCallbackImpl_unpin(swigCPtr);
   }
 
   public delegate void SwigDelegateAndroidErrorCallbackImpl_0();

@@ -40,11 +40,11 @@ public abstract class AndroidFileIdUrlCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidFileIdUrlCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidFileIdUrlCallbackImpl_pinSwigExplicitAndroidFileIdUrlCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidFileIdUrlCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidFileIdUrlCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidFileIdUrlCallbackImpl_unpinSwigExplicitAndroidFileIdUrlCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidFileIdUrlCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

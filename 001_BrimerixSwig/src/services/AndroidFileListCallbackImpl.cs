@@ -40,11 +40,11 @@ public abstract class AndroidFileListCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidFileListCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidFileListCallbackImpl_pinSwigExplicitAndroidFileListCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidFileListCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidFileListCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidFileListCallbackImpl_unpinSwigExplicitAndroidFileListCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidFileListCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -40,11 +40,11 @@ public abstract class AndroidFileListCallbackInternalImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidFileListCallbackInternalImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidFileListCallbackInternalImpl_pinSwigExplicitAndroidFileListCallbackInternalImpl(swigCPtr); else ServicesPINVOKE.AndroidFileListCallbackInternalImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidFileListCallbackInternalImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidFileListCallbackInternalImpl_unpinSwigExplicitAndroidFileListCallbackInternalImpl(swigCPtr) : ServicesPINVOKE.AndroidFileListCallbackInternalImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -38,11 +38,11 @@ public abstract class AndroidFileListErrorCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidFileListErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidFileListErrorCallbackImpl_pinSwigExplicitAndroidFileListErrorCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidFileListErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesPINVOKE.AndroidFileListErrorCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidFileListErrorCallbackImpl_unpinSwigExplicitAndroidFileListErrorCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidFileListErrorCallbackImpl_unpin(swigCPtr);
   }
 
   public AndroidFileListErrorCallbackImpl() : this(ServicesPINVOKE.new_AndroidFileListErrorCallbackImpl(), true) {

@@ -38,11 +38,11 @@ public abstract class AndroidLatestImageCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidLatestImageCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidLatestImageCallbackImpl_pinSwigExplicitAndroidLatestImageCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidLatestImageCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesPINVOKE.AndroidLatestImageCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidLatestImageCallbackImpl_unpinSwigExplicitAndroidLatestImageCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidLatestImageCallbackImpl_unpin(swigCPtr);
   }
 
   public AndroidLatestImageCallbackImpl() : this(ServicesPINVOKE.new_AndroidLatestImageCallbackImpl(), true) {

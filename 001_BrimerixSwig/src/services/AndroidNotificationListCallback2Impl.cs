@@ -92,11 +92,11 @@ namespace Brimerix.Swig.services {
     }
 
     public virtual void pin() {
-      ServicesPINVOKE.AndroidNotificationListCallback2Impl_pin(swigCPtr);
+      if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidNotificationListCallback2Impl_pinSwigExplicitAndroidNotificationListCallback2Impl(swigCPtr); else ServicesPINVOKE.AndroidNotificationListCallback2Impl_pin(swigCPtr);
     }
 
     public virtual bool unpin() {
-      return ServicesPINVOKE.AndroidNotificationListCallback2Impl_unpin(swigCPtr);
+      return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidNotificationListCallback2Impl_unpinSwigExplicitAndroidNotificationListCallback2Impl(swigCPtr) : ServicesPINVOKE.AndroidNotificationListCallback2Impl_unpin(swigCPtr);
     }
 
     public AndroidNotificationListCallback2Impl() : this(ServicesPINVOKE.new_AndroidNotificationListCallback2Impl(), true) {

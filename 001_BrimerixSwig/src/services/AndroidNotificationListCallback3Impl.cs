@@ -91,11 +91,11 @@ namespace Brimerix.Swig.services {
     }
 
     public virtual void pin() {
-      ServicesPINVOKE.AndroidNotificationListCallback3Impl_pin(swigCPtr);
+      if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidNotificationListCallback3Impl_pinSwigExplicitAndroidNotificationListCallback3Impl(swigCPtr); else ServicesPINVOKE.AndroidNotificationListCallback3Impl_pin(swigCPtr);
     }
 
     public virtual bool unpin() {
-      return ServicesPINVOKE.AndroidNotificationListCallback3Impl_unpin(swigCPtr);
+      return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidNotificationListCallback3Impl_unpinSwigExplicitAndroidNotificationListCallback3Impl(swigCPtr) : ServicesPINVOKE.AndroidNotificationListCallback3Impl_unpin(swigCPtr);
     }
 
     public AndroidNotificationListCallback3Impl() : this(ServicesPINVOKE.new_AndroidNotificationListCallback3Impl(), true) {

@@ -92,11 +92,11 @@ namespace Brimerix.Swig.services {
     }
 
     public virtual void pin() {
-      ServicesPINVOKE.AndroidNotificationListCallbackImpl_pin(swigCPtr);
+      if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidNotificationListCallbackImpl_pinSwigExplicitAndroidNotificationListCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidNotificationListCallbackImpl_pin(swigCPtr);
     }
 
     public virtual bool unpin() {
-      return ServicesPINVOKE.AndroidNotificationListCallbackImpl_unpin(swigCPtr);
+      return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidNotificationListCallbackImpl_unpinSwigExplicitAndroidNotificationListCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidNotificationListCallbackImpl_unpin(swigCPtr);
     }
 
     public AndroidNotificationListCallbackImpl() : this(ServicesPINVOKE.new_AndroidNotificationListCallbackImpl(), true) {

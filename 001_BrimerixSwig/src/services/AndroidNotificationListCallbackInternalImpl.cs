@@ -40,11 +40,11 @@ public abstract class AndroidNotificationListCallbackInternalImpl : IDisposable 
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidNotificationListCallbackInternalImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidNotificationListCallbackInternalImpl_pinSwigExplicitAndroidNotificationListCallbackInternalImpl(swigCPtr); else ServicesPINVOKE.AndroidNotificationListCallbackInternalImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidNotificationListCallbackInternalImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidNotificationListCallbackInternalImpl_unpinSwigExplicitAndroidNotificationListCallbackInternalImpl(swigCPtr) : ServicesPINVOKE.AndroidNotificationListCallbackInternalImpl_unpin(swigCPtr);
     return ret;
   }
 

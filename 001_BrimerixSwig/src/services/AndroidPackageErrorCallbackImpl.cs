@@ -54,11 +54,11 @@ public abstract class AndroidPackageErrorCallbackImpl : IDisposable {
   /// version only forwards to native code.
   /// </summary>
   public virtual void pin() {
-    ServicesPINVOKE.AndroidPackageErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidPackageErrorCallbackImpl_pinSwigExplicitAndroidPackageErrorCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidPackageErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesPINVOKE.AndroidPackageErrorCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidPackageErrorCallbackImpl_unpinSwigExplicitAndroidPackageErrorCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidPackageErrorCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

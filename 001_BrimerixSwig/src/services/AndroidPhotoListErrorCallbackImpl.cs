@@ -37,11 +37,11 @@ public abstract class AndroidPhotoListErrorCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidPhotoListErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidPhotoListErrorCallbackImpl_pinSwigExplicitAndroidPhotoListErrorCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidPhotoListErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesPINVOKE.AndroidPhotoListErrorCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidPhotoListErrorCallbackImpl_unpinSwigExplicitAndroidPhotoListErrorCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidPhotoListErrorCallbackImpl_unpin(swigCPtr);
   }
 
   private SwigDelegateAndroidPhotoListErrorCallbackImpl_0 swigDelegate0;

@@ -252,11 +252,11 @@ public abstract class AndroidStringIntActionInputErrorCallbackImpl : IDisposable
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidStringIntActionInputErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidStringIntActionInputErrorCallbackImpl_pinSwigExplicitAndroidStringIntActionInputErrorCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidStringIntActionInputErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidStringIntActionInputErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidStringIntActionInputErrorCallbackImpl_unpinSwigExplicitAndroidStringIntActionInputErrorCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidStringIntActionInputErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -37,11 +37,11 @@ public abstract class AndroidStringIntBoolStringImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidStringIntBoolStringImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidStringIntBoolStringImpl_pinSwigExplicitAndroidStringIntBoolStringImpl(swigCPtr); else ServicesPINVOKE.AndroidStringIntBoolStringImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesPINVOKE.AndroidStringIntBoolStringImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidStringIntBoolStringImpl_unpinSwigExplicitAndroidStringIntBoolStringImpl(swigCPtr) : ServicesPINVOKE.AndroidStringIntBoolStringImpl_unpin(swigCPtr);
   }
 
   private SwigDelegateAndroidStringIntBoolStringImpl_0 swigDelegate0;

@@ -55,11 +55,11 @@ public abstract class AndroidTwoIntsStringWithErrorCallbackImpl : IDisposable {
   /// version forwards to native code.
   /// </summary>
   public virtual void pin() {
-    ServicesPINVOKE.AndroidTwoIntsStringWithErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidTwoIntsStringWithErrorCallbackImpl_pinSwigExplicitAndroidTwoIntsStringWithErrorCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidTwoIntsStringWithErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesPINVOKE.AndroidTwoIntsStringWithErrorCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidTwoIntsStringWithErrorCallbackImpl_unpinSwigExplicitAndroidTwoIntsStringWithErrorCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidTwoIntsStringWithErrorCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

@@ -40,11 +40,11 @@ public abstract class AndroidTwoStringsBoolStringWithErrorCallbackImpl : IDispos
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidTwoStringsBoolStringWithErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidTwoStringsBoolStringWithErrorCallbackImpl_pinSwigExplicitAndroidTwoStringsBoolStringWithErrorCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidTwoStringsBoolStringWithErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesPINVOKE.AndroidTwoStringsBoolStringWithErrorCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidTwoStringsBoolStringWithErrorCallbackImpl_unpinSwigExplicitAndroidTwoStringsBoolStringWithErrorCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidTwoStringsBoolStringWithErrorCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

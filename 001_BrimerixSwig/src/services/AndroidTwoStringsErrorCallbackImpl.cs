@@ -54,11 +54,11 @@ public abstract class AndroidTwoStringsErrorCallbackImpl : IDisposable {
   /// goes to native code.
   /// </summary>
   public virtual void pin() {
-    ServicesPINVOKE.AndroidTwoStringsErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidTwoStringsErrorCallbackImpl_pinSwigExplicitAndroidTwoStringsErrorCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidTwoStringsErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesPINVOKE.AndroidTwoStringsErrorCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidTwoStringsErrorCallbackImpl_unpinSwigExplicitAndroidTwoStringsErrorCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidTwoStringsErrorCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

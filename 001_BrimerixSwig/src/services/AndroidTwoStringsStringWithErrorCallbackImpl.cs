@@ -39,11 +39,11 @@ public abstract class AndroidTwoStringsStringWithErrorCallbackImpl : IDisposable
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidTwoStringsStringWithErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidTwoStringsStringWithErrorCallbackImpl_pinSwigExplicitAndroidTwoStringsStringWithErrorCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidTwoStringsStringWithErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidTwoStringsStringWithErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidTwoStringsStringWithErrorCallbackImpl_unpinSwigExplicitAndroidTwoStringsStringWithErrorCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidTwoStringsStringWithErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -40,11 +40,11 @@ public abstract class AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl : IDi
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_pinSwigExplicitAndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesPINVOKE.AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_unpinSwigExplicitAndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

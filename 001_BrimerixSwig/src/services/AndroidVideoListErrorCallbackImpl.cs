@@ -40,11 +40,11 @@ public abstract class AndroidVideoListErrorCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.AndroidVideoListErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.AndroidVideoListErrorCallbackImpl_pinSwigExplicitAndroidVideoListErrorCallbackImpl(swigCPtr); else ServicesPINVOKE.AndroidVideoListErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.AndroidVideoListErrorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.AndroidVideoListErrorCallbackImpl_unpinSwigExplicitAndroidVideoListErrorCallbackImpl(swigCPtr) : ServicesPINVOKE.AndroidVideoListErrorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -39,11 +39,11 @@ public abstract class BoolRequestCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.BoolRequestCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.BoolRequestCallbackImpl_pinSwigExplicitBoolRequestCallbackImpl(swigCPtr); else ServicesPINVOKE.BoolRequestCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesPINVOKE.BoolRequestCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.BoolRequestCallbackImpl_unpinSwigExplicitBoolRequestCallbackImpl(swigCPtr) : ServicesPINVOKE.BoolRequestCallbackImpl_unpin(swigCPtr);
   }
 
   protected abstract bool call();

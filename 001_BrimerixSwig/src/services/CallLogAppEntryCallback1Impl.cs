@@ -49,11 +49,11 @@ public abstract class CallLogAppEntryCallback1Impl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.CallLogAppEntryCallback1Impl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.CallLogAppEntryCallback1Impl_pinSwigExplicitCallLogAppEntryCallback1Impl(swigCPtr); else ServicesPINVOKE.CallLogAppEntryCallback1Impl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.CallLogAppEntryCallback1Impl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.CallLogAppEntryCallback1Impl_unpinSwigExplicitCallLogAppEntryCallback1Impl(swigCPtr) : ServicesPINVOKE.CallLogAppEntryCallback1Impl_unpin(swigCPtr);
     return ret;
   }
 

@@ -40,11 +40,11 @@ public abstract class CallLogAppEntryCallback2Impl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.CallLogAppEntryCallback2Impl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.CallLogAppEntryCallback2Impl_pinSwigExplicitCallLogAppEntryCallback2Impl(swigCPtr); else ServicesPINVOKE.CallLogAppEntryCallback2Impl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.CallLogAppEntryCallback2Impl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.CallLogAppEntryCallback2Impl_unpinSwigExplicitCallLogAppEntryCallback2Impl(swigCPtr) : ServicesPINVOKE.CallLogAppEntryCallback2Impl_unpin(swigCPtr);
     return ret;
   }
 

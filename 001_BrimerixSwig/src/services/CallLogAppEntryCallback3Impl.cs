@@ -40,11 +40,11 @@ public abstract class CallLogAppEntryCallback3Impl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.CallLogAppEntryCallback3Impl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.CallLogAppEntryCallback3Impl_pinSwigExplicitCallLogAppEntryCallback3Impl(swigCPtr); else ServicesPINVOKE.CallLogAppEntryCallback3Impl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.CallLogAppEntryCallback3Impl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.CallLogAppEntryCallback3Impl_unpinSwigExplicitCallLogAppEntryCallback3Impl(swigCPtr) : ServicesPINVOKE.CallLogAppEntryCallback3Impl_unpin(swigCPtr);
     return ret;
   }
 

@@ -40,11 +40,11 @@ public abstract class CallLogAppEntryCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.CallLogAppEntryCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.CallLogAppEntryCallbackImpl_pinSwigExplicitCallLogAppEntryCallbackImpl(swigCPtr); else ServicesPINVOKE.CallLogAppEntryCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.CallLogAppEntryCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.CallLogAppEntryCallbackImpl_unpinSwigExplicitCallLogAppEntryCallbackImpl(swigCPtr) : ServicesPINVOKE.CallLogAppEntryCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -40,11 +40,11 @@ public abstract class CallLogAppEntryCallbackInternalImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.CallLogAppEntryCallbackInternalImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.CallLogAppEntryCallbackInternalImpl_pinSwigExplicitCallLogAppEntryCallbackInternalImpl(swigCPtr); else ServicesPINVOKE.CallLogAppEntryCallbackInternalImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.CallLogAppEntryCallbackInternalImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.CallLogAppEntryCallbackInternalImpl_unpinSwigExplicitCallLogAppEntryCallbackInternalImpl(swigCPtr) : ServicesPINVOKE.CallLogAppEntryCallbackInternalImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -40,11 +40,11 @@ public abstract class DialerIdRequestCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.DialerIdRequestCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.DialerIdRequestCallbackImpl_pinSwigExplicitDialerIdRequestCallbackImpl(swigCPtr); else ServicesPINVOKE.DialerIdRequestCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.DialerIdRequestCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.DialerIdRequestCallbackImpl_unpinSwigExplicitDialerIdRequestCallbackImpl(swigCPtr) : ServicesPINVOKE.DialerIdRequestCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -40,11 +40,11 @@ public abstract class HotspotStartCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.HotspotStartCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.HotspotStartCallbackImpl_pinSwigExplicitHotspotStartCallbackImpl(swigCPtr); else ServicesPINVOKE.HotspotStartCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.HotspotStartCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.HotspotStartCallbackImpl_unpinSwigExplicitHotspotStartCallbackImpl(swigCPtr) : ServicesPINVOKE.HotspotStartCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

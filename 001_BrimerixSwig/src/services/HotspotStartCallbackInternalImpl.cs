@@ -40,11 +40,11 @@ public abstract class HotspotStartCallbackInternalImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.HotspotStartCallbackInternalImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.HotspotStartCallbackInternalImpl_pinSwigExplicitHotspotStartCallbackInternalImpl(swigCPtr); else ServicesPINVOKE.HotspotStartCallbackInternalImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.HotspotStartCallbackInternalImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.HotspotStartCallbackInternalImpl_unpinSwigExplicitHotspotStartCallbackInternalImpl(swigCPtr) : ServicesPINVOKE.HotspotStartCallbackInternalImpl_unpin(swigCPtr);
     return ret;
   }
 

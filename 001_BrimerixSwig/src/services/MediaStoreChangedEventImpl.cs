@@ -43,11 +43,11 @@ public abstract class MediaStoreChangedEventImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.MediaStoreChangedEventImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.MediaStoreChangedEventImpl_pinSwigExplicitMediaStoreChangedEventImpl(swigCPtr); else ServicesPINVOKE.MediaStoreChangedEventImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.MediaStoreChangedEventImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.MediaStoreChangedEventImpl_unpinSwigExplicitMediaStoreChangedEventImpl(swigCPtr) : ServicesPINVOKE.MediaStoreChangedEventImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -43,11 +43,11 @@ public abstract class MessageChangedEventImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.MessageChangedEventImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.MessageChangedEventImpl_pinSwigExplicitMessageChangedEventImpl(swigCPtr); else ServicesPINVOKE.MessageChangedEventImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.MessageChangedEventImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.MessageChangedEventImpl_unpinSwigExplicitMessageChangedEventImpl(swigCPtr) : ServicesPINVOKE.MessageChangedEventImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -36,11 +36,11 @@ public abstract class PairingCallback2Impl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.PairingCallback2Impl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.PairingCallback2Impl_pinSwigExplicitPairingCallback2Impl(swigCPtr); else ServicesPINVOKE.PairingCallback2Impl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.PairingCallback2Impl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.PairingCallback2Impl_unpinSwigExplicitPairingCallback2Impl(swigCPtr) : ServicesPINVOKE.PairingCallback2Impl_unpin(swigCPtr);
     return ret;
   }
 

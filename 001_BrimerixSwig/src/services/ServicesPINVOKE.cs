@@ -266,12 +266,18 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventCallbackImpl_pin___")]
   public static extern void NotificationEventCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventCallbackImpl_pinSwigExplicitNotificationEventCallbackImpl___")]
+  public static extern void NotificationEventCallbackImpl_pinSwigExplicitNotificationEventCallbackImpl(HandleRef jarg1);
+
   /// <summary>
   /// Unpin returns a bool from the native side. Like every bool here, it uses the default P/Invoke
   /// marshalling as a 4-byte Win32 BOOL, so the native export must return a 4-byte value.
   /// </summary>
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventCallbackImpl_unpin___")]
   public static extern bool NotificationEventCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_NotificationEventCallbackImpl_unpinSwigExplicitNotificationEventCallbackImpl___")]
+  public static extern bool NotificationEventCallbackImpl_unpinSwigExplicitNotificationEventCallbackImpl(HandleRef jarg1);
 
   /// <summary>
   /// The second handle is the event object passed to the callback. Its lifetime stays with the
@@ -347,8 +353,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BoolRequestCallbackImpl_pin___")]
   public static extern void BoolRequestCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BoolRequestCallbackImpl_pinSwigExplicitBoolRequestCallbackImpl___")]
+  public static extern void BoolRequestCallbackImpl_pinSwigExplicitBoolRequestCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BoolRequestCallbackImpl_unpin___")]
   public static extern bool BoolRequestCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_BoolRequestCallbackImpl_unpinSwigExplicitBoolRequestCallbackImpl___")]
+  public static extern bool BoolRequestCallbackImpl_unpinSwigExplicitBoolRequestCallbackImpl(HandleRef jarg1);
 
   /// <summary>
   /// This callback returns a bool result to native code instead of void, using 4-byte BOOL
@@ -406,8 +418,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DialerIdRequestCallbackImpl_pin___")]
   public static extern void DialerIdRequestCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DialerIdRequestCallbackImpl_pinSwigExplicitDialerIdRequestCallbackImpl___")]
+  public static extern void DialerIdRequestCallbackImpl_pinSwigExplicitDialerIdRequestCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DialerIdRequestCallbackImpl_unpin___")]
   public static extern bool DialerIdRequestCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_DialerIdRequestCallbackImpl_unpinSwigExplicitDialerIdRequestCallbackImpl___")]
+  public static extern bool DialerIdRequestCallbackImpl_unpinSwigExplicitDialerIdRequestCallbackImpl(HandleRef jarg1);
 
   /// <summary>
   /// The two strings use default ANSI marshalling. Characters outside the system code page are
@@ -461,8 +479,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListCallbackInternalImpl_pin___")]
   public static extern void AndoirdAppListCallbackInternalImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListCallbackInternalImpl_pinSwigExplicitAndoirdAppListCallbackInternalImpl___")]
+  public static extern void AndoirdAppListCallbackInternalImpl_pinSwigExplicitAndoirdAppListCallbackInternalImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListCallbackInternalImpl_unpin___")]
   public static extern bool AndoirdAppListCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListCallbackInternalImpl_unpinSwigExplicitAndoirdAppListCallbackInternalImpl___")]
+  public static extern bool AndoirdAppListCallbackInternalImpl_unpinSwigExplicitAndoirdAppListCallbackInternalImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListCallbackInternalImpl_call___")]
   public static extern void AndoirdAppListCallbackInternalImpl_call(HandleRef jarg1, HandleRef jarg2);
@@ -516,8 +540,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback2Impl_pin___")]
   public static extern void AndroidAppListCallback2Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback2Impl_pinSwigExplicitAndroidAppListCallback2Impl___")]
+  public static extern void AndroidAppListCallback2Impl_pinSwigExplicitAndroidAppListCallback2Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback2Impl_unpin___")]
   public static extern bool AndroidAppListCallback2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback2Impl_unpinSwigExplicitAndroidAppListCallback2Impl___")]
+  public static extern bool AndroidAppListCallback2Impl_unpinSwigExplicitAndroidAppListCallback2Impl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback2Impl_call___")]
   public static extern void AndroidAppListCallback2Impl_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
@@ -567,8 +597,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback3Impl_pin___")]
   public static extern void AndroidAppListCallback3Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback3Impl_pinSwigExplicitAndroidAppListCallback3Impl___")]
+  public static extern void AndroidAppListCallback3Impl_pinSwigExplicitAndroidAppListCallback3Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback3Impl_unpin___")]
   public static extern bool AndroidAppListCallback3Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallback3Impl_unpinSwigExplicitAndroidAppListCallback3Impl___")]
+  public static extern bool AndroidAppListCallback3Impl_unpinSwigExplicitAndroidAppListCallback3Impl(HandleRef jarg1);
 
   /// <summary>
   /// The int pair followed by a handle matches the (int, int, callback) shape of the paged list
@@ -622,8 +658,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackImpl_pin___")]
   public static extern void AndroidAppListCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackImpl_pinSwigExplicitAndroidAppListCallbackImpl___")]
+  public static extern void AndroidAppListCallbackImpl_pinSwigExplicitAndroidAppListCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackImpl_unpin___")]
   public static extern bool AndroidAppListCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackImpl_unpinSwigExplicitAndroidAppListCallbackImpl___")]
+  public static extern bool AndroidAppListCallbackImpl_unpinSwigExplicitAndroidAppListCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackImpl_call___")]
   public static extern void AndroidAppListCallbackImpl_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
@@ -673,8 +715,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListWCallbackInternalImpl_pin___")]
   public static extern void AndoirdAppListWCallbackInternalImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListWCallbackInternalImpl_pinSwigExplicitAndoirdAppListWCallbackInternalImpl___")]
+  public static extern void AndoirdAppListWCallbackInternalImpl_pinSwigExplicitAndoirdAppListWCallbackInternalImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListWCallbackInternalImpl_unpin___")]
   public static extern bool AndoirdAppListWCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListWCallbackInternalImpl_unpinSwigExplicitAndoirdAppListWCallbackInternalImpl___")]
+  public static extern bool AndoirdAppListWCallbackInternalImpl_unpinSwigExplicitAndoirdAppListWCallbackInternalImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndoirdAppListWCallbackInternalImpl_call___")]
   public static extern void AndoirdAppListWCallbackInternalImpl_call(HandleRef jarg1, HandleRef jarg2);
@@ -724,8 +772,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback2Impl_pin___")]
   public static extern void AndroidAppListWCallback2Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback2Impl_pinSwigExplicitAndroidAppListWCallback2Impl___")]
+  public static extern void AndroidAppListWCallback2Impl_pinSwigExplicitAndroidAppListWCallback2Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback2Impl_unpin___")]
   public static extern bool AndroidAppListWCallback2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback2Impl_unpinSwigExplicitAndroidAppListWCallback2Impl___")]
+  public static extern bool AndroidAppListWCallback2Impl_unpinSwigExplicitAndroidAppListWCallback2Impl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback2Impl_call___")]
   public static extern void AndroidAppListWCallback2Impl_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
@@ -775,8 +829,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback3Impl_pin___")]
   public static extern void AndroidAppListWCallback3Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback3Impl_pinSwigExplicitAndroidAppListWCallback3Impl___")]
+  public static extern void AndroidAppListWCallback3Impl_pinSwigExplicitAndroidAppListWCallback3Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback3Impl_unpin___")]
   public static extern bool AndroidAppListWCallback3Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback3Impl_unpinSwigExplicitAndroidAppListWCallback3Impl___")]
+  public static extern bool AndroidAppListWCallback3Impl_unpinSwigExplicitAndroidAppListWCallback3Impl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallback3Impl_call___")]
   public static extern void AndroidAppListWCallback3Impl_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
@@ -826,8 +886,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallbackImpl_pin___")]
   public static extern void AndroidAppListWCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallbackImpl_pinSwigExplicitAndroidAppListWCallbackImpl___")]
+  public static extern void AndroidAppListWCallbackImpl_pinSwigExplicitAndroidAppListWCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallbackImpl_unpin___")]
   public static extern bool AndroidAppListWCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallbackImpl_unpinSwigExplicitAndroidAppListWCallbackImpl___")]
+  public static extern bool AndroidAppListWCallbackImpl_unpinSwigExplicitAndroidAppListWCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListWCallbackImpl_call___")]
   public static extern void AndroidAppListWCallbackImpl_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
@@ -877,8 +943,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigCallbackImpl_pin___")]
   public static extern void AndroidAppConfigCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigCallbackImpl_pinSwigExplicitAndroidAppConfigCallbackImpl___")]
+  public static extern void AndroidAppConfigCallbackImpl_pinSwigExplicitAndroidAppConfigCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigCallbackImpl_unpin___")]
   public static extern bool AndroidAppConfigCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigCallbackImpl_unpinSwigExplicitAndroidAppConfigCallbackImpl___")]
+  public static extern bool AndroidAppConfigCallbackImpl_unpinSwigExplicitAndroidAppConfigCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppConfigCallbackImpl_call___")]
   public static extern void AndroidAppConfigCallbackImpl_call(HandleRef jarg1, HandleRef jarg2);
@@ -928,8 +1000,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingCallback2Impl_pin___")]
   public static extern void PairingCallback2Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingCallback2Impl_pinSwigExplicitPairingCallback2Impl___")]
+  public static extern void PairingCallback2Impl_pinSwigExplicitPairingCallback2Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingCallback2Impl_unpin___")]
   public static extern bool PairingCallback2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingCallback2Impl_unpinSwigExplicitPairingCallback2Impl___")]
+  public static extern bool PairingCallback2Impl_unpinSwigExplicitPairingCallback2Impl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_PairingCallback2Impl_call___")]
   public static extern void PairingCallback2Impl_call(HandleRef jarg1, string jarg2, HandleRef jarg3);
@@ -979,8 +1057,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackInternalImpl_pin___")]
   public static extern void AndroidNotificationListCallbackInternalImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackInternalImpl_pinSwigExplicitAndroidNotificationListCallbackInternalImpl___")]
+  public static extern void AndroidNotificationListCallbackInternalImpl_pinSwigExplicitAndroidNotificationListCallbackInternalImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackInternalImpl_unpin___")]
   public static extern bool AndroidNotificationListCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackInternalImpl_unpinSwigExplicitAndroidNotificationListCallbackInternalImpl___")]
+  public static extern bool AndroidNotificationListCallbackInternalImpl_unpinSwigExplicitAndroidNotificationListCallbackInternalImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackInternalImpl_call___")]
   public static extern void AndroidNotificationListCallbackInternalImpl_call(HandleRef jarg1, HandleRef jarg2);
@@ -1030,8 +1114,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback2Impl_pin___")]
   public static extern void AndroidNotificationListCallback2Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback2Impl_pinSwigExplicitAndroidNotificationListCallback2Impl___")]
+  public static extern void AndroidNotificationListCallback2Impl_pinSwigExplicitAndroidNotificationListCallback2Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback2Impl_unpin___")]
   public static extern bool AndroidNotificationListCallback2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback2Impl_unpinSwigExplicitAndroidNotificationListCallback2Impl___")]
+  public static extern bool AndroidNotificationListCallback2Impl_unpinSwigExplicitAndroidNotificationListCallback2Impl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback2Impl_call___")]
   public static extern void AndroidNotificationListCallback2Impl_call(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
@@ -1081,8 +1171,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback3Impl_pin___")]
   public static extern void AndroidNotificationListCallback3Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback3Impl_pinSwigExplicitAndroidNotificationListCallback3Impl___")]
+  public static extern void AndroidNotificationListCallback3Impl_pinSwigExplicitAndroidNotificationListCallback3Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback3Impl_unpin___")]
   public static extern bool AndroidNotificationListCallback3Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback3Impl_unpinSwigExplicitAndroidNotificationListCallback3Impl___")]
+  public static extern bool AndroidNotificationListCallback3Impl_unpinSwigExplicitAndroidNotificationListCallback3Impl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallback3Impl_call___")]
   public static extern void AndroidNotificationListCallback3Impl_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
@@ -1132,8 +1228,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackImpl_pin___")]
   public static extern void AndroidNotificationListCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackImpl_pinSwigExplicitAndroidNotificationListCallbackImpl___")]
+  public static extern void AndroidNotificationListCallbackImpl_pinSwigExplicitAndroidNotificationListCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackImpl_unpin___")]
   public static extern bool AndroidNotificationListCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackImpl_unpinSwigExplicitAndroidNotificationListCallbackImpl___")]
+  public static extern bool AndroidNotificationListCallbackImpl_unpinSwigExplicitAndroidNotificationListCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidNotificationListCallbackImpl_call___")]
   public static extern void AndroidNotificationListCallbackImpl_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
@@ -1183,8 +1285,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidErrorCallbackImpl_pin___")]
   public static extern void AndroidErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidErrorCallbackImpl_pinSwigExplicitAndroidErrorCallbackImpl___")]
+  public static extern void AndroidErrorCallbackImpl_pinSwigExplicitAndroidErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidErrorCallbackImpl_unpin___")]
   public static extern bool AndroidErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidErrorCallbackImpl_unpinSwigExplicitAndroidErrorCallbackImpl___")]
+  public static extern bool AndroidErrorCallbackImpl_unpinSwigExplicitAndroidErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidErrorCallbackImpl_call___")]
   public static extern void AndroidErrorCallbackImpl_call(HandleRef jarg1, HandleRef jarg2);
@@ -1234,8 +1342,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPackageErrorCallbackImpl_pin___")]
   public static extern void AndroidPackageErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPackageErrorCallbackImpl_pinSwigExplicitAndroidPackageErrorCallbackImpl___")]
+  public static extern void AndroidPackageErrorCallbackImpl_pinSwigExplicitAndroidPackageErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPackageErrorCallbackImpl_unpin___")]
   public static extern bool AndroidPackageErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPackageErrorCallbackImpl_unpinSwigExplicitAndroidPackageErrorCallbackImpl___")]
+  public static extern bool AndroidPackageErrorCallbackImpl_unpinSwigExplicitAndroidPackageErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPackageErrorCallbackImpl_call___")]
   public static extern void AndroidPackageErrorCallbackImpl_call(HandleRef jarg1, string jarg2, HandleRef jarg3);
@@ -1285,8 +1399,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsErrorCallbackImpl_pin___")]
   public static extern void AndroidTwoStringsErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsErrorCallbackImpl_pinSwigExplicitAndroidTwoStringsErrorCallbackImpl___")]
+  public static extern void AndroidTwoStringsErrorCallbackImpl_pinSwigExplicitAndroidTwoStringsErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsErrorCallbackImpl_unpin___")]
   public static extern bool AndroidTwoStringsErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsErrorCallbackImpl_unpinSwigExplicitAndroidTwoStringsErrorCallbackImpl___")]
+  public static extern bool AndroidTwoStringsErrorCallbackImpl_unpinSwigExplicitAndroidTwoStringsErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsErrorCallbackImpl_call___")]
   public static extern void AndroidTwoStringsErrorCallbackImpl_call(HandleRef jarg1, string jarg2, string jarg3, HandleRef jarg4);
@@ -1336,8 +1456,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsStringWithErrorCallbackImpl_pin___")]
   public static extern void AndroidTwoStringsStringWithErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsStringWithErrorCallbackImpl_pinSwigExplicitAndroidTwoStringsStringWithErrorCallbackImpl___")]
+  public static extern void AndroidTwoStringsStringWithErrorCallbackImpl_pinSwigExplicitAndroidTwoStringsStringWithErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsStringWithErrorCallbackImpl_unpin___")]
   public static extern bool AndroidTwoStringsStringWithErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsStringWithErrorCallbackImpl_unpinSwigExplicitAndroidTwoStringsStringWithErrorCallbackImpl___")]
+  public static extern bool AndroidTwoStringsStringWithErrorCallbackImpl_unpinSwigExplicitAndroidTwoStringsStringWithErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsStringWithErrorCallbackImpl_call___")]
   public static extern void AndroidTwoStringsStringWithErrorCallbackImpl_call(HandleRef jarg1, string jarg2, string jarg3, HandleRef jarg4);
@@ -1387,8 +1513,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoIntsStringWithErrorCallbackImpl_pin___")]
   public static extern void AndroidTwoIntsStringWithErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoIntsStringWithErrorCallbackImpl_pinSwigExplicitAndroidTwoIntsStringWithErrorCallbackImpl___")]
+  public static extern void AndroidTwoIntsStringWithErrorCallbackImpl_pinSwigExplicitAndroidTwoIntsStringWithErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoIntsStringWithErrorCallbackImpl_unpin___")]
   public static extern bool AndroidTwoIntsStringWithErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoIntsStringWithErrorCallbackImpl_unpinSwigExplicitAndroidTwoIntsStringWithErrorCallbackImpl___")]
+  public static extern bool AndroidTwoIntsStringWithErrorCallbackImpl_unpinSwigExplicitAndroidTwoIntsStringWithErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoIntsStringWithErrorCallbackImpl_call___")]
   public static extern void AndroidTwoIntsStringWithErrorCallbackImpl_call(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
@@ -2670,8 +2802,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackInternalImpl_pin___")]
   public static extern void HotspotStartCallbackInternalImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackInternalImpl_pinSwigExplicitHotspotStartCallbackInternalImpl___")]
+  public static extern void HotspotStartCallbackInternalImpl_pinSwigExplicitHotspotStartCallbackInternalImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackInternalImpl_unpin___")]
   public static extern bool HotspotStartCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackInternalImpl_unpinSwigExplicitHotspotStartCallbackInternalImpl___")]
+  public static extern bool HotspotStartCallbackInternalImpl_unpinSwigExplicitHotspotStartCallbackInternalImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_HotspotStartCallbackInternalImpl___")]
   public static extern IntPtr new_HotspotStartCallbackInternalImpl();
@@ -2724,8 +2862,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackImpl_pin___")]
   public static extern void CallLogAppEntryCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackImpl_pinSwigExplicitCallLogAppEntryCallbackImpl___")]
+  public static extern void CallLogAppEntryCallbackImpl_pinSwigExplicitCallLogAppEntryCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackImpl_unpin___")]
   public static extern bool CallLogAppEntryCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackImpl_unpinSwigExplicitCallLogAppEntryCallbackImpl___")]
+  public static extern bool CallLogAppEntryCallbackImpl_unpinSwigExplicitCallLogAppEntryCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallbackImpl___")]
   public static extern IntPtr new_CallLogAppEntryCallbackImpl();
@@ -2739,8 +2883,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListErrorCallbackImpl_pin___")]
   public static extern void AndroidFileListErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListErrorCallbackImpl_pinSwigExplicitAndroidFileListErrorCallbackImpl___")]
+  public static extern void AndroidFileListErrorCallbackImpl_pinSwigExplicitAndroidFileListErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListErrorCallbackImpl_unpin___")]
   public static extern bool AndroidFileListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListErrorCallbackImpl_unpinSwigExplicitAndroidFileListErrorCallbackImpl___")]
+  public static extern bool AndroidFileListErrorCallbackImpl_unpinSwigExplicitAndroidFileListErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidFileListErrorCallbackImpl___")]
   public static extern IntPtr new_AndroidFileListErrorCallbackImpl();
@@ -2781,8 +2931,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidDocumentListErrorCallbackImpl_pin___")]
   public static extern void AndroidDocumentListErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidDocumentListErrorCallbackImpl_pinSwigExplicitAndroidDocumentListErrorCallbackImpl___")]
+  public static extern void AndroidDocumentListErrorCallbackImpl_pinSwigExplicitAndroidDocumentListErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidDocumentListErrorCallbackImpl_unpin___")]
   public static extern bool AndroidDocumentListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidDocumentListErrorCallbackImpl_unpinSwigExplicitAndroidDocumentListErrorCallbackImpl___")]
+  public static extern bool AndroidDocumentListErrorCallbackImpl_unpinSwigExplicitAndroidDocumentListErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidDocumentListErrorCallbackImpl___")]
   public static extern IntPtr new_AndroidDocumentListErrorCallbackImpl();
@@ -3021,8 +3177,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback1Impl_pin___")]
   public static extern void CallLogAppEntryCallback1Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback1Impl_pinSwigExplicitCallLogAppEntryCallback1Impl___")]
+  public static extern void CallLogAppEntryCallback1Impl_pinSwigExplicitCallLogAppEntryCallback1Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback1Impl_unpin___")]
   public static extern bool CallLogAppEntryCallback1Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback1Impl_unpinSwigExplicitCallLogAppEntryCallback1Impl___")]
+  public static extern bool CallLogAppEntryCallback1Impl_unpinSwigExplicitCallLogAppEntryCallback1Impl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallback1Impl___")]
   public static extern IntPtr new_CallLogAppEntryCallback1Impl();
@@ -3036,8 +3198,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MessageChangedEventImpl_pin___")]
   public static extern void MessageChangedEventImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MessageChangedEventImpl_pinSwigExplicitMessageChangedEventImpl___")]
+  public static extern void MessageChangedEventImpl_pinSwigExplicitMessageChangedEventImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MessageChangedEventImpl_unpin___")]
   public static extern bool MessageChangedEventImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MessageChangedEventImpl_unpinSwigExplicitMessageChangedEventImpl___")]
+  public static extern bool MessageChangedEventImpl_unpinSwigExplicitMessageChangedEventImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_MessageChangedEventImpl___")]
   public static extern IntPtr new_MessageChangedEventImpl();
@@ -3123,8 +3291,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_pin___")]
   public static extern void AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_pinSwigExplicitAndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl___")]
+  public static extern void AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_pinSwigExplicitAndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_unpin___")]
   public static extern bool AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_unpinSwigExplicitAndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl___")]
+  public static extern bool AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl_unpinSwigExplicitAndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl___")]
   public static extern IntPtr new_AndroidTwoStringsTwoBoolsStringWithErrorCallbackImpl();
@@ -3261,8 +3435,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackInternalImpl_pin___")]
   public static extern void AndroidAppListCallbackInternalImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackInternalImpl_pinSwigExplicitAndroidAppListCallbackInternalImpl___")]
+  public static extern void AndroidAppListCallbackInternalImpl_pinSwigExplicitAndroidAppListCallbackInternalImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackInternalImpl_unpin___")]
   public static extern bool AndroidAppListCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAppListCallbackInternalImpl_unpinSwigExplicitAndroidAppListCallbackInternalImpl___")]
+  public static extern bool AndroidAppListCallbackInternalImpl_unpinSwigExplicitAndroidAppListCallbackInternalImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAppListCallbackInternalImpl___")]
   public static extern IntPtr new_AndroidAppListCallbackInternalImpl();
@@ -3309,8 +3489,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackImpl_pin___")]
   public static extern void AndroidFileListCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackImpl_pinSwigExplicitAndroidFileListCallbackImpl___")]
+  public static extern void AndroidFileListCallbackImpl_pinSwigExplicitAndroidFileListCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackImpl_unpin___")]
   public static extern bool AndroidFileListCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackImpl_unpinSwigExplicitAndroidFileListCallbackImpl___")]
+  public static extern bool AndroidFileListCallbackImpl_unpinSwigExplicitAndroidFileListCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidFileListCallbackImpl___")]
   public static extern IntPtr new_AndroidFileListCallbackImpl();
@@ -3498,8 +3684,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChangedImpl_pin___")]
   public static extern void onPeerConnectionChangedImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChangedImpl_pinSwigExplicitonPeerConnectionChangedImpl___")]
+  public static extern void onPeerConnectionChangedImpl_pinSwigExplicitonPeerConnectionChangedImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChangedImpl_unpin___")]
   public static extern bool onPeerConnectionChangedImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChangedImpl_unpinSwigExplicitonPeerConnectionChangedImpl___")]
+  public static extern bool onPeerConnectionChangedImpl_unpinSwigExplicitonPeerConnectionChangedImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_onPeerConnectionChangedImpl___")]
   public static extern IntPtr new_onPeerConnectionChangedImpl();
@@ -3549,8 +3741,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntActionInputErrorCallbackImpl_pin___")]
   public static extern void AndroidStringIntActionInputErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntActionInputErrorCallbackImpl_pinSwigExplicitAndroidStringIntActionInputErrorCallbackImpl___")]
+  public static extern void AndroidStringIntActionInputErrorCallbackImpl_pinSwigExplicitAndroidStringIntActionInputErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntActionInputErrorCallbackImpl_unpin___")]
   public static extern bool AndroidStringIntActionInputErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntActionInputErrorCallbackImpl_unpinSwigExplicitAndroidStringIntActionInputErrorCallbackImpl___")]
+  public static extern bool AndroidStringIntActionInputErrorCallbackImpl_unpinSwigExplicitAndroidStringIntActionInputErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidStringIntActionInputErrorCallbackImpl___")]
   public static extern IntPtr new_AndroidStringIntActionInputErrorCallbackImpl();
@@ -3585,8 +3783,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback2Impl_pin___")]
   public static extern void CallLogAppEntryCallback2Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback2Impl_pinSwigExplicitCallLogAppEntryCallback2Impl___")]
+  public static extern void CallLogAppEntryCallback2Impl_pinSwigExplicitCallLogAppEntryCallback2Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback2Impl_unpin___")]
   public static extern bool CallLogAppEntryCallback2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback2Impl_unpinSwigExplicitCallLogAppEntryCallback2Impl___")]
+  public static extern bool CallLogAppEntryCallback2Impl_unpinSwigExplicitCallLogAppEntryCallback2Impl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallback2Impl___")]
   public static extern IntPtr new_CallLogAppEntryCallback2Impl();
@@ -3600,8 +3804,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidLatestImageCallbackImpl_pin___")]
   public static extern void AndroidLatestImageCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidLatestImageCallbackImpl_pinSwigExplicitAndroidLatestImageCallbackImpl___")]
+  public static extern void AndroidLatestImageCallbackImpl_pinSwigExplicitAndroidLatestImageCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidLatestImageCallbackImpl_unpin___")]
   public static extern bool AndroidLatestImageCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidLatestImageCallbackImpl_unpinSwigExplicitAndroidLatestImageCallbackImpl___")]
+  public static extern bool AndroidLatestImageCallbackImpl_unpinSwigExplicitAndroidLatestImageCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidLatestImageCallbackImpl___")]
   public static extern IntPtr new_AndroidLatestImageCallbackImpl();
@@ -3729,8 +3939,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackInternalImpl_pin___")]
   public static extern void AndroidFileListCallbackInternalImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackInternalImpl_pinSwigExplicitAndroidFileListCallbackInternalImpl___")]
+  public static extern void AndroidFileListCallbackInternalImpl_pinSwigExplicitAndroidFileListCallbackInternalImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackInternalImpl_unpin___")]
   public static extern bool AndroidFileListCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileListCallbackInternalImpl_unpinSwigExplicitAndroidFileListCallbackInternalImpl___")]
+  public static extern bool AndroidFileListCallbackInternalImpl_unpinSwigExplicitAndroidFileListCallbackInternalImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidFileListCallbackInternalImpl___")]
   public static extern IntPtr new_AndroidFileListCallbackInternalImpl();
@@ -3768,8 +3984,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAudioListErrorCallbackImpl_pin___")]
   public static extern void AndroidAudioListErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAudioListErrorCallbackImpl_pinSwigExplicitAndroidAudioListErrorCallbackImpl___")]
+  public static extern void AndroidAudioListErrorCallbackImpl_pinSwigExplicitAndroidAudioListErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAudioListErrorCallbackImpl_unpin___")]
   public static extern bool AndroidAudioListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidAudioListErrorCallbackImpl_unpinSwigExplicitAndroidAudioListErrorCallbackImpl___")]
+  public static extern bool AndroidAudioListErrorCallbackImpl_unpinSwigExplicitAndroidAudioListErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidAudioListErrorCallbackImpl___")]
   public static extern IntPtr new_AndroidAudioListErrorCallbackImpl();
@@ -3810,8 +4032,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChanged2Impl_pin___")]
   public static extern void onPeerConnectionChanged2Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChanged2Impl_pinSwigExplicitonPeerConnectionChanged2Impl___")]
+  public static extern void onPeerConnectionChanged2Impl_pinSwigExplicitonPeerConnectionChanged2Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChanged2Impl_unpin___")]
   public static extern bool onPeerConnectionChanged2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_onPeerConnectionChanged2Impl_unpinSwigExplicitonPeerConnectionChanged2Impl___")]
+  public static extern bool onPeerConnectionChanged2Impl_unpinSwigExplicitonPeerConnectionChanged2Impl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_onPeerConnectionChanged2Impl___")]
   public static extern IntPtr new_onPeerConnectionChanged2Impl();
@@ -3882,8 +4110,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackInternalImpl_pin___")]
   public static extern void CallLogAppEntryCallbackInternalImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackInternalImpl_pinSwigExplicitCallLogAppEntryCallbackInternalImpl___")]
+  public static extern void CallLogAppEntryCallbackInternalImpl_pinSwigExplicitCallLogAppEntryCallbackInternalImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackInternalImpl_unpin___")]
   public static extern bool CallLogAppEntryCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallbackInternalImpl_unpinSwigExplicitCallLogAppEntryCallbackInternalImpl___")]
+  public static extern bool CallLogAppEntryCallbackInternalImpl_unpinSwigExplicitCallLogAppEntryCallbackInternalImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallbackInternalImpl___")]
   public static extern IntPtr new_CallLogAppEntryCallbackInternalImpl();
@@ -3915,8 +4149,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileIdUrlCallbackImpl_pin___")]
   public static extern void AndroidFileIdUrlCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileIdUrlCallbackImpl_pinSwigExplicitAndroidFileIdUrlCallbackImpl___")]
+  public static extern void AndroidFileIdUrlCallbackImpl_pinSwigExplicitAndroidFileIdUrlCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileIdUrlCallbackImpl_unpin___")]
   public static extern bool AndroidFileIdUrlCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidFileIdUrlCallbackImpl_unpinSwigExplicitAndroidFileIdUrlCallbackImpl___")]
+  public static extern bool AndroidFileIdUrlCallbackImpl_unpinSwigExplicitAndroidFileIdUrlCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidFileIdUrlCallbackImpl___")]
   public static extern IntPtr new_AndroidFileIdUrlCallbackImpl();
@@ -4137,8 +4377,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsBoolStringWithErrorCallbackImpl_pin___")]
   public static extern void AndroidTwoStringsBoolStringWithErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsBoolStringWithErrorCallbackImpl_pinSwigExplicitAndroidTwoStringsBoolStringWithErrorCallbackImpl___")]
+  public static extern void AndroidTwoStringsBoolStringWithErrorCallbackImpl_pinSwigExplicitAndroidTwoStringsBoolStringWithErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsBoolStringWithErrorCallbackImpl_unpin___")]
   public static extern bool AndroidTwoStringsBoolStringWithErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidTwoStringsBoolStringWithErrorCallbackImpl_unpinSwigExplicitAndroidTwoStringsBoolStringWithErrorCallbackImpl___")]
+  public static extern bool AndroidTwoStringsBoolStringWithErrorCallbackImpl_unpinSwigExplicitAndroidTwoStringsBoolStringWithErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidTwoStringsBoolStringWithErrorCallbackImpl___")]
   public static extern IntPtr new_AndroidTwoStringsBoolStringWithErrorCallbackImpl();
@@ -4284,8 +4530,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntBoolStringImpl_pin___")]
   public static extern void AndroidStringIntBoolStringImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntBoolStringImpl_pinSwigExplicitAndroidStringIntBoolStringImpl___")]
+  public static extern void AndroidStringIntBoolStringImpl_pinSwigExplicitAndroidStringIntBoolStringImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntBoolStringImpl_unpin___")]
   public static extern bool AndroidStringIntBoolStringImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntBoolStringImpl_unpinSwigExplicitAndroidStringIntBoolStringImpl___")]
+  public static extern bool AndroidStringIntBoolStringImpl_unpinSwigExplicitAndroidStringIntBoolStringImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidStringIntBoolStringImpl_director_connect___")]
   public static extern void AndroidStringIntBoolStringImpl_director_connect(HandleRef jarg1, AndroidStringIntBoolStringImpl.SwigDelegateAndroidStringIntBoolStringImpl_0 jarg2, AndroidStringIntBoolStringImpl.SwigDelegateAndroidStringIntBoolStringImpl_1 jarg3, AndroidStringIntBoolStringImpl.SwigDelegateAndroidStringIntBoolStringImpl_2 jarg4);
@@ -4419,8 +4671,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhotoListErrorCallbackImpl_pin___")]
   public static extern void AndroidPhotoListErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhotoListErrorCallbackImpl_pinSwigExplicitAndroidPhotoListErrorCallbackImpl___")]
+  public static extern void AndroidPhotoListErrorCallbackImpl_pinSwigExplicitAndroidPhotoListErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhotoListErrorCallbackImpl_unpin___")]
   public static extern bool AndroidPhotoListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhotoListErrorCallbackImpl_unpinSwigExplicitAndroidPhotoListErrorCallbackImpl___")]
+  public static extern bool AndroidPhotoListErrorCallbackImpl_unpinSwigExplicitAndroidPhotoListErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidPhotoListErrorCallbackImpl_director_connect___")]
   public static extern void AndroidPhotoListErrorCallbackImpl_director_connect(HandleRef jarg1, AndroidPhotoListErrorCallbackImpl.SwigDelegateAndroidPhotoListErrorCallbackImpl_0 jarg2, AndroidPhotoListErrorCallbackImpl.SwigDelegateAndroidPhotoListErrorCallbackImpl_1 jarg3, AndroidPhotoListErrorCallbackImpl.SwigDelegateAndroidPhotoListErrorCallbackImpl_2 jarg4);
@@ -4476,8 +4734,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidVideoListErrorCallbackImpl_pin___")]
   public static extern void AndroidVideoListErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidVideoListErrorCallbackImpl_pinSwigExplicitAndroidVideoListErrorCallbackImpl___")]
+  public static extern void AndroidVideoListErrorCallbackImpl_pinSwigExplicitAndroidVideoListErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidVideoListErrorCallbackImpl_unpin___")]
   public static extern bool AndroidVideoListErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_AndroidVideoListErrorCallbackImpl_unpinSwigExplicitAndroidVideoListErrorCallbackImpl___")]
+  public static extern bool AndroidVideoListErrorCallbackImpl_unpinSwigExplicitAndroidVideoListErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_AndroidVideoListErrorCallbackImpl___")]
   public static extern IntPtr new_AndroidVideoListErrorCallbackImpl();
@@ -4491,8 +4755,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackImpl_pin___")]
   public static extern void HotspotStartCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackImpl_pinSwigExplicitHotspotStartCallbackImpl___")]
+  public static extern void HotspotStartCallbackImpl_pinSwigExplicitHotspotStartCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackImpl_unpin___")]
   public static extern bool HotspotStartCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_HotspotStartCallbackImpl_unpinSwigExplicitHotspotStartCallbackImpl___")]
+  public static extern bool HotspotStartCallbackImpl_unpinSwigExplicitHotspotStartCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_HotspotStartCallbackImpl___")]
   public static extern IntPtr new_HotspotStartCallbackImpl();
@@ -4506,8 +4776,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback3Impl_pin___")]
   public static extern void CallLogAppEntryCallback3Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback3Impl_pinSwigExplicitCallLogAppEntryCallback3Impl___")]
+  public static extern void CallLogAppEntryCallback3Impl_pinSwigExplicitCallLogAppEntryCallback3Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback3Impl_unpin___")]
   public static extern bool CallLogAppEntryCallback3Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_CallLogAppEntryCallback3Impl_unpinSwigExplicitCallLogAppEntryCallback3Impl___")]
+  public static extern bool CallLogAppEntryCallback3Impl_unpinSwigExplicitCallLogAppEntryCallback3Impl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_CallLogAppEntryCallback3Impl___")]
   public static extern IntPtr new_CallLogAppEntryCallback3Impl();
@@ -4554,8 +4830,14 @@ partial class ServicesPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MediaStoreChangedEventImpl_pin___")]
   public static extern void MediaStoreChangedEventImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MediaStoreChangedEventImpl_pinSwigExplicitMediaStoreChangedEventImpl___")]
+  public static extern void MediaStoreChangedEventImpl_pinSwigExplicitMediaStoreChangedEventImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MediaStoreChangedEventImpl_unpin___")]
   public static extern bool MediaStoreChangedEventImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_MediaStoreChangedEventImpl_unpinSwigExplicitMediaStoreChangedEventImpl___")]
+  public static extern bool MediaStoreChangedEventImpl_unpinSwigExplicitMediaStoreChangedEventImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservices_new_MediaStoreChangedEventImpl___")]
   public static extern IntPtr new_MediaStoreChangedEventImpl();

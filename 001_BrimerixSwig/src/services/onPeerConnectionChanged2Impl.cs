@@ -43,11 +43,11 @@ public abstract class onPeerConnectionChanged2Impl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.onPeerConnectionChanged2Impl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.onPeerConnectionChanged2Impl_pinSwigExplicitonPeerConnectionChanged2Impl(swigCPtr); else ServicesPINVOKE.onPeerConnectionChanged2Impl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.onPeerConnectionChanged2Impl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.onPeerConnectionChanged2Impl_unpinSwigExplicitonPeerConnectionChanged2Impl(swigCPtr) : ServicesPINVOKE.onPeerConnectionChanged2Impl_unpin(swigCPtr);
     return ret;
   }
 

@@ -42,11 +42,11 @@ public abstract class onPeerConnectionChangedImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.onPeerConnectionChangedImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.onPeerConnectionChangedImpl_pinSwigExplicitonPeerConnectionChangedImpl(swigCPtr); else ServicesPINVOKE.onPeerConnectionChangedImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesPINVOKE.onPeerConnectionChangedImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.onPeerConnectionChangedImpl_unpinSwigExplicitonPeerConnectionChangedImpl(swigCPtr) : ServicesPINVOKE.onPeerConnectionChangedImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -478,11 +478,11 @@ public abstract class NotificationEventCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesPINVOKE.NotificationEventCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesPINVOKE.NotificationEventCallbackImpl_pinSwigExplicitNotificationEventCallbackImpl(swigCPtr); else ServicesPINVOKE.NotificationEventCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesPINVOKE.NotificationEventCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesPINVOKE.NotificationEventCallbackImpl_unpinSwigExplicitNotificationEventCallbackImpl(swigCPtr) : ServicesPINVOKE.NotificationEventCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

@@ -40,11 +40,11 @@ public abstract class SmsConversationCallbackImpl : IDisposable {
   protected abstract void call(SmsConversation arg0, Brimerix.Swig.common.error_code arg1);
 
   public virtual void pin() {
-    sms_modelPINVOKE.SmsConversationCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) sms_modelPINVOKE.SmsConversationCallbackImpl_pinSwigExplicitSmsConversationCallbackImpl(swigCPtr); else sms_modelPINVOKE.SmsConversationCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return sms_modelPINVOKE.SmsConversationCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? sms_modelPINVOKE.SmsConversationCallbackImpl_unpinSwigExplicitSmsConversationCallbackImpl(swigCPtr) : sms_modelPINVOKE.SmsConversationCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

@@ -40,11 +40,11 @@ public abstract class SmsConversationsCallbackImpl : IDisposable {
   protected abstract void call(SmsConversationVector arg0, Brimerix.Swig.common.error_code arg1);
 
   public virtual void pin() {
-    sms_modelPINVOKE.SmsConversationsCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) sms_modelPINVOKE.SmsConversationsCallbackImpl_pinSwigExplicitSmsConversationsCallbackImpl(swigCPtr); else sms_modelPINVOKE.SmsConversationsCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return sms_modelPINVOKE.SmsConversationsCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? sms_modelPINVOKE.SmsConversationsCallbackImpl_unpinSwigExplicitSmsConversationsCallbackImpl(swigCPtr) : sms_modelPINVOKE.SmsConversationsCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

@@ -41,11 +41,11 @@ public abstract class SmsConversationsRequestCallbackImpl : IDisposable {
   protected abstract void call(int arg0, int arg1, SWIGTYPE_p_boost__functionT_void_fboost__shared_ptrT_std__vectorT_brimerix__SmsConversation_t_t_boost__system__error_codeF_t arg2);
 
   public virtual void pin() {
-    sms_modelPINVOKE.SmsConversationsRequestCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) sms_modelPINVOKE.SmsConversationsRequestCallbackImpl_pinSwigExplicitSmsConversationsRequestCallbackImpl(swigCPtr); else sms_modelPINVOKE.SmsConversationsRequestCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return sms_modelPINVOKE.SmsConversationsRequestCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? sms_modelPINVOKE.SmsConversationsRequestCallbackImpl_unpinSwigExplicitSmsConversationsRequestCallbackImpl(swigCPtr) : sms_modelPINVOKE.SmsConversationsRequestCallbackImpl_unpin(swigCPtr);
   }
 
   /// <summary>

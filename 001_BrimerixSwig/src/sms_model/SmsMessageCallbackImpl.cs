@@ -50,11 +50,11 @@ public abstract class SmsMessageCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    sms_modelPINVOKE.SmsMessageCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) sms_modelPINVOKE.SmsMessageCallbackImpl_pinSwigExplicitSmsMessageCallbackImpl(swigCPtr); else sms_modelPINVOKE.SmsMessageCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return sms_modelPINVOKE.SmsMessageCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? sms_modelPINVOKE.SmsMessageCallbackImpl_unpinSwigExplicitSmsMessageCallbackImpl(swigCPtr) : sms_modelPINVOKE.SmsMessageCallbackImpl_unpin(swigCPtr);
   }
 
   public SmsMessageCallbackImpl() : this(sms_modelPINVOKE.new_SmsMessageCallbackImpl(), true) {

@@ -45,11 +45,11 @@ public abstract class SmsMessageWithErrorCodeCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    sms_modelPINVOKE.SmsMessageWithErrorCodeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) sms_modelPINVOKE.SmsMessageWithErrorCodeCallbackImpl_pinSwigExplicitSmsMessageWithErrorCodeCallbackImpl(swigCPtr); else sms_modelPINVOKE.SmsMessageWithErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return sms_modelPINVOKE.SmsMessageWithErrorCodeCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? sms_modelPINVOKE.SmsMessageWithErrorCodeCallbackImpl_unpinSwigExplicitSmsMessageWithErrorCodeCallbackImpl(swigCPtr) : sms_modelPINVOKE.SmsMessageWithErrorCodeCallbackImpl_unpin(swigCPtr);
   }
 
   public SmsMessageWithErrorCodeCallbackImpl() : this(sms_modelPINVOKE.new_SmsMessageWithErrorCodeCallbackImpl(), true) {

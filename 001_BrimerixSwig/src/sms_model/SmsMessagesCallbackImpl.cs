@@ -50,11 +50,11 @@ public abstract class SmsMessagesCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    sms_modelPINVOKE.SmsMessagesCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) sms_modelPINVOKE.SmsMessagesCallbackImpl_pinSwigExplicitSmsMessagesCallbackImpl(swigCPtr); else sms_modelPINVOKE.SmsMessagesCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return sms_modelPINVOKE.SmsMessagesCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? sms_modelPINVOKE.SmsMessagesCallbackImpl_unpinSwigExplicitSmsMessagesCallbackImpl(swigCPtr) : sms_modelPINVOKE.SmsMessagesCallbackImpl_unpin(swigCPtr);
   }
 
   public SmsMessagesCallbackImpl() : this(sms_modelPINVOKE.new_SmsMessagesCallbackImpl(), true) {

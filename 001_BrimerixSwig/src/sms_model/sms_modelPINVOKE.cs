@@ -560,8 +560,14 @@ partial class sms_modelPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsMessageWithErrorCodeCallbackImpl_pin___")]
   public static extern void SmsMessageWithErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsMessageWithErrorCodeCallbackImpl_pinSwigExplicitSmsMessageWithErrorCodeCallbackImpl___")]
+  public static extern void SmsMessageWithErrorCodeCallbackImpl_pinSwigExplicitSmsMessageWithErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsMessageWithErrorCodeCallbackImpl_unpin___")]
   public static extern bool SmsMessageWithErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsMessageWithErrorCodeCallbackImpl_unpinSwigExplicitSmsMessageWithErrorCodeCallbackImpl___")]
+  public static extern bool SmsMessageWithErrorCodeCallbackImpl_unpinSwigExplicitSmsMessageWithErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_new_SmsMessageWithErrorCodeCallbackImpl___")]
   public static extern IntPtr new_SmsMessageWithErrorCodeCallbackImpl();
@@ -620,8 +626,14 @@ partial class sms_modelPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsConversationsRequestCallbackImpl_pin___")]
   public static extern void SmsConversationsRequestCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsConversationsRequestCallbackImpl_pinSwigExplicitSmsConversationsRequestCallbackImpl___")]
+  public static extern void SmsConversationsRequestCallbackImpl_pinSwigExplicitSmsConversationsRequestCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsConversationsRequestCallbackImpl_unpin___")]
   public static extern bool SmsConversationsRequestCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsConversationsRequestCallbackImpl_unpinSwigExplicitSmsConversationsRequestCallbackImpl___")]
+  public static extern bool SmsConversationsRequestCallbackImpl_unpinSwigExplicitSmsConversationsRequestCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_new_SmsConversationsRequestCallbackImpl___")]
   public static extern IntPtr new_SmsConversationsRequestCallbackImpl();
@@ -677,8 +689,14 @@ partial class sms_modelPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsMessageCallbackImpl_pin___")]
   public static extern void SmsMessageCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsMessageCallbackImpl_pinSwigExplicitSmsMessageCallbackImpl___")]
+  public static extern void SmsMessageCallbackImpl_pinSwigExplicitSmsMessageCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsMessageCallbackImpl_unpin___")]
   public static extern bool SmsMessageCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsMessageCallbackImpl_unpinSwigExplicitSmsMessageCallbackImpl___")]
+  public static extern bool SmsMessageCallbackImpl_unpinSwigExplicitSmsMessageCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_new_SmsMessageCallbackImpl___")]
   public static extern IntPtr new_SmsMessageCallbackImpl();
@@ -770,8 +788,14 @@ partial class sms_modelPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsConversationCallbackImpl_pin___")]
   public static extern void SmsConversationCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsConversationCallbackImpl_pinSwigExplicitSmsConversationCallbackImpl___")]
+  public static extern void SmsConversationCallbackImpl_pinSwigExplicitSmsConversationCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsConversationCallbackImpl_unpin___")]
   public static extern bool SmsConversationCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsConversationCallbackImpl_unpinSwigExplicitSmsConversationCallbackImpl___")]
+  public static extern bool SmsConversationCallbackImpl_unpinSwigExplicitSmsConversationCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_new_SmsConversationCallbackImpl___")]
   public static extern IntPtr new_SmsConversationCallbackImpl();
@@ -797,8 +821,14 @@ partial class sms_modelPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsMessagesCallbackImpl_pin___")]
   public static extern void SmsMessagesCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsMessagesCallbackImpl_pinSwigExplicitSmsMessagesCallbackImpl___")]
+  public static extern void SmsMessagesCallbackImpl_pinSwigExplicitSmsMessagesCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsMessagesCallbackImpl_unpin___")]
   public static extern bool SmsMessagesCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsMessagesCallbackImpl_unpinSwigExplicitSmsMessagesCallbackImpl___")]
+  public static extern bool SmsMessagesCallbackImpl_unpinSwigExplicitSmsMessagesCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_new_SmsMessagesCallbackImpl___")]
   public static extern IntPtr new_SmsMessagesCallbackImpl();
@@ -812,8 +842,14 @@ partial class sms_modelPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsConversationsCallbackImpl_pin___")]
   public static extern void SmsConversationsCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsConversationsCallbackImpl_pinSwigExplicitSmsConversationsCallbackImpl___")]
+  public static extern void SmsConversationsCallbackImpl_pinSwigExplicitSmsConversationsCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsConversationsCallbackImpl_unpin___")]
   public static extern bool SmsConversationsCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_SmsConversationsCallbackImpl_unpinSwigExplicitSmsConversationsCallbackImpl___")]
+  public static extern bool SmsConversationsCallbackImpl_unpinSwigExplicitSmsConversationsCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfsms_model_new_SmsConversationsCallbackImpl___")]
   public static extern IntPtr new_SmsConversationsCallbackImpl();

@@ -37,11 +37,11 @@ namespace Brimerix.Swig.utils {
         }
         
         public virtual void pin() {
-            UtilsPINVOKE.CallHistoryRecordVectorCallbackImpl_pin(swigCPtr);
+            if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) UtilsPINVOKE.CallHistoryRecordVectorCallbackImpl_pinSwigExplicitCallHistoryRecordVectorCallbackImpl(swigCPtr); else UtilsPINVOKE.CallHistoryRecordVectorCallbackImpl_pin(swigCPtr);
         }
         
         public virtual bool unpin() {
-            bool ret = UtilsPINVOKE.CallHistoryRecordVectorCallbackImpl_unpin(swigCPtr);
+            bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? UtilsPINVOKE.CallHistoryRecordVectorCallbackImpl_unpinSwigExplicitCallHistoryRecordVectorCallbackImpl(swigCPtr) : UtilsPINVOKE.CallHistoryRecordVectorCallbackImpl_unpin(swigCPtr);
             return ret;
         }
         protected abstract void call(CallHistoryRecordVector arg0, int arg1, error_code arg2);

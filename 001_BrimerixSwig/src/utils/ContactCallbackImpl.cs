@@ -44,11 +44,11 @@ public abstract class ContactCallbackImpl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    UtilsPINVOKE.ContactCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) UtilsPINVOKE.ContactCallbackImpl_pinSwigExplicitContactCallbackImpl(swigCPtr); else UtilsPINVOKE.ContactCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return UtilsPINVOKE.ContactCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? UtilsPINVOKE.ContactCallbackImpl_unpinSwigExplicitContactCallbackImpl(swigCPtr) : UtilsPINVOKE.ContactCallbackImpl_unpin(swigCPtr);
   }
 
   protected abstract void call(Contact arg0, Brimerix.Swig.common.error_code arg1);

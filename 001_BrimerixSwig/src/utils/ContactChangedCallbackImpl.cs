@@ -44,11 +44,11 @@ public abstract class ContactChangedCallbackImpl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    UtilsPINVOKE.ContactChangedCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) UtilsPINVOKE.ContactChangedCallbackImpl_pinSwigExplicitContactChangedCallbackImpl(swigCPtr); else UtilsPINVOKE.ContactChangedCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return UtilsPINVOKE.ContactChangedCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? UtilsPINVOKE.ContactChangedCallbackImpl_unpinSwigExplicitContactChangedCallbackImpl(swigCPtr) : UtilsPINVOKE.ContactChangedCallbackImpl_unpin(swigCPtr);
   }
 
   protected abstract void call(ContactEntry arg0, ContactChange arg1);

@@ -27,11 +27,11 @@ public abstract class ContactEntryVectorCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    UtilsPINVOKE.ContactEntryVectorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) UtilsPINVOKE.ContactEntryVectorCallbackImpl_pinSwigExplicitContactEntryVectorCallbackImpl(swigCPtr); else UtilsPINVOKE.ContactEntryVectorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = UtilsPINVOKE.ContactEntryVectorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? UtilsPINVOKE.ContactEntryVectorCallbackImpl_unpinSwigExplicitContactEntryVectorCallbackImpl(swigCPtr) : UtilsPINVOKE.ContactEntryVectorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -38,11 +38,11 @@ public abstract class ContactVectorCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    UtilsPINVOKE.ContactVectorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) UtilsPINVOKE.ContactVectorCallbackImpl_pinSwigExplicitContactVectorCallbackImpl(swigCPtr); else UtilsPINVOKE.ContactVectorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return UtilsPINVOKE.ContactVectorCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? UtilsPINVOKE.ContactVectorCallbackImpl_unpinSwigExplicitContactVectorCallbackImpl(swigCPtr) : UtilsPINVOKE.ContactVectorCallbackImpl_unpin(swigCPtr);
   }
 
   protected abstract void call(ContactVector arg0, Brimerix.Swig.common.error_code arg1);

@@ -500,8 +500,14 @@ partial class UtilsPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_CallHistoryRecordVectorCallbackImpl_pin___")]
   public static extern void CallHistoryRecordVectorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_CallHistoryRecordVectorCallbackImpl_pinSwigExplicitCallHistoryRecordVectorCallbackImpl___")]
+  public static extern void CallHistoryRecordVectorCallbackImpl_pinSwigExplicitCallHistoryRecordVectorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_CallHistoryRecordVectorCallbackImpl_unpin___")]
   public static extern bool CallHistoryRecordVectorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_CallHistoryRecordVectorCallbackImpl_unpinSwigExplicitCallHistoryRecordVectorCallbackImpl___")]
+  public static extern bool CallHistoryRecordVectorCallbackImpl_unpinSwigExplicitCallHistoryRecordVectorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_new_CallHistoryRecordVectorCallbackImpl___")]
   public static extern IntPtr new_CallHistoryRecordVectorCallbackImpl();
@@ -578,8 +584,14 @@ partial class UtilsPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactVectorCallbackImpl_pin___")]
   public static extern void ContactVectorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactVectorCallbackImpl_pinSwigExplicitContactVectorCallbackImpl___")]
+  public static extern void ContactVectorCallbackImpl_pinSwigExplicitContactVectorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactVectorCallbackImpl_unpin___")]
   public static extern bool ContactVectorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactVectorCallbackImpl_unpinSwigExplicitContactVectorCallbackImpl___")]
+  public static extern bool ContactVectorCallbackImpl_unpinSwigExplicitContactVectorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_new_ContactVectorCallbackImpl___")]
   public static extern IntPtr new_ContactVectorCallbackImpl();
@@ -662,8 +674,14 @@ partial class UtilsPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactEntryVectorCallbackImpl_pin___")]
   public static extern void ContactEntryVectorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactEntryVectorCallbackImpl_pinSwigExplicitContactEntryVectorCallbackImpl___")]
+  public static extern void ContactEntryVectorCallbackImpl_pinSwigExplicitContactEntryVectorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactEntryVectorCallbackImpl_unpin___")]
   public static extern bool ContactEntryVectorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactEntryVectorCallbackImpl_unpinSwigExplicitContactEntryVectorCallbackImpl___")]
+  public static extern bool ContactEntryVectorCallbackImpl_unpinSwigExplicitContactEntryVectorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_new_ContactEntryVectorCallbackImpl___")]
   public static extern IntPtr new_ContactEntryVectorCallbackImpl();
@@ -677,8 +695,14 @@ partial class UtilsPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactChangedCallbackImpl_pin___")]
   public static extern void ContactChangedCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactChangedCallbackImpl_pinSwigExplicitContactChangedCallbackImpl___")]
+  public static extern void ContactChangedCallbackImpl_pinSwigExplicitContactChangedCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactChangedCallbackImpl_unpin___")]
   public static extern bool ContactChangedCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactChangedCallbackImpl_unpinSwigExplicitContactChangedCallbackImpl___")]
+  public static extern bool ContactChangedCallbackImpl_unpinSwigExplicitContactChangedCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_new_ContactChangedCallbackImpl___")]
   public static extern IntPtr new_ContactChangedCallbackImpl();
@@ -815,8 +839,14 @@ partial class UtilsPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactCallbackImpl_pin___")]
   public static extern void ContactCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactCallbackImpl_pinSwigExplicitContactCallbackImpl___")]
+  public static extern void ContactCallbackImpl_pinSwigExplicitContactCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactCallbackImpl_unpin___")]
   public static extern bool ContactCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_ContactCallbackImpl_unpinSwigExplicitContactCallbackImpl___")]
+  public static extern bool ContactCallbackImpl_unpinSwigExplicitContactCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfutils_new_ContactCallbackImpl___")]
   public static extern IntPtr new_ContactCallbackImpl();

@@ -49,11 +49,11 @@ public abstract class ContextEventImpl : IDisposable {
   }
 
   public virtual void pin() {
-    avstack_windowsPINVOKE.ContextEventImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) avstack_windowsPINVOKE.ContextEventImpl_pinSwigExplicitContextEventImpl(swigCPtr); else avstack_windowsPINVOKE.ContextEventImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return avstack_windowsPINVOKE.ContextEventImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? avstack_windowsPINVOKE.ContextEventImpl_unpinSwigExplicitContextEventImpl(swigCPtr) : avstack_windowsPINVOKE.ContextEventImpl_unpin(swigCPtr);
   }
 
   /// <summary>

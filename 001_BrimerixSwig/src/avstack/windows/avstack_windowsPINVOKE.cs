@@ -509,8 +509,14 @@ partial class avstack_windowsPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfavstackfwindows_ContextEventImpl_pin___")]
   public static extern void ContextEventImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfavstackfwindows_ContextEventImpl_pinSwigExplicitContextEventImpl___")]
+  public static extern void ContextEventImpl_pinSwigExplicitContextEventImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfavstackfwindows_ContextEventImpl_unpin___")]
   public static extern bool ContextEventImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfavstackfwindows_ContextEventImpl_unpinSwigExplicitContextEventImpl___")]
+  public static extern bool ContextEventImpl_unpinSwigExplicitContextEventImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfavstackfwindows_new_ContextEventImpl___")]
   public static extern IntPtr new_ContextEventImpl();

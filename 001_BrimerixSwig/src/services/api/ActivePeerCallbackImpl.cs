@@ -36,11 +36,11 @@ public abstract class ActivePeerCallbackImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.ActivePeerCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.ActivePeerCallbackImpl_pinSwigExplicitActivePeerCallbackImpl(swigCPtr); else ServicesApiPINVOKE.ActivePeerCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.ActivePeerCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.ActivePeerCallbackImpl_unpinSwigExplicitActivePeerCallbackImpl(swigCPtr) : ServicesApiPINVOKE.ActivePeerCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -36,11 +36,11 @@ public abstract class ActivePeerEventImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.ActivePeerEventImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.ActivePeerEventImpl_pinSwigExplicitActivePeerEventImpl(swigCPtr); else ServicesApiPINVOKE.ActivePeerEventImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.ActivePeerEventImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.ActivePeerEventImpl_unpinSwigExplicitActivePeerEventImpl(swigCPtr) : ServicesApiPINVOKE.ActivePeerEventImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -39,11 +39,11 @@ public abstract class AndroidAppPairingStateCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.AndroidAppPairingStateCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.AndroidAppPairingStateCallbackImpl_pinSwigExplicitAndroidAppPairingStateCallbackImpl(swigCPtr); else ServicesApiPINVOKE.AndroidAppPairingStateCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesApiPINVOKE.AndroidAppPairingStateCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.AndroidAppPairingStateCallbackImpl_unpinSwigExplicitAndroidAppPairingStateCallbackImpl(swigCPtr) : ServicesApiPINVOKE.AndroidAppPairingStateCallbackImpl_unpin(swigCPtr);
   }
 
   public delegate void SwigDelegateAndroidAppPairingStateCallbackImpl_0();

@@ -39,11 +39,11 @@ public abstract class AppListItemCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.AppListItemCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.AppListItemCallbackImpl_pinSwigExplicitAppListItemCallbackImpl(swigCPtr); else ServicesApiPINVOKE.AppListItemCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesApiPINVOKE.AppListItemCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.AppListItemCallbackImpl_unpinSwigExplicitAppListItemCallbackImpl(swigCPtr) : ServicesApiPINVOKE.AppListItemCallbackImpl_unpin(swigCPtr);
   }
 
   public delegate void SwigDelegateAppListItemCallbackImpl_0();

@@ -39,11 +39,11 @@ public abstract class AppListItemErrorCodeCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.AppListItemErrorCodeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.AppListItemErrorCodeCallbackImpl_pinSwigExplicitAppListItemErrorCodeCallbackImpl(swigCPtr); else ServicesApiPINVOKE.AppListItemErrorCodeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesApiPINVOKE.AppListItemErrorCodeCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.AppListItemErrorCodeCallbackImpl_unpinSwigExplicitAppListItemErrorCodeCallbackImpl(swigCPtr) : ServicesApiPINVOKE.AppListItemErrorCodeCallbackImpl_unpin(swigCPtr);
   }
 
   public delegate void SwigDelegateAppListItemErrorCodeCallbackImpl_0();

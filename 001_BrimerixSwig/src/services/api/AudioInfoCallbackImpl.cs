@@ -90,11 +90,11 @@ public abstract class AudioInfoCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.AudioInfoCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.AudioInfoCallbackImpl_pinSwigExplicitAudioInfoCallbackImpl(swigCPtr); else ServicesApiPINVOKE.AudioInfoCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesApiPINVOKE.AudioInfoCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.AudioInfoCallbackImpl_unpinSwigExplicitAudioInfoCallbackImpl(swigCPtr) : ServicesApiPINVOKE.AudioInfoCallbackImpl_unpin(swigCPtr);
   }
 
   private static Type[] swigMethodTypes0 = new Type[] {  };

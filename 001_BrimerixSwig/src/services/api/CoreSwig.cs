@@ -188,11 +188,11 @@ public abstract class ShowMessageBoxCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.ShowMessageBoxCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.ShowMessageBoxCallbackImpl_pinSwigExplicitShowMessageBoxCallbackImpl(swigCPtr); else ServicesApiPINVOKE.ShowMessageBoxCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesApiPINVOKE.ShowMessageBoxCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.ShowMessageBoxCallbackImpl_unpinSwigExplicitShowMessageBoxCallbackImpl(swigCPtr) : ServicesApiPINVOKE.ShowMessageBoxCallbackImpl_unpin(swigCPtr);
   }
 
   protected abstract void call(Brimerix.Swig.common.WStringVector arg0, int arg1);

@@ -49,11 +49,11 @@ public abstract class DocumentInfoCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.DocumentInfoCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.DocumentInfoCallbackImpl_pinSwigExplicitDocumentInfoCallbackImpl(swigCPtr); else ServicesApiPINVOKE.DocumentInfoCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesApiPINVOKE.DocumentInfoCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.DocumentInfoCallbackImpl_unpinSwigExplicitDocumentInfoCallbackImpl(swigCPtr) : ServicesApiPINVOKE.DocumentInfoCallbackImpl_unpin(swigCPtr);
   }
 
   public DocumentInfoCallbackImpl() : this(ServicesApiPINVOKE.new_DocumentInfoCallbackImpl(), true) {

@@ -53,11 +53,11 @@ public abstract class InitIosAppPairingCallbackImpl : global::System.IDisposable
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.InitIosAppPairingCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.InitIosAppPairingCallbackImpl_pinSwigExplicitInitIosAppPairingCallbackImpl(swigCPtr); else ServicesApiPINVOKE.InitIosAppPairingCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesApiPINVOKE.InitIosAppPairingCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.InitIosAppPairingCallbackImpl_unpinSwigExplicitInitIosAppPairingCallbackImpl(swigCPtr) : ServicesApiPINVOKE.InitIosAppPairingCallbackImpl_unpin(swigCPtr);
   }
 
   public InitIosAppPairingCallbackImpl() : this(ServicesApiPINVOKE.new_InitIosAppPairingCallbackImpl(), true) {

@@ -55,11 +55,11 @@ public abstract class InitiateBtPairingCallbackImpl : global::System.IDisposable
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.InitiateBtPairingCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.InitiateBtPairingCallbackImpl_pinSwigExplicitInitiateBtPairingCallbackImpl(swigCPtr); else ServicesApiPINVOKE.InitiateBtPairingCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesApiPINVOKE.InitiateBtPairingCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.InitiateBtPairingCallbackImpl_unpinSwigExplicitInitiateBtPairingCallbackImpl(swigCPtr) : ServicesApiPINVOKE.InitiateBtPairingCallbackImpl_unpin(swigCPtr);
   }
 
   public InitiateBtPairingCallbackImpl() : this(ServicesApiPINVOKE.new_InitiateBtPairingCallbackImpl(), true) {

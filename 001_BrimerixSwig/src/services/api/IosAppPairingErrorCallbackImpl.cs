@@ -42,11 +42,11 @@ public abstract class IosAppPairingErrorCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.IosAppPairingErrorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.IosAppPairingErrorCallbackImpl_pinSwigExplicitIosAppPairingErrorCallbackImpl(swigCPtr); else ServicesApiPINVOKE.IosAppPairingErrorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesApiPINVOKE.IosAppPairingErrorCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.IosAppPairingErrorCallbackImpl_unpinSwigExplicitIosAppPairingErrorCallbackImpl(swigCPtr) : ServicesApiPINVOKE.IosAppPairingErrorCallbackImpl_unpin(swigCPtr);
   }
 
   protected abstract void call(Brimerix.Swig.common.IosErrors.ErrorCode arg0, bool arg1, bool arg2);

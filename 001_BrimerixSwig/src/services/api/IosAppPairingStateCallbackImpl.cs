@@ -39,11 +39,11 @@ public abstract class IosAppPairingStateCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.IosAppPairingStateCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.IosAppPairingStateCallbackImpl_pinSwigExplicitIosAppPairingStateCallbackImpl(swigCPtr); else ServicesApiPINVOKE.IosAppPairingStateCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesApiPINVOKE.IosAppPairingStateCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.IosAppPairingStateCallbackImpl_unpinSwigExplicitIosAppPairingStateCallbackImpl(swigCPtr) : ServicesApiPINVOKE.IosAppPairingStateCallbackImpl_unpin(swigCPtr);
   }
 
   protected abstract void call(IosAppPairingState arg0);

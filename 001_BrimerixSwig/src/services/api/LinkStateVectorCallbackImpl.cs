@@ -36,11 +36,11 @@ public abstract class LinkStateVectorCallbackImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.LinkStateVectorCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.LinkStateVectorCallbackImpl_pinSwigExplicitLinkStateVectorCallbackImpl(swigCPtr); else ServicesApiPINVOKE.LinkStateVectorCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.LinkStateVectorCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.LinkStateVectorCallbackImpl_unpinSwigExplicitLinkStateVectorCallbackImpl(swigCPtr) : ServicesApiPINVOKE.LinkStateVectorCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -36,11 +36,11 @@ public abstract class MediaTypeCallbackImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.MediaTypeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.MediaTypeCallbackImpl_pinSwigExplicitMediaTypeCallbackImpl(swigCPtr); else ServicesApiPINVOKE.MediaTypeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.MediaTypeCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.MediaTypeCallbackImpl_unpinSwigExplicitMediaTypeCallbackImpl(swigCPtr) : ServicesApiPINVOKE.MediaTypeCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

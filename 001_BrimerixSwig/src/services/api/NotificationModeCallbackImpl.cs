@@ -42,11 +42,11 @@ public abstract class NotificationModeCallbackImpl : IDisposable {
   protected abstract void call(NotificationMode arg0, Brimerix.Swig.common.error_code arg1);
 
   public virtual void pin() {
-    ServicesApiPINVOKE.NotificationModeCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.NotificationModeCallbackImpl_pinSwigExplicitNotificationModeCallbackImpl(swigCPtr); else ServicesApiPINVOKE.NotificationModeCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesApiPINVOKE.NotificationModeCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.NotificationModeCallbackImpl_unpinSwigExplicitNotificationModeCallbackImpl(swigCPtr) : ServicesApiPINVOKE.NotificationModeCallbackImpl_unpin(swigCPtr);
   }
 
   public NotificationModeCallbackImpl() : this(ServicesApiPINVOKE.new_NotificationModeCallbackImpl(), true) {

@@ -42,11 +42,11 @@ public abstract class NotificationsCallbackImpl : IDisposable {
   protected abstract void call(NotifGroupVector arg0, Brimerix.Swig.common.error_code arg1);
 
   public virtual void pin() {
-    ServicesApiPINVOKE.NotificationsCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.NotificationsCallbackImpl_pinSwigExplicitNotificationsCallbackImpl(swigCPtr); else ServicesApiPINVOKE.NotificationsCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesApiPINVOKE.NotificationsCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.NotificationsCallbackImpl_unpinSwigExplicitNotificationsCallbackImpl(swigCPtr) : ServicesApiPINVOKE.NotificationsCallbackImpl_unpin(swigCPtr);
   }
 
   public NotificationsCallbackImpl() : this(ServicesApiPINVOKE.new_NotificationsCallbackImpl(), true) {

@@ -36,11 +36,11 @@ public abstract class PairingDeviceInfosCallbackImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.PairingDeviceInfosCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.PairingDeviceInfosCallbackImpl_pinSwigExplicitPairingDeviceInfosCallbackImpl(swigCPtr); else ServicesApiPINVOKE.PairingDeviceInfosCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.PairingDeviceInfosCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.PairingDeviceInfosCallbackImpl_unpinSwigExplicitPairingDeviceInfosCallbackImpl(swigCPtr) : ServicesApiPINVOKE.PairingDeviceInfosCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

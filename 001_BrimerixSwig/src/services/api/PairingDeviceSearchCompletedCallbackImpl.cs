@@ -36,11 +36,11 @@ public abstract class PairingDeviceSearchCompletedCallbackImpl : System.IDisposa
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.PairingDeviceSearchCompletedCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.PairingDeviceSearchCompletedCallbackImpl_pinSwigExplicitPairingDeviceSearchCompletedCallbackImpl(swigCPtr); else ServicesApiPINVOKE.PairingDeviceSearchCompletedCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.PairingDeviceSearchCompletedCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.PairingDeviceSearchCompletedCallbackImpl_unpinSwigExplicitPairingDeviceSearchCompletedCallbackImpl(swigCPtr) : ServicesApiPINVOKE.PairingDeviceSearchCompletedCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

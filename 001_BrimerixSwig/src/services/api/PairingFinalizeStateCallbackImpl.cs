@@ -36,11 +36,11 @@ public abstract class PairingFinalizeStateCallbackImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.PairingFinalizeStateCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.PairingFinalizeStateCallbackImpl_pinSwigExplicitPairingFinalizeStateCallbackImpl(swigCPtr); else ServicesApiPINVOKE.PairingFinalizeStateCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.PairingFinalizeStateCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.PairingFinalizeStateCallbackImpl_unpinSwigExplicitPairingFinalizeStateCallbackImpl(swigCPtr) : ServicesApiPINVOKE.PairingFinalizeStateCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -36,11 +36,11 @@ public abstract class PeersCallbackErrorCodeImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.PeersCallbackErrorCodeImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.PeersCallbackErrorCodeImpl_pinSwigExplicitPeersCallbackErrorCodeImpl(swigCPtr); else ServicesApiPINVOKE.PeersCallbackErrorCodeImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.PeersCallbackErrorCodeImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.PeersCallbackErrorCodeImpl_unpinSwigExplicitPeersCallbackErrorCodeImpl(swigCPtr) : ServicesApiPINVOKE.PeersCallbackErrorCodeImpl_unpin(swigCPtr);
     return ret;
   }
 

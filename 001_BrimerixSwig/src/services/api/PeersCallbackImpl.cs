@@ -36,11 +36,11 @@ public abstract class PeersCallbackImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.PeersCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.PeersCallbackImpl_pinSwigExplicitPeersCallbackImpl(swigCPtr); else ServicesApiPINVOKE.PeersCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.PeersCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.PeersCallbackImpl_unpinSwigExplicitPeersCallbackImpl(swigCPtr) : ServicesApiPINVOKE.PeersCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -36,11 +36,11 @@ public abstract class PhotoInfoCallbackImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.PhotoInfoCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.PhotoInfoCallbackImpl_pinSwigExplicitPhotoInfoCallbackImpl(swigCPtr); else ServicesApiPINVOKE.PhotoInfoCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.PhotoInfoCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.PhotoInfoCallbackImpl_unpinSwigExplicitPhotoInfoCallbackImpl(swigCPtr) : ServicesApiPINVOKE.PhotoInfoCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -36,11 +36,11 @@ public abstract class PopulateAddressCallbackImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.PopulateAddressCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.PopulateAddressCallbackImpl_pinSwigExplicitPopulateAddressCallbackImpl(swigCPtr); else ServicesApiPINVOKE.PopulateAddressCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.PopulateAddressCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.PopulateAddressCallbackImpl_unpinSwigExplicitPopulateAddressCallbackImpl(swigCPtr) : ServicesApiPINVOKE.PopulateAddressCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -36,11 +36,11 @@ public abstract class ProfileConnectionPairingStateCallbackImpl : System.IDispos
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.ProfileConnectionPairingStateCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.ProfileConnectionPairingStateCallbackImpl_pinSwigExplicitProfileConnectionPairingStateCallbackImpl(swigCPtr); else ServicesApiPINVOKE.ProfileConnectionPairingStateCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.ProfileConnectionPairingStateCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.ProfileConnectionPairingStateCallbackImpl_unpinSwigExplicitProfileConnectionPairingStateCallbackImpl(swigCPtr) : ServicesApiPINVOKE.ProfileConnectionPairingStateCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

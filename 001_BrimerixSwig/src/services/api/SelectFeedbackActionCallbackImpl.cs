@@ -36,11 +36,11 @@ public abstract class SelectFeedbackActionCallbackImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.SelectFeedbackActionCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.SelectFeedbackActionCallbackImpl_pinSwigExplicitSelectFeedbackActionCallbackImpl(swigCPtr); else ServicesApiPINVOKE.SelectFeedbackActionCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.SelectFeedbackActionCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.SelectFeedbackActionCallbackImpl_unpinSwigExplicitSelectFeedbackActionCallbackImpl(swigCPtr) : ServicesApiPINVOKE.SelectFeedbackActionCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

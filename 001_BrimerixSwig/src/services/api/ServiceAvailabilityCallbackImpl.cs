@@ -36,11 +36,11 @@ public abstract class ServiceAvailabilityCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.ServiceAvailabilityCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.ServiceAvailabilityCallbackImpl_pinSwigExplicitServiceAvailabilityCallbackImpl(swigCPtr); else ServicesApiPINVOKE.ServiceAvailabilityCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesApiPINVOKE.ServiceAvailabilityCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.ServiceAvailabilityCallbackImpl_unpinSwigExplicitServiceAvailabilityCallbackImpl(swigCPtr) : ServicesApiPINVOKE.ServiceAvailabilityCallbackImpl_unpin(swigCPtr);
   }
 
   public ServiceAvailabilityCallbackImpl() : this(ServicesApiPINVOKE.new_ServiceAvailabilityCallbackImpl(), true) {

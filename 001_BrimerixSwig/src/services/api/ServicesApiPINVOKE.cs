@@ -257,8 +257,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_NotificationModeCallbackImpl_pin___")]
   public static extern void NotificationModeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_NotificationModeCallbackImpl_pinSwigExplicitNotificationModeCallbackImpl___")]
+  public static extern void NotificationModeCallbackImpl_pinSwigExplicitNotificationModeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_NotificationModeCallbackImpl_unpin___")]
   public static extern bool NotificationModeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_NotificationModeCallbackImpl_unpinSwigExplicitNotificationModeCallbackImpl___")]
+  public static extern bool NotificationModeCallbackImpl_unpinSwigExplicitNotificationModeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_NotificationModeCallbackImpl___")]
   public static extern IntPtr new_NotificationModeCallbackImpl();
@@ -305,8 +311,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PopulateAddressCallbackImpl_pin___")]
   public static extern void PopulateAddressCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PopulateAddressCallbackImpl_pinSwigExplicitPopulateAddressCallbackImpl___")]
+  public static extern void PopulateAddressCallbackImpl_pinSwigExplicitPopulateAddressCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PopulateAddressCallbackImpl_unpin___")]
   public static extern bool PopulateAddressCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PopulateAddressCallbackImpl_unpinSwigExplicitPopulateAddressCallbackImpl___")]
+  public static extern bool PopulateAddressCallbackImpl_unpinSwigExplicitPopulateAddressCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_PopulateAddressCallbackImpl___")]
   public static extern IntPtr new_PopulateAddressCallbackImpl();
@@ -320,8 +332,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_VideoInfoCallbackImpl_pin___")]
   public static extern void VideoInfoCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_VideoInfoCallbackImpl_pinSwigExplicitVideoInfoCallbackImpl___")]
+  public static extern void VideoInfoCallbackImpl_pinSwigExplicitVideoInfoCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_VideoInfoCallbackImpl_unpin___")]
   public static extern bool VideoInfoCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_VideoInfoCallbackImpl_unpinSwigExplicitVideoInfoCallbackImpl___")]
+  public static extern bool VideoInfoCallbackImpl_unpinSwigExplicitVideoInfoCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_VideoInfoCallbackImpl___")]
   public static extern IntPtr new_VideoInfoCallbackImpl();
@@ -347,8 +365,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PeersCallbackImpl_pin___")]
   public static extern void PeersCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PeersCallbackImpl_pinSwigExplicitPeersCallbackImpl___")]
+  public static extern void PeersCallbackImpl_pinSwigExplicitPeersCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PeersCallbackImpl_unpin___")]
   public static extern bool PeersCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PeersCallbackImpl_unpinSwigExplicitPeersCallbackImpl___")]
+  public static extern bool PeersCallbackImpl_unpinSwigExplicitPeersCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_PeersCallbackImpl___")]
   public static extern IntPtr new_PeersCallbackImpl();
@@ -656,8 +680,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_MediaTypeCallbackImpl_pin___")]
   public static extern void MediaTypeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_MediaTypeCallbackImpl_pinSwigExplicitMediaTypeCallbackImpl___")]
+  public static extern void MediaTypeCallbackImpl_pinSwigExplicitMediaTypeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_MediaTypeCallbackImpl_unpin___")]
   public static extern bool MediaTypeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_MediaTypeCallbackImpl_unpinSwigExplicitMediaTypeCallbackImpl___")]
+  public static extern bool MediaTypeCallbackImpl_unpinSwigExplicitMediaTypeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_MediaTypeCallbackImpl___")]
   public static extern IntPtr new_MediaTypeCallbackImpl();
@@ -761,8 +791,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PairingFinalizeStateCallbackImpl_pin___")]
   public static extern void PairingFinalizeStateCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PairingFinalizeStateCallbackImpl_pinSwigExplicitPairingFinalizeStateCallbackImpl___")]
+  public static extern void PairingFinalizeStateCallbackImpl_pinSwigExplicitPairingFinalizeStateCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PairingFinalizeStateCallbackImpl_unpin___")]
   public static extern bool PairingFinalizeStateCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PairingFinalizeStateCallbackImpl_unpinSwigExplicitPairingFinalizeStateCallbackImpl___")]
+  public static extern bool PairingFinalizeStateCallbackImpl_unpinSwigExplicitPairingFinalizeStateCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_PairingFinalizeStateCallbackImpl___")]
   public static extern IntPtr new_PairingFinalizeStateCallbackImpl();
@@ -776,8 +812,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PeersCallbackErrorCodeImpl_pin___")]
   public static extern void PeersCallbackErrorCodeImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PeersCallbackErrorCodeImpl_pinSwigExplicitPeersCallbackErrorCodeImpl___")]
+  public static extern void PeersCallbackErrorCodeImpl_pinSwigExplicitPeersCallbackErrorCodeImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PeersCallbackErrorCodeImpl_unpin___")]
   public static extern bool PeersCallbackErrorCodeImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PeersCallbackErrorCodeImpl_unpinSwigExplicitPeersCallbackErrorCodeImpl___")]
+  public static extern bool PeersCallbackErrorCodeImpl_unpinSwigExplicitPeersCallbackErrorCodeImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_PeersCallbackErrorCodeImpl___")]
   public static extern IntPtr new_PeersCallbackErrorCodeImpl();
@@ -791,8 +833,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AppListItemCallbackImpl_pin___")]
   public static extern void AppListItemCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AppListItemCallbackImpl_pinSwigExplicitAppListItemCallbackImpl___")]
+  public static extern void AppListItemCallbackImpl_pinSwigExplicitAppListItemCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AppListItemCallbackImpl_unpin___")]
   public static extern bool AppListItemCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AppListItemCallbackImpl_unpinSwigExplicitAppListItemCallbackImpl___")]
+  public static extern bool AppListItemCallbackImpl_unpinSwigExplicitAppListItemCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_AppListItemCallbackImpl___")]
   public static extern IntPtr new_AppListItemCallbackImpl();
@@ -884,8 +932,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PairingDeviceInfosCallbackImpl_pin___")]
   public static extern void PairingDeviceInfosCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PairingDeviceInfosCallbackImpl_pinSwigExplicitPairingDeviceInfosCallbackImpl___")]
+  public static extern void PairingDeviceInfosCallbackImpl_pinSwigExplicitPairingDeviceInfosCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PairingDeviceInfosCallbackImpl_unpin___")]
   public static extern bool PairingDeviceInfosCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PairingDeviceInfosCallbackImpl_unpinSwigExplicitPairingDeviceInfosCallbackImpl___")]
+  public static extern bool PairingDeviceInfosCallbackImpl_unpinSwigExplicitPairingDeviceInfosCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_PairingDeviceInfosCallbackImpl___")]
   public static extern IntPtr new_PairingDeviceInfosCallbackImpl();
@@ -914,8 +968,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ActivePeerEventImpl_pin___")]
   public static extern void ActivePeerEventImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ActivePeerEventImpl_pinSwigExplicitActivePeerEventImpl___")]
+  public static extern void ActivePeerEventImpl_pinSwigExplicitActivePeerEventImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ActivePeerEventImpl_unpin___")]
   public static extern bool ActivePeerEventImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ActivePeerEventImpl_unpinSwigExplicitActivePeerEventImpl___")]
+  public static extern bool ActivePeerEventImpl_unpinSwigExplicitActivePeerEventImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_ActivePeerEventImpl___")]
   public static extern IntPtr new_ActivePeerEventImpl();
@@ -947,8 +1007,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_TroubleshootingCallbackImpl_pin___")]
   public static extern void TroubleshootingCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_TroubleshootingCallbackImpl_pinSwigExplicitTroubleshootingCallbackImpl___")]
+  public static extern void TroubleshootingCallbackImpl_pinSwigExplicitTroubleshootingCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_TroubleshootingCallbackImpl_unpin___")]
   public static extern bool TroubleshootingCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_TroubleshootingCallbackImpl_unpinSwigExplicitTroubleshootingCallbackImpl___")]
+  public static extern bool TroubleshootingCallbackImpl_unpinSwigExplicitTroubleshootingCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_TroubleshootingCallbackImpl___")]
   public static extern IntPtr new_TroubleshootingCallbackImpl();
@@ -1241,8 +1307,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AndroidAppPairingStateCallbackImpl_pin___")]
   public static extern void AndroidAppPairingStateCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AndroidAppPairingStateCallbackImpl_pinSwigExplicitAndroidAppPairingStateCallbackImpl___")]
+  public static extern void AndroidAppPairingStateCallbackImpl_pinSwigExplicitAndroidAppPairingStateCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AndroidAppPairingStateCallbackImpl_unpin___")]
   public static extern bool AndroidAppPairingStateCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AndroidAppPairingStateCallbackImpl_unpinSwigExplicitAndroidAppPairingStateCallbackImpl___")]
+  public static extern bool AndroidAppPairingStateCallbackImpl_unpinSwigExplicitAndroidAppPairingStateCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_AndroidAppPairingStateCallbackImpl___")]
   public static extern IntPtr new_AndroidAppPairingStateCallbackImpl();
@@ -1268,8 +1340,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AppListItemErrorCodeCallbackImpl_pin___")]
   public static extern void AppListItemErrorCodeCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AppListItemErrorCodeCallbackImpl_pinSwigExplicitAppListItemErrorCodeCallbackImpl___")]
+  public static extern void AppListItemErrorCodeCallbackImpl_pinSwigExplicitAppListItemErrorCodeCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AppListItemErrorCodeCallbackImpl_unpin___")]
   public static extern bool AppListItemErrorCodeCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AppListItemErrorCodeCallbackImpl_unpinSwigExplicitAppListItemErrorCodeCallbackImpl___")]
+  public static extern bool AppListItemErrorCodeCallbackImpl_unpinSwigExplicitAppListItemErrorCodeCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_AppListItemErrorCodeCallbackImpl___")]
   public static extern IntPtr new_AppListItemErrorCodeCallbackImpl();
@@ -1595,8 +1673,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_LinkStateVectorCallbackImpl_pin___")]
   public static extern void LinkStateVectorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_LinkStateVectorCallbackImpl_pinSwigExplicitLinkStateVectorCallbackImpl___")]
+  public static extern void LinkStateVectorCallbackImpl_pinSwigExplicitLinkStateVectorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_LinkStateVectorCallbackImpl_unpin___")]
   public static extern bool LinkStateVectorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_LinkStateVectorCallbackImpl_unpinSwigExplicitLinkStateVectorCallbackImpl___")]
+  public static extern bool LinkStateVectorCallbackImpl_unpinSwigExplicitLinkStateVectorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_LinkStateVectorCallbackImpl___")]
   public static extern IntPtr new_LinkStateVectorCallbackImpl();
@@ -1610,8 +1694,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_DocumentInfoCallbackImpl_pin___")]
   public static extern void DocumentInfoCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_DocumentInfoCallbackImpl_pinSwigExplicitDocumentInfoCallbackImpl___")]
+  public static extern void DocumentInfoCallbackImpl_pinSwigExplicitDocumentInfoCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_DocumentInfoCallbackImpl_unpin___")]
   public static extern bool DocumentInfoCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_DocumentInfoCallbackImpl_unpinSwigExplicitDocumentInfoCallbackImpl___")]
+  public static extern bool DocumentInfoCallbackImpl_unpinSwigExplicitDocumentInfoCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_DocumentInfoCallbackImpl___")]
   public static extern IntPtr new_DocumentInfoCallbackImpl();
@@ -1733,8 +1823,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IosAppPairingStateCallbackImpl_pin___")]
   public static extern void IosAppPairingStateCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IosAppPairingStateCallbackImpl_pinSwigExplicitIosAppPairingStateCallbackImpl___")]
+  public static extern void IosAppPairingStateCallbackImpl_pinSwigExplicitIosAppPairingStateCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IosAppPairingStateCallbackImpl_unpin___")]
   public static extern bool IosAppPairingStateCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IosAppPairingStateCallbackImpl_unpinSwigExplicitIosAppPairingStateCallbackImpl___")]
+  public static extern bool IosAppPairingStateCallbackImpl_unpinSwigExplicitIosAppPairingStateCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_IosAppPairingStateCallbackImpl___")]
   public static extern IntPtr new_IosAppPairingStateCallbackImpl();
@@ -1760,8 +1856,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IosAppPairingErrorCallbackImpl_pin___")]
   public static extern void IosAppPairingErrorCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IosAppPairingErrorCallbackImpl_pinSwigExplicitIosAppPairingErrorCallbackImpl___")]
+  public static extern void IosAppPairingErrorCallbackImpl_pinSwigExplicitIosAppPairingErrorCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IosAppPairingErrorCallbackImpl_unpin___")]
   public static extern bool IosAppPairingErrorCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_IosAppPairingErrorCallbackImpl_unpinSwigExplicitIosAppPairingErrorCallbackImpl___")]
+  public static extern bool IosAppPairingErrorCallbackImpl_unpinSwigExplicitIosAppPairingErrorCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_IosAppPairingErrorCallbackImpl___")]
   public static extern IntPtr new_IosAppPairingErrorCallbackImpl();
@@ -2264,8 +2366,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PhotoInfoCallbackImpl_pin___")]
   public static extern void PhotoInfoCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PhotoInfoCallbackImpl_pinSwigExplicitPhotoInfoCallbackImpl___")]
+  public static extern void PhotoInfoCallbackImpl_pinSwigExplicitPhotoInfoCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PhotoInfoCallbackImpl_unpin___")]
   public static extern bool PhotoInfoCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PhotoInfoCallbackImpl_unpinSwigExplicitPhotoInfoCallbackImpl___")]
+  public static extern bool PhotoInfoCallbackImpl_unpinSwigExplicitPhotoInfoCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_PhotoInfoCallbackImpl___")]
   public static extern IntPtr new_PhotoInfoCallbackImpl();
@@ -2474,8 +2582,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PairingDeviceSearchCompletedCallbackImpl_pin___")]
   public static extern void PairingDeviceSearchCompletedCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PairingDeviceSearchCompletedCallbackImpl_pinSwigExplicitPairingDeviceSearchCompletedCallbackImpl___")]
+  public static extern void PairingDeviceSearchCompletedCallbackImpl_pinSwigExplicitPairingDeviceSearchCompletedCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PairingDeviceSearchCompletedCallbackImpl_unpin___")]
   public static extern bool PairingDeviceSearchCompletedCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_PairingDeviceSearchCompletedCallbackImpl_unpinSwigExplicitPairingDeviceSearchCompletedCallbackImpl___")]
+  public static extern bool PairingDeviceSearchCompletedCallbackImpl_unpinSwigExplicitPairingDeviceSearchCompletedCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_PairingDeviceSearchCompletedCallbackImpl___")]
   public static extern IntPtr new_PairingDeviceSearchCompletedCallbackImpl();
@@ -2522,8 +2636,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ProfileConnectionPairingStateCallbackImpl_pin___")]
   public static extern void ProfileConnectionPairingStateCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ProfileConnectionPairingStateCallbackImpl_pinSwigExplicitProfileConnectionPairingStateCallbackImpl___")]
+  public static extern void ProfileConnectionPairingStateCallbackImpl_pinSwigExplicitProfileConnectionPairingStateCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ProfileConnectionPairingStateCallbackImpl_unpin___")]
   public static extern bool ProfileConnectionPairingStateCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ProfileConnectionPairingStateCallbackImpl_unpinSwigExplicitProfileConnectionPairingStateCallbackImpl___")]
+  public static extern bool ProfileConnectionPairingStateCallbackImpl_unpinSwigExplicitProfileConnectionPairingStateCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_ProfileConnectionPairingStateCallbackImpl___")]
   public static extern IntPtr new_ProfileConnectionPairingStateCallbackImpl();
@@ -2537,8 +2657,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ServiceAvailabilityCallbackImpl_pin___")]
   public static extern void ServiceAvailabilityCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ServiceAvailabilityCallbackImpl_pinSwigExplicitServiceAvailabilityCallbackImpl___")]
+  public static extern void ServiceAvailabilityCallbackImpl_pinSwigExplicitServiceAvailabilityCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ServiceAvailabilityCallbackImpl_unpin___")]
   public static extern bool ServiceAvailabilityCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ServiceAvailabilityCallbackImpl_unpinSwigExplicitServiceAvailabilityCallbackImpl___")]
+  public static extern bool ServiceAvailabilityCallbackImpl_unpinSwigExplicitServiceAvailabilityCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_ServiceAvailabilityCallbackImpl___")]
   public static extern IntPtr new_ServiceAvailabilityCallbackImpl();
@@ -2675,8 +2801,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_InitiateBtPairingCallbackImpl_pin___")]
   public static extern void InitiateBtPairingCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_InitiateBtPairingCallbackImpl_pinSwigExplicitInitiateBtPairingCallbackImpl___")]
+  public static extern void InitiateBtPairingCallbackImpl_pinSwigExplicitInitiateBtPairingCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_InitiateBtPairingCallbackImpl_unpin___")]
   public static extern bool InitiateBtPairingCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_InitiateBtPairingCallbackImpl_unpinSwigExplicitInitiateBtPairingCallbackImpl___")]
+  public static extern bool InitiateBtPairingCallbackImpl_unpinSwigExplicitInitiateBtPairingCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_InitiateBtPairingCallbackImpl___")]
   public static extern IntPtr new_InitiateBtPairingCallbackImpl();
@@ -3005,8 +3137,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AudioInfoCallbackImpl_pin___")]
   public static extern void AudioInfoCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AudioInfoCallbackImpl_pinSwigExplicitAudioInfoCallbackImpl___")]
+  public static extern void AudioInfoCallbackImpl_pinSwigExplicitAudioInfoCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AudioInfoCallbackImpl_unpin___")]
   public static extern bool AudioInfoCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_AudioInfoCallbackImpl_unpinSwigExplicitAudioInfoCallbackImpl___")]
+  public static extern bool AudioInfoCallbackImpl_unpinSwigExplicitAudioInfoCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_delete_PairingDeviceInfo___")]
   public static extern void delete_PairingDeviceInfo(HandleRef jarg1);
@@ -3062,8 +3200,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ShowMessageBoxCallbackImpl_pin___")]
   public static extern void ShowMessageBoxCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ShowMessageBoxCallbackImpl_pinSwigExplicitShowMessageBoxCallbackImpl___")]
+  public static extern void ShowMessageBoxCallbackImpl_pinSwigExplicitShowMessageBoxCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ShowMessageBoxCallbackImpl_unpin___")]
   public static extern bool ShowMessageBoxCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ShowMessageBoxCallbackImpl_unpinSwigExplicitShowMessageBoxCallbackImpl___")]
+  public static extern bool ShowMessageBoxCallbackImpl_unpinSwigExplicitShowMessageBoxCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_ShowMessageBoxCallbackImpl___")]
   public static extern IntPtr new_ShowMessageBoxCallbackImpl();
@@ -3602,8 +3746,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_NotificationsCallbackImpl_pin___")]
   public static extern void NotificationsCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_NotificationsCallbackImpl_pinSwigExplicitNotificationsCallbackImpl___")]
+  public static extern void NotificationsCallbackImpl_pinSwigExplicitNotificationsCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_NotificationsCallbackImpl_unpin___")]
   public static extern bool NotificationsCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_NotificationsCallbackImpl_unpinSwigExplicitNotificationsCallbackImpl___")]
+  public static extern bool NotificationsCallbackImpl_unpinSwigExplicitNotificationsCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_NotificationsCallbackImpl___")]
   public static extern IntPtr new_NotificationsCallbackImpl();
@@ -3719,8 +3869,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_InitIosAppPairingCallbackImpl_pin___")]
   public static extern void InitIosAppPairingCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_InitIosAppPairingCallbackImpl_pinSwigExplicitInitIosAppPairingCallbackImpl___")]
+  public static extern void InitIosAppPairingCallbackImpl_pinSwigExplicitInitIosAppPairingCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_InitIosAppPairingCallbackImpl_unpin___")]
   public static extern bool InitIosAppPairingCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_InitIosAppPairingCallbackImpl_unpinSwigExplicitInitIosAppPairingCallbackImpl___")]
+  public static extern bool InitIosAppPairingCallbackImpl_unpinSwigExplicitInitIosAppPairingCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_InitIosAppPairingCallbackImpl___")]
   public static extern IntPtr new_InitIosAppPairingCallbackImpl();
@@ -3815,8 +3971,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_SingleServiceAvailabilityCallbackImpl_pin___")]
   public static extern void SingleServiceAvailabilityCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_SingleServiceAvailabilityCallbackImpl_pinSwigExplicitSingleServiceAvailabilityCallbackImpl___")]
+  public static extern void SingleServiceAvailabilityCallbackImpl_pinSwigExplicitSingleServiceAvailabilityCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_SingleServiceAvailabilityCallbackImpl_unpin___")]
   public static extern bool SingleServiceAvailabilityCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_SingleServiceAvailabilityCallbackImpl_unpinSwigExplicitSingleServiceAvailabilityCallbackImpl___")]
+  public static extern bool SingleServiceAvailabilityCallbackImpl_unpinSwigExplicitSingleServiceAvailabilityCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_SingleServiceAvailabilityCallbackImpl___")]
   public static extern IntPtr new_SingleServiceAvailabilityCallbackImpl();
@@ -3830,8 +3992,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_UnpairBtCallbackImpl_pin___")]
   public static extern void UnpairBtCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_UnpairBtCallbackImpl_pinSwigExplicitUnpairBtCallbackImpl___")]
+  public static extern void UnpairBtCallbackImpl_pinSwigExplicitUnpairBtCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_UnpairBtCallbackImpl_unpin___")]
   public static extern bool UnpairBtCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_UnpairBtCallbackImpl_unpinSwigExplicitUnpairBtCallbackImpl___")]
+  public static extern bool UnpairBtCallbackImpl_unpinSwigExplicitUnpairBtCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_UnpairBtCallbackImpl___")]
   public static extern IntPtr new_UnpairBtCallbackImpl();
@@ -3956,8 +4124,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_SelectFeedbackActionCallbackImpl_pin___")]
   public static extern void SelectFeedbackActionCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_SelectFeedbackActionCallbackImpl_pinSwigExplicitSelectFeedbackActionCallbackImpl___")]
+  public static extern void SelectFeedbackActionCallbackImpl_pinSwigExplicitSelectFeedbackActionCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_SelectFeedbackActionCallbackImpl_unpin___")]
   public static extern bool SelectFeedbackActionCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_SelectFeedbackActionCallbackImpl_unpinSwigExplicitSelectFeedbackActionCallbackImpl___")]
+  public static extern bool SelectFeedbackActionCallbackImpl_unpinSwigExplicitSelectFeedbackActionCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_SelectFeedbackActionCallbackImpl___")]
   public static extern IntPtr new_SelectFeedbackActionCallbackImpl();
@@ -3971,8 +4145,14 @@ partial class ServicesApiPINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ActivePeerCallbackImpl_pin___")]
   public static extern void ActivePeerCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ActivePeerCallbackImpl_pinSwigExplicitActivePeerCallbackImpl___")]
+  public static extern void ActivePeerCallbackImpl_pinSwigExplicitActivePeerCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ActivePeerCallbackImpl_unpin___")]
   public static extern bool ActivePeerCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_ActivePeerCallbackImpl_unpinSwigExplicitActivePeerCallbackImpl___")]
+  public static extern bool ActivePeerCallbackImpl_unpinSwigExplicitActivePeerCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesfapi_new_ActivePeerCallbackImpl___")]
   public static extern IntPtr new_ActivePeerCallbackImpl();

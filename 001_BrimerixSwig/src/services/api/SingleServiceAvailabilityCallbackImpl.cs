@@ -33,11 +33,11 @@ public abstract class SingleServiceAvailabilityCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.SingleServiceAvailabilityCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.SingleServiceAvailabilityCallbackImpl_pinSwigExplicitSingleServiceAvailabilityCallbackImpl(swigCPtr); else ServicesApiPINVOKE.SingleServiceAvailabilityCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesApiPINVOKE.SingleServiceAvailabilityCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.SingleServiceAvailabilityCallbackImpl_unpinSwigExplicitSingleServiceAvailabilityCallbackImpl(swigCPtr) : ServicesApiPINVOKE.SingleServiceAvailabilityCallbackImpl_unpin(swigCPtr);
   }
 
   protected abstract void call(ServiceAvailability arg0, Brimerix.Swig.common.error_code arg1);

@@ -36,11 +36,11 @@ public abstract class TroubleshootingCallbackImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.TroubleshootingCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.TroubleshootingCallbackImpl_pinSwigExplicitTroubleshootingCallbackImpl(swigCPtr); else ServicesApiPINVOKE.TroubleshootingCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.TroubleshootingCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.TroubleshootingCallbackImpl_unpinSwigExplicitTroubleshootingCallbackImpl(swigCPtr) : ServicesApiPINVOKE.TroubleshootingCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -36,11 +36,11 @@ public abstract class UnpairBtCallbackImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.UnpairBtCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.UnpairBtCallbackImpl_pinSwigExplicitUnpairBtCallbackImpl(swigCPtr); else ServicesApiPINVOKE.UnpairBtCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.UnpairBtCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.UnpairBtCallbackImpl_unpinSwigExplicitUnpairBtCallbackImpl(swigCPtr) : ServicesApiPINVOKE.UnpairBtCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

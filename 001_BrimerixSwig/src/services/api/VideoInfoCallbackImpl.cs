@@ -36,11 +36,11 @@ public abstract class VideoInfoCallbackImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesApiPINVOKE.VideoInfoCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesApiPINVOKE.VideoInfoCallbackImpl_pinSwigExplicitVideoInfoCallbackImpl(swigCPtr); else ServicesApiPINVOKE.VideoInfoCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesApiPINVOKE.VideoInfoCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesApiPINVOKE.VideoInfoCallbackImpl_unpinSwigExplicitVideoInfoCallbackImpl(swigCPtr) : ServicesApiPINVOKE.VideoInfoCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

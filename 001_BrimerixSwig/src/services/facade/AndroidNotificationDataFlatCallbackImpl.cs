@@ -50,11 +50,11 @@ public abstract class AndroidNotificationDataFlatCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.AndroidNotificationDataFlatCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.AndroidNotificationDataFlatCallbackImpl_pinSwigExplicitAndroidNotificationDataFlatCallbackImpl(swigCPtr); else ServicesFacadePINVOKE.AndroidNotificationDataFlatCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesFacadePINVOKE.AndroidNotificationDataFlatCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.AndroidNotificationDataFlatCallbackImpl_unpinSwigExplicitAndroidNotificationDataFlatCallbackImpl(swigCPtr) : ServicesFacadePINVOKE.AndroidNotificationDataFlatCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

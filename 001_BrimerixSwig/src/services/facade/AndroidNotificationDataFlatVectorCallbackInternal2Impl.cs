@@ -52,11 +52,11 @@ public abstract class AndroidNotificationDataFlatVectorCallbackInternal2Impl : g
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.AndroidNotificationDataFlatVectorCallbackInternal2Impl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.AndroidNotificationDataFlatVectorCallbackInternal2Impl_pinSwigExplicitAndroidNotificationDataFlatVectorCallbackInternal2Impl(swigCPtr); else ServicesFacadePINVOKE.AndroidNotificationDataFlatVectorCallbackInternal2Impl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesFacadePINVOKE.AndroidNotificationDataFlatVectorCallbackInternal2Impl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.AndroidNotificationDataFlatVectorCallbackInternal2Impl_unpinSwigExplicitAndroidNotificationDataFlatVectorCallbackInternal2Impl(swigCPtr) : ServicesFacadePINVOKE.AndroidNotificationDataFlatVectorCallbackInternal2Impl_unpin(swigCPtr);
   }
 
   public AndroidNotificationDataFlatVectorCallbackInternal2Impl() : this(ServicesFacadePINVOKE.new_AndroidNotificationDataFlatVectorCallbackInternal2Impl(), true) {

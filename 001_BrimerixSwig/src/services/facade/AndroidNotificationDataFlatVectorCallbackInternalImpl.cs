@@ -52,11 +52,11 @@ public abstract class AndroidNotificationDataFlatVectorCallbackInternalImpl : gl
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.AndroidNotificationDataFlatVectorCallbackInternalImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.AndroidNotificationDataFlatVectorCallbackInternalImpl_pinSwigExplicitAndroidNotificationDataFlatVectorCallbackInternalImpl(swigCPtr); else ServicesFacadePINVOKE.AndroidNotificationDataFlatVectorCallbackInternalImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesFacadePINVOKE.AndroidNotificationDataFlatVectorCallbackInternalImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.AndroidNotificationDataFlatVectorCallbackInternalImpl_unpinSwigExplicitAndroidNotificationDataFlatVectorCallbackInternalImpl(swigCPtr) : ServicesFacadePINVOKE.AndroidNotificationDataFlatVectorCallbackInternalImpl_unpin(swigCPtr);
   }
 
   /// <summary>

@@ -51,11 +51,11 @@ public abstract class CallLogDataFlatCallbackImpl : global::System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.CallLogDataFlatCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.CallLogDataFlatCallbackImpl_pinSwigExplicitCallLogDataFlatCallbackImpl(swigCPtr); else ServicesFacadePINVOKE.CallLogDataFlatCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesFacadePINVOKE.CallLogDataFlatCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.CallLogDataFlatCallbackImpl_unpinSwigExplicitCallLogDataFlatCallbackImpl(swigCPtr) : ServicesFacadePINVOKE.CallLogDataFlatCallbackImpl_unpin(swigCPtr);
   }
 
   public CallLogDataFlatCallbackImpl() : this(ServicesFacadePINVOKE.new_CallLogDataFlatCallbackImpl(), true) {

@@ -52,11 +52,11 @@ public abstract class CallLogDataFlatVectorCallbackInternal2Impl : global::Syste
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.CallLogDataFlatVectorCallbackInternal2Impl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.CallLogDataFlatVectorCallbackInternal2Impl_pinSwigExplicitCallLogDataFlatVectorCallbackInternal2Impl(swigCPtr); else ServicesFacadePINVOKE.CallLogDataFlatVectorCallbackInternal2Impl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesFacadePINVOKE.CallLogDataFlatVectorCallbackInternal2Impl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.CallLogDataFlatVectorCallbackInternal2Impl_unpinSwigExplicitCallLogDataFlatVectorCallbackInternal2Impl(swigCPtr) : ServicesFacadePINVOKE.CallLogDataFlatVectorCallbackInternal2Impl_unpin(swigCPtr);
   }
 
   public CallLogDataFlatVectorCallbackInternal2Impl() : this(ServicesFacadePINVOKE.new_CallLogDataFlatVectorCallbackInternal2Impl(), true) {

@@ -52,11 +52,11 @@ public abstract class CallLogDataFlatVectorCallbackInternalImpl : global::System
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.CallLogDataFlatVectorCallbackInternalImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.CallLogDataFlatVectorCallbackInternalImpl_pinSwigExplicitCallLogDataFlatVectorCallbackInternalImpl(swigCPtr); else ServicesFacadePINVOKE.CallLogDataFlatVectorCallbackInternalImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesFacadePINVOKE.CallLogDataFlatVectorCallbackInternalImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.CallLogDataFlatVectorCallbackInternalImpl_unpinSwigExplicitCallLogDataFlatVectorCallbackInternalImpl(swigCPtr) : ServicesFacadePINVOKE.CallLogDataFlatVectorCallbackInternalImpl_unpin(swigCPtr);
   }
 
   /// <summary>

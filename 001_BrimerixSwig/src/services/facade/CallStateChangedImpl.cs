@@ -36,11 +36,11 @@ public abstract class CallStateChangedImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.CallStateChangedImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.CallStateChangedImpl_pinSwigExplicitCallStateChangedImpl(swigCPtr); else ServicesFacadePINVOKE.CallStateChangedImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesFacadePINVOKE.CallStateChangedImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.CallStateChangedImpl_unpinSwigExplicitCallStateChangedImpl(swigCPtr) : ServicesFacadePINVOKE.CallStateChangedImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -37,11 +37,11 @@ public abstract class ChangeBeamingOrientationImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.ChangeBeamingOrientationImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.ChangeBeamingOrientationImpl_pinSwigExplicitChangeBeamingOrientationImpl(swigCPtr); else ServicesFacadePINVOKE.ChangeBeamingOrientationImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesFacadePINVOKE.ChangeBeamingOrientationImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.ChangeBeamingOrientationImpl_unpinSwigExplicitChangeBeamingOrientationImpl(swigCPtr) : ServicesFacadePINVOKE.ChangeBeamingOrientationImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -50,11 +50,11 @@ public abstract class GetCallStateImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.GetCallStateImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.GetCallStateImpl_pinSwigExplicitGetCallStateImpl(swigCPtr); else ServicesFacadePINVOKE.GetCallStateImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesFacadePINVOKE.GetCallStateImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.GetCallStateImpl_unpinSwigExplicitGetCallStateImpl(swigCPtr) : ServicesFacadePINVOKE.GetCallStateImpl_unpin(swigCPtr);
   }
 
   /// <summary>

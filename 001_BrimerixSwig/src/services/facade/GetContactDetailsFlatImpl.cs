@@ -49,11 +49,11 @@ public abstract class GetContactDetailsFlatImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.GetContactDetailsFlatImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.GetContactDetailsFlatImpl_pinSwigExplicitGetContactDetailsFlatImpl(swigCPtr); else ServicesFacadePINVOKE.GetContactDetailsFlatImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesFacadePINVOKE.GetContactDetailsFlatImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.GetContactDetailsFlatImpl_unpinSwigExplicitGetContactDetailsFlatImpl(swigCPtr) : ServicesFacadePINVOKE.GetContactDetailsFlatImpl_unpin(swigCPtr);
   }
 
   /// <summary>

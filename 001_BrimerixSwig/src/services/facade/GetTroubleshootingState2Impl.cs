@@ -49,11 +49,11 @@ public abstract class GetTroubleshootingState2Impl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.GetTroubleshootingState2Impl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.GetTroubleshootingState2Impl_pinSwigExplicitGetTroubleshootingState2Impl(swigCPtr); else ServicesFacadePINVOKE.GetTroubleshootingState2Impl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesFacadePINVOKE.GetTroubleshootingState2Impl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.GetTroubleshootingState2Impl_unpinSwigExplicitGetTroubleshootingState2Impl(swigCPtr) : ServicesFacadePINVOKE.GetTroubleshootingState2Impl_unpin(swigCPtr);
   }
 
   /// <summary>

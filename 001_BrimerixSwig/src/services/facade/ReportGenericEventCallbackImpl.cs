@@ -36,11 +36,11 @@ public abstract class ReportGenericEventCallbackImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.ReportGenericEventCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.ReportGenericEventCallbackImpl_pinSwigExplicitReportGenericEventCallbackImpl(swigCPtr); else ServicesFacadePINVOKE.ReportGenericEventCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesFacadePINVOKE.ReportGenericEventCallbackImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.ReportGenericEventCallbackImpl_unpinSwigExplicitReportGenericEventCallbackImpl(swigCPtr) : ServicesFacadePINVOKE.ReportGenericEventCallbackImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -269,8 +269,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternalImpl_pin___")]
   public static extern void CallLogDataFlatVectorCallbackInternalImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternalImpl_pinSwigExplicitCallLogDataFlatVectorCallbackInternalImpl___")]
+  public static extern void CallLogDataFlatVectorCallbackInternalImpl_pinSwigExplicitCallLogDataFlatVectorCallbackInternalImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternalImpl_unpin___")]
   public static extern bool CallLogDataFlatVectorCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternalImpl_unpinSwigExplicitCallLogDataFlatVectorCallbackInternalImpl___")]
+  public static extern bool CallLogDataFlatVectorCallbackInternalImpl_unpinSwigExplicitCallLogDataFlatVectorCallbackInternalImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_CallLogDataFlatVectorCallbackInternalImpl___")]
   public static extern IntPtr new_CallLogDataFlatVectorCallbackInternalImpl();
@@ -296,8 +302,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternal2Impl_pin___")]
   public static extern void CallLogDataFlatVectorCallbackInternal2Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternal2Impl_pinSwigExplicitCallLogDataFlatVectorCallbackInternal2Impl___")]
+  public static extern void CallLogDataFlatVectorCallbackInternal2Impl_pinSwigExplicitCallLogDataFlatVectorCallbackInternal2Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternal2Impl_unpin___")]
   public static extern bool CallLogDataFlatVectorCallbackInternal2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatVectorCallbackInternal2Impl_unpinSwigExplicitCallLogDataFlatVectorCallbackInternal2Impl___")]
+  public static extern bool CallLogDataFlatVectorCallbackInternal2Impl_unpinSwigExplicitCallLogDataFlatVectorCallbackInternal2Impl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_CallLogDataFlatVectorCallbackInternal2Impl___")]
   public static extern IntPtr new_CallLogDataFlatVectorCallbackInternal2Impl();
@@ -368,8 +380,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_AndroidNotificationDataFlatVectorCallbackInternalImpl_pin___")]
   public static extern void AndroidNotificationDataFlatVectorCallbackInternalImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_AndroidNotificationDataFlatVectorCallbackInternalImpl_pinSwigExplicitAndroidNotificationDataFlatVectorCallbackInternalImpl___")]
+  public static extern void AndroidNotificationDataFlatVectorCallbackInternalImpl_pinSwigExplicitAndroidNotificationDataFlatVectorCallbackInternalImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_AndroidNotificationDataFlatVectorCallbackInternalImpl_unpin___")]
   public static extern bool AndroidNotificationDataFlatVectorCallbackInternalImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_AndroidNotificationDataFlatVectorCallbackInternalImpl_unpinSwigExplicitAndroidNotificationDataFlatVectorCallbackInternalImpl___")]
+  public static extern bool AndroidNotificationDataFlatVectorCallbackInternalImpl_unpinSwigExplicitAndroidNotificationDataFlatVectorCallbackInternalImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_AndroidNotificationDataFlatVectorCallbackInternalImpl___")]
   public static extern IntPtr new_AndroidNotificationDataFlatVectorCallbackInternalImpl();
@@ -548,8 +566,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ChangeBeamingOrientationImpl_pin___")]
   public static extern void ChangeBeamingOrientationImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ChangeBeamingOrientationImpl_pinSwigExplicitChangeBeamingOrientationImpl___")]
+  public static extern void ChangeBeamingOrientationImpl_pinSwigExplicitChangeBeamingOrientationImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ChangeBeamingOrientationImpl_unpin___")]
   public static extern bool ChangeBeamingOrientationImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ChangeBeamingOrientationImpl_unpinSwigExplicitChangeBeamingOrientationImpl___")]
+  public static extern bool ChangeBeamingOrientationImpl_unpinSwigExplicitChangeBeamingOrientationImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_ChangeBeamingOrientationImpl___")]
   public static extern IntPtr new_ChangeBeamingOrientationImpl();
@@ -563,8 +587,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_AndroidNotificationDataFlatVectorCallbackInternal2Impl_pin___")]
   public static extern void AndroidNotificationDataFlatVectorCallbackInternal2Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_AndroidNotificationDataFlatVectorCallbackInternal2Impl_pinSwigExplicitAndroidNotificationDataFlatVectorCallbackInternal2Impl___")]
+  public static extern void AndroidNotificationDataFlatVectorCallbackInternal2Impl_pinSwigExplicitAndroidNotificationDataFlatVectorCallbackInternal2Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_AndroidNotificationDataFlatVectorCallbackInternal2Impl_unpin___")]
   public static extern bool AndroidNotificationDataFlatVectorCallbackInternal2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_AndroidNotificationDataFlatVectorCallbackInternal2Impl_unpinSwigExplicitAndroidNotificationDataFlatVectorCallbackInternal2Impl___")]
+  public static extern bool AndroidNotificationDataFlatVectorCallbackInternal2Impl_unpinSwigExplicitAndroidNotificationDataFlatVectorCallbackInternal2Impl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_AndroidNotificationDataFlatVectorCallbackInternal2Impl___")]
   public static extern IntPtr new_AndroidNotificationDataFlatVectorCallbackInternal2Impl();
@@ -581,8 +611,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_StringResourceCallbackImpl_pin___")]
   public static extern void StringResourceCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_StringResourceCallbackImpl_pinSwigExplicitStringResourceCallbackImpl___")]
+  public static extern void StringResourceCallbackImpl_pinSwigExplicitStringResourceCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_StringResourceCallbackImpl_unpin___")]
   public static extern bool StringResourceCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_StringResourceCallbackImpl_unpinSwigExplicitStringResourceCallbackImpl___")]
+  public static extern bool StringResourceCallbackImpl_unpinSwigExplicitStringResourceCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_StringResourceCallbackImpl___")]
   public static extern IntPtr new_StringResourceCallbackImpl();
@@ -596,8 +632,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_AndroidNotificationDataFlatCallbackImpl_pin___")]
   public static extern void AndroidNotificationDataFlatCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_AndroidNotificationDataFlatCallbackImpl_pinSwigExplicitAndroidNotificationDataFlatCallbackImpl___")]
+  public static extern void AndroidNotificationDataFlatCallbackImpl_pinSwigExplicitAndroidNotificationDataFlatCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_AndroidNotificationDataFlatCallbackImpl_unpin___")]
   public static extern bool AndroidNotificationDataFlatCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_AndroidNotificationDataFlatCallbackImpl_unpinSwigExplicitAndroidNotificationDataFlatCallbackImpl___")]
+  public static extern bool AndroidNotificationDataFlatCallbackImpl_unpinSwigExplicitAndroidNotificationDataFlatCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_AndroidNotificationDataFlatCallbackImpl___")]
   public static extern IntPtr new_AndroidNotificationDataFlatCallbackImpl();
@@ -899,8 +941,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatCallbackImpl_pin___")]
   public static extern void CallLogDataFlatCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatCallbackImpl_pinSwigExplicitCallLogDataFlatCallbackImpl___")]
+  public static extern void CallLogDataFlatCallbackImpl_pinSwigExplicitCallLogDataFlatCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatCallbackImpl_unpin___")]
   public static extern bool CallLogDataFlatCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallLogDataFlatCallbackImpl_unpinSwigExplicitCallLogDataFlatCallbackImpl___")]
+  public static extern bool CallLogDataFlatCallbackImpl_unpinSwigExplicitCallLogDataFlatCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_CallLogDataFlatCallbackImpl___")]
   public static extern IntPtr new_CallLogDataFlatCallbackImpl();
@@ -938,8 +986,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ContactDetailsFlatUpdatedImpl_pin___")]
   public static extern void ContactDetailsFlatUpdatedImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ContactDetailsFlatUpdatedImpl_pinSwigExplicitContactDetailsFlatUpdatedImpl___")]
+  public static extern void ContactDetailsFlatUpdatedImpl_pinSwigExplicitContactDetailsFlatUpdatedImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ContactDetailsFlatUpdatedImpl_unpin___")]
   public static extern bool ContactDetailsFlatUpdatedImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ContactDetailsFlatUpdatedImpl_unpinSwigExplicitContactDetailsFlatUpdatedImpl___")]
+  public static extern bool ContactDetailsFlatUpdatedImpl_unpinSwigExplicitContactDetailsFlatUpdatedImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_ContactDetailsFlatUpdatedImpl___")]
   public static extern IntPtr new_ContactDetailsFlatUpdatedImpl();
@@ -977,8 +1031,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_DialNumber2Impl_pin___")]
   public static extern void DialNumber2Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_DialNumber2Impl_pinSwigExplicitDialNumber2Impl___")]
+  public static extern void DialNumber2Impl_pinSwigExplicitDialNumber2Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_DialNumber2Impl_unpin___")]
   public static extern bool DialNumber2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_DialNumber2Impl_unpinSwigExplicitDialNumber2Impl___")]
+  public static extern bool DialNumber2Impl_unpinSwigExplicitDialNumber2Impl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_DialNumber2Impl___")]
   public static extern IntPtr new_DialNumber2Impl();
@@ -992,8 +1052,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_DialNumberImpl_pin___")]
   public static extern void DialNumberImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_DialNumberImpl_pinSwigExplicitDialNumberImpl___")]
+  public static extern void DialNumberImpl_pinSwigExplicitDialNumberImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_DialNumberImpl_unpin___")]
   public static extern bool DialNumberImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_DialNumberImpl_unpinSwigExplicitDialNumberImpl___")]
+  public static extern bool DialNumberImpl_unpinSwigExplicitDialNumberImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_DialNumberImpl___")]
   public static extern IntPtr new_DialNumberImpl();
@@ -1160,8 +1226,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallStateChangedImpl_pin___")]
   public static extern void CallStateChangedImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallStateChangedImpl_pinSwigExplicitCallStateChangedImpl___")]
+  public static extern void CallStateChangedImpl_pinSwigExplicitCallStateChangedImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallStateChangedImpl_unpin___")]
   public static extern bool CallStateChangedImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_CallStateChangedImpl_unpinSwigExplicitCallStateChangedImpl___")]
+  public static extern bool CallStateChangedImpl_unpinSwigExplicitCallStateChangedImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_CallStateChangedImpl___")]
   public static extern IntPtr new_CallStateChangedImpl();
@@ -1175,8 +1247,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ReportGenericEventCallbackImpl_pin___")]
   public static extern void ReportGenericEventCallbackImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ReportGenericEventCallbackImpl_pinSwigExplicitReportGenericEventCallbackImpl___")]
+  public static extern void ReportGenericEventCallbackImpl_pinSwigExplicitReportGenericEventCallbackImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ReportGenericEventCallbackImpl_unpin___")]
   public static extern bool ReportGenericEventCallbackImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_ReportGenericEventCallbackImpl_unpinSwigExplicitReportGenericEventCallbackImpl___")]
+  public static extern bool ReportGenericEventCallbackImpl_unpinSwigExplicitReportGenericEventCallbackImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_ReportGenericEventCallbackImpl___")]
   public static extern IntPtr new_ReportGenericEventCallbackImpl();
@@ -1205,8 +1283,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_onTroubleshootingStateChangedImpl_pin___")]
   public static extern void onTroubleshootingStateChangedImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_onTroubleshootingStateChangedImpl_pinSwigExplicitonTroubleshootingStateChangedImpl___")]
+  public static extern void onTroubleshootingStateChangedImpl_pinSwigExplicitonTroubleshootingStateChangedImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_onTroubleshootingStateChangedImpl_unpin___")]
   public static extern bool onTroubleshootingStateChangedImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_onTroubleshootingStateChangedImpl_unpinSwigExplicitonTroubleshootingStateChangedImpl___")]
+  public static extern bool onTroubleshootingStateChangedImpl_unpinSwigExplicitonTroubleshootingStateChangedImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_onTroubleshootingStateChangedImpl___")]
   public static extern IntPtr new_onTroubleshootingStateChangedImpl();
@@ -1220,8 +1304,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_GetContactDetailsFlatImpl_pin___")]
   public static extern void GetContactDetailsFlatImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_GetContactDetailsFlatImpl_pinSwigExplicitGetContactDetailsFlatImpl___")]
+  public static extern void GetContactDetailsFlatImpl_pinSwigExplicitGetContactDetailsFlatImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_GetContactDetailsFlatImpl_unpin___")]
   public static extern bool GetContactDetailsFlatImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_GetContactDetailsFlatImpl_unpinSwigExplicitGetContactDetailsFlatImpl___")]
+  public static extern bool GetContactDetailsFlatImpl_unpinSwigExplicitGetContactDetailsFlatImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_GetContactDetailsFlatImpl___")]
   public static extern IntPtr new_GetContactDetailsFlatImpl();
@@ -1235,8 +1325,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_GetCallStateImpl_pin___")]
   public static extern void GetCallStateImpl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_GetCallStateImpl_pinSwigExplicitGetCallStateImpl___")]
+  public static extern void GetCallStateImpl_pinSwigExplicitGetCallStateImpl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_GetCallStateImpl_unpin___")]
   public static extern bool GetCallStateImpl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_GetCallStateImpl_unpinSwigExplicitGetCallStateImpl___")]
+  public static extern bool GetCallStateImpl_unpinSwigExplicitGetCallStateImpl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_GetCallStateImpl___")]
   public static extern IntPtr new_GetCallStateImpl();
@@ -1283,8 +1379,14 @@ partial class ServicesFacadePINVOKE {
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_GetTroubleshootingState2Impl_pin___")]
   public static extern void GetTroubleshootingState2Impl_pin(HandleRef jarg1);
 
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_GetTroubleshootingState2Impl_pinSwigExplicitGetTroubleshootingState2Impl___")]
+  public static extern void GetTroubleshootingState2Impl_pinSwigExplicitGetTroubleshootingState2Impl(HandleRef jarg1);
+
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_GetTroubleshootingState2Impl_unpin___")]
   public static extern bool GetTroubleshootingState2Impl_unpin(HandleRef jarg1);
+
+  [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_GetTroubleshootingState2Impl_unpinSwigExplicitGetTroubleshootingState2Impl___")]
+  public static extern bool GetTroubleshootingState2Impl_unpinSwigExplicitGetTroubleshootingState2Impl(HandleRef jarg1);
 
   [DllImport("core", EntryPoint="CSharp_BrimerixfSwigfservicesffacade_new_GetTroubleshootingState2Impl___")]
   public static extern IntPtr new_GetTroubleshootingState2Impl();

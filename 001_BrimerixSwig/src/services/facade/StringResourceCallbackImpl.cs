@@ -42,11 +42,11 @@ public abstract class StringResourceCallbackImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.StringResourceCallbackImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.StringResourceCallbackImpl_pinSwigExplicitStringResourceCallbackImpl(swigCPtr); else ServicesFacadePINVOKE.StringResourceCallbackImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return ServicesFacadePINVOKE.StringResourceCallbackImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.StringResourceCallbackImpl_unpinSwigExplicitStringResourceCallbackImpl(swigCPtr) : ServicesFacadePINVOKE.StringResourceCallbackImpl_unpin(swigCPtr);
   }
 
   public StringResourceCallbackImpl() : this(ServicesFacadePINVOKE.new_StringResourceCallbackImpl(), true) {

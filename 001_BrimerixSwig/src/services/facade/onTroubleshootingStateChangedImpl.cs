@@ -36,11 +36,11 @@ public abstract class onTroubleshootingStateChangedImpl : System.IDisposable {
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.onTroubleshootingStateChangedImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.onTroubleshootingStateChangedImpl_pinSwigExplicitonTroubleshootingStateChangedImpl(swigCPtr); else ServicesFacadePINVOKE.onTroubleshootingStateChangedImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesFacadePINVOKE.onTroubleshootingStateChangedImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.onTroubleshootingStateChangedImpl_unpinSwigExplicitonTroubleshootingStateChangedImpl(swigCPtr) : ServicesFacadePINVOKE.onTroubleshootingStateChangedImpl_unpin(swigCPtr);
     return ret;
   }
 

@@ -192,11 +192,11 @@ public abstract class ContactDetailsFlatUpdatedImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.ContactDetailsFlatUpdatedImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.ContactDetailsFlatUpdatedImpl_pinSwigExplicitContactDetailsFlatUpdatedImpl(swigCPtr); else ServicesFacadePINVOKE.ContactDetailsFlatUpdatedImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesFacadePINVOKE.ContactDetailsFlatUpdatedImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.ContactDetailsFlatUpdatedImpl_unpinSwigExplicitContactDetailsFlatUpdatedImpl(swigCPtr) : ServicesFacadePINVOKE.ContactDetailsFlatUpdatedImpl_unpin(swigCPtr);
     return ret;
   }
 
@@ -539,11 +539,11 @@ public abstract class DialNumber2Impl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.DialNumber2Impl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.DialNumber2Impl_pinSwigExplicitDialNumber2Impl(swigCPtr); else ServicesFacadePINVOKE.DialNumber2Impl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesFacadePINVOKE.DialNumber2Impl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.DialNumber2Impl_unpinSwigExplicitDialNumber2Impl(swigCPtr) : ServicesFacadePINVOKE.DialNumber2Impl_unpin(swigCPtr);
     return ret;
   }
 
@@ -636,11 +636,11 @@ public abstract class DialNumberImpl : IDisposable {
   }
 
   public virtual void pin() {
-    ServicesFacadePINVOKE.DialNumberImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) ServicesFacadePINVOKE.DialNumberImpl_pinSwigExplicitDialNumberImpl(swigCPtr); else ServicesFacadePINVOKE.DialNumberImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    bool ret = ServicesFacadePINVOKE.DialNumberImpl_unpin(swigCPtr);
+    bool ret = SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? ServicesFacadePINVOKE.DialNumberImpl_unpinSwigExplicitDialNumberImpl(swigCPtr) : ServicesFacadePINVOKE.DialNumberImpl_unpin(swigCPtr);
     return ret;
   }
 
