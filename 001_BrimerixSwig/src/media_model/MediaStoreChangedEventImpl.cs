@@ -42,11 +42,11 @@ public abstract class MediaStoreChangedEventImpl : IDisposable {
   }
 
   public virtual void pin() {
-    media_modelPINVOKE.MediaStoreChangedEventImpl_pin(swigCPtr);
+    if (SwigDerivedClassHasMethod("pin", swigMethodTypes0)) media_modelPINVOKE.MediaStoreChangedEventImpl_pinSwigExplicitMediaStoreChangedEventImpl(swigCPtr); else media_modelPINVOKE.MediaStoreChangedEventImpl_pin(swigCPtr);
   }
 
   public virtual bool unpin() {
-    return media_modelPINVOKE.MediaStoreChangedEventImpl_unpin(swigCPtr);
+    return SwigDerivedClassHasMethod("unpin", swigMethodTypes1) ? media_modelPINVOKE.MediaStoreChangedEventImpl_unpinSwigExplicitMediaStoreChangedEventImpl(swigCPtr) : media_modelPINVOKE.MediaStoreChangedEventImpl_unpin(swigCPtr);
   }
   public delegate void SwigDelegateMediaStoreChangedEventImpl_0();
   public delegate bool SwigDelegateMediaStoreChangedEventImpl_1();
