@@ -36,7 +36,6 @@ CORE_API void FN(common_osal, delete_SwigFactory)(Object* o) { delete o; }
 #define CONTEXT (, void* context), (, context)
 #define CONTEXT_FORMAT (, void* context, void* p), (, context, p)
 #define OSAL_FACTORY_(...) OSAL_FACTORY(__VA_ARGS__)
-#define OSAL_FACTORY_BASE_(...) OSAL_FACTORY_BASE(__VA_ARGS__)
 
 // ---- avstack's elements (shared_ptr-held) and providers ----
 OSAL_FACTORY_(AudioPlayer, as_shared, CONTEXT_FORMAT)
